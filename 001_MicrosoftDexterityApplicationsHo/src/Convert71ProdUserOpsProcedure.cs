@@ -1,0 +1,171 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
+	
+	
+	/// <summary>
+	/// Convert_71_ProdUserOps_ procedure.
+	/// </summary>
+	public class Convert71ProdUserOpsProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+		
+		/// <summary>
+		/// Created lazily on first read of _Instance and kept for the life of the process, so every
+		/// caller shares this one wrapper and its attached handlers.
+		/// </summary>
+		private static Convert71ProdUserOpsProcedure instance;
+		
+		private System.Collections.Generic.Dictionary<string, string> userProperties;
+		
+		private string documentation;
+
+		#region "Events"
+		/// <summary>
+		/// Represents the method that will handle the InvokeBeforeOriginal event.
+		/// </summary>
+		public event InvokeEventHandler InvokeBeforeOriginal {
+			add {
+				// Before handlers run ahead of the Convert_71_ProdUserOps script and see the
+				// argument before the script changes it.
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+			}
+			remove {
+				this.RemoveEventHandler(value);
+			}
+		}
+		
+		/// <summary>
+		/// Represents the method that will handle the InvokeAfterOriginal event.
+		/// </summary>
+		public event InvokeEventHandler InvokeAfterOriginal {
+			add {
+				// After handlers run once the script has finished, so they see the value the
+				// script left in LConverted.
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+			}
+			remove {
+				this.RemoveEventHandler(value);
+			}
+		}
+		
+		#endregion
+
+		/// <summary>
+		/// Constructors are private.
+		/// </summary>
+		private Convert71ProdUserOpsProcedure() {
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+			get {
+				// The script is looked up by name on every access; if the dictionary holds no
+				// procedure of this name, each call fails here.
+				return root.Dictionary.Procedures["Convert_71_ProdUserOps"];
+			}
+		}
+		
+		/// <summary>
+		/// Gets the singleton Convert_71_ProdUserOps_ instance.
+		/// </summary>
+		[System.CLSCompliant(false)]
+		public static Convert71ProdUserOpsProcedure _Instance {
+			get {
+				// The null test is not locked, so two threads reading _Instance at once could each
+				// build a wrapper; only the last one assigned is kept.
+				if ((object)instance == null) {
+					instance = new Convert71ProdUserOpsProcedure();
+				}
+				return instance;
+			}
+		}
+		
+		/// <summary>
+		/// Gets a collection of arbitrary developer-defined properties for this procedure object.
+		/// </summary>
+		public System.Collections.Generic.Dictionary<string, string> UserProperties {
+			get {
+				if ((this.userProperties == null)) {
+					var collection = new System.Collections.Generic.Dictionary<string, string>();
+					this.userProperties = collection;
+				}
+				return this.userProperties;
+			}
+		}
+		
+		/// <summary>
+		/// Gets the documentation text of this procedure object.
+		/// </summary>
+		public string Documentation {
+			get {
+				if ((this.documentation == null)) {
+					this.documentation = "";
+				}
+				return this.documentation;
+			}
+		}
+		
+		/// <summary>
+		/// Raises the Invoke event on the given handler.
+		/// </summary>
+		/// <param name="args">The script arguments of the injected handler.</param>
+		/// <param name="handler">The injected event handler.</param>
+		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+			var strongHandlerDelegate = ((InvokeEventHandler)(handler));
+			strongHandlerDelegate(this, new InvokeEventArgs(args));
+		}
+		
+		public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> LConverted) {
+			Microsoft.Dexterity.Bridge.Argument[] invokeArgs = new Microsoft.Dexterity.Bridge.Argument[1];
+			invokeArgs[0] = this.PrimitiveToArgument<bool>(LConverted);
+			// InvokeOptions.None runs the script together with any attached Before and After
+			// handlers.
+			this.WrappedScript.Invoke(invokeArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+			// An anchored field is bound to the application's own field, so the script already
+			// wrote to it; only an unanchored field gets the result copied back.
+			if (!(LConverted.IsAnchored)) {
+				LConverted.Value = ((bool)(invokeArgs[0].Value));
+			}
+		}
+		
+		public void Invoke(ref bool LConverted) {
+			// Wraps the plain bool in a field so the field overload does the call and the
+			// copy-back, then the result is unwrapped into the caller's variable.
+			Microsoft.Dexterity.Bridge.Field<bool> LConvertedTemp = LConverted;
+			this.Invoke(ref LConvertedTemp);
+			LConverted = LConvertedTemp;
+		}
+		
+		/// <summary>
+		/// Defines the arg collection for Convert_71_ProdUserOps_.
+		/// </summary>
+		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+			
+			private bool _LConverted;
+			
+			internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+					base(args) {
+				// ChangeType converts whatever the script passed to bool; a value it cannot
+				// convert throws before the handler runs.
+				_LConverted = ((bool)(System.Convert.ChangeType(args[0].Value, typeof(bool))));
+			}
+			
+			public virtual bool inoutParam1 {
+				get {
+					return this._LConverted;
+				}
+				set {
+					this._LConverted = value;
+					// Writing the argument as well as the cached field lets a Before handler
+					// change the value the script receives and an After handler change the result.
+					this._arguments[0].Value = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Represents the method that will handle the Invoke event.
+		/// </summary>
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+	}
+}
+
+#pragma warning restore 1591

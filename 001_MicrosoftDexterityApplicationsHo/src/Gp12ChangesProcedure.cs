@@ -1,0 +1,96 @@
+using Dex = Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
+{
+    /// <summary>
+    /// Wraps the GP_12_Changes procedure so add-ins can call it or hook before or after it, through
+    /// a single shared instance.
+    /// </summary>
+    public class Gp12ChangesProcedure : Dex.ProcedureBase
+    {
+        private static Gp12ChangesProcedure instance;
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        private string documentation;
+        public class InvokeEventArgs : Dex.ProcedureEventArgs
+        {
+            internal InvokeEventArgs(Dex.Argument[] args) : base(args)
+            {
+            }
+        }
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        /// <summary>
+        /// Before handlers run ahead of the procedure; removing one needs the same delegate that
+        /// was added.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            add { this.AddEventHandler(value, Dex.AttachType.Before); }
+            remove { this.RemoveEventHandler(value); }
+        }
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            add { this.AddEventHandler(value, Dex.AttachType.After); }
+            remove { this.RemoveEventHandler(value); }
+        }
+        private Gp12ChangesProcedure()
+        {
+        }
+        protected override Dex.Script WrappedScript
+        {
+            // The name is looked up each time and must match the dictionary entry exactly.
+            get { return root.Dictionary.Procedures["GP_12_Changes"]; }
+        }
+        [System.CLSCompliant(false)]
+        public static Gp12ChangesProcedure _Instance
+        {
+            get
+            {
+                // Lazy creation is unsynchronised, so concurrent first use could build two
+                // instances.
+                if (instance == null)
+                {
+                    instance = new Gp12ChangesProcedure();
+                }
+                return instance;
+            }
+        }
+        public System.Collections.Generic.Dictionary<string, string> UserProperties
+        {
+            get
+            {
+                if (userProperties == null)
+                {
+                    System.Collections.Generic.Dictionary<string, string> userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                    this.userProperties = userProperties;
+                }
+                return userProperties;
+            }
+        }
+        public string Documentation
+        {
+            get
+            {
+                if (documentation == null)
+                {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        /// <summary>
+        /// The cast holds because only this delegate type reaches the events that register
+        /// handlers.
+        /// </summary>
+        protected override void FireInvokeEvent(Dex.Argument[] args, System.Delegate handler)
+        {
+            InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
+            eventHandler(this, new InvokeEventArgs(args));
+        }
+        public void Invoke()
+        {
+            // No parameters, so the argument array is empty.
+            Dex.Argument[] args = new Dex.Argument[0];
+            WrappedScript.Invoke(args);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
+    using System;
+    using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications;
+    
+    
+    /// <summary>
+    /// Exposes Dexterity form functions.
+    /// </summary>
+    /// <conceptualEntity>Microsoft.Dynamics.GP.Dictionary.Form</conceptualEntity>
+    public partial class HmsRouterCostInquiryForm : FormProxy, IDisposable {
+        
+        /// <summary>
+        /// Provides proxies for functions on the form 'HMS_Router_Cost_Inquiry'.
+        /// </summary>
+        public class FormFunctions {
+            /// <summary>
+            /// The empty holder exists only so the Functions property has an object to return; the
+            /// form proxy is the only thing that creates it.
+            /// </summary>
+            protected internal FormFunctions() {
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
+{
+	using Dex = Microsoft.Dexterity.Applications;
+	using Microsoft.Dexterity.Bridge;
+	
+	
+	public partial class IvProductionLotAttributesForm
+	{
+		
+		/// <summary>
+		/// Holds no members; it exists so the Procedures property has a type to return.
+		/// </summary>
+		public class FormProcedures
+		{
+			protected internal FormProcedures()
+			{
+			}
+		}
+	}
+}

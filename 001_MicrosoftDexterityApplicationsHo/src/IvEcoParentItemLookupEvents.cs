@@ -1,0 +1,3 @@
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
+{
+}

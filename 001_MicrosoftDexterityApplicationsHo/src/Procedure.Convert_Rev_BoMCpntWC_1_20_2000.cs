@@ -1,0 +1,162 @@
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
+{
+	using System;
+	using System.Collections.Generic;
+	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
+
+	/// <summary>
+	/// Wraps the Dexterity procedure Convert_Rev_BoMCpntWC_1_20_2000; obtain it through _Instance,
+	/// since the constructor is private.
+	/// </summary>
+	public class ConvertRevBoMCpntWc1202000Procedure : ProcedureBase
+	{
+		private static ConvertRevBoMCpntWc1202000Procedure instance;
+		
+		#region InvokeEvent
+
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			private bool _LConverted;
+			
+			internal InvokeEventArgs(Argument[] args) : base(args)
+			{
+				// Convert.ChangeType accepts any convertible value in slot 0, so a numeric 0 or 1
+				// becomes false or true.
+				_LConverted = (bool) Convert.ChangeType(args[0].Value, typeof(bool));
+			}
+			
+			public virtual bool inoutParam1
+			{
+				get
+				{
+					return _LConverted;
+				}
+				set
+				{
+					_LConverted = value;
+					// Writing the argument array as well as the field is what lets a handler
+					// change the value the script sees.
+					_arguments[0].Value = value;
+				}
+			}
+		}
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		
+		// Event that allows the Dexterity script code to be attached to any other code. These attach
+		// before the Dexterity code.
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add
+			{
+				AddEventHandler(value, AttachType.Before);
+			}
+			remove
+			{
+				RemoveEventHandler(value);
+			}
+		}
+		
+		// Event that allows the Dexterity script code to be attached to any other code. These attach
+		// after the Dexterity code.
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add
+			{
+				AddEventHandler(value, AttachType.After);
+			}
+			remove
+			{
+				RemoveEventHandler(value);
+			}
+		}
+		
+		#endregion
+		
+		private ConvertRevBoMCpntWc1202000Procedure() : base()
+		{}
+		
+		protected override Script WrappedScript
+		{
+			get
+			{
+				// Looked up by name on every access, so a renamed procedure fails at call time,
+				// not at load time.
+				return root.Dictionary.Procedures[(object) "Convert_Rev_BoMCpntWC_1_20_2000"];
+			}
+		}
+		
+		[System.CLSCompliantAttribute(false)]
+		public static ConvertRevBoMCpntWc1202000Procedure _Instance
+		{
+			get
+			{
+				if ( instance == null )
+				{
+					instance = new ConvertRevBoMCpntWc1202000Procedure();
+				}
+				return instance;
+			}
+		}
+		
+		private Dictionary<string, string> userProperties;
+		public Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if( userProperties == null )
+				{
+					Dictionary<string, string> l = new Dictionary<string, string>();
+					userProperties = l;
+				}
+				return userProperties;
+			}
+		}
+		
+		private string documentation;
+		public string Documentation
+		{
+			get
+			{
+				if(documentation == null)
+				{
+					// Callers get an empty string, never null.
+					documentation = "";
+				}
+				return documentation;
+			}
+		}
+		
+	
+		protected override  void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+			// The cast needs the handler to be this class's InvokeEventHandler; any other delegate
+			// type throws.
+			InvokeEventHandler actualHandler = (InvokeEventHandler) handler;
+			actualHandler(this, new InvokeEventArgs(args));
+		}
+		
+		public void Invoke(ref Field<bool> LConverted)
+		{
+			// The script takes exactly one argument, at index 0.
+			Argument[] arguments = new Argument[1];
+			arguments[0] = this.PrimitiveToArgument(LConverted);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
+			// An anchored field is bound to script storage, so it is not copied back.
+			if ( !LConverted.IsAnchored )
+			{
+				LConverted.Value = (bool) arguments[0].Value;
+			}
+		}
+		
+		public void Invoke(ref bool LConverted)
+		{
+			// The bool is wrapped in a temporary field and the converted flag is copied back after
+			// the call.
+			Field<bool> maskedLConverted = (Field<bool>)LConverted;
+			Invoke(ref maskedLConverted);
+			LConverted = (bool)maskedLConverted;
+		}
+	}
+}

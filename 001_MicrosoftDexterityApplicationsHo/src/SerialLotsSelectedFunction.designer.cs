@@ -1,0 +1,181 @@
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
+    using Microsoft.Dexterity.Bridge;
+    
+    
+    /// <summary>
+    /// SerialLots_Selected(&lt;out&gt; Total; String DocNum; String Item; String Location; Table IvProductionCpntIssue [IvProductionCpntIssueTab]; Boolean UseWip)
+    /// </summary>
+    public class SerialLotsSelectedFunction : FunctionBase {
+        
+        private static SerialLotsSelectedFunction instance;
+        
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        
+        private string documentation;
+        
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Private constructor to prevent callers from instantiating directly. Callers must use the static
+        /// 
+        /// _Instance property to acquire the object.
+        /// </summary>
+        private SerialLotsSelectedFunction() {
+        }
+        
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return this.root.Dictionary.Functions["SerialLots_Selected"];
+            }
+        }
+        
+        /// <summary>
+        /// Return an object to call this function.
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static SerialLotsSelectedFunction _Instance {
+            get {
+                if ((null == instance)) {
+                    instance = new SerialLotsSelectedFunction();
+                }
+                return instance;
+            }
+        }
+        
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((null == this.userProperties)) {
+                    System.Collections.Generic.Dictionary<string, string> @object = new System.Collections.Generic.Dictionary<string, string>();
+                    this.userProperties = @object;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        public string Documentation {
+            get {
+                if ((null == this.documentation)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, System.Delegate handler) {
+            InvokeEventHandler invokeHandler = ((InvokeEventHandler)(handler));
+            invokeHandler.Invoke(this, new InvokeEventArgs(args, returnValue));
+        }
+        
+        /// <summary>
+        /// Invoke this function.
+        /// 
+        /// Locals:
+        /// 
+        /// &lt;out&gt; Total
+        /// </summary>
+        public decimal Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> DocNum, Microsoft.Dexterity.Bridge.FieldReadOnly<string> Item, Microsoft.Dexterity.Bridge.FieldReadOnly<string> Location, IvProductionCpntIssueTable IvProductionCpntIssue, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> UseWip) {
+            Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[6];
+            Microsoft.Dexterity.Bridge.Field<decimal> @return = ((Microsoft.Dexterity.Bridge.Field<decimal>)(new decimal(0)));
+            arguments[0] = PrimitiveToArgument<decimal>(@return);
+            arguments[1] = PrimitiveToArgument(DocNum);
+            arguments[2] = PrimitiveToArgument(Item);
+            arguments[3] = PrimitiveToArgument(Location);
+            arguments[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionCpntIssue);
+            arguments[5] = PrimitiveToArgument(UseWip);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            if ((false == @return.IsAnchored)) {
+                @return.Value = ((decimal)(arguments[0].Value));
+            }
+            return ((decimal)(@return));
+        }
+        
+        /// <summary>
+        /// Arguments used for the Before and After handlers for InvokeEvent.
+        /// </summary>
+        public class InvokeEventArgs : FunctionEventArgs {
+            private decimal _Total;
+            
+            private string _DocNum;
+            
+            private string _Item;
+            
+            private string _Location;
+            
+            private IvProductionCpntIssueTable _IvProductionCpntIssue;
+            
+            private bool _UseWip;
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue) : 
+                    base(args, returnValue) {
+                this._Total = ((decimal)(System.Convert.ChangeType(returnValue.Value, typeof(decimal))));
+                this._DocNum = ((string)(System.Convert.ChangeType(args[0].Value, typeof(string))));
+                this._Item = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
+                this._Location = ((string)(System.Convert.ChangeType(args[2].Value, typeof(string))));
+                this._IvProductionCpntIssue = IvProductionCpntIssueTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[3].Value)));
+                this._UseWip = ((bool)(System.Convert.ChangeType(args[4].Value, typeof(bool))));
+            }
+
+            public virtual decimal result {
+                get {
+                    return this._Total;
+                }
+                set {
+                    this._Total = value;
+                    this._returnValue.Value = value;
+                }
+            }
+            
+            public virtual string inParam1 {
+                get {
+                    return this._DocNum;
+                }
+            }
+
+            public virtual string inParam2 {
+                get {
+                    return this._Item;
+                }
+            }
+
+            public virtual string inParam3 {
+                get {
+                    return this._Location;
+                }
+            }
+
+            public virtual IvProductionCpntIssueTable inParam4 {
+                get {
+                    return this._IvProductionCpntIssue;
+                }
+            }
+
+            public virtual bool inParam5 {
+                get {
+                    return this._UseWip;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Use this on the InvokeBeforeOriginal or InvokeAfterOriginal event to
+        /// attach code written in C# to this function.
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

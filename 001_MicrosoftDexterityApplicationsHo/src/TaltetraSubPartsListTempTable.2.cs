@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using Dex = Microsoft.Dexterity.Bridge;
+using Runtime = Microsoft.Dexterity.Applications.Runtime;
+
+
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
+    public partial class TaltetraSubPartsListTempTable : Dex.TableProxy {
+        /// <summary>
+        /// A form name makes the proxy bind to that form's own instance of the table, which has its
+        /// own buffer apart from the global one.
+        /// </summary>
+        internal TaltetraSubPartsListTempTable(string formName) {
+            this.formName = formName;
+        }
+        private TaltetraSubPartsListTempTable () {
+        } 
+        
+        /// <summary>
+        /// The table is resolved on first use, not in the constructor, so building a proxy never
+        /// touches the dictionary.
+        /// </summary>
+        protected override Dex.Table WrappedTable {
+            get {
+                if (this.wrappedTable == null)
+                {
+                    // A null form name selects the globally opened table; any non-null name, even
+                    // an empty one, is looked up among the forms.
+                    if (this.formName == null)
+                    {
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_SubPartsList_TEMP"];
+                    }
+                    else
+                    {
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_SubPartsList_TEMP"];
+                    }
+                }
+                return this.wrappedTable;
+            }
+        }
+        
+        private string formName;
+
+        /// <summary>
+        /// One shared proxy for the global table, created on first access. The check is not locked,
+        /// so two threads starting at once can each create one.
+        /// </summary>
+        [CLSCompliant(false)]
+        public static TaltetraSubPartsListTempTable _Instance
+        {
+            get
+            {
+                if (instance == null) 
+                {
+                    instance = new TaltetraSubPartsListTempTable ();
+                }
+                return instance;
+            }
+        }
+        
+        private static TaltetraSubPartsListTempTable instance;
+
+        private Dex.Table wrappedTable;
+    }
+}

@@ -1,0 +1,222 @@
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
+    using System;
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    using Microsoft.Dexterity.Bridge;
+    using Dyn = Microsoft.Dexterity.Applications;
+    
+    
+    /// <summary>
+    /// Wraps the host function Week_Hours. It has the same parameters as Month_Hours and returns
+    /// the week's hours as a decimal.
+    /// </summary>
+    public class WeekHoursFunction : FunctionBase {
+        
+        private static WeekHoursFunction instance;
+        
+        private Dictionary<string, string> userProperties;
+        
+        private string documentation;
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        /// <summary>
+        /// Handlers added here are attached as Prefix and run before the host function.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.Prefix);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// Handlers added here are attached as Postfix and run after the host function.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.Postfix);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>
+        /// The constructor is private, so the wrapper is reached only through _Instance.
+        /// </summary>
+        private WeekHoursFunction() {
+        }
+        
+        /// <summary>
+        /// The host function name must match exactly. It is looked up on every access.
+        /// </summary>
+        protected override Script WrappedScript {
+            get {
+                return root.Dictionary.Functions["Week_Hours"];
+            }
+        }
+        
+        [CLSCompliantAttribute(false)]
+        public static WeekHoursFunction _Instance {
+            get {
+                // The instance is created on first use and shared after that.
+                if ((instance == null)) {
+                    instance = new WeekHoursFunction();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        /// UserProperties provides a generic container for user created data
+        /// that can be associated with a form, window, control, table, method
+        /// etc.
+        /// </summary>
+        public Dictionary<string, string> UserProperties {
+            get {
+                if ((this.userProperties == null)) {
+                    Dictionary<string, string> userProperties = new Dictionary<string, string>();
+                    this.userProperties = userProperties;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        /// <summary>
+        /// The documentation field is general purpose documentation for this script.
+        /// </summary>
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        /// <summary>
+        /// The handler must be this class's InvokeEventHandler, or the cast throws.
+        /// </summary>
+        protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
+            InvokeEventHandler e = ((InvokeEventHandler)(handler));
+            e(this, new InvokeEventArgs(args, returnValue));
+        }
+        
+        /// <summary>
+        /// The slot order is 0 result, 1 DateIn, 2 Qty, 3 WcHrs, 4 UseWorkCenters, 5 IvBomSetp. It
+        /// must follow the host parameters.
+        /// </summary>
+        public decimal Invoke(FieldReadOnly<DateTime> DateIn, FieldReadOnly<decimal> Qty, FieldReadOnly<decimal> WcHrs, FieldReadOnly<bool> UseWorkCenters, IvBomSetpTable IvBomSetp) {
+            Argument[] args = new Argument[6];
+            Field<decimal> WeekHrs = ((Field<decimal>)(0m));
+            args[0] = this.PrimitiveToArgument(WeekHrs);
+            args[1] = this.PrimitiveToArgument(DateIn);
+            args[2] = this.PrimitiveToArgument(Qty);
+            args[3] = this.PrimitiveToArgument(WcHrs);
+            args[4] = this.PrimitiveToArgument(UseWorkCenters);
+            // The table is passed as a table reference through Table.ToArgument.
+            args[5] = Table.ToArgument(IvBomSetp);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
+            // WeekHrs is copied from slot 0 only when the field is not anchored. It starts at 0m
+            // otherwise.
+            if ((WeekHrs.IsAnchored == false)) {
+                WeekHrs.Value = ((decimal)(args[0].Value));
+            }
+            return WeekHrs;
+        }
+        
+        /// <summary>
+        /// The parameter indexes here are one lower than in Invoke, because the return value is
+        /// held separately.
+        /// </summary>
+        public class InvokeEventArgs : FunctionEventArgs {
+            
+            private decimal _WeekHrs;
+
+            private DateTime _DateIn;
+
+            private decimal _Qty;
+
+            private decimal _WcHrs;
+
+            private bool _UseWorkCenters;
+
+            private IvBomSetpTable _IvBomSetp;
+
+            internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
+                    base(args, returnValue) {
+                this._WeekHrs = ((decimal)(Convert.ChangeType(returnValue.Value, typeof(decimal))));
+                this._DateIn = ((DateTime)(Convert.ChangeType(args[0].Value, typeof(DateTime))));
+                this._Qty = ((decimal)(Convert.ChangeType(args[1].Value, typeof(decimal))));
+                this._WcHrs = ((decimal)(Convert.ChangeType(args[2].Value, typeof(decimal))));
+                this._UseWorkCenters = ((bool)(Convert.ChangeType(args[3].Value, typeof(bool))));
+                // The table reference is cloned from the shared IvBomSetpTable instance for this
+                // event.
+                this._IvBomSetp = IvBomSetpTable._Instance.Clone(((TableReferenceValue)(args[4].Value)));
+            }
+            
+            /// <summary>
+            /// [Out]  Week_Hours WeekHrs
+            /// </summary>
+            public virtual decimal result {
+                get {
+                    return this._WeekHrs;
+                }
+                // Setting the result also updates the return value, which lets a handler override
+                // the week hours.
+                set {
+                    this._WeekHrs = value;
+                    this._returnValue.Value = value;
+                }
+            }
+            
+            /// <summary>
+            /// [In]  Week_Hours DateIn
+            /// </summary>
+            public virtual DateTime inParam1 {
+                get {
+                    return this._DateIn;
+                }
+            }
+            
+            /// <summary>
+            /// [In]  Week_Hours Qty
+            /// </summary>
+            public virtual decimal inParam2 {
+                get {
+                    return this._Qty;
+                }
+            }
+            
+            /// <summary>
+            /// [In]  Week_Hours WcHrs
+            /// </summary>
+            public virtual decimal inParam3 {
+                get {
+                    return this._WcHrs;
+                }
+            }
+            
+            /// <summary>
+            /// [In]  Week_Hours UseWorkCenters
+            /// </summary>
+            public virtual bool inParam4 {
+                get {
+                    return this._UseWorkCenters;
+                }
+            }
+            
+            /// <summary>
+            /// [In]  Week_Hours IvBomSetp
+            /// </summary>
+            public virtual IvBomSetpTable inParam5 {
+                get {
+                    return this._IvBomSetp;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,1200 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
+{
+    /// <summary>
+    /// Typed proxy over the dictionary table "Z71_IV_BOM_SETP_DUP". Each property looks the field
+    /// up by its stored name on every access and casts it to a fixed type, so renaming a stored
+    /// field or changing its type only fails when that property is read.
+    /// </summary>
+    public class Z71IvBomSetpDupTable : TableProxy
+    {
+        /// <summary>
+        /// Returns a new proxy wrapping a copy of the current table buffer. The copy's form name
+        /// stays null, but that is harmless because its table is already set and the lazy lookup
+        /// never runs for it.
+        /// </summary>
+        public Z71IvBomSetpDupTable Clone()
+        {
+            var cloned = new Z71IvBomSetpDupTable();
+            // This reads the WrappedTable property, not the field, so cloning a proxy that has not
+            // been used yet resolves its table first.
+            cloned.wrappedTable = this.WrappedTable.Clone();
+            return cloned;
+        }
+        
+        /// <summary>
+        /// Same as Clone() but passes the table reference through to the underlying Clone, so the
+        /// copy is bound to that reference instead of a plain buffer copy.
+        /// </summary>
+        public Z71IvBomSetpDupTable Clone(TableReferenceValue arg)
+        {
+            var cloned = new Z71IvBomSetpDupTable();
+            cloned.wrappedTable = this.WrappedTable.Clone(arg);
+            return cloned;
+        }
+        
+        /// <summary>
+        /// Used for the per-form table copy. Only code in the same assembly can bind a proxy to a
+        /// form.
+        /// </summary>
+        internal Z71IvBomSetpDupTable(string formName)
+        {
+            this.formName = formName;
+        }
+
+        /// <summary>
+        /// Private, so outside code gets the global table only through _Instance and per-form
+        /// tables only through the internal constructor.
+        /// </summary>
+        private Z71IvBomSetpDupTable()
+        {
+        }
+        
+        private string formName;
+
+        private static Z71IvBomSetpDupTable instance;
+
+        private Table wrappedTable;
+
+        /// <summary>
+        /// The table is resolved on first use and cached for the life of this proxy. A proxy made
+        /// with a form name stays bound to that form's copy of the table, and one made without
+        /// stays bound to the global table. The binding cannot change after the first lookup.
+        /// </summary>
+        protected override Table WrappedTable
+        {
+            get
+            {
+                // A clone arrives here with the field already set, so it keeps the table it was
+                // cloned from rather than looking the name up again.
+                if (this.wrappedTable == null)
+                {
+                    // A null form name means the global dictionary table. Any other value,
+                    // including an empty string, is used as a form key, and a form without this
+                    // table fails on the indexer rather than falling back to the global one.
+                    if (this.formName == null)
+                        this.wrappedTable = root.Dictionary.Tables["Z71_IV_BOM_SETP_DUP"];
+                    else
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_IV_BOM_SETP_DUP"];
+                }
+                return this.wrappedTable;
+            }
+        }
+
+        /// <summary>
+        /// Lazily creates one proxy bound to the global table. The check and the assignment are not
+        /// synchronized, so two threads that race on first use can each build a proxy. Both wrap
+        /// the same global table, and the last one assigned is kept.
+        /// </summary>
+        [System.CLSCompliant(false)]
+        public static Z71IvBomSetpDupTable _Instance
+        {
+            get
+            {
+                if (instance == null)
+                {
+                    instance = new Z71IvBomSetpDupTable();
+                }
+                return instance;
+            }
+        }
+
+        /// <summary>
+        /// Every property below follows one pattern: the attribute records the stored field name,
+        /// and the getter returns the live field object, not a snapshot. Reading the value again
+        /// after a table operation reflects the new buffer contents.
+        /// </summary>
+        [OriginalName("Produce All")]
+        public FieldReadWrite<bool> ProduceAll
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Produce All"])); }
+        }
+
+        /// <summary>
+        /// Cast to a 16-bit field, so values outside the short range cannot be stored through this
+        /// property.
+        /// </summary>
+        [OriginalName("Key Number")]
+        public FieldReadWrite<short> KeyNumber
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Key Number"])); }
+        }
+
+        [OriginalName("Next Production Document Number")]
+        public FieldReadWrite<string> NextProductionDocumentNumber
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Next Production Document Number"])); }
+        }
+
+        [OriginalName("Next Copy From Number")]
+        public FieldReadWrite<string> NextCopyFromNumber
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Next Copy From Number"])); }
+        }
+
+        [OriginalName("Transfer Number HZ")]
+        public FieldReadWrite<string> TransferNumberHz
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Transfer Number HZ"])); }
+        }
+
+        [OriginalName("Require Production Approval")]
+        public FieldReadWrite<bool> RequireProductionApproval
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Require Production Approval"])); }
+        }
+
+        [OriginalName("DoNotChgQtyToPostDuringCalc")]
+        public FieldReadWrite<bool> DoNotChgQtyToPostDuringCalc
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["DoNotChgQtyToPostDuringCalc"])); }
+        }
+
+        [OriginalName("RequireParentAprvlForProd")]
+        public FieldReadWrite<bool> RequireParentAprvlForProd
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["RequireParentAprvlForProd"])); }
+        }
+
+        [OriginalName("No Warning Errors in Lookups")]
+        public FieldReadWrite<bool> NoWarningErrorsInLookups
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["No Warning Errors in Lookups"])); }
+        }
+
+        [OriginalName("Allow Production Trx Posting")]
+        public FieldReadWrite<bool> AllowProductionTrxPosting
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Allow Production Trx Posting"])); }
+        }
+
+        [OriginalName("Use Reorder Level in Prod. Calc.")]
+        public FieldReadWrite<bool> UseReorderLevelInProdCalc
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Use Reorder Level in Prod. Calc."])); }
+        }
+
+        [OriginalName("Post to Inventory")]
+        public FieldReadWrite<bool> PostToInventory
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Post to Inventory"])); }
+        }
+
+        [OriginalName("Stop Transfer in Dynamics")]
+        public FieldReadWrite<bool> StopTransferInDynamics
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Stop Transfer in Dynamics"])); }
+        }
+
+        [OriginalName("Copy Replace Send to Same")]
+        public FieldReadWrite<bool> CopyReplaceSendToSame
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Copy Replace Send to Same"])); }
+        }
+
+        [OriginalName("Log Component Changes")]
+        public FieldReadWrite<bool> LogComponentChanges
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Log Component Changes"])); }
+        }
+
+        [OriginalName("Allow_Production_Cost_Edit")]
+        public FieldReadWrite<bool> AllowProductionCostEdit
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Allow_Production_Cost_Edit"])); }
+        }
+
+        /// <summary>
+        /// Typed as DateTime. Only the date part is meant to be relevant, going by the field name;
+        /// the stored type decides what is kept.
+        /// </summary>
+        [OriginalName("Last Component Edit Date")]
+        public FieldReadWrite<DateTime> LastComponentEditDate
+        {
+            get { return ((FieldReadWrite<DateTime>)(this.WrappedTable.Fields["Last Component Edit Date"])); }
+        }
+
+        [OriginalName("Location Code")]
+        public FieldReadWrite<string> LocationCode
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Location Code"])); }
+        }
+
+        [OriginalName("Location Default for Forecasts")]
+        public FieldReadWrite<string> LocationDefaultForForecasts
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Location Default for Forecasts"])); }
+        }
+
+        [OriginalName("Location Default for Finished Goods")]
+        public FieldReadWrite<string> LocationDefaultForFinishedGoods
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Location Default for Finished Goods"])); }
+        }
+
+        [OriginalName("Work Center ID")]
+        public FieldReadWrite<string> WorkCenterId
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Work Center ID"])); }
+        }
+
+        /// <summary>
+        /// The index fields below are 32-bit integers that refer to account records by index rather
+        /// than by account number. Writing one changes which account the setting points at.
+        /// </summary>
+        [OriginalName("IV Labor Index")]
+        public FieldReadWrite<int> IvLaborIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["IV Labor Index"])); }
+        }
+
+        [OriginalName("WIP Labor Index")]
+        public FieldReadWrite<int> WipLaborIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["WIP Labor Index"])); }
+        }
+
+        [OriginalName("Labor Burden GL Account")]
+        public FieldReadWrite<int> LaborBurdenGlAccount
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["Labor Burden GL Account"])); }
+        }
+
+        [OriginalName("IV Overhead Index")]
+        public FieldReadWrite<int> IvOverheadIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["IV Overhead Index"])); }
+        }
+
+        [OriginalName("WIP Overhead Index")]
+        public FieldReadWrite<int> WipOverheadIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["WIP Overhead Index"])); }
+        }
+
+        [OriginalName("IV Variances Index")]
+        public FieldReadWrite<int> IvVariancesIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["IV Variances Index"])); }
+        }
+
+        [OriginalName("WIP Variance Index")]
+        public FieldReadWrite<int> WipVarianceIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["WIP Variance Index"])); }
+        }
+
+        [OriginalName("Source Document")]
+        public FieldReadWrite<string> SourceDocument
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Source Document"])); }
+        }
+
+        /// <summary>
+        /// This is a DateTime field named only "Time". Its date part, if any, depends on how the
+        /// stored field is typed.
+        /// </summary>
+        [OriginalName("Time")]
+        public FieldReadWrite<DateTime> Time
+        {
+            get { return ((FieldReadWrite<DateTime>)(this.WrappedTable.Fields["Time"])); }
+        }
+
+        [OriginalName("IV IV Offset Index")]
+        public FieldReadWrite<int> IvIvOffsetIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["IV IV Offset Index"])); }
+        }
+
+        [OriginalName("IV Scrapped Index")]
+        public FieldReadWrite<int> IvScrappedIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["IV Scrapped Index"])); }
+        }
+
+        /// <summary>
+        /// This field is a 32-bit integer, while the other day counts in this table are 16-bit.
+        /// Values beyond the short range fit only here.
+        /// </summary>
+        [OriginalName("WIP Location File Clear Days")]
+        public FieldReadWrite<int> WipLocationFileClearDays
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["WIP Location File Clear Days"])); }
+        }
+
+        /// <summary>
+        /// 16-bit signed count of days. Negative values are not blocked by the type.
+        /// </summary>
+        [OriginalName("Date Error - Number of Days Before")]
+        public FieldReadWrite<short> DateErrorNumberOfDaysBefore
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Date Error - Number of Days Before"])); }
+        }
+
+        [OriginalName("Use Offset From Item")]
+        public FieldReadWrite<bool> UseOffsetFromItem
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Use Offset From Item"])); }
+        }
+
+        /// <summary>
+        /// 16-bit selector whose meaning is defined by the code that reads it. The type only
+        /// constrains the range to short.
+        /// </summary>
+        [OriginalName("Pull Which Cpnt Cost")]
+        public FieldReadWrite<short> PullWhichCpntCost
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Pull Which Cpnt Cost"])); }
+        }
+
+        [OriginalName("Automatically Select Alternates")]
+        public FieldReadWrite<bool> AutomaticallySelectAlternates
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Automatically Select Alternates"])); }
+        }
+
+        [OriginalName("No Auto_Select Lot and Serial Numbers")]
+        public FieldReadWrite<bool> NoAutoSelectLotAndSerialNumbers
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["No Auto_Select Lot and Serial Numbers"])); }
+        }
+
+        [OriginalName("Do Not Keep WIP History")]
+        public FieldReadWrite<bool> DoNotKeepWipHistory
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not Keep WIP History"])); }
+        }
+
+        [OriginalName("Do Not Keep Production History")]
+        public FieldReadWrite<bool> DoNotKeepProductionHistory
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not Keep Production History"])); }
+        }
+
+        [OriginalName("Allow QtyPost More Than QtyBuild")]
+        public FieldReadWrite<bool> AllowQtyPostMoreThanQtyBuild
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Allow QtyPost More Than QtyBuild"])); }
+        }
+
+        [OriginalName("Keep Issue and WrkCntr Log")]
+        public FieldReadWrite<bool> KeepIssueAndWrkCntrLog
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Keep Issue and WrkCntr Log"])); }
+        }
+
+        [OriginalName("Use Calc. Cost as Actual Cost")]
+        public FieldReadWrite<bool> UseCalcCostAsActualCost
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Use Calc. Cost as Actual Cost"])); }
+        }
+
+        [OriginalName("Do Not Use Work In Process")]
+        public FieldReadWrite<bool> DoNotUseWorkInProcess
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not Use Work In Process"])); }
+        }
+
+        [OriginalName("Use Process Server in Production Calc")]
+        public FieldReadWrite<bool> UseProcessServerInProductionCalc
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Use Process Server in Production Calc"])); }
+        }
+
+        [OriginalName("Error if Qty Issued Less Than Total to Issue")]
+        public FieldReadWrite<bool> ErrorIfQtyIssuedLessThanTotalToIssue
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Error if Qty Issued Less Than Total to Issue"])); }
+        }
+
+        /// <summary>
+        /// This is a short, not a bool, despite its yes/no-sounding name. It carries more than two
+        /// states.
+        /// </summary>
+        [OriginalName("Update FG Time with History Average")]
+        public FieldReadWrite<short> UpdateFgTimeWithHistoryAverage
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Update FG Time with History Average"])); }
+        }
+
+        [OriginalName("Issue All But Post Partials")]
+        public FieldReadWrite<bool> IssueAllButPostPartials
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Issue All But Post Partials"])); }
+        }
+
+        /// <summary>
+        /// The password and prompt fields below are plain string fields read and written as stored.
+        /// No transformation happens in this proxy.
+        /// </summary>
+        [OriginalName("Reset Production Password")]
+        public FieldReadWrite<string> ResetProductionPassword
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Reset Production Password"])); }
+        }
+
+        [OriginalName("Edit_Scrap_Qty_Password")]
+        public FieldReadWrite<string> EditScrapQtyPassword
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Edit_Scrap_Qty_Password"])); }
+        }
+
+        [OriginalName("Edit_Cpnt_Qty_Password")]
+        public FieldReadWrite<string> EditCpntQtyPassword
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Edit_Cpnt_Qty_Password"])); }
+        }
+
+        [OriginalName("Scrapped_Prompt")]
+        public FieldReadWrite<string> ScrappedPrompt
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Scrapped_Prompt"])); }
+        }
+
+        [OriginalName("Attrition Qty Prompt")]
+        public FieldReadWrite<string> AttritionQtyPrompt
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Attrition Qty Prompt"])); }
+        }
+
+        [OriginalName("Which PO to use")]
+        public FieldReadWrite<short> WhichPoToUse
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Which PO to use"])); }
+        }
+
+        [OriginalName("Do Not Auto Add SOP to MRP")]
+        public FieldReadWrite<bool> DoNotAutoAddSopToMrp
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not Auto Add SOP to MRP"])); }
+        }
+
+        [OriginalName("Do Not Auto Update Qty Allocations")]
+        public FieldReadWrite<bool> DoNotAutoUpdateQtyAllocations
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not Auto Update Qty Allocations"])); }
+        }
+
+        [OriginalName("Do Not Use Item Maint Delete Trigger")]
+        public FieldReadWrite<bool> DoNotUseItemMaintDeleteTrigger
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not Use Item Maint Delete Trigger"])); }
+        }
+
+        [OriginalName("Auto Reconcile Production SOP")]
+        public FieldReadWrite<bool> AutoReconcileProductionSop
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Auto Reconcile Production SOP"])); }
+        }
+
+        /// <summary>
+        /// This is a decimal, so fractional hours are kept. For example, 7.5 means seven and a half
+        /// hours.
+        /// </summary>
+        [OriginalName("Work Hours In A Day")]
+        public FieldReadWrite<decimal> WorkHoursInADay
+        {
+            get { return ((FieldReadWrite<decimal>)(this.WrappedTable.Fields["Work Hours In A Day"])); }
+        }
+
+        [OriginalName("Requirements ID")]
+        public FieldReadWrite<string> RequirementsId
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Requirements ID"])); }
+        }
+
+        [OriginalName("Do not use Auto AddDelete POs Trigger")]
+        public FieldReadWrite<bool> DoNotUseAutoAddDeletePOsTrigger
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do not use Auto AddDelete POs Trigger"])); }
+        }
+
+        [OriginalName("Do not use MRP IVTrx Trigger")]
+        public FieldReadWrite<bool> DoNotUseMrpIvTrxTrigger
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do not use MRP IVTrx Trigger"])); }
+        }
+
+        [OriginalName("Do not use Auto Add Vendors Trigger")]
+        public FieldReadWrite<bool> DoNotUseAutoAddVendorsTrigger
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do not use Auto Add Vendors Trigger"])); }
+        }
+
+        /// <summary>
+        /// This is a 16-bit whole-number percent, so fractions such as 2.5 cannot be stored.
+        /// </summary>
+        [OriginalName("Variance Error Percent")]
+        public FieldReadWrite<short> VarianceErrorPercent
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Variance Error Percent"])); }
+        }
+
+        [OriginalName("Stop No Unsold PR Error")]
+        public FieldReadWrite<bool> StopNoUnsoldPrError
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Stop No Unsold PR Error"])); }
+        }
+
+        [OriginalName("Error on Std Vs Actual Cost Variance")]
+        public FieldReadWrite<bool> ErrorOnStdVsActualCostVariance
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Error on Std Vs Actual Cost Variance"])); }
+        }
+
+        [OriginalName("Critical Error on Location Acct Not Found")]
+        public FieldReadWrite<bool> CriticalErrorOnLocationAcctNotFound
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Critical Error on Location Acct Not Found"])); }
+        }
+
+        [OriginalName("Clear WIP Log Up To Oldest Production")]
+        public FieldReadWrite<bool> ClearWipLogUpToOldestProduction
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Clear WIP Log Up To Oldest Production"])); }
+        }
+
+        [OriginalName("Do Not Allow Current Location Change")]
+        public FieldReadWrite<bool> DoNotAllowCurrentLocationChange
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not Allow Current Location Change"])); }
+        }
+
+        [OriginalName("Starting Location")]
+        public FieldReadWrite<string> StartingLocation
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Starting Location"])); }
+        }
+
+        [OriginalName("MRP Category To Use For SOP")]
+        public FieldReadWrite<short> MrpCategoryToUseForSop
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["MRP Category To Use For SOP"])); }
+        }
+
+        [OriginalName("MRP Confirm With Person")]
+        public FieldReadWrite<string> MrpConfirmWithPerson
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["MRP Confirm With Person"])); }
+        }
+
+        [OriginalName("Auto Update Builds With SOP")]
+        public FieldReadWrite<bool> AutoUpdateBuildsWithSop
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Auto Update Builds With SOP"])); }
+        }
+
+        [OriginalName("Router Restrict to BoM Qty")]
+        public FieldReadWrite<bool> RouterRestrictToBoMQty
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Router Restrict to BoM Qty"])); }
+        }
+
+        [OriginalName("Do Not AutoCalculate Router Totals")]
+        public FieldReadWrite<bool> DoNotAutoCalculateRouterTotals
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not AutoCalculate Router Totals"])); }
+        }
+
+        [OriginalName("No SerialLot OnTheFly")]
+        public FieldReadWrite<bool> NoSerialLotOnTheFly
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["No SerialLot OnTheFly"])); }
+        }
+
+        [OriginalName("Add Cost to Finished Good")]
+        public FieldReadWrite<bool> AddCostToFinishedGood
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Add Cost to Finished Good"])); }
+        }
+
+        /// <summary>
+        /// This field is typed as bool despite its "Number of" name. The cast must match the stored
+        /// field type, so changing it to a numeric type without changing the dictionary would make
+        /// the getter throw.
+        /// </summary>
+        [OriginalName("Number of SerialLots To Print")]
+        public FieldReadWrite<bool> NumberOfSerialLotsToPrint
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Number of SerialLots To Print"])); }
+        }
+
+        [OriginalName("No Error On Items Not Issued")]
+        public FieldReadWrite<bool> NoErrorOnItemsNotIssued
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["No Error On Items Not Issued"])); }
+        }
+
+        [OriginalName("Allocate Dynamics Inventory")]
+        public FieldReadWrite<bool> AllocateDynamicsInventory
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Allocate Dynamics Inventory"])); }
+        }
+
+        [OriginalName("Automatically Increase Actual Used")]
+        public FieldReadWrite<bool> AutomaticallyIncreaseActualUsed
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Automatically Increase Actual Used"])); }
+        }
+
+        [OriginalName("Do Not AutoAdd Main Router CB")]
+        public FieldReadWrite<bool> DoNotAutoAddMainRouterCb
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not AutoAdd Main Router CB"])); }
+        }
+
+        [OriginalName("Do Not Add BoM Est LaborOH")]
+        public FieldReadWrite<bool> DoNotAddBoMEstLaborOh
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Do Not Add BoM Est LaborOH"])); }
+        }
+
+        [OriginalName("Post Equivalent Partial")]
+        public FieldReadWrite<bool> PostEquivalentPartial
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Post Equivalent Partial"])); }
+        }
+
+        [OriginalName("Cost Item Category")]
+        public FieldReadWrite<short> CostItemCategory
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Cost Item Category"])); }
+        }
+
+        [OriginalName("Auto Post GL Batches")]
+        public FieldReadWrite<bool> AutoPostGlBatches
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Auto Post GL Batches"])); }
+        }
+
+        [OriginalName("AutoCreate WO GB")]
+        public FieldReadWrite<short> AutoCreateWoGb
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["AutoCreate WO GB"])); }
+        }
+
+        [OriginalName("Sort By Sequence Number")]
+        public FieldReadWrite<bool> SortBySequenceNumber
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Sort By Sequence Number"])); }
+        }
+
+        [OriginalName("Multiply_BoM_Costs_By_FGStdQty")]
+        public FieldReadWrite<bool> MultiplyBoMCostsByFgStdQty
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Multiply_BoM_Costs_By_FGStdQty"])); }
+        }
+
+        [OriginalName("HZ_Show_Components")]
+        public FieldReadWrite<bool> HzShowComponents
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["HZ_Show_Components"])); }
+        }
+
+        [OriginalName("MPS_NoCapacityFlags")]
+        public FieldReadWrite<bool> MpsNoCapacityFlags
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MPS_NoCapacityFlags"])); }
+        }
+
+        [OriginalName("AutoCreate_Deduct_Allocated")]
+        public FieldReadWrite<bool> AutoCreateDeductAllocated
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["AutoCreate_Deduct_Allocated"])); }
+        }
+
+        [OriginalName("HZ_Ask_SubOption")]
+        public FieldReadWrite<bool> HzAskSubOption
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["HZ_Ask_SubOption"])); }
+        }
+
+        [OriginalName("UseGLPostDateForIV")]
+        public FieldReadWrite<bool> UseGlPostDateForIv
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["UseGLPostDateForIV"])); }
+        }
+
+        [OriginalName("MRP_UseReorderLevel")]
+        public FieldReadWrite<bool> MrpUseReorderLevel
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_UseReorderLevel"])); }
+        }
+
+        [OriginalName("NoReverseAutoCalc")]
+        public FieldReadWrite<bool> NoReverseAutoCalc
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["NoReverseAutoCalc"])); }
+        }
+
+        /// <summary>
+        /// The two leeway settings are separate 16-bit day counts, one for compile and one for PO.
+        /// </summary>
+        [OriginalName("Leeway Days Compile")]
+        public FieldReadWrite<short> LeewayDaysCompile
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Leeway Days Compile"])); }
+        }
+
+        [OriginalName("Leeway Days PO")]
+        public FieldReadWrite<short> LeewayDaysPo
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Leeway Days PO"])); }
+        }
+
+        [OriginalName("MPS_Bucket_View")]
+        public FieldReadWrite<short> MpsBucketView
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["MPS_Bucket_View"])); }
+        }
+
+        /// <summary>
+        /// The user bucket settings come in pairs: a string label (MPS_UserBucket_n) and a decimal
+        /// day length (HZ_UserBucketDays_n), for n = 1 to 3. A decimal length allows part days,
+        /// such as 0.5.
+        /// </summary>
+        [OriginalName("MPS_UserBucket_1")]
+        public FieldReadWrite<string> MpsUserBucket1
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["MPS_UserBucket_1"])); }
+        }
+
+        [OriginalName("HZ_UserBucketDays1")]
+        public FieldReadWrite<decimal> HzUserBucketDays1
+        {
+            get { return ((FieldReadWrite<decimal>)(this.WrappedTable.Fields["HZ_UserBucketDays1"])); }
+        }
+
+        [OriginalName("MPS_UserBucket_2")]
+        public FieldReadWrite<string> MpsUserBucket2
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["MPS_UserBucket_2"])); }
+        }
+
+        [OriginalName("HZ_UserBucketDays2")]
+        public FieldReadWrite<decimal> HzUserBucketDays2
+        {
+            get { return ((FieldReadWrite<decimal>)(this.WrappedTable.Fields["HZ_UserBucketDays2"])); }
+        }
+
+        [OriginalName("MPS_UserBucket_3")]
+        public FieldReadWrite<string> MpsUserBucket3
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["MPS_UserBucket_3"])); }
+        }
+
+        [OriginalName("HZ_UserBucketDays3")]
+        public FieldReadWrite<decimal> HzUserBucketDays3
+        {
+            get { return ((FieldReadWrite<decimal>)(this.WrappedTable.Fields["HZ_UserBucketDays3"])); }
+        }
+
+        /// <summary>
+        /// There is one flag per weekday. The properties are in alphabetical order, not calendar
+        /// order, so code that iterates them as a week must reorder them.
+        /// </summary>
+        [OriginalName("Include Friday in Capacity Plan")]
+        public FieldReadWrite<bool> IncludeFridayInCapacityPlan
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Include Friday in Capacity Plan"])); }
+        }
+
+        [OriginalName("Include Monday in Capacity Plan")]
+        public FieldReadWrite<bool> IncludeMondayInCapacityPlan
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Include Monday in Capacity Plan"])); }
+        }
+
+        [OriginalName("Include Saturday in Capacity Plan")]
+        public FieldReadWrite<bool> IncludeSaturdayInCapacityPlan
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Include Saturday in Capacity Plan"])); }
+        }
+
+        [OriginalName("Include Sunday in Capacity Plan")]
+        public FieldReadWrite<bool> IncludeSundayInCapacityPlan
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Include Sunday in Capacity Plan"])); }
+        }
+
+        [OriginalName("Include Thursday in Capacity Plan")]
+        public FieldReadWrite<bool> IncludeThursdayInCapacityPlan
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Include Thursday in Capacity Plan"])); }
+        }
+
+        [OriginalName("Include Tuesday in Capacity Plan")]
+        public FieldReadWrite<bool> IncludeTuesdayInCapacityPlan
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Include Tuesday in Capacity Plan"])); }
+        }
+
+        [OriginalName("Include Wednesday in Capacity Plan")]
+        public FieldReadWrite<bool> IncludeWednesdayInCapacityPlan
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Include Wednesday in Capacity Plan"])); }
+        }
+
+        /// <summary>
+        /// Start, end and last pickup are DateTime fields. The code reading them decides whether
+        /// only the time of day is used.
+        /// </summary>
+        [OriginalName("HZ_Start_Work")]
+        public FieldReadWrite<DateTime> HzStartWork
+        {
+            get { return ((FieldReadWrite<DateTime>)(this.WrappedTable.Fields["HZ_Start_Work"])); }
+        }
+
+        [OriginalName("HZ_End_Work")]
+        public FieldReadWrite<DateTime> HzEndWork
+        {
+            get { return ((FieldReadWrite<DateTime>)(this.WrappedTable.Fields["HZ_End_Work"])); }
+        }
+
+        [OriginalName("HZ_Last_Shipping_Pickup")]
+        public FieldReadWrite<DateTime> HzLastShippingPickup
+        {
+            get { return ((FieldReadWrite<DateTime>)(this.WrappedTable.Fields["HZ_Last_Shipping_Pickup"])); }
+        }
+
+        /// <summary>
+        /// This is a composite field, so it is wrapped in a new TimeDayHzComposite on every read
+        /// instead of being cast. Writes go through that wrapper, not through a FieldReadWrite.
+        /// </summary>
+        [OriginalName("HZ_Non_Work_Time")]
+        public TimeDayHzComposite HzNonWorkTime
+        {
+            get { return new TimeDayHzComposite(((CompositeField)(this.WrappedTable.Fields["HZ_Non_Work_Time"]))); }
+        }
+
+        /// <summary>
+        /// Separate weekend work hours are decimals like WorkHoursInADay. They are independent of
+        /// the Include Saturday/Sunday flags in this proxy.
+        /// </summary>
+        [OriginalName("HZ_Saturday_WorkHours")]
+        public FieldReadWrite<decimal> HzSaturdayWorkHours
+        {
+            get { return ((FieldReadWrite<decimal>)(this.WrappedTable.Fields["HZ_Saturday_WorkHours"])); }
+        }
+
+        [OriginalName("HZ_Sunday_WorkHours")]
+        public FieldReadWrite<decimal> HzSundayWorkHours
+        {
+            get { return ((FieldReadWrite<decimal>)(this.WrappedTable.Fields["HZ_Sunday_WorkHours"])); }
+        }
+
+        /// <summary>
+        /// The forecast settings below are mostly 16-bit selectors and counts. ForecastNumPeriods
+        /// and ForecastDays are bounded by the short range.
+        /// </summary>
+        [OriginalName("Forecast_Decrement_Type")]
+        public FieldReadWrite<short> ForecastDecrementType
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Forecast_Decrement_Type"])); }
+        }
+
+        [OriginalName("Forecast_Period")]
+        public FieldReadWrite<short> ForecastPeriod
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Forecast_Period"])); }
+        }
+
+        [OriginalName("Forecast_Days")]
+        public FieldReadWrite<short> ForecastDays
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Forecast_Days"])); }
+        }
+
+        [OriginalName("Forecast_UsePriorPeriods")]
+        public FieldReadWrite<bool> ForecastUsePriorPeriods
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Forecast_UsePriorPeriods"])); }
+        }
+
+        [OriginalName("Forecast_NumPeriods")]
+        public FieldReadWrite<short> ForecastNumPeriods
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Forecast_NumPeriods"])); }
+        }
+
+        [OriginalName("Forecast_Period_Definition")]
+        public FieldReadWrite<short> ForecastPeriodDefinition
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Forecast_Period_Definition"])); }
+        }
+
+        [OriginalName("Std_Cost_Variance_Index")]
+        public FieldReadWrite<int> StdCostVarianceIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["Std_Cost_Variance_Index"])); }
+        }
+
+        [OriginalName("Use Item Purchase Variance")]
+        public FieldReadWrite<bool> UseItemPurchaseVariance
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Use Item Purchase Variance"])); }
+        }
+
+        [OriginalName("Allow Adjustment Overrides")]
+        public FieldReadWrite<bool> AllowAdjustmentOverrides
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Allow Adjustment Overrides"])); }
+        }
+
+        [OriginalName("Allow Transfer Overrides")]
+        public FieldReadWrite<bool> AllowTransferOverrides
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Allow Transfer Overrides"])); }
+        }
+
+        [OriginalName("Factory_HMS")]
+        public FieldReadWrite<string> FactoryHms
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Factory_HMS"])); }
+        }
+
+        [OriginalName("MRP_AutoReconcileQtys")]
+        public FieldReadWrite<bool> MrpAutoReconcileQtys
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_AutoReconcileQtys"])); }
+        }
+
+        [OriginalName("MRP_CompileInEachQtysOnly")]
+        public FieldReadWrite<bool> MrpCompileInEachQtysOnly
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_CompileInEachQtysOnly"])); }
+        }
+
+        [OriginalName("MRP_CompileLaborOH")]
+        public FieldReadWrite<bool> MrpCompileLaborOh
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_CompileLaborOH"])); }
+        }
+
+        [OriginalName("MRP_CompileLikeCpnts")]
+        public FieldReadWrite<bool> MrpCompileLikeCpnts
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_CompileLikeCpnts"])); }
+        }
+
+        [OriginalName("MRP_Do_Not_IncludeWOasOnHand")]
+        public FieldReadWrite<bool> MrpDoNotIncludeWOasOnHand
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_Do_Not_IncludeWOasOnHand"])); }
+        }
+
+        [OriginalName("MRP_ExcludeForecastOutsidePeriod")]
+        public FieldReadWrite<bool> MrpExcludeForecastOutsidePeriod
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_ExcludeForecastOutsidePeriod"])); }
+        }
+
+        [OriginalName("MRP_IncludeForecastWO")]
+        public FieldReadWrite<bool> MrpIncludeForecastWo
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_IncludeForecastWO"])); }
+        }
+
+        [OriginalName("MRP_IncludeItemsWo_ScheduleDtl")]
+        public FieldReadWrite<bool> MrpIncludeItemsWoScheduleDtl
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_IncludeItemsWo_ScheduleDtl"])); }
+        }
+
+        [OriginalName("MRP_MarkIfResultLessThanThreshold")]
+        public FieldReadWrite<bool> MrpMarkIfResultLessThanThreshold
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_MarkIfResultLessThanThreshold"])); }
+        }
+
+        [OriginalName("MRP_NoNewWO")]
+        public FieldReadWrite<bool> MrpNoNewWo
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_NoNewWO"])); }
+        }
+
+        [OriginalName("MRP_NoSOPInvoices")]
+        public FieldReadWrite<bool> MrpNoSopInvoices
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_NoSOPInvoices"])); }
+        }
+
+        [OriginalName("MRP_PostByMinOrderLvl")]
+        public FieldReadWrite<bool> MrpPostByMinOrderLvl
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_PostByMinOrderLvl"])); }
+        }
+
+        [OriginalName("MRP_PostEaches")]
+        public FieldReadWrite<bool> MrpPostEaches
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_PostEaches"])); }
+        }
+
+        [OriginalName("MRP_PostItemPurchUofM")]
+        public FieldReadWrite<bool> MrpPostItemPurchUofM
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_PostItemPurchUofM"])); }
+        }
+
+        [OriginalName("MRP_PostResultQty")]
+        public FieldReadWrite<bool> MrpPostResultQty
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_PostResultQty"])); }
+        }
+
+        [OriginalName("MRP_PrintCompileRpt")]
+        public FieldReadWrite<bool> MrpPrintCompileRpt
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_PrintCompileRpt"])); }
+        }
+
+        [OriginalName("MRP_UpdatePromisedWithReqDate")]
+        public FieldReadWrite<bool> MrpUpdatePromisedWithReqDate
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_UpdatePromisedWithReqDate"])); }
+        }
+
+        [OriginalName("MRP_UseHMSDefaultPO_Loc")]
+        public FieldReadWrite<bool> MrpUseHmsDefaultPoLoc
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_UseHMSDefaultPO_Loc"])); }
+        }
+
+        [OriginalName("MRP_UseMultipleLoc")]
+        public FieldReadWrite<bool> MrpUseMultipleLoc
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_UseMultipleLoc"])); }
+        }
+
+        [OriginalName("MRP_UseProdCpntLoc")]
+        public FieldReadWrite<bool> MrpUseProdCpntLoc
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_UseProdCpntLoc"])); }
+        }
+
+        /// <summary>
+        /// This is distinct from MpsBucketView. Both are 16-bit fields, and changing one does not
+        /// touch the other.
+        /// </summary>
+        [OriginalName("MRP_MPS_Bucket_View")]
+        public FieldReadWrite<short> MrpMpsBucketView
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["MRP_MPS_Bucket_View"])); }
+        }
+
+        [OriginalName("Assign to New POs")]
+        public FieldReadWrite<bool> AssignToNewPOs
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Assign to New POs"])); }
+        }
+
+        [OriginalName("Create New POs")]
+        public FieldReadWrite<bool> CreateNewPOs
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Create New POs"])); }
+        }
+
+        [OriginalName("Rejected Location")]
+        public FieldReadWrite<string> RejectedLocation
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Rejected Location"])); }
+        }
+
+        [OriginalName("MRP_No_MPS_Calc")]
+        public FieldReadWrite<bool> MrpNoMpsCalc
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_No_MPS_Calc"])); }
+        }
+
+        [OriginalName("MRP_Get_SA_From_WO")]
+        public FieldReadWrite<bool> MrpGetSaFromWo
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_Get_SA_From_WO"])); }
+        }
+
+        [OriginalName("MRP_CompileCpntsOfMakeSA")]
+        public FieldReadWrite<bool> MrpCompileCpntsOfMakeSa
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["MRP_CompileCpntsOfMakeSA"])); }
+        }
+
+        [OriginalName("Use Marked Records Only")]
+        public FieldReadWrite<bool> UseMarkedRecordsOnly
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Use Marked Records Only"])); }
+        }
+
+        [OriginalName("HZ_Service_AcctIndx")]
+        public FieldReadWrite<int> HzServiceAcctIndx
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["HZ_Service_AcctIndx"])); }
+        }
+
+        [OriginalName("WIP Account Index")]
+        public FieldReadWrite<int> WipAccountIndex
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["WIP Account Index"])); }
+        }
+
+        [OriginalName("Edit_Planned_Scrap")]
+        public FieldReadWrite<bool> EditPlannedScrap
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Edit_Planned_Scrap"])); }
+        }
+
+        [OriginalName("ActualTimeEntryMethod")]
+        public FieldReadWrite<short> ActualTimeEntryMethod
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["ActualTimeEntryMethod"])); }
+        }
+
+        [OriginalName("QtyCompleteQtyPostError")]
+        public FieldReadWrite<bool> QtyCompleteQtyPostError
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["QtyCompleteQtyPostError"])); }
+        }
+
+        [OriginalName("RequireTimeEntry")]
+        public FieldReadWrite<bool> RequireTimeEntry
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["RequireTimeEntry"])); }
+        }
+
+        [OriginalName("Use_StdCost_ForSvcItems")]
+        public FieldReadWrite<bool> UseStdCostForSvcItems
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["Use_StdCost_ForSvcItems"])); }
+        }
+
+        [OriginalName("WIP_Clearing_Acct_HZ")]
+        public FieldReadWrite<int> WipClearingAcctHz
+        {
+            get { return ((FieldReadWrite<int>)(this.WrappedTable.Fields["WIP_Clearing_Acct_HZ"])); }
+        }
+
+        [OriginalName("NoDirectPost_HZ")]
+        public FieldReadWrite<bool> NoDirectPostHz
+        {
+            get { return ((FieldReadWrite<bool>)(this.WrappedTable.Fields["NoDirectPost_HZ"])); }
+        }
+
+        /// <summary>
+        /// Despite its name, this is a 16-bit field, not a date. It is not paired with any
+        /// timestamp in this table.
+        /// </summary>
+        [OriginalName("Last Modified")]
+        public FieldReadWrite<short> LastModified
+        {
+            get { return ((FieldReadWrite<short>)(this.WrappedTable.Fields["Last Modified"])); }
+        }
+
+        [OriginalName("Last User to Edit")]
+        public FieldReadWrite<string> LastUserToEdit
+        {
+            get { return ((FieldReadWrite<string>)(this.WrappedTable.Fields["Last User to Edit"])); }
+        }
+    }
+}

@@ -1,0 +1,103 @@
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
+    
+    
+    /// <summary>
+    /// Wraps zConvert_Production_WIP_Locations_CS3, which takes no parameters. Only one shared
+    /// instance exists.
+    /// </summary>
+    public class ZConvertProductionWipLocationsCS3Procedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+        
+        private static ZConvertProductionWipLocationsCS3Procedure instance;
+        
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        
+        private string documentation;
+        
+        /// <summary>
+        /// Runs before the wrapped procedure. Remove detaches the handler whichever event it was
+        /// added through.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private ZConvertProductionWipLocationsCS3Procedure() {
+        }
+        
+        protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                // The lowercase z prefix is part of the dictionary name and must be kept exactly.
+                return this.root.Dictionary.Procedures["zConvert_Production_WIP_Locations_CS3"];
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static ZConvertProductionWipLocationsCS3Procedure _Instance {
+            get {
+                // The instance is created lazily without locking.
+                if ((instance == null)) {
+                    instance = new ZConvertProductionWipLocationsCS3Procedure();
+                }
+                return instance;
+            }
+        }
+        
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> tmp = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = tmp;
+                }
+                return userProperties;
+            }
+        }
+        
+        public string Documentation {
+            get {
+                if ((documentation == null)) {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler eventHandler = ((InvokeEventHandler)(handler));
+            // The handler must be an InvokeEventHandler, as the add accessors guarantee.
+            eventHandler(this, new InvokeEventArgs(args));
+        }
+        
+        public void Invoke() {
+            // The argument array is empty because the procedure takes no parameters.
+            global::Microsoft.Dexterity.Bridge.Argument[] invokeParams = new global::Microsoft.Dexterity.Bridge.Argument[] {
+                    };
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+            
+            /// <summary>
+            /// These event arguments carry nothing beyond the base class.
+            /// </summary>
+            internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+    }
+}

@@ -1,0 +1,172 @@
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
+    #pragma warning disable 1591
+
+    /// <summary>
+    /// Typed wrapper over the dictionary table ZS_HMS_Prdctn_Sources_DUP. Fields are found by the
+    /// names in the attributes, so a dictionary rename fails only at runtime.
+    /// </summary>
+    public class ZsHmsPrdctnSourcesDupTable : Microsoft.Dexterity.Bridge.TableProxy {
+        private string formName;
+        private static ZsHmsPrdctnSourcesDupTable instance;
+        private Microsoft.Dexterity.Bridge.Table wrappedTable;
+        
+        /// <summary>
+        /// Gives the copy its own cloned table with a null formName. It forces this instance's
+        /// table to resolve first.
+        /// </summary>
+        public ZsHmsPrdctnSourcesDupTable Clone() {
+            ZsHmsPrdctnSourcesDupTable result = new ZsHmsPrdctnSourcesDupTable();
+            result.wrappedTable = this.WrappedTable.Clone();
+            return result;
+        }
+        
+        /// <summary>
+        /// The copy is cloned from the given table reference, not from this instance's buffer.
+        /// </summary>
+        public ZsHmsPrdctnSourcesDupTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
+            ZsHmsPrdctnSourcesDupTable result = new ZsHmsPrdctnSourcesDupTable();
+            result.wrappedTable = this.WrappedTable.Clone(arg);
+            return result;
+        }
+        
+        /// <summary>
+        /// With a form name, the table is taken from that form, not from the dictionary.
+        /// </summary>
+        internal ZsHmsPrdctnSourcesDupTable(string formName) {
+            this.formName = formName;
+        }
+        
+        private ZsHmsPrdctnSourcesDupTable() {
+        }
+        
+        /// <summary>
+        /// Resolved once and cached; later form changes are not seen. A bad form name only throws
+        /// here, on first use.
+        /// </summary>
+        protected override Microsoft.Dexterity.Bridge.Table WrappedTable {
+            get {
+                if ((this.wrappedTable == null)) {
+                    if ((this.formName == null)) {
+                        this.wrappedTable = root.Dictionary.Tables["ZS_HMS_Prdctn_Sources_DUP"];
+                    }
+                    else {
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS_HMS_Prdctn_Sources_DUP"];
+                    }
+                }
+                return this.wrappedTable;
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static ZsHmsPrdctnSourcesDupTable _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new ZsHmsPrdctnSourcesDupTable();
+                }
+                return instance;
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Source")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> HzSource {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["HZ_Source"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Order Number")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> WorkOrderNumber {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Work Order Number"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top_Level_WO")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> TopLevelWo {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Top_Level_WO"]));
+            }
+        }
+        
+        /// <summary>
+        /// A decimal held with no scale field in this table.
+        /// </summary>
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> Qty {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["QTY"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Required Date TALTETRA")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> RequiredDateTaltetra {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Required Date TALTETRA"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ItemNumber {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Item Number"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Line Item Sequence")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<int> LineItemSequence {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Line Item Sequence"]));
+            }
+        }
+        
+        /// <summary>
+        /// A string beside HZ_Source; nothing here keeps the two in sync.
+        /// </summary>
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Temp_Source")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> TempSource {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Temp_Source"]));
+            }
+        }
+        
+        /// <summary>
+        /// The audit fields are plain read-write fields. Nothing here stamps them on save, so
+        /// callers must set them.
+        /// </summary>
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Modified Date")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> ModifiedDate {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Modified Date"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Modified User ID")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ModifiedUserId {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Modified User ID"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Created Date")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> CreatedDate {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Created Date"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Created User ID")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> CreatedUserId {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Created User ID"]));
+            }
+        }
+        
+        [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Text Field")]
+        public Microsoft.Dexterity.Bridge.FieldReadWrite<string> TextField {
+            get {
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)((Microsoft.Dexterity.Bridge.FieldBase)(this.WrappedTable.Fields["Text Field"]));
+            }
+        }
+    }
+    #pragma warning restore 1591
+}

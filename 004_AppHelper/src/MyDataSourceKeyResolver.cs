@@ -1,0 +1,66 @@
+using System;
+
+using IdeaBlade.Persistence;
+using IdeaBlade.Util;
+using IdeaBlade.Rdb;
+
+namespace AppHelper
+{
+   /// <summary>
+   /// Serializable so the resolver can be passed along with the persistence settings; it holds no
+   /// state, so each call rebuilds the key from the registry.
+   /// </summary>
+   [Serializable]
+    class MyDataSourceKeyResolver : IDataSourceKeyResolver
+    {
+        // This method is called the first time a PersistenceManager requests a given key
+
+        public IDataSourceKey GetKey(string pKeyName, string pKeyExtension)
+
+        {
+
+            // NOTE: It is important that this method return the same key each time it is called.
+
+
+            try
+            {
+
+                // change the connection key to use whatever we have in the registry
+
+               // to figure out.
+
+               Microsoft.Win32.RegistryKey regPropKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\HORIZONS\\SoftwareKey");
+
+               // Throws if the registry key or the CompanyID value is missing; the catch below
+               // turns that into a null key.
+               String companyId = regPropKey.GetValue("CompanyID").ToString();
+                
+               // The Instance value must be the start of a connection string, since the catalog
+               // and login are appended to it.
+               String serverAddress = regPropKey.GetValue("Instance").ToString() +
+
+               ";Initial Catalog=" + companyId +
+
+               ";User Id=HZS_User;" + "Password=YOUR_PASSWORD";
+
+               #region Security
+
+               // Only the traced copy has the password replaced; the key keeps the real string.
+               TraceFns.WriteLine(serverAddress.Replace("YOUR_PASSWORD", "encrypted"));
+                #endregion
+
+                return new RdbKey(pKeyName, serverAddress);
+            }
+            catch
+            {
+                // Any failure yields null rather than an exception, so callers must handle a
+                // missing key.
+                return null; 
+            }
+        }
+
+    }
+
+ 
+
+}
