@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using ApplicationTables = System.Collections.Generic.Dictionary<string, Microsoft.Dexterity.Applications.Dynamics.Table>;
-using BridgeApplication = Microsoft.Dexterity.Bridge.Application;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
@@ -77,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke() {
 			Argument[] args = new Argument[0];
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultInvokeOptions);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["AA_Calc_Error_Reports"];
+                return root.Dictionary.Procedures["AA_Calc_Error_Reports"];
             }
         }
 

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 			};
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

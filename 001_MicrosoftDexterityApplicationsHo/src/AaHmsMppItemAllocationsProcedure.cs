@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             #region Code Generation
             // An empty argument array, because the procedure has no parameters.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             #endregion
         }
 

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name must match the dictionary exactly, or lookup fails at run time.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["AA_Lot_Hold_Scripts"];
+                return root.Dictionary.Procedures["AA_Lot_Hold_Scripts"];
             }
         }
         
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // Zero-length array to match a procedure that has no parameters.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, AaLotHoldScriptsProcedure.InvokeEventArgs e);

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name is resolved at run time, so a renamed procedure is caught only on use.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["AA_MRP_Planned_WOs"];
+                return root.Dictionary.Procedures["AA_MRP_Planned_WOs"];
             }
         }
         
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // An empty argument list, since the procedure has no parameters.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, AaMrpPlannedWOsProcedure.InvokeEventArgs e);

@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public void Invoke() {
 			var args = new Microsoft.Dexterity.Bridge.Argument[0];
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeInForeground);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 		/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using ProcedureBase=Microsoft.Dexterity.Bridge.ProcedureBase;
-using DataSourceType=Microsoft.Dexterity.Bridge.DataSourceType;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Linq;
 
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

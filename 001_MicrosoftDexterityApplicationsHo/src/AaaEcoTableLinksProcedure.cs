@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure is looked up by its dictionary name each time, so renaming it in
                 // the dictionary breaks this at run time rather than at compile time.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["AAA_ECO_Table_Links"];
+                return root.Dictionary.Procedures["AAA_ECO_Table_Links"];
             }
         }
         
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // Empty array because the procedure declares no parameters.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, AaaEcoTableLinksProcedure.InvokeEventArgs e);

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
     /// Wraps Account_Location_Check. It has seventeen parameters, and three of them, AcctNum, Index
@@ -16,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -25,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -37,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Account_Location_Check"];
+                return root.Dictionary.Procedures["Account_Location_Check"];
             }
         }
         

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Add_BoM_Cpnts-a"];
+                return root.Dictionary.Procedures["Add_BoM_Cpnts-a"];
             }
         }
 

@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -19,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Handlers attached here run before the dictionary procedure's own code, once per
                 // call of it.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // The same removal is used for both events, so a handler is detached by delegate
@@ -30,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

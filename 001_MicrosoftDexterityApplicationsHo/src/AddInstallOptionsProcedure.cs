@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             // Handlers attached through the two events run around this call; with no by-reference
             // parameter, nothing is copied back.
-            base.WrappedScript.Invoke(args);
+            this.WrappedScript.Invoke(args);
 
         }
         #region Optional Argument Helpers

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         protected override Script WrappedScript {
             get {
                 // Fails at lookup time if the dictionary has no procedure with this name.
-                return this.root.Dictionary.Procedures["Add_Missing_IVTrxHistBatches"];
+                return root.Dictionary.Procedures["Add_Missing_IVTrxHistBatches"];
             }
         }
         

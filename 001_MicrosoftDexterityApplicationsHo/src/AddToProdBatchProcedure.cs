@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers attached here run before the Dexterity procedure itself, through the base
             // class's attach mechanism.
-            add { AddEventHandler(value, AttachType.InvokeBefore); }
+            add { AddEventHandler(value, AttachType.Before); }
             // Removal does not take the attach type, so the same delegate object must be passed
             // that was used to add it.
             remove { RemoveEventHandler(value); }
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Handlers attached here run once the Dexterity procedure has finished.
-            add { AddEventHandler(value, AttachType.InvokeAfter); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

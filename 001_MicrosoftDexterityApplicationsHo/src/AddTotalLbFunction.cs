@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by name on every access, so a missing Add_TotalLB fails
                 // when it is used.
-                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(this.root.Dictionary.Functions))["Add_TotalLB"];
+                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Functions))["Add_TotalLB"];
             }
         }
         
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[1] = this.PrimitiveToArgument<decimal>(Labor);
             args[2] = this.PrimitiveToArgument<decimal>(TotalLb);
             args[3] = this.PrimitiveToArgument<int>(Percent);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field needs its value copied back from the argument slot after
             // the call.
             if ((_TotalLaborBurden.IsAnchored == false)) {

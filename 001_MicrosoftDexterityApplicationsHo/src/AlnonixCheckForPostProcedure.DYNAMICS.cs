@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Pre handlers may set inoutParam3 before the check runs, which changes the
             // CriticalError value the procedure receives.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Post handlers see the CriticalError result and may change it before the caller reads
             // it back.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			
 			// Before and after handlers run inside this call, so they may already have changed
 			// slot 0 or slot 6.
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			
 			// An anchored field stays bound to the script, so its value is left alone; only an
 			// unanchored field is given the value read back from slot 6.

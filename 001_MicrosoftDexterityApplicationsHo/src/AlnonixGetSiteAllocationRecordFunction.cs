@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[4] = PrimitiveToArgument<decimal>(QtyOut);
 			
 			// Before and after handlers run inside this call and may replace slot 0 or slot 4.
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			
 			// Anchored fields stay bound to the script, so only an unanchored QtyOut is given the
 			// value read back from slot 4.

@@ -1,5 +1,6 @@
 using Microsoft.Dexterity.Bridge;
 using System.Runtime.InteropServices;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     /// <summary>
@@ -157,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     base(args) {
                 // The work line table is cloned, so a handler reads a copy rather than the
                 // caller's table object.
-                this._IvTrxWorkLine = IvTrxWorkLineTable._Instance.Clone(args[0].Value);
+                this._IvTrxWorkLine = IvTrxWorkLineTable._Instance.Clone((TableReferenceValue)args[0].Value);
                 this._SlSeq = ((int)(System.Convert.ChangeType(args[1].Value, typeof(int))));
                 this._BinSeq = ((int)(System.Convert.ChangeType(args[2].Value, typeof(int))));
                 this._WoSeq = ((int)(System.Convert.ChangeType(args[3].Value, typeof(int))));

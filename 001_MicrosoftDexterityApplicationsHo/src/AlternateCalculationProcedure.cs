@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Looked up by name on each access, so the name must match the dictionary
                 // procedure.
-                return this.root.Dictionary.Procedures["Alternate_Calculation"];
+                return root.Dictionary.Procedures["Alternate_Calculation"];
             }
         }
         
@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event AlternateCalculationProcedure.InvokeEventHandler InvokeBeforeOriginal
         {
             add {
-                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
             remove {
                         base.RemoveEventHandler(((System.Delegate)(value)));
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event AlternateCalculationProcedure.InvokeEventHandler InvokeAfterOriginal
         {
             add {
-                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.After);
                     }
             remove {
                         base.RemoveEventHandler(((System.Delegate)(value)));
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Passed as a table reference, so any change the procedure makes to the table goes
             // through the caller's table rather than a copy.
             args[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionMstr);
-            base.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

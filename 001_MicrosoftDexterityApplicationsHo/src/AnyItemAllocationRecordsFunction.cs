@@ -93,11 +93,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> DocNum, Microsoft.Dexterity.Bridge.FieldReadOnly<int> SeqNum) {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-			Microsoft.Dexterity.Bridge.Field<bool> __Result = Microsoft.Dexterity.Bridge.Field.Create(false);
+			Microsoft.Dexterity.Bridge.Field<bool> __Result = new Microsoft.Dexterity.Bridge.Field<bool>(false);
 			args[0] = PrimitiveToArgument(__Result);
 			args[1] = PrimitiveToArgument(DocNum);
 			args[2] = PrimitiveToArgument(SeqNum);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The value is copied back from slot 0 only when the result field is not anchored to
 			// the script's storage.
 			if ((__Result.IsAnchored == false)) {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict=global::Dictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -73,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		protected override Script WrappedScript
 		{
-			get { return Dict.Functions["Any_Planned_WOs"]; }
+			get { return root.Dictionary.Functions["Any_Planned_WOs"]; }
 		}
 
 		[CLSCompliant(false)]

@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Field<bool> FoundOne = false;
 			args[0] = PrimitiveToArgument(FoundOne);
 			args[1] = PrimitiveToArgument(DocNum);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The script's value is copied back from args[0] only when FoundOne is not anchored.
 			if ((FoundOne.IsAnchored == false)) {
 				FoundOne.Value = ((bool)(args[0].Value));

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The table travels as a table reference rather than a primitive value, so the
             // function works on the caller's buffer.
             invokeArgs[3] = Table.ToArgument(HmsPrdctnPostWiptemp);
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // The value is copied back from slot 0 only for an unanchored field.
             if ((retVal.IsAnchored == false)) {
                 retVal.Value = ((bool)(invokeArgs[0].Value));

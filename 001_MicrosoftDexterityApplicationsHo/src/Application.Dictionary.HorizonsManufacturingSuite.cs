@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// Removes this form's entry from the dictionary's form collection by name, so
 					// a later Instance access builds a proxy against whatever entry the dictionary
 					// then holds under that name.
-					Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]);
 
 					Disposed_ = true;
 

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -55,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by its Dexterity name on every access. The name must
                 // match the dictionary entry exactly, or no script is found.
-                return this.root.Dictionary.Procedures["DP_IncreasePostLot_New"];
+                return root.Dictionary.Procedures["DP_IncreasePostLot_New"];
             }
         }
         

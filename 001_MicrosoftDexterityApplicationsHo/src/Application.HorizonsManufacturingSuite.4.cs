@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System.ComponentModel;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     /// <summary>
     /// Proxy for one manufacturing-suite form. Every member resolves its target by name through

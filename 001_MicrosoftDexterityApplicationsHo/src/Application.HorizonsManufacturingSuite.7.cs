@@ -7,6 +7,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using Dex = Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>

@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 {
   #region IV_ECO_BoM_Maintenance form.
 
-  public sealed partial class IvEcoBoMMaintenanceForm: FormProxy, IDisposable
+  public partial class IvEcoBoMMaintenanceForm: FormProxy, IDisposable
   {
     #region FormWindows.
 

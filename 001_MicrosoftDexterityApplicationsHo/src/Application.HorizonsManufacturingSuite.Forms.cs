@@ -1,4 +1,5 @@
 using System;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dex = Microsoft.Dexterity.Bridge;
 using dd = Microsoft.Dexterity.Applications.DynamicsDictionary;
 

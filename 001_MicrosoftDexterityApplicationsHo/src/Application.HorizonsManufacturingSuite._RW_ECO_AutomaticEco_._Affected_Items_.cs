@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			___args[2] = PrimitiveToArgument(EcoItem);
 			// Invoking runs the Dexterity function together with any before and after handlers
 			// attached to it.
-			WrappedScript.Invoke(___args, InvokeOptions.Default);
+			WrappedScript.Invoke(___args, InvokeOptions.None);
 			// An anchored field is left as it is. Otherwise the script's result is copied out of
 			// slot 0.
 			if ((Exists.IsAnchored == false)) {
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Field<decimal> Value = ((decimal)(0));
 			___args[0] = PrimitiveToArgument(Value);
 			___args[1] = PrimitiveToArgument(Amount);
-			WrappedScript.Invoke(___args, InvokeOptions.Default);
+			WrappedScript.Invoke(___args, InvokeOptions.None);
 			// The slot 0 value is copied back only when the field is not anchored. For example,
 			// with Amount -12.50 and the script writing 12.50, 12.50 is returned.
 			if ((Value.IsAnchored == false)) {

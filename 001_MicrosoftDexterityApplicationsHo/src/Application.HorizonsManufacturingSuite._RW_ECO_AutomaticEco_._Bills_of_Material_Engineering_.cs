@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			___args[0] = PrimitiveToArgument(Exists);
 			___args[1] = PrimitiveToArgument(EcoItem);
 			___args[2] = PrimitiveToArgument(Rev);
-			WrappedScript.Invoke(___args, InvokeOptions.Default);
+			WrappedScript.Invoke(___args, InvokeOptions.None);
 			// An anchored field keeps its own value. Otherwise the result is copied out of slot 0.
 			if ((Exists.IsAnchored == false)) {
 				Exists.Value = ((bool)(___args[0].Value));
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			___args[0] = PrimitiveToArgument(Added);
 			___args[1] = PrimitiveToArgument(Eco);
 			___args[2] = PrimitiveToArgument(EcoItem);
-			WrappedScript.Invoke(___args, InvokeOptions.Default);
+			WrappedScript.Invoke(___args, InvokeOptions.None);
 			// The slot 0 value is copied back only into a field that is not anchored.
 			if ((Added.IsAnchored == false)) {
 				Added.Value = ((bool)(___args[0].Value));

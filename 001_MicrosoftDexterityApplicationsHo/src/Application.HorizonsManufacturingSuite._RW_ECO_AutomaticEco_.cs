@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			___args[3] = PrimitiveToArgument(Item);
 			___args[4] = PrimitiveToArgument(EcoRev);
 			// Any before and after handlers run around the Dexterity body as part of this call.
-			WrappedScript.Invoke(___args, InvokeOptions.Default);
+			WrappedScript.Invoke(___args, InvokeOptions.None);
 			// The drawing id is copied out of slot 0 only when the field is not anchored.
 			if ((DrawingId.IsAnchored == false)) {
 				DrawingId.Value = ((string)(___args[0].Value));
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			___args[2] = PrimitiveToArgument(EcoItem);
 			___args[3] = PrimitiveToArgument(Item);
 			___args[4] = PrimitiveToArgument(EcoRev);
-			WrappedScript.Invoke(___args, InvokeOptions.Default);
+			WrappedScript.Invoke(___args, InvokeOptions.None);
 			// The slot 0 value is copied back only into a field that is not anchored. The result
 			// stays a string, so callers parse it themselves if they need a number.
 			if ((DrawingSeqNum.IsAnchored == false)) {

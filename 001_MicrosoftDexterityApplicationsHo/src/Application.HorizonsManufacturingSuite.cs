@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
 				// Looks the procedure up by its dictionary name each time the script is needed.
-				return this.root.Dictionary.Procedures["Trigger_GL_Post_V410"];
+				return root.Dictionary.Procedures["Trigger_GL_Post_V410"];
 			}
 		}
 		

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// the ones used in the field getters.
             /// </summary>
             protected internal ProductionLookupWindow() :
-                base(Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"])
+                base(root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"])
             {
             }
 
@@ -44,155 +44,155 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// cast, fails only when the getter is read.
             /// </summary>
             [Dex.OriginalName("Select Button")]
-            public Microsoft.Dexterity.Bridge.PushButton SelectButton { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Select Button"])); } }
+            public Microsoft.Dexterity.Bridge.PushButton SelectButton { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Select Button"])); } }
 
             [Dex.OriginalName("Sort By")]
-            public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> SortBy { get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Sort By"])); } }
+            public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> SortBy { get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Sort By"])); } }
 
             [Dex.OriginalName("Cancel Button")]
-            public Microsoft.Dexterity.Bridge.PushButton CancelButton { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Cancel Button"])); } }
+            public Microsoft.Dexterity.Bridge.PushButton CancelButton { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Cancel Button"])); } }
 
             [Dex.OriginalName("Note Present Button - Toolbar")]
-            public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Note Present Button - Toolbar"])); } }
+            public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Note Present Button - Toolbar"])); } }
 
             /// <summary>
             /// The dictionary name ends with a space, and the lookup string must keep it. Trimming
             /// it would fail to find the field.
             /// </summary>
             [Dex.OriginalName("Note Absent Button - Toolbar ")]
-            public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Note Absent Button - Toolbar "])); } }
+            public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Note Absent Button - Toolbar "])); } }
 
             [Dex.OriginalName("Scroll Expand Switch")]
-            public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> ScrollExpandSwitch { get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Scroll Expand Switch"])); } }
+            public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> ScrollExpandSwitch { get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Scroll Expand Switch"])); } }
 
             [Dex.OriginalName("Scroll Shrink Switch")]
-            public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> ScrollShrinkSwitch { get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Scroll Shrink Switch"])); } }
+            public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> ScrollShrinkSwitch { get { return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Scroll Shrink Switch"])); } }
 
             [Dex.OriginalName("Dummy Note Show Hide")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> DummyNoteShowHide { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Dummy Note Show Hide"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> DummyNoteShowHide { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Dummy Note Show Hide"])); } }
 
             [Dex.OriginalName("Item Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ItemNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Item Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ItemNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Item Number"])); } }
 
             [Dex.OriginalName("Document Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> DocumentNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Document Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> DocumentNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Document Number"])); } }
 
             [Dex.OriginalName("Lot Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> LotNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Lot Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> LotNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Lot Number"])); } }
 
             [Dex.OriginalName("Batch Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> BatchNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Batch Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> BatchNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Batch Number"])); } }
 
             [Dex.OriginalName("Build Date")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> BuildDate { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Build Date"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> BuildDate { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Build Date"])); } }
 
             [Dex.OriginalName("(L) From Production Entry")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromProductionEntry { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Production Entry"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromProductionEntry { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Production Entry"])); } }
 
             [Dex.OriginalName("Production Status")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ProductionStatus { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Production Status"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ProductionStatus { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Production Status"])); } }
 
             [Dex.OriginalName("Requested Ship Date")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> RequestedShipDate { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Requested Ship Date"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> RequestedShipDate { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Requested Ship Date"])); } }
 
             [Dex.OriginalName("(L) View One")]
-            public Microsoft.Dexterity.Bridge.PushButton LocalViewOne { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) View One"])); } }
+            public Microsoft.Dexterity.Bridge.PushButton LocalViewOne { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) View One"])); } }
 
             [Dex.OriginalName("(L) View All")]
-            public Microsoft.Dexterity.Bridge.PushButton LocalViewAll { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) View All"])); } }
+            public Microsoft.Dexterity.Bridge.PushButton LocalViewAll { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) View All"])); } }
 
             [Dex.OriginalName("(L) From Issue")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromIssue { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Issue"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromIssue { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Issue"])); } }
 
             [Dex.OriginalName("(L) From Data Entry")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromDataEntry { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Data Entry"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromDataEntry { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Data Entry"])); } }
 
             [Dex.OriginalName("(L) From Time Entry")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTimeEntry { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Time Entry"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTimeEntry { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Time Entry"])); } }
 
             [Dex.OriginalName("(L) From Transfer-From")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTransferFrom { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Transfer-From"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTransferFrom { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Transfer-From"])); } }
 
             [Dex.OriginalName("(L) From Transfer-To")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTransferTo { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Transfer-To"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTransferTo { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Transfer-To"])); } }
 
             [Dex.OriginalName("(L) From Time Entry Lines")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTimeEntryLines { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Time Entry Lines"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTimeEntryLines { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Time Entry Lines"])); } }
 
             [Dex.OriginalName("(L) Return Item Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalReturnItemNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Return Item Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalReturnItemNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Return Item Number"])); } }
 
             [Dex.OriginalName("(L) From Location Dist")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromLocationDist { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Location Dist"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromLocationDist { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Location Dist"])); } }
 
             [Dex.OriginalName("(L) Prod.LocationDistLookup")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProdLocationDistLookup { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Prod.LocationDistLookup"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProdLocationDistLookup { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Prod.LocationDistLookup"])); } }
 
             [Dex.OriginalName("(L) Prod.WIP ReportsFrom")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProdWipReportsFrom { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Prod.WIP ReportsFrom"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProdWipReportsFrom { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Prod.WIP ReportsFrom"])); } }
 
             [Dex.OriginalName("(L) Prod.WIP ReportsTo")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProdWipReportsTo { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Prod.WIP ReportsTo"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProdWipReportsTo { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Prod.WIP ReportsTo"])); } }
 
             [Dex.OriginalName("(L) Production ReportsFromDoc")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProductionReportsFromDoc { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Production ReportsFromDoc"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProductionReportsFromDoc { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Production ReportsFromDoc"])); } }
 
             [Dex.OriginalName("(L) Production Reports ToDoc")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProductionReportsToDoc { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Production Reports ToDoc"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalProductionReportsToDoc { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Production Reports ToDoc"])); } }
 
             [Dex.OriginalName("(L) From SOP Customers")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSopCustomers { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SOP Customers"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSopCustomers { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SOP Customers"])); } }
 
             [Dex.OriginalName("(L) From WIP Inquiry")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromWipInquiry { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From WIP Inquiry"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromWipInquiry { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From WIP Inquiry"])); } }
 
             [Dex.OriginalName("(L) From ProdSerialLot")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromProdSerialLot { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From ProdSerialLot"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromProdSerialLot { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From ProdSerialLot"])); } }
 
             [Dex.OriginalName("(L) From Serial Apply")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSerialApply { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Serial Apply"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSerialApply { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Serial Apply"])); } }
 
             [Dex.OriginalName("(L) From Serial Apply 2")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSerialApply2 { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Serial Apply 2"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSerialApply2 { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Serial Apply 2"])); } }
 
             [Dex.OriginalName("(L) From Applied")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromApplied { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Applied"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromApplied { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Applied"])); } }
 
             [Dex.OriginalName("(L) From SL Rejects")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSlRejects { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SL Rejects"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSlRejects { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SL Rejects"])); } }
 
             [Dex.OriginalName("(L) From SL Reports From")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSlReportsFrom { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SL Reports From"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSlReportsFrom { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SL Reports From"])); } }
 
             [Dex.OriginalName("(L) From SL Reports To")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSlReportsTo { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SL Reports To"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSlReportsTo { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SL Reports To"])); } }
 
             [Dex.OriginalName("(L) From WIP Locations")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromWipLocations { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From WIP Locations"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromWipLocations { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From WIP Locations"])); } }
 
             [Dex.OriginalName("(L) From SL WIP Select")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSlWipSelect { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SL WIP Select"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromSlWipSelect { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From SL WIP Select"])); } }
 
             [Dex.OriginalName("Redisplay Button")]
-            public Microsoft.Dexterity.Bridge.PushButton RedisplayButton { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Redisplay Button"])); } }
+            public Microsoft.Dexterity.Bridge.PushButton RedisplayButton { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Redisplay Button"])); } }
 
             [Dex.OriginalName("WindowHelp")]
-            public Microsoft.Dexterity.Bridge.PushButton WindowHelp { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["WindowHelp"])); } }
+            public Microsoft.Dexterity.Bridge.PushButton WindowHelp { get { return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["WindowHelp"])); } }
 
             [Dex.OriginalName("(L) Show Calculated")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalShowCalculated { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Show Calculated"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalShowCalculated { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Show Calculated"])); } }
 
             [Dex.OriginalName("(L) From Traveler Processing")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTravelerProcessing { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Traveler Processing"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalFromTravelerProcessing { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) From Traveler Processing"])); } }
 
             [Dex.OriginalName("(L) Return Job Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalReturnJobNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Return Job Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalReturnJobNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["(L) Return Job Number"])); } }
 
             [Dex.OriginalName("Factory_HMS")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> FactoryHms { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Factory_HMS"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> FactoryHms { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Factory_HMS"])); } }
 
             [Dex.OriginalName("Job Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> JobNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Job Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> JobNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].Fields)["Job Number"])); } }
         }
 
         /// <summary>
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// The scrolling window is looked up anew on every use, so events attached here go
             /// straight to the bridge object. Detaching them needs the same delegate instance.
             /// </summary>
-            private Microsoft.Dexterity.Bridge.ScrollingWindow scroll { get { return Microsoft.Dexterity.Bridge.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"]; } }
+            private Microsoft.Dexterity.Bridge.ScrollingWindow scroll { get { return root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"]; } }
 
             /// <summary>
             /// Handlers on the Before events receive a CancelEventArgs and can set Cancel to stop
@@ -252,47 +252,47 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// fields.
             /// </summary>
             [Dex.OriginalName("Build Date")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> BuildDate { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Build Date"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> BuildDate { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Build Date"])); } }
 
             /// <summary>
             /// Typed as Int32, unlike the Int16 list and count fields. Changing the generic
             /// argument would make the cast fail when the getter is read.
             /// </summary>
             [Dex.OriginalName("Sequence Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> SequenceNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Sequence Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> SequenceNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Sequence Number"])); } }
 
             [Dex.OriginalName("Item Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ItemNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Item Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ItemNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Item Number"])); } }
 
             [Dex.OriginalName("Document Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> DocumentNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Document Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> DocumentNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Document Number"])); } }
 
             [Dex.OriginalName("Batch Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> BatchNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Batch Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> BatchNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Batch Number"])); } }
 
             [Dex.OriginalName("Item Description")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ItemDescription { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Item Description"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ItemDescription { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Item Description"])); } }
 
             [Dex.OriginalName("Production Status")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ProductionStatus { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Production Status"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ProductionStatus { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Production Status"])); } }
 
             [Dex.OriginalName("Requested Ship Date")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> RequestedShipDate { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Requested Ship Date"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> RequestedShipDate { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Requested Ship Date"])); } }
 
             [Dex.OriginalName("Issue Date for Production")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> IssueDateForProduction { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Issue Date for Production"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> IssueDateForProduction { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Issue Date for Production"])); } }
 
             /// <summary>
             /// Typed as Int16, so the cast requires the dictionary field to be a short integer.
             /// </summary>
             [Dex.OriginalName("Times Printed")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> TimesPrinted { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Times Printed"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> TimesPrinted { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Times Printed"])); } }
 
             [Dex.OriginalName("Job Number")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> JobNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Job Number"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> JobNumber { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Job Number"])); } }
 
             [Dex.OriginalName("Factory_HMS")]
-            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> FactoryHms { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)Dex.Application.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Factory_HMS"])); } }
+            public Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> FactoryHms { get { return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(((Microsoft.Dexterity.Bridge.IFields)root.Dictionary.Forms["IV_Production_Lookup"].Windows["Production Lookup"].ScrollingWindows["Production Lookup Scroll"].Fields)["Factory_HMS"])); } }
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable _IvProductionMstr;
 
             [Dex.OriginalName("IV_Item_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr
             {
                 get
                 {
@@ -350,12 +350,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // Same pattern as the production master: created on first use and bound to
                         // this form's name.
-                        _IvItemMstr = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable("IV_Production_Lookup");
+                        _IvItemMstr = new Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable("IV_Production_Lookup");
                     }
                     return _IvItemMstr;
                 }
             }
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable _IvItemMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable _IvItemMstr;
 
             [Dex.OriginalName("IV_Finished_Goods_BOM")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvFinishedGoodsBomTable IvFinishedGoodsBom
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvFinishedGoodsBomTable _IvFinishedGoodsBom;
 
             [Dex.OriginalName("HLM_Routing_HDR_Prd")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRoutingHdrPrdTable HlmRoutingHdrPrd
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRoutingHdrPrdTable HlmRoutingHdrPrd
             {
                 get
                 {
@@ -382,12 +382,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // Same pattern as the production master: created on first use and bound to
                         // this form's name.
-                        _HlmRoutingHdrPrd = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRoutingHdrPrdTable("IV_Production_Lookup");
+                        _HlmRoutingHdrPrd = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRoutingHdrPrdTable("IV_Production_Lookup");
                     }
                     return _HlmRoutingHdrPrd;
                 }
             }
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRoutingHdrPrdTable _HlmRoutingHdrPrd;
+            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRoutingHdrPrdTable _HlmRoutingHdrPrd;
         }
 
         /// <summary>
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// Binds the proxy to the dictionary form by its name. The constructor is protected, so
         /// other code reaches the form through Instance rather than creating its own proxy.
         /// </summary>
-        protected IvProductionLookupForm() : base(Dex.Application.Dictionary.Forms["IV_Production_Lookup"])
+        protected IvProductionLookupForm() : base(root.Dictionary.Forms["IV_Production_Lookup"])
         {
         }
 

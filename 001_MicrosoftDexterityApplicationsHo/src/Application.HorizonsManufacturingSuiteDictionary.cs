@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System.Collections.Generic;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
-    using Microsoft.Dexterity.Applications.DynamicsDictionary.DictionaryStructures;
     
     /// <summary>
     /// Table IV_MRP_Scheduling_Detail is used to Store MRP Scheduling Detail per schedule calculation
@@ -63,13 +62,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // With no form name, the table is looked up once at dictionary level and
                         // cached. Every later access returns the same Table object, so all code
                         // using this proxy shares one record buffer.
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_MRP_Scheduling_Detail"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_MRP_Scheduling_Detail"];
                     }
                     else {
                         // With a form name, the table comes from that form's own table list, so it
                         // is a separate buffer from the dictionary-level table. The form name must
                         // exist in the dictionary for this lookup to find anything.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_MRP_Scheduling_Detail"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_MRP_Scheduling_Detail"];
                     }
                 }
                 return this.wrappedTable;
@@ -676,12 +675,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // This is the same rule as the scheduling table. A null form name binds to
                         // the dictionary-level IV_Production_User_Options, and the result is
                         // cached on first use.
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_User_Options"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_User_Options"];
                     }
                     else {
                         // A form-scoped proxy reads the form's own copy of the table, so the
                         // form's open record is separate from the global instance.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_User_Options"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_User_Options"];
                     }
                 }
                 return this.wrappedTable;

@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Argument[] invokeArgs = new Argument[2];
 			invokeArgs[0] = PrimitiveToArgument(Item);
 			invokeArgs[1] = PrimitiveToArgument(NotOk);
-			WrappedScript.Invoke(invokeArgs, InvokeOptions.Passthrough);
+			WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			// An anchored NotOk field keeps its own value; only an unanchored one receives the
 			// procedure's result.
 			if (!NotOk.IsAnchored) {

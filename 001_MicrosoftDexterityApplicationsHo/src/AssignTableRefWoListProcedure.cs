@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // An empty array is passed, not null, because the procedure takes no parameters.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.InvokeDefault);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

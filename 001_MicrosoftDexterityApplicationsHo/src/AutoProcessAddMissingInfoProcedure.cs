@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, AttachType.Monitor);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, AttachType.Attach);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

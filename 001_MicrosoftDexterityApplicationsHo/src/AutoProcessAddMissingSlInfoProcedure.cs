@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using Microsoft.Dexterity.Bridge;
 	using System.Diagnostics.CodeAnalysis;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	/// <summary>
 	/// Wraps the dictionary procedure Auto_Process_Add_Missing_SL_Info, whose third parameter is an
@@ -25,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, AttachType.Monitor);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -40,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, AttachType.Attach);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

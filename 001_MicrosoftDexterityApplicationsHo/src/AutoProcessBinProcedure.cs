@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.Collections.Generic;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -27,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Auto_Process_Bin"];
+                return root.Dictionary.Procedures["Auto_Process_Bin"];
             }
         }
         
@@ -123,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[4] = PrimitiveToArgument<bool>(CriticalError);
             args[5] = PrimitiveToArgument<bool>(NotFound);
             args[6] = PrimitiveToArgument<int>(ErrorId);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live form or table field and already updated in
             // place, so only unanchored fields are copied back.
             if ((NotFound.IsAnchored == false)) {

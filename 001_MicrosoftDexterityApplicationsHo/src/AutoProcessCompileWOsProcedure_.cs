@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup string must match the Dexterity name exactly; the trailing underscore
                 // on the class name does not appear in it.
-                return this.root.Dictionary.Procedures["AutoProcess_Compile_WOs"];
+                return root.Dictionary.Procedures["AutoProcess_Compile_WOs"];
             }
         }
 

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Pre handlers receive all twelve inputs before the original script runs.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Post handlers run after the script, when result holds the row id it produced.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Resolved by name on every access, so a missing or renamed script fails only when
                 // first used.
-                return this.root.Dictionary.Functions["Auto_Process_Get_Time_DexRowID"];
+                return root.Dictionary.Functions["Auto_Process_Get_Time_DexRowID"];
             }
         }
         
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             ARGUMENTS[10] = PrimitiveToArgument(Bin);
             ARGUMENTS[11] = PrimitiveToArgument(WipSeq);
             ARGUMENTS[12] = PrimitiveToArgument(SlSeq);
-            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored RowId needs the script's result copied back from slot 0.
             if ((RowId.IsAnchored == false)) {
                 ((Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(RowId)).Value = ((int)(ARGUMENTS[0].Value));

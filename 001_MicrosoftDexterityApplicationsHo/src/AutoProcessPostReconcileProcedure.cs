@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // This resolves the procedure by its dictionary name, so the name has to match the
                 // Dexterity procedure exactly.
-                return this.root.Dictionary.Procedures["Auto_Process_Post_Reconcile"];
+                return root.Dictionary.Procedures["Auto_Process_Post_Reconcile"];
             }
         }
         
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // point.
             _Arguments[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(HmsAutoPostWOs);
             _Arguments[5] = this.PrimitiveToArgument(FromMpp);
-            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Local);
+            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only RecStopPost is copied back here. The tables are passed by reference, so changes
             // the script makes to them are seen through the same table objects.
             if ((RecStopPost.IsAnchored == false)) {

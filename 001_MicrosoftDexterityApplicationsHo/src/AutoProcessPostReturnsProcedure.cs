@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <summary>Gets the script wrapped by the procedure.</summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Auto_Process_Post_Returns"];
+                return root.Dictionary.Procedures["Auto_Process_Post_Returns"];
             }
         }
         
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // script runs.
             Microsoft.Dexterity.Bridge.Argument[] _Arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             _Arguments[0] = this.PrimitiveToArgument(ErrorId);
-            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Local);
+            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>Provides data for the invoke event of the Auto_Process_Post_Returns procedure.</summary>

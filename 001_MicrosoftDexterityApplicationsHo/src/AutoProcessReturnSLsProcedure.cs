@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by the exact procedure name in the dictionary, so renaming the
                 // Dexterity procedure breaks this wrapper at run time rather than at compile time.
-                return this.root.Dictionary.Procedures["Auto_Process_Return_SLs"];
+                return root.Dictionary.Procedures["Auto_Process_Return_SLs"];
             }
         }
         
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _Arguments[13] = this.PrimitiveToArgument(AutoProcess);
             // InvokeOptions.Local runs the script in the current client rather than sending it
             // elsewhere.
-            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Local);
+            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound straight to dictionary storage and already holds the
             // script's result, so only an unanchored field needs the value copied back from slot
             // 12.

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// ErrorId, then FinalLocation. InvokeEventArgs reads the same indices, so a change must be
         /// made in both places.
         /// </summary>
-        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoWipTransferTable HmsAutoWipTransfer, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrCpntBomTable IvItemMstrCpntBom, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCpntIssueTable IvProductionCpntIssue, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable IvProductionMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table IvBomSetp2, Microsoft.Dexterity.Bridge.FieldReadOnly<int> ErrorId, ref Microsoft.Dexterity.Bridge.Field<string> FinalLocation) {
+        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoWipTransferTable HmsAutoWipTransfer, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrCpntBomTable IvItemMstrCpntBom, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCpntIssueTable IvProductionCpntIssue, Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable IvProductionMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table IvBomSetp2, Microsoft.Dexterity.Bridge.FieldReadOnly<int> ErrorId, ref Microsoft.Dexterity.Bridge.Field<string> FinalLocation) {
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[9];
             _args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(HmsAutoWipTransfer);
             _args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvItemMstrCpntBom);
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[6] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvBomSetp2);
             _args[7] = this.PrimitiveToArgument(ErrorId);
             _args[8] = this.PrimitiveToArgument(FinalLocation);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is already bound to the live value, so the result is copied back
             // into FinalLocation only when it is not anchored.
             if ((FinalLocation.IsAnchored == false)) {
@@ -123,11 +123,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// overload, and copies FinalLocation back so the ref parameter gets the procedure's
         /// result.
         /// </summary>
-        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoWipTransferTable HmsAutoWipTransfer, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrCpntBomTable IvItemMstrCpntBom, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCpntIssueTable IvProductionCpntIssue, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable IvProductionMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table IvBomSetp2, int ErrorId, ref string FinalLocation) {
+        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoWipTransferTable HmsAutoWipTransfer, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrCpntBomTable IvItemMstrCpntBom, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCpntIssueTable IvProductionCpntIssue, Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable IvProductionMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table IvBomSetp2, int ErrorId, ref string FinalLocation) {
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoWipTransferTable _HmsAutoWipTransfer = HmsAutoWipTransfer;
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrCpntBomTable _IvItemMstrCpntBom = IvItemMstrCpntBom;
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCpntIssueTable _IvProductionCpntIssue = IvProductionCpntIssue;
-            Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable _IvItemMstr = IvItemMstr;
+            Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable _IvItemMstr = IvItemMstr;
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable _IvProductionMstr = IvProductionMstr;
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable _IvBomSetp = IvBomSetp;
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table _IvBomSetp2 = IvBomSetp2;
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCpntIssueTable _IvProductionCpntIssue;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable _IvItemMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable _IvItemMstr;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable _IvProductionMstr;
             
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 _HmsAutoWipTransfer = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoWipTransferTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
                 _IvItemMstrCpntBom = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrCpntBomTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                 _IvProductionCpntIssue = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCpntIssueTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[2].Value)));
-                _IvItemMstr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[3].Value)));
+                _IvItemMstr = Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[3].Value)));
                 _IvProductionMstr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
                 _IvBomSetp = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[5].Value)));
                 _IvBomSetp2 = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[6].Value)));
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 }
             }
             
-            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable inParam4 {
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable inParam4 {
                 get {
                     return _IvItemMstr;
                 }

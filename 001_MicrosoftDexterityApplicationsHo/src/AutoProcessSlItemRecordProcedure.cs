@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // This resolves the procedure by its exact dictionary name when it runs.
-                return this.root.Dictionary.Procedures["Auto_Process_SL_Item_Record"];
+                return root.Dictionary.Procedures["Auto_Process_SL_Item_Record"];
             }
         }
         
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _Arguments[7] = this.PrimitiveToArgument(ItemParent);
             _Arguments[8] = this.PrimitiveToArgument(WipSeq);
             // Every argument is input only, so no value is copied back after the call.
-            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Local);
+            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>Provides data for the invoke event of the Auto_Process_SL_Item_Record procedure.</summary>

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         override protected Script WrappedScript{
             get {
-                return HostApplication.Dictionary.Procedures["Auto_Process_SL"];
+                return root.Dictionary.Procedures["Auto_Process_SL"];
             }
         }
         

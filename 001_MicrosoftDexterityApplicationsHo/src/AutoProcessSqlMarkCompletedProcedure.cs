@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on each access; the procedure name must match the dictionary
                 // exactly.
-                return this.root.Dictionary.Procedures["Auto_Process_SQL_Mark_Completed"];
+                return root.Dictionary.Procedures["Auto_Process_SQL_Mark_Completed"];
             }
         }
         
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // is input only.
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument<string>(Location);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

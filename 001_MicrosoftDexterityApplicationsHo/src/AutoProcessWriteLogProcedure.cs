@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[1] = PrimitiveToArgument<System.String>(
                                     Text);
             // Nothing is copied back after the call, because both parameters are read-only.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             #endregion
         }
 

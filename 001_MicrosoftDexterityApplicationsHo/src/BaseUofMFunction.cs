@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
@@ -83,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			inputs[1] = Table.ToArgument(IvItemMstr);
 			
 			// Call the script
-			WrappedScript.Invoke(inputs, InvokeOptions.ClientAndUp);
+			WrappedScript.Invoke(inputs, InvokeOptions.None);
 			
 			// Pick up output parameters
 			if(!UofM.IsAnchored) {

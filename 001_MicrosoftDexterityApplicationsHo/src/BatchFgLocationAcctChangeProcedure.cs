@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is looked up by script name on every access. The name must match
                 // the dictionary exactly.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Batch_FG_LocationAcct_Change"];
+                return root.Dictionary.Procedures["Batch_FG_LocationAcct_Change"];
             }
         }
 
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[4] = this.PrimitiveToArgument(ShowErrors);
             // This is the only overload, so callers must pass Dex fields or values that convert to
             // them.
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>
         /// All properties are read-only. Handlers can observe this procedure's arguments but not

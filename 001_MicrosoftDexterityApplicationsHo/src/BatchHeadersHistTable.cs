@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using root=Microsoft.Dexterity.Bridge.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	#region Table

@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	/// <summary>Represents the dictionary form Batch_Lookup_HMS.</summary>
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]

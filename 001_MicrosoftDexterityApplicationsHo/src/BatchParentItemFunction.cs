@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument(Found);
 			args[1] = PrimitiveToArgument(Batch);
 			args[2] = PrimitiveToArgument(Item);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The script's value is copied back from args[0] only when Found is not anchored.
 			if ((Found.IsAnchored == false)) {
 				Found.Value = ((bool)(args[0].Value));

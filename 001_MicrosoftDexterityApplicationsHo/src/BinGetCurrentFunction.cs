@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[9] = this.PrimitiveToArgument(TransferTo);
             arguments[10] = this.PrimitiveToArgument(ApMsg);
             arguments[11] = this.PrimitiveToArgument(WipSeq);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // CriticalError is the only in-out parameter, so it is the only one besides the result
             // read back after the call.
             if ((CriticalError.IsAnchored == false)) {

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.InvokeBeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.InvokeAfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // The script is looked up by name on each access.
-                return Dict::root.Dictionary.Functions["Bin_Remove_HMS_Bin_Post_Dis"];
+                return root.Dictionary.Functions["Bin_Remove_HMS_Bin_Post_Dis"];
             }
         }
         
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[3] = base.PrimitiveToArgument(Cpnt);
             args[4] = base.PrimitiveToArgument(Parent);
             args[5] = base.PrimitiveToArgument(Location);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored RetError is returned without being overwritten from args[0].
             if ((RetError.IsAnchored == false))
             {

@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // The procedure is looked up by name on every access, so the name must match the
             // dictionary exactly.
-            get { return this.root.Dictionary.Procedures["Bin_Update_NoBin"]; }
+            get { return root.Dictionary.Procedures["Bin_Update_NoBin"]; }
         }
 
         [System.CLSCompliant(false)]
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[3] = PrimitiveToArgument (Location);
             args[4] = PrimitiveToArgument (WoSeq);
             args[5] = PrimitiveToArgument (WipSeq);
-            this.WrappedScript.Invoke (args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke (args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The script is resolved by name on each access, so a missing name only fails when
                 // the wrapper is first used.
-                return Dict::root.Dictionary.Functions["Bin_Valid_Site_Mstr"];
+                return root.Dictionary.Functions["Bin_Valid_Site_Mstr"];
             }
         }
         
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[1] = base.PrimitiveToArgument(LocationCode);
             args[2] = base.PrimitiveToArgument(Bin);
             args[3] = base.PrimitiveToArgument(Item);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored SiteHasBin is returned without being overwritten from args[0].
             if ((SiteHasBin.IsAnchored == false))
             {

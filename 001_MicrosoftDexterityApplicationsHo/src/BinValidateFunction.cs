@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return global::Dictionary.Functions["Bin_Validate"];
+                return root.Dictionary.Functions["Bin_Validate"];
             }
         }
         

@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The script is looked up by name each time it is read.
-                return global::Dictionary.Functions["Bins_Enabled"];
+                return root.Dictionary.Functions["Bins_Enabled"];
             }
         }
         

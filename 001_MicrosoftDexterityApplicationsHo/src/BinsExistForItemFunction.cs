@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The script is looked up by name each time it is read.
-                return global::Dictionary.Functions["Bins_Exist_For_Item"];
+                return root.Dictionary.Functions["Bins_Exist_For_Item"];
             }
         }
         

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run before the dictionary procedure and can change StopProcess
             // before it starts.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run after the dictionary procedure and see the values it left in
             // the argument array.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // CheckBoMParentOnly is optional, so a null field may reach this point and is handed
             // on as it stands.
             args[5] = PrimitiveToArgument<bool>(CheckBoMParentOnly);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound straight to a dictionary field and already holds the
             // result, so the value is copied back only when the field is not anchored.
             if (StopProcess.IsAnchored == false)

@@ -8,13 +8,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] = PrimitiveToArgument<bool>(StopProcess);
             args[3] = PrimitiveToArgument<int>(ErrorId);
             args[4] = PrimitiveToArgument<bool>(ThisItemOnly);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // ErrorId and StopProcess are read back from slots 3 and 2; these indexes must stay in
             // step with the assignments above.
             if (ErrorId.IsAnchored == false)

@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["Bucket_StartEnd_Dates"]; }
+            get { return root.Dictionary.Procedures["Bucket_StartEnd_Dates"]; }
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[1] = this.PrimitiveToArgument<short>(Bucket);
             args[2] = this.PrimitiveToArgument<System.DateTime>(StartDate);
             args[3] = this.PrimitiveToArgument<System.DateTime>(EndDate);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live Dexterity field and updates itself, so the
             // result is copied back only to unanchored fields.
             if(!EndDate.IsAnchored)

@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// The argument array is empty because Build57 declares no parameters; handlers still
 			// get event args, but with nothing to read.
 			Argument[] invokeArgs = new Argument[0];
-			WrappedScript.Invoke(invokeArgs, InvokeOptions.Passthrough);
+			WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 		}
 		
     }

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Build63 takes no parameters, so an empty array is passed and nothing is read back.
             Argument[] arguments = new Argument[0];
-            this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.AsIs);
+            this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Build69 takes no parameters, so an empty array is passed. Adding slots here would
             // not match what the procedure expects.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using DexRuntime = Microsoft.Dexterity.Applications.Runtime;
 	using DexDB = Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
@@ -30,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				// Looks the script up by its exact name in the dictionary each time, so a renamed
 				// procedure fails here at run time, not at compile time.
-				return ((Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuite.UserClass)(root)).Dictionary.Procedures[@"Build70_3"];
+				return root.Dictionary.Procedures[@"Build70_3"];
 			}
 		}
 		

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Build70"];
+                return root.Dictionary.Procedures["Build70"];
             }
         }
         

@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // An empty array is still passed, since the procedure takes no parameters.
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.NonCached);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[0] = this.PrimitiveToArgument(DocNum);
             arguments[1] = this.PrimitiveToArgument(BuildDate);
             // Both parameters are input only, so no value is read back after the script runs.
-            this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.AsIs);
+            this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[3] = PrimitiveToArgument(CpntUnPlnd);
             arguments[4] = PrimitiveToArgument(Planned);
             arguments[5] = PrimitiveToArgument(UnPlanned);
-            WrappedScript.Invoke(arguments, InvokeOptions.NonCached);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Results are copied back only into fields that are not anchored; anchored fields keep
             // their own binding. UnPlanned is copied before Planned, but the two are independent.
             if (!((FieldReadOnly<short>)(UnPlanned)).IsAnchored)

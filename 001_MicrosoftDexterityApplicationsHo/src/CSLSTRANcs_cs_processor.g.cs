@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] = this.PrimitiveToArgument(Parent);
             args[3] = this.PrimitiveToArgument(WipSeq);
             args[4] = this.PrimitiveToArgument(QtyToTransfer);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

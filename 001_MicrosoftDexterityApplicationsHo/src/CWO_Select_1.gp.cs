@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
 
-	using static DexterityDictionary;
 
 	/// <summary>
 	/// Wraps the CWO_Select_1 procedure. One shared instance per process; the private constructor

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
 
-	using static DexterityDictionary;
 
 	public class CwoSelect2Procedure : ProcedureBase
 	{

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Calc_Error_Data_Removal_Truncate"];
+                return root.Dictionary.Procedures["Calc_Error_Data_Removal_Truncate"];
             }
         }
 

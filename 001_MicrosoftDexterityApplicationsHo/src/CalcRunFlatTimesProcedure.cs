@@ -18,13 +18,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[4] = PrimitiveToArgument(Router);
             args[5] = PrimitiveToArgument(Variant);
             args[6] = PrimitiveToArgument(WoNum);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only unanchored composites need their results copied back; anchored ones are bound
             // to live fields that the call updates directly.
             if (!RunTime.IsAnchored)

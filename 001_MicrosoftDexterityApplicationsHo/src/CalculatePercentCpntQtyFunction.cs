@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// The event that is raised before the wrapped script's Invoke method is called.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { this.AddEventHandler(value, AttachType.Pre); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
 
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// The event that is raised after the wrapped script's Invoke method is called.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { this.AddEventHandler(value, AttachType.Post); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 

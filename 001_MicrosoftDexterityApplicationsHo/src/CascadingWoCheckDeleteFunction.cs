@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Field<bool> _result = false;
             _arguments[0] = this.PrimitiveToArgument(_result);
             _arguments[1] = this.PrimitiveToArgument(WoNum);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.CopyFieldsNone);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
 
             // The flag is copied back only when the result field is not anchored.
             if (!_result.IsAnchored)

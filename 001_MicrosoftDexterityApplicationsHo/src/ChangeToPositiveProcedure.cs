@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// The amount goes in as a read-only copy inside the argument array; the procedure's
 			// result comes back through args[0], not through the field itself.
 			Argument[] args = new Argument[] { PrimitiveToArgument(((FieldReadOnly<decimal>)(TrxAmt))) };
-			WrappedScript.Invoke(args, InvokeOptions.RaiseErrorStack);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is bound to a live field in the application, so it is left alone
 			// here rather than overwritten from the returned argument.
 			if (!TrxAmt.IsAnchored)

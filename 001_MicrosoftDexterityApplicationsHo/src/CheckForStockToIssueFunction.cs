@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[2] = PrimitiveToArgument(CurrentStep);
 			arguments[3] = PrimitiveToArgument(ToStepIn);
 			arguments[4] = PrimitiveToArgument(AnyItems);
-			WrappedScript.Invoke(arguments, InvokeOptions.Exact);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// AnyItems is read back before the result; each copy is skipped for an anchored field,
 			// which already holds the routine's value.
 			if (!AnyItems.IsAnchored) {

@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Field<bool> result = default(bool);
 			dexInArgs[0] = PrimitiveToArgument(result);
 			dexInArgs[1] = PrimitiveToArgument(DocNum);
-			WrappedScript.Invoke(dexInArgs, InvokeOptions.Default);
+			WrappedScript.Invoke(dexInArgs, InvokeOptions.None);
 			// An anchored result is left alone. Otherwise the value comes from slot 0 after the
 			// script runs.
 			if (!result.IsAnchored)

@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[10] = PrimitiveToArgument(CheckRejects);
             args[11] = PrimitiveToArgument(RejectQty);
             args[12] = PrimitiveToArgument(PostbackQty);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Anchored fields are already bound to the live dictionary field, so only unanchored
             // ones need the result copied back from the argument.
             if ((RejectQty.IsAnchored == false)) {

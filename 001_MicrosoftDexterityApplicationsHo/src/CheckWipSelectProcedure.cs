@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Check_WIP_Select"];
+                return root.Dictionary.Procedures["Check_WIP_Select"];
             }
         }
 

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using DexRuntime = Microsoft.Dexterity.Applications.Runtime;
 	using DexDB = Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
@@ -25,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
 				// The procedure name must match the dictionary entry exactly.
-				return ((Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuite.UserClass)(root)).Dictionary.Procedures[@"Clear_Batch_Percent"];
+				return root.Dictionary.Procedures[@"Clear_Batch_Percent"];
 			}
 		}
 		

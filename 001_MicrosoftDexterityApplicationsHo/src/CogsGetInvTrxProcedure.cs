@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[5] = PrimitiveToArgument<bool>(NoAddLots);
 
             // Runs synchronously, so the out value in args[3] is ready when this returns.
-            this.WrappedScript.Invoke(args, InvokeOptions.SynchronousCall);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
 
             // An anchored field is bound to the procedure's own storage, so copying back is needed
             // only for an unanchored one.

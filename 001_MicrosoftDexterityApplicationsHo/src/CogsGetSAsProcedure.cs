@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // The procedure is looked up by name on every access, so the name must match the
             // dictionary exactly or the lookup fails at call time.
-            get { return this.root.Dictionary.Procedures["COGS_Get_SAs"]; }
+            get { return root.Dictionary.Procedures["COGS_Get_SAs"]; }
         }
 
         [System.CLSCompliant(false)]
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[9] = PrimitiveToArgument (FileId);
             args[10] = PrimitiveToArgument (LastWoQty);
             args[11] = PrimitiveToArgument (NoAddLots);
-            this.WrappedScript.Invoke (args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke (args, InvokeOptions.None);
             // An anchored field is bound to a live field, so the procedure has already updated it;
             // only an unanchored field needs the returned value copied back from args[5].
             if (!SopQty.IsAnchored)

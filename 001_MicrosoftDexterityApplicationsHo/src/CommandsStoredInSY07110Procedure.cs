@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			
 			//  Invoke procedure in Dexterity passing the local variables
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.InvokeWithSideEffects);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.Pre);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.Post);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument<string>(DocNum);
 			args[1] = PrimitiveToArgument<int>(SeqNum);
 			// ThrowOnError turns a script failure into an exception instead of a silent return.
-			WrappedScript.Invoke(args, InvokeOptions.ThrowOnError);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs {

@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
          args[25] = PrimitiveToArgument<bool>(FromAutoProcess);
          args[26] = PrimitiveToArgument<int>(ErrorIdIn);
 
-         WrappedScript.Invoke(args, InvokeOptions.Default);
+         WrappedScript.Invoke(args, InvokeOptions.None);
 
          // The script writes results back into the argument array, so the in/out values are read
          // from slots 22 and 21 only after Invoke returns; an anchored field is bound to a live
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
          // Before-original handlers run ahead of the script and can still change the in/out date
          // and flag before it uses them.
-         add { AddEventHandler(value, AttachType.BeforeOriginal); }
+         add { AddEventHandler(value, AttachType.Before); }
          remove { RemoveEventHandler(value); }
       }
 
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
          // After-original handlers see the script's results in slots 21 and 22 and can override
          // them before Invoke copies them back.
-         add { AddEventHandler(value, AttachType.AfterOriginal); }
+         add { AddEventHandler(value, AttachType.After); }
          remove { RemoveEventHandler(value); }
       }
 

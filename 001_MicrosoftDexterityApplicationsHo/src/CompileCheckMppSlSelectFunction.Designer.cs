@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return base.root.Dictionary.Functions["Compile_CheckMPP_SL_Select"];
+                return root.Dictionary.Functions["Compile_CheckMPP_SL_Select"];
             }
         }
         
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             funcArgs[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvBomSetp2);
             funcArgs[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionSerialLotCompile);
             funcArgs[3] = this.PrimitiveToArgument(NoWip);
-            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((LocationsMatch.IsAnchored == false)) {
                 LocationsMatch.Value = ((bool)(funcArgs[0].Value));
             }

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			invokeArgs[3] = this.PrimitiveToArgument((FieldReadOnly<Boolean>)CriticalError);
 			invokeArgs[4] = this.PrimitiveToArgument(ProdType);
 			invokeArgs[5] = this.PrimitiveToArgument(ErrorId);
-			this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Synchronous);
+			this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			// An anchored field keeps its value; only a field that is not anchored takes the
 			// procedure's result.
 			if (!CriticalError.IsAnchored) { CriticalError.Value = (Boolean)invokeArgs[3].Value; }

@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[4] = PrimitiveToArgument(CriticalError);
             args[5] = Table.ToArgument(IvProductionCalcErrorsTemp);
             // The call is non-anchored, so the critical-error result comes back only in args[4].
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NonAnchored);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is written back only into a non-anchored field, because an anchored field
             // is bound to a live Dexterity field.
             if ((CriticalError.IsAnchored == false)) {

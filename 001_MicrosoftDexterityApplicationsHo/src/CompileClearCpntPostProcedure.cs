@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Compile_Clear_Cpnt_Post"];
+                return root.Dictionary.Procedures["Compile_Clear_Cpnt_Post"];
             }
         }
         

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     /// <summary>
@@ -76,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The lookup is by the procedure's Dexterity name on each access, so the script
                 // must exist in the loaded dictionary under exactly this name or the wrapper
                 // cannot run it.
-                return base.root.Dictionary.Procedures["Compile_Cmpnt_Costs_Lot"];
+                return root.Dictionary.Procedures["Compile_Cmpnt_Costs_Lot"];
             }
         }
 
@@ -239,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <remarks>
         /// Compile_Cmpnt_Costs_Lot
         /// </remarks>
-        public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> DocNum, Microsoft.Dexterity.Bridge.FieldReadOnly<string> Item, Microsoft.Dexterity.Bridge.FieldReadOnly<string> Location, Microsoft.Dexterity.Bridge.FieldReadOnly<string> FinishedItem, Microsoft.Dexterity.Bridge.FieldReadOnly<string> CompDesc, Microsoft.Dexterity.Bridge.FieldReadOnly<string> Parent, Microsoft.Dexterity.Bridge.FieldReadOnly<int> SeqNum, Microsoft.Dexterity.Bridge.FieldReadOnly<int> ErrorId, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> WipSeq, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> SlAlready, Microsoft.Dexterity.Bridge.FieldReadOnly<System.DateTime> BuildDate, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> ValMethod, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> Sub, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> CostReport, ref Microsoft.Dexterity.Bridge.Field<bool> CriticalError, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> Quantity, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> QtyPost2, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> CpntQty, ref Microsoft.Dexterity.Bridge.Field<decimal> ActualCost, ref Microsoft.Dexterity.Bridge.Field<decimal> Pr, ref Microsoft.Dexterity.Bridge.Field<decimal> ExtCost, ref Microsoft.Dexterity.Bridge.Field<decimal> QtySoFar, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCostReportTempTable IvProductionCostReportTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcPurchRcptsTempTable IvProductionCalcPurchRcptsTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr) {
+        public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> DocNum, Microsoft.Dexterity.Bridge.FieldReadOnly<string> Item, Microsoft.Dexterity.Bridge.FieldReadOnly<string> Location, Microsoft.Dexterity.Bridge.FieldReadOnly<string> FinishedItem, Microsoft.Dexterity.Bridge.FieldReadOnly<string> CompDesc, Microsoft.Dexterity.Bridge.FieldReadOnly<string> Parent, Microsoft.Dexterity.Bridge.FieldReadOnly<int> SeqNum, Microsoft.Dexterity.Bridge.FieldReadOnly<int> ErrorId, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> WipSeq, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> SlAlready, Microsoft.Dexterity.Bridge.FieldReadOnly<System.DateTime> BuildDate, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> ValMethod, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> Sub, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> CostReport, ref Microsoft.Dexterity.Bridge.Field<bool> CriticalError, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> Quantity, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> QtyPost2, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> CpntQty, ref Microsoft.Dexterity.Bridge.Field<decimal> ActualCost, ref Microsoft.Dexterity.Bridge.Field<decimal> Pr, ref Microsoft.Dexterity.Bridge.Field<decimal> ExtCost, ref Microsoft.Dexterity.Bridge.Field<decimal> QtySoFar, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCostReportTempTable IvProductionCostReportTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcPurchRcptsTempTable IvProductionCalcPurchRcptsTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr) {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[27];
             arguments[0] = base.PrimitiveToArgument<string>(DocNum);
             arguments[1] = base.PrimitiveToArgument<string>(Item);
@@ -393,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <remarks>
         /// Compile_Cmpnt_Costs_Lot
         /// </remarks>
-        public void Invoke(string DocNum, string Item, string Location, string FinishedItem, string CompDesc, string Parent, int SeqNum, int ErrorId, decimal WipSeq, decimal SlAlready, System.DateTime BuildDate, bool ValMethod, bool Sub, bool CostReport, ref bool CriticalError, decimal Quantity, decimal QtyPost2, decimal CpntQty, ref decimal ActualCost, ref decimal Pr, ref decimal ExtCost, ref decimal QtySoFar, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCostReportTempTable IvProductionCostReportTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcPurchRcptsTempTable IvProductionCalcPurchRcptsTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr) {
+        public void Invoke(string DocNum, string Item, string Location, string FinishedItem, string CompDesc, string Parent, int SeqNum, int ErrorId, decimal WipSeq, decimal SlAlready, System.DateTime BuildDate, bool ValMethod, bool Sub, bool CostReport, ref bool CriticalError, decimal Quantity, decimal QtyPost2, decimal CpntQty, ref decimal ActualCost, ref decimal Pr, ref decimal ExtCost, ref decimal QtySoFar, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCostReportTempTable IvProductionCostReportTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcPurchRcptsTempTable IvProductionCalcPurchRcptsTemp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr) {
             // The plain values are wrapped into bridge fields so this overload can reuse the
             // field-based Invoke; the wrapped fields are not anchored, so results come back
             // through the argument array.
@@ -423,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable pIvProductionCalcErrorsTemp = IvProductionCalcErrorsTemp;
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcPurchRcptsTempTable pIvProductionCalcPurchRcptsTemp = IvProductionCalcPurchRcptsTemp;
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable pIvBomSetp = IvBomSetp;
-            Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable pIvItemMstr = IvItemMstr;
+            Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable pIvItemMstr = IvItemMstr;
             // This forwards to the field-based overload, which does the argument packing and runs
             // the script.
             this.Invoke(pDocNum, pItem, pLocation, pFinishedItem, pCompDesc, pParent, pSeqNum, pErrorId, pWipSeq, pSlAlready, pBuildDate, pValMethod, pSub, pCostReport, ref pCriticalError, pQuantity, pQtyPost2, pCpntQty, ref pActualCost, ref pPr, ref pExtCost, ref pQtySoFar, pIvProductionCostReportTemp, pIvProductionCalcErrorsTemp, pIvProductionCalcPurchRcptsTemp, pIvBomSetp, pIvItemMstr);
@@ -599,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable _IvBomSetp;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable _IvItemMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable _IvItemMstr;
 
             /// <summary>
             /// The inParamN properties have getters only; changing them in a handler cannot alter
@@ -792,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 }
             }
             
-            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable inoutParam27 {
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable inoutParam27 {
                 get {
                     return this._IvItemMstr;
                 }

@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[41] = Table.ToArgument(IvProductionCostReportTemp);
             args[42] = PrimitiveToArgument(FullCost);
             args[43] = PrimitiveToArgument(PostMpp);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             if (!FullCost.IsAnchored) {
                 FullCost.Value = (decimal)args[42].Value;
             }

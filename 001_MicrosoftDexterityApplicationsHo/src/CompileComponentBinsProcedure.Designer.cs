@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[6] = this.PrimitiveToArgument<System.Int32>(WipSeq);
             _args[7] = this.PrimitiveToArgument<System.Boolean>(FromWip);
             _args[8] = this.PrimitiveToArgument<System.Decimal>(CpntQty);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -18,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -30,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Compile_Component_Qtys_2nd_Time"];
+                return root.Dictionary.Procedures["Compile_Component_Qtys_2nd_Time"];
             }
         }
         

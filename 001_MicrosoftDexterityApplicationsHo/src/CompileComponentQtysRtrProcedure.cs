@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             parameters[21] = this.PrimitiveToArgument(Labor);
             parameters[22] = this.PrimitiveToArgument(Oh);
             parameters[23] = this.PrimitiveToArgument(ErrorId);
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only the four ref fields are copied back from the argument array, and an anchored
             // field is skipped because it stays bound to its host field. Writing it here would
             // overwrite that binding with a local copy.

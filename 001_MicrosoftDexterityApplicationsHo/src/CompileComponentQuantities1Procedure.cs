@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.OnBeforeInvoke);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.OnAfterInvoke);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

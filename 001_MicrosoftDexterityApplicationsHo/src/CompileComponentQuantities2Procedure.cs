@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by name on every access, so the name must match the dictionary's
                 // procedure name exactly.
-                return this.root.Dictionary.Procedures["Compile_Component_Quantities_2"];
+                return root.Dictionary.Procedures["Compile_Component_Quantities_2"];
             }
         }
 

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get
             {
                 // Looked up by exact name on every access.
-                return this.root.Dictionary.Procedures["Compile_Cpnt_By_Percent"];
+                return root.Dictionary.Procedures["Compile_Cpnt_By_Percent"];
             }
         }
         
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionCalcErrorsTemp);
             arguments[5] = this.PrimitiveToArgument<int>(ErrorId);
             // Invoke the script
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Handle any [inout] or [out] arguments.
             if ((CriticalError.IsAnchored == false)) {
                 // Results are written only into unanchored fields.

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Compile_Create_Cost_Variance"];
+                return root.Dictionary.Procedures["Compile_Create_Cost_Variance"];
             }
         }
 
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[18] = this.PrimitiveToArgument<bool>(NoChangeCost);
             args[19] = this.PrimitiveToArgument<string>(BatchId);
             args[20] = this.PrimitiveToArgument<int>(ErrorId);
-            WrappedScript.Invoke(args, InvokeOptions.CurrentCompany);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a live dictionary field, so it is skipped here. Only
             // an unanchored field receives the procedure's result for slot 16.
             if ((CriticalError.IsAnchored != true)) {

@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The lot number is passed as an in-out argument, and slot 3 is read back after the
             // call.
             _args[3] = base.PrimitiveToArgument(SlNumber);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.StandardUserCheck);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The value is copied back only for fields that are not anchored, so an anchored field
             // keeps whatever the procedure wrote into its storage directly.
             if ((SlNumber.IsAnchored != true)) {

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             parameters[8] = this.PrimitiveToArgument(UseEco);
             parameters[9] = Table.ToArgument(IvProductionCalcErrorsTemp);
             parameters[10] = this.PrimitiveToArgument(CriticalError);
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field stays bound to its host value and is not overwritten from the
             // array.
             if ((CriticalError.IsAnchored != true)) {

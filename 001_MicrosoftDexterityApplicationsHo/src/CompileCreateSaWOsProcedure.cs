@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[1u] = this.PrimitiveToArgument<string>(BatchToUse);
             args[2u] = this.PrimitiveToArgument<string>(MrpCategory);
             args[3u] = this.PrimitiveToArgument<System.DateTime>(ParentWoStartDate);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
     }
 }

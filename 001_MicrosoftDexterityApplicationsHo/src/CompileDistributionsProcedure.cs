@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Exact host procedure name, looked up on every access to WrappedScript.
-                return this.root.Dictionary.Procedures["Compile_Distributions"];
+                return root.Dictionary.Procedures["Compile_Distributions"];
             }
         }
         

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event CompileFgslCostToSopProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event CompileFgslCostToSopProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup string is Compile_FGSL_Cost_ToSOP, which differs from the file name;
                 // it must match the dictionary entry exactly.
-                return this.root.Dictionary.Procedures["Compile_FGSL_Cost_ToSOP"];
+                return root.Dictionary.Procedures["Compile_FGSL_Cost_ToSOP"];
             }
         }
         

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is resolved by name on each access. A missing name fails at call
                 // time.
-                return this.root.Dictionary.Procedures["Compile_Final_WO_Costs"];
+                return root.Dictionary.Procedures["Compile_Final_WO_Costs"];
             }
         }
 

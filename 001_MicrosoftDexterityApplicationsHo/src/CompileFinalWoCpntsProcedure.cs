@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is resolved by name each time. A name missing from the dictionary
                 // fails when invoked.
-                return this.root.Dictionary.Procedures["Compile_Final_WO_Cpnts"];
+                return root.Dictionary.Procedures["Compile_Final_WO_Cpnts"];
             }
         }
 

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Compile_Get_Total_WIP_Qty"];
+                return root.Dictionary.Procedures["Compile_Get_Total_WIP_Qty"];
             }
         }
 

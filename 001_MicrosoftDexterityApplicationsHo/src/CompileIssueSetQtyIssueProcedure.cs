@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Adds an event handler that executes before the original method
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removes the before event handler
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Adds an event handler that executes after the original method
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 // Removes the after event handler

@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[7] = PrimitiveToArgument(PrintErrors);
 			// Only the three inout slots are read back afterwards; anchored fields are bound to
 			// the procedure directly and are not overwritten.
-			WrappedScript.Invoke(args, InvokeOptions.InvokeWithSideEffects);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!FgCostCodeOk.IsAnchored)
 			{
 				FgCostCodeOk.Value = (bool) args[6].Value;

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Must match the Dexterity procedure name exactly for the lookup to succeed.
-                return this.root.Dictionary.Procedures["Compile_MPP_Cost_Validation"];
+                return root.Dictionary.Procedures["Compile_MPP_Cost_Validation"];
             }
         }
 

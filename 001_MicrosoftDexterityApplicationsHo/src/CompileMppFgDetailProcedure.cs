@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
             arguments[0] = PrimitiveToArgument(WoNum);
             arguments[1] = PrimitiveToArgument(WoSeqNum);
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return base.root.Dictionary.Functions["Compile_MPP_Stds_Total"];
+                return root.Dictionary.Functions["Compile_MPP_Stds_Total"];
             }
         }
         
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             funcArgs[2] = this.PrimitiveToArgument(SeqNum);
             funcArgs[3] = this.PrimitiveToArgument(TotalLabor);
             funcArgs[4] = this.PrimitiveToArgument(TotalOverhead);
-            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((TotalOverhead.IsAnchored == false)) {
                 TotalOverhead.Value = ((decimal)(funcArgs[4].Value));
             }

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Handlers added here run before the function body executes, so they see the inputs as
             // the caller passed them.
             add {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Handlers added here run after the function body, so the result and the labor and
             // overhead totals are already filled in.
             add {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             // Removal takes no attach type, so the same remove path serves both the before and
             // after events.

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

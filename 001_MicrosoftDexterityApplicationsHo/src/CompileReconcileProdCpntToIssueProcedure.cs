@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Compile_Reconcile_ProdCpnt_To_Issue"];
+                return root.Dictionary.Procedures["Compile_Reconcile_ProdCpnt_To_Issue"];
             }
         }
         

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 // The script is looked up by its Dexterity name on each access, so it must be
                 // present in the loaded dictionary under exactly this name.
-                return base.root.Dictionary.Procedures["Compile_Remove_SerialLot"];
+                return root.Dictionary.Procedures["Compile_Remove_SerialLot"];
             }
         }
 

@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // If the caller leaves AnyCpnt out, the value passed here is whatever the Optional
             // attribute supplies for the parameter type, not the procedure's own default.
             args[3u] = this.PrimitiveToArgument<bool>(AnyCpnt);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using ApplicationTables = System.Collections.Generic.Dictionary<string, Microsoft.Dexterity.Applications.Dynamics.Table>;
-using BridgeApplication = Microsoft.Dexterity.Bridge.Application;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
@@ -107,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[2] = PrimitiveToArgument<Decimal>(QtyToRound);
 			args[3] = Table.ToArgument(IvBomSetp);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultInvokeOptions);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			
 			if(!QtyToRound.IsAnchored) {
 				QtyToRound.Value = (Decimal) args[2].Value;

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Compile_SerialLot_Reject_Check_CpntPre"];
+                return root.Dictionary.Procedures["Compile_SerialLot_Reject_Check_CpntPre"];
             }
         }
         [System.CLSCompliant(false)]
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionCalcErrorsTemp);
             arguments[5] = this.PrimitiveToArgument<bool>(UseSbf);
             arguments[6] = this.PrimitiveToArgument<int>(ErrorId);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if (!CriticalError.IsAnchored) {
                 CriticalError.Value = ((bool) (arguments[3].Value));
             }

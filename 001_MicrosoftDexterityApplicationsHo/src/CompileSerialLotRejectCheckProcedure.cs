@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Compile_SerialLot_Reject_Check"];
+                return root.Dictionary.Procedures["Compile_SerialLot_Reject_Check"];
             }
         }
         [System.CLSCompliant(false)]
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[11] = this.PrimitiveToArgument<int>(ErrorId);
             // CriticalError is copied back only when the field is not anchored; an anchored field
             // gets the procedure's write directly.
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if (!CriticalError.IsAnchored) {
                 CriticalError.Value = ((bool) (arguments[9].Value));
             }

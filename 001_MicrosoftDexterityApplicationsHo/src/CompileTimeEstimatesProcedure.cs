@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // has a single slot.
             Argument[] args = new Argument[1];
             args[0] = Dict.IvProductionMstrTable.ToArgument(IvProductionMstr);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>Delegate type for handling InvokeBeforeOriginal and InvokeAfterOriginal events.</summary>

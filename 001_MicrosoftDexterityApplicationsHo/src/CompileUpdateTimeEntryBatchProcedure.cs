@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[1] = PrimitiveToArgument(BatchNumber);
 			arguments[2] = PrimitiveToArgument(WoSeqNum);
 			// Every parameter is read-only, so this call returns nothing to the caller.
-			WrappedScript.Invoke(arguments, InvokeOptions.Original);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 

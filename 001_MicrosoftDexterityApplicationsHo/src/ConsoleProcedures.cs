@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		{
 			get
 			{
-				return WorkcenterLoadReportProcedure.root.Dictionary.Procedures["Workcenter_Load_Report"];
+				return root.Dictionary.Procedures["Workcenter_Load_Report"];
 			}
 		}
 
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		{
 			get
 			{
-				return RolldownDefaultWorkCenterProcedure.root.Dictionary.Procedures["Rolldown_Default_WorkCenter"];
+				return root.Dictionary.Procedures["Rolldown_Default_WorkCenter"];
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		{
 			get
 			{
-				return Convert71aEcoCpntWcBomProcedure.root.Dictionary.Procedures["Convert_71a_ECOCpntWCBom"];
+				return root.Dictionary.Procedures["Convert_71a_ECOCpntWCBom"];
 			}
 		}
 
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		{
 			get
 			{
-				return Convert71aCpntWcBomProcedure.root.Dictionary.Procedures["Convert_71a_CpntWCBom"];
+				return root.Dictionary.Procedures["Convert_71a_CpntWCBom"];
 			}
 		}
 
@@ -758,7 +758,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		{
 			get
 			{
-				return Convert71cEcofgHistProcedure.root.Dictionary.Procedures["Convert_71c_ECOFGHist"];
+				return root.Dictionary.Procedures["Convert_71c_ECOFGHist"];
 			}
 		}
 
@@ -903,7 +903,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		{
 			get
 			{
-				return GetSfcRouterTimesProcedure.root.Dictionary.Procedures["Get_SFCRouterTimes"];
+				return root.Dictionary.Procedures["Get_SFCRouterTimes"];
 			}
 		}
 

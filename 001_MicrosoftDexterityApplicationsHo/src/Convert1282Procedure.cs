@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by name, so the dictionary's parameter list must match the
                 // thirteen arguments built below.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Convert_12_82"];
+                return root.Dictionary.Procedures["Convert_12_82"];
             }
         }
         
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[12] = this.PrimitiveToArgument(MrpReqPostDtl);
             // The procedure may change the inout values held in args, so they are read back after
             // the call.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is tied directly to the procedure's own storage, so it is skipped
             // here. Only unanchored fields take the returned value. The write-back order does not
             // matter, since each field reads its own index.

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // The script is looked up by name in the dictionary each time this property is read.
             // The name has to match the procedure's name in the dictionary exactly.
-            get { return this.root.Dictionary.Procedures["Convert_14_83"]; }
+            get { return root.Dictionary.Procedures["Convert_14_83"]; }
         }
 
         [System.CLSCompliant(false)]
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Before and after handlers attached through the two events see this same arguments
             // array. So a value set by a Before handler is what the script receives here, and the
             // copy-back below reads whatever is in the array after the call.
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
 
             // Copy-back runs from the last argument to the first, and a field is updated only when
             // it is not anchored. An anchored field is left with its caller value, even if the

@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[16] = this.PrimitiveToArgument(SlHistLots);
 			// Arguments are passed by position, so slot order must match the procedure's parameter
 			// order. Build is slot 0, and slots 1 to 16 follow the order of the parameter list.
-			this.WrappedScript.Invoke(args, InvokeOptions.InvokeOnly);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The copy-back runs after the script returns and only for fields that are not
 			// anchored. An anchored field is assumed to be written through to its source by the
 			// bridge, and overwriting it here would replace that value.

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get
             {
                 // Name lookup on every access; it must match the dictionary's procedure.
-                return this.root.Dictionary.Procedures["Convert_67_CopyReplaceHDR"];
+                return root.Dictionary.Procedures["Convert_67_CopyReplaceHDR"];
             }
         }
         
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Single in/out argument; its value is sent in and read back after the call.
             arguments[0] = this.PrimitiveToArgument<bool>(LConverted);
             // Invoke the script
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Handle any [inout] or [out] arguments.
             if ((LConverted.IsAnchored == false)) {
                 // Left alone when anchored, since the binding already holds the value.

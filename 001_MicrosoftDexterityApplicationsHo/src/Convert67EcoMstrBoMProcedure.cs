@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Microsoft.Dexterity.Bridge;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] arguments_ = new Argument[1];
             arguments_[0] = PrimitiveToArgument(LConverted); 
-            WrappedScript.Invoke(arguments_, InvokeOptions.Synchronous);
+            WrappedScript.Invoke(arguments_, InvokeOptions.None);
             // Only unanchored fields take the returned value; anchored fields are not touched.
             if (!(LConverted.IsAnchored)) {
                 LConverted.Value = ((bool) (arguments_[0].Value));

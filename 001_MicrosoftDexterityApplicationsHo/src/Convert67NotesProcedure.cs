@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] arguments_ = new Argument[1];
             arguments_[0] = PrimitiveToArgument(LConverted); 
-            WrappedScript.Invoke(arguments_, InvokeOptions.Synchronous);
+            WrappedScript.Invoke(arguments_, InvokeOptions.None);
             // Anchored fields are left as they are; unanchored ones take the value the procedure
             // returned.
             if (!(LConverted.IsAnchored)) {

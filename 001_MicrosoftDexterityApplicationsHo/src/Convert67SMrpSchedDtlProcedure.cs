@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // which reads args[0].
             Argument[] arguments = new Argument[1];
             arguments[0] = base.PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is not written back here. Only an unanchored field gets the value
             // the procedure left in the argument.
             if ((LConverted.IsAnchored == false))

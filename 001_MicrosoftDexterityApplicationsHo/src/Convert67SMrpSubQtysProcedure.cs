@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by exact name on every access to the wrapped script.
-                return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Procedures["Convert_67S_MRPSubQtys"]));
+                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["Convert_67S_MRPSubQtys"]));
             }
         }
         

@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 		public void Invoke(ref Microsoft.Dexterity.Bridge.Field<bool> LConverted) {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 			args[0] = PrimitiveToArgument(LConverted);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to the argument, so only an unanchored field needs the
 			// result copied back.
 			if (!LConverted.IsAnchored) {

@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
       // Looked up by name on every access, so the string must match the procedure name in the
       // dictionary exactly.
-      get { return this.root.Dictionary.Procedures[@"Convert_69_CostCenters"]; }
+      get { return root.Dictionary.Procedures[@"Convert_69_CostCenters"]; }
     }
     
     /// <summary>

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Precedent handlers run before the procedure body.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Precedent); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Subsequent handlers run after the procedure body and can read the converted flag it
             // set.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Subsequent); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

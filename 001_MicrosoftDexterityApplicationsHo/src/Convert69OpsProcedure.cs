@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
       // The name must exactly match the procedure in the dictionary and is looked up on every
       // access.
-      get { return this.root.Dictionary.Procedures[@"Convert_69_Ops"]; }
+      get { return root.Dictionary.Procedures[@"Convert_69_Ops"]; }
     }
     
     /// <summary>

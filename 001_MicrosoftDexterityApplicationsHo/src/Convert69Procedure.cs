@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
       // The name must match the procedure in the dictionary exactly; it is looked up again on
       // every access.
-      get { return this.root.Dictionary.Procedures[@"Convert_69"]; }
+      get { return root.Dictionary.Procedures[@"Convert_69"]; }
     }
     
     /// <summary>

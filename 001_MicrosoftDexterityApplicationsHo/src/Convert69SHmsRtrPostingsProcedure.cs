@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looks the script up by its dictionary name on every read, so the name must match
                 // the host procedure exactly or the lookup fails when the wrapper is used.
-                return this.root.Dictionary.Procedures["Convert_69S_HMSRtrPostings"];
+                return root.Dictionary.Procedures["Convert_69S_HMSRtrPostings"];
             }
         }
         

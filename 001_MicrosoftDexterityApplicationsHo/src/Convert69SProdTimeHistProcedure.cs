@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] arguments = new Argument[1];
             arguments[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((LConverted.IsAnchored == false)) {
                 ((Field<bool>)(LConverted)).Value = ((bool)(arguments[0].Value));
             }

@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Handlers added here run before the dictionary's own procedure body.
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Handlers added here run after the dictionary's own procedure body has finished.
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The procedure takes one in/out boolean, so the array has exactly one slot.
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(LConverted);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is copied back only into an unanchored field, since an anchored one is
             // bound to the dictionary value.
             if ((LConverted.IsAnchored == false)) {

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.AttachBefore);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.AttachAfter);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);

@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke(ref Field<bool> LConverted) {
 			Argument[] invokeArgs = new Argument[1];
 			invokeArgs[0] = PrimitiveToArgument(LConverted);
-			WrappedScript.Invoke(invokeArgs, InvokeOptions.Passthrough);
+			WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			// An anchored field is tied to a live dictionary field and is left as is; only an
 			// unanchored field gets the returned value copied back.
 			if (!LConverted.IsAnchored) {

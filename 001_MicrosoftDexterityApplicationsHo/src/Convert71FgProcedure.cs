@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke(ref Field<bool> LConverted) {
 			Argument[] invokeArgs = new Argument[1];
 			invokeArgs[0] = PrimitiveToArgument(LConverted);
-			WrappedScript.Invoke(invokeArgs, InvokeOptions.Passthrough);
+			WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			// Copy-back is skipped for anchored fields, which are bound to dictionary storage.
 			if (!LConverted.IsAnchored) {
 				LConverted.Value = (bool)invokeArgs[0].Value;

@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke(ref Field<bool> LConverted) {
 			Argument[] invokeArgs = new Argument[1];
 			invokeArgs[0] = PrimitiveToArgument(LConverted);
-			WrappedScript.Invoke(invokeArgs, InvokeOptions.Passthrough);
+			WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			// Only unanchored fields receive the procedure's output; anchored ones already reflect
 			// the dictionary field.
 			if (!LConverted.IsAnchored) {

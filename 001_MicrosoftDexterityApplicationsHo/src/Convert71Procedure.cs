@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Handlers attached here run before the script body, so values they set through the
             // inout properties become the procedure's inputs.
             add {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             // Removal does not name a before or after attachment, so the same removal path is used
             // for both events.
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Handlers attached here run after the script body; values set here replace the
             // procedure's outputs before Invoke copies them back to the caller.
             add {
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The procedure is looked up by name on every access; that name must match the
             // procedure name in the host dictionary exactly.
             get {
-                return this.root.Dictionary.Procedures["Convert_71"];
+                return root.Dictionary.Procedures["Convert_71"];
             }
         }
         

@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             arguments[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(arguments, InvokeOptions.NonCached);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // The result is copied back only into unanchored fields.
             if (!((FieldReadOnly<bool>)(LConverted)).IsAnchored)
             {

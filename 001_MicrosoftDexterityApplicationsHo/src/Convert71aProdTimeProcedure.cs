@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         protected override Script WrappedScript {
             get {
                 // The name must match the Dexterity procedure exactly.
-                return this.root.Dictionary.Procedures["Convert_71a_ProdTime"];
+                return root.Dictionary.Procedures["Convert_71a_ProdTime"];
             }
         }
         

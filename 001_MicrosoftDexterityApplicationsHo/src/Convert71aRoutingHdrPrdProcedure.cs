@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             arguments[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(arguments, InvokeOptions.NonCached);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is bound to a host value and is not overwritten here; only a free
             // field takes the procedure's result.
             if (!((FieldReadOnly<bool>)(LConverted)).IsAnchored)

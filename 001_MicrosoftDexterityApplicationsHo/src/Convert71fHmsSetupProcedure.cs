@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             arguments[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(arguments, InvokeOptions.NonCached);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Only unanchored fields receive the result; anchored ones stay bound to their host
             // value.
             if (!((FieldReadOnly<bool>)(LConverted)).IsAnchored)

@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// The before and after handlers run inside this call and receive these same argument
 			// objects. A value a handler sets through InvokeEventArgs lands in args and is read
 			// back below.
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The script has returned by now, so each flag is copied back from its slot. A field
 			// is only written when it is not anchored; an anchored field keeps its own value. The
 			// copies run from index 43 down to 1, and since each touches only its own slot the

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Script WrappedScript {
 			get {
-				return base.root.Dictionary.Procedures["Convert_Bld65_ProdSubOptions"];
+				return root.Dictionary.Procedures["Convert_Bld65_ProdSubOptions"];
 			}
 		}
 		

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Script WrappedScript {
 			get {
-				return base.root.Dictionary.Procedures["Convert_Bld65_TALTETRA_Setup"];
+				return root.Dictionary.Procedures["Convert_Bld65_TALTETRA_Setup"];
 			}
 		}
 		

@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Runs before the procedure, so setting an inoutParam here changes the value the
             // procedure receives.
-            add { AddEventHandler(value, AttachType.InvokeBefore); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Runs after the procedure, so setting an inoutParam here changes what Invoke copies
             // back to the caller.
-            add { AddEventHandler(value, AttachType.InvokeAfter); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

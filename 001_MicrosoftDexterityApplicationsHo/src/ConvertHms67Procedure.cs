@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Convert_HMS_67"];
+                return root.Dictionary.Procedures["Convert_HMS_67"];
             }
         }
 
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.PreApplication);
+                this.AddEventHandler(value, AttachType.Before);
             }
             // Removal takes no attach type, so the same handler delegate is removed whether it was
             // added through this event or through InvokeAfterOriginal.
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.PostApplication);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     // InvokeAfterOriginal are run around this call by the base class. Values a handler writes
     // through InvokeEventArgs land in these same argument slots, so they can show up in what is
     // copied back below.
-    this.WrappedScript.Invoke(args, InvokeOptions.RunAsIs);
+    this.WrappedScript.Invoke(args, InvokeOptions.None);
     // Only fields that are not anchored receive the returned value; an anchored field is left
     // untouched by this method. Each flag is handled on its own, so the reverse order of this
     // block has no effect on the result. The direct cast throws InvalidCastException if a slot

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
 				// Name lookup happens on every access and must match the dictionary entry exactly.
-				return this.root.Dictionary.Procedures["Convert_MPS_Cpnt_Mstr"];
+				return root.Dictionary.Procedures["Convert_MPS_Cpnt_Mstr"];
 			}
 		}
 
@@ -64,8 +64,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			eventHandler(this, new InvokeEventArgs(args));
 		}
 
-		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, Bridge.AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, Bridge.AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, Bridge.AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, Bridge.AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 		public class InvokeEventArgs : Bridge.ProcedureEventArgs {
 			private bool _LConverted;
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke(ref Bridge.Field<bool> LConverted) {
 			Bridge.Argument[] args = new Bridge.Argument[1];
 			args[0] = this.PrimitiveToArgument<bool>(LConverted);
-			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.Standard);
+			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			// The flag is copied back only when the field is not anchored to a live value.
 			if (!LConverted.IsAnchored)
 				LConverted.Value = (bool)args[0].Value;

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Convert_Production_Distribution_CS"];
+                return root.Dictionary.Procedures["Convert_Production_Distribution_CS"];
             }
         }
 
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] args = new Argument[1];
             args[0] = this.PrimitiveToArgument<bool>(LConverted);
-            WrappedScript.Invoke(args, InvokeOptions.CurrentCompany);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             if ((LConverted.IsAnchored != true)) {
                 LConverted.Value = ((bool)(args[0].Value));
             }

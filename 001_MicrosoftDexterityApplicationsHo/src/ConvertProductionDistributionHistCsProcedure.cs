@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup uses the history procedure's name, which must match the dictionary
                 // exactly.
-                return this.root.Dictionary.Procedures["Convert_Production_Distribution_HIST_CS"];
+                return root.Dictionary.Procedures["Convert_Production_Distribution_HIST_CS"];
             }
         }
 
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] args = new Argument[1];
             args[0] = this.PrimitiveToArgument<bool>(LConverted);
-            WrappedScript.Invoke(args, InvokeOptions.CurrentCompany);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             if ((LConverted.IsAnchored != true)) {
                 LConverted.Value = ((bool)(args[0].Value));
             }

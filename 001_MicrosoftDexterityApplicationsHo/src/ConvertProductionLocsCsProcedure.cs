@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The procedure name must match the dictionary entry exactly.
-                return this.root.Dictionary.Procedures["Convert_Production_Locs_CS"];
+                return root.Dictionary.Procedures["Convert_Production_Locs_CS"];
             }
         }
         
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref global::Microsoft.Dexterity.Bridge.Field<bool> LConverted) {
             global::Microsoft.Dexterity.Bridge.Argument[] invokeParams = new global::Microsoft.Dexterity.Bridge.Argument[] {
                     this.PrimitiveToArgument(LConverted)};
-            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is already bound to the procedure's storage, so it must not be
             // copied back. An unanchored one takes the returned value.
             if ((!LConverted.IsAnchored)) {

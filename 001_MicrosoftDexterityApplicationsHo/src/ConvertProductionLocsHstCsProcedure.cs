@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure name must match the dictionary entry exactly, and it is distinct
                 // from Convert_Production_Locs_CS.
-                return this.root.Dictionary.Procedures["Convert_Production_Locs_Hst_CS"];
+                return root.Dictionary.Procedures["Convert_Production_Locs_Hst_CS"];
             }
         }
         
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref global::Microsoft.Dexterity.Bridge.Field<bool> LConverted) {
             global::Microsoft.Dexterity.Bridge.Argument[] invokeParams = new global::Microsoft.Dexterity.Bridge.Argument[] {
                     this.PrimitiveToArgument(LConverted)};
-            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound directly to the procedure's storage, so only an
             // unanchored field is updated from the returned argument.
             if ((!LConverted.IsAnchored)) {

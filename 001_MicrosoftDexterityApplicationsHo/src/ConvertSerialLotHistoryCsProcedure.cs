@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Convert_SerialLot_History_CS"];
+                return root.Dictionary.Procedures["Convert_SerialLot_History_CS"];
             }
         }
 

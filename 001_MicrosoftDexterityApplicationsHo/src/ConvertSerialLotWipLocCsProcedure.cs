@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return base.root.Dictionary.Procedures["Convert_SerialLot_WIPLoc_CS"];
+				return root.Dictionary.Procedures["Convert_SerialLot_WIPLoc_CS"];
 			}
 		}
 		[System.CLSCompliant(false)]

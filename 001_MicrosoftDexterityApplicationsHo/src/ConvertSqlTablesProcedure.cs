@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				// Looked up by name on every access; the string must match the procedure name in
 				// the dictionary exactly.
-				return base.root.Dictionary.Procedures["Convert_SQL_Tables"];
+				return root.Dictionary.Procedures["Convert_SQL_Tables"];
 			}
 		}
 		

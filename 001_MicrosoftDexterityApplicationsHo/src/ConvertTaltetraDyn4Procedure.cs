@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.EvBefore);
+				AddEventHandler(value, AttachType.Before);
 			}
 			
 			remove
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.EvAfter);
+				AddEventHandler(value, AttachType.After);
 			}
 			
 			remove

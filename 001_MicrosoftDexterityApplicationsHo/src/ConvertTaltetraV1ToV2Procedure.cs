@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.EvBefore);
+				AddEventHandler(value, AttachType.Before);
 			}
 			
 			remove
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.EvAfter);
+				AddEventHandler(value, AttachType.After);
 			}
 			
 			remove

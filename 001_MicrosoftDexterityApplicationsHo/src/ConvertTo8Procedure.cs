@@ -717,7 +717,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Convert_To_8"];
+                return root.Dictionary.Procedures["Convert_To_8"];
             }
         }
 

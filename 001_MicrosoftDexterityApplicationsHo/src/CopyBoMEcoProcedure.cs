@@ -253,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[9] = base.PrimitiveToArgument(Done);
             _args[10] = base.PrimitiveToArgument(RouterId);
             _args[11] = base.PrimitiveToArgument(Variant);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.StandardUserCheck);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Done is updated from slot 9 only when it is not anchored. An anchored field already
             // reflects the procedure's write.
             if ((Done.IsAnchored != true)) {

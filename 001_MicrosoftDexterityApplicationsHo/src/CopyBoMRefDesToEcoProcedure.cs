@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Script WrappedScript {
             get {
                 // The lookup uses this exact procedure name in the dictionary.
-                return this.root.Dictionary.Procedures["Copy_BoM_RefDes_To_ECO"];
+                return root.Dictionary.Procedures["Copy_BoM_RefDes_To_ECO"];
             }
         }
         

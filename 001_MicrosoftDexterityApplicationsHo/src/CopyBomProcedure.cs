@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return (this.root.Dictionary.Procedures["Copy_BOM"]);
+				return (root.Dictionary.Procedures["Copy_BOM"]);
 			}
 		}
 		

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Bridge.Script WrappedScript {
             get {
                 // The lookup is by exact procedure name on every call.
-                return this.root.Dictionary.Procedures["Copy_Errors_To_CTree"];
+                return root.Dictionary.Procedures["Copy_Errors_To_CTree"];
             }
         }
         [CLSCompliant(false)]

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The name must match the dictionary procedure exactly; it is looked up on each
                 // access.
-                return this.root.Dictionary.Procedures["Copy_Steps_To_Rework"];
+                return root.Dictionary.Procedures["Copy_Steps_To_Rework"];
             }
         }
         
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event CopyStepsToReworkProcedure.InvokeEventHandler InvokeBeforeOriginal
         {
             add {
-                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
             remove {
                         base.RemoveEventHandler(((System.Delegate)(value)));
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event CopyStepsToReworkProcedure.InvokeEventHandler InvokeAfterOriginal
         {
             add {
-                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.After);
                     }
             remove {
                         base.RemoveEventHandler(((System.Delegate)(value)));
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[0] = base.PrimitiveToArgument<string>(WoNum);
             args[1] = base.PrimitiveToArgument<string>(ReworkWo);
             args[2] = base.PrimitiveToArgument<short>(StartingStep);
-            base.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
@@ -24,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// Both tables are passed by reference, so the procedure works on the caller's buffers.
 			arguments[1] = Table.ToArgument(IvProductionCpntIssue);
 			arguments[2] = Table.ToArgument(IvItemMstr);
-			WrappedScript.Invoke(arguments, InvokeOptions.Original);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[4] = PrimitiveToArgument(SplitIncurredTime);
 			arguments[5] = PrimitiveToArgument(QtyPercent);
 			// All six parameters are read-only, so nothing is copied back after the call.
-			WrappedScript.Invoke(arguments, InvokeOptions.Original);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is looked up by name on every access. If that name is not in the
                 // dictionary, the call fails when it runs, not when the class loads.
-                return this.root.Dictionary.Procedures["Copy_WO_For_Split_CalcWIP"];
+                return root.Dictionary.Procedures["Copy_WO_For_Split_CalcWIP"];
             }
         }
 

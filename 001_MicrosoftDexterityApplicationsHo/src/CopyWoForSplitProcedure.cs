@@ -1,7 +1,6 @@
 using System;
 using System.Security.Permissions;
 using Microsoft.Dexterity.Bridge;
-using DictionaryEventAttribute = Microsoft.Dexterity.Bridge.DictionaryEventAttribute;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	{
@@ -82,13 +81,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 			// Handlers attached here run before the procedure itself, while those attached to
 			// InvokeAfterOriginal run after it; removal is the same for both.
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 			}
 		
 		public event InvokeEventHandler InvokeAfterOriginal
 			{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 			}
 		

@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument(WipPosted);
 			args[1] = PrimitiveToArgument(WoNum);
 			args[2] = PrimitiveToArgument(WoSeq);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The script's value is copied back from args[0] only when WipPosted is not anchored.
 			if ((WipPosted.IsAnchored == false)) {
 				WipPosted.Value = ((bool)(args[0].Value));

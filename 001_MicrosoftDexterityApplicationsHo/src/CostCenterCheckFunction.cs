@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<bool> retVal = ((Field<bool>)(false));
             invokeArgs[0] = PrimitiveToArgument(retVal);
             invokeArgs[1] = PrimitiveToArgument(CostCenter);
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // Read back from slot 0 only when the field is not anchored; an anchored field already
             // reflects the result.
             if ((retVal.IsAnchored == false)) {

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by script name on every access, so this string must match the
                 // script's name in the dictionary exactly.
-                return this.root.Dictionary.Procedures["CostCode_Validation"];
+                return root.Dictionary.Procedures["CostCode_Validation"];
             }
         }
         

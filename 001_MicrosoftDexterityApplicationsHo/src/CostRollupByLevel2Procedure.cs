@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Cost_RollupByLevel2"];
+                return root.Dictionary.Procedures["Cost_RollupByLevel2"];
             }
         }
 

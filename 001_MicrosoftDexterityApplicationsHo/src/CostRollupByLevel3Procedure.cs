@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Cost_RollupByLevel3"];
+                return root.Dictionary.Procedures["Cost_RollupByLevel3"];
             }
         }
 

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[6] = PrimitiveToArgument<string>(FgItem);
 			args[7] = PrimitiveToArgument<int>(SeqNum);
 			args[8] = PrimitiveToArgument<short>(FileId);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored SeqNum is not overwritten with the procedure's result.
 			if (!SeqNum.IsAnchored) {
 				SeqNum.Value = (int)args[7].Value;

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[5] = PrimitiveToArgument<decimal>(DefaultQty);
 			args[6] = PrimitiveToArgument<short>(FileId);
 			args[7] = PrimitiveToArgument<bool>(MarkPerpetual);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is left untouched. Only unanchored fields take the value the
 			// procedure returned.
 			if (!TotalMaterial.IsAnchored) {

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
 				// Name lookup happens on every access and must match the dictionary entry exactly.
-				return this.root.Dictionary.Procedures["Cost_Rollup_Parent_Report"];
+				return root.Dictionary.Procedures["Cost_Rollup_Parent_Report"];
 			}
 		}
 
@@ -68,8 +68,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			eventHandler(this, new InvokeEventArgs(args));
 		}
 
-		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, Bridge.AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, Bridge.AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, Bridge.AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, Bridge.AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 		public class InvokeEventArgs : Bridge.ProcedureEventArgs {
 			private string _FromItem;
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = this.PrimitiveToArgument<string>(FromItem);
 			args[1] = this.PrimitiveToArgument<string>(ToItemIn);
 			args[2] = this.PrimitiveToArgument<string>(Factory);
-			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.Standard);
+			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 		}
 	}
 }

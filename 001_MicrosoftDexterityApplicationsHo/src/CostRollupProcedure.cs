@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[16] = PrimitiveToArgument<DateTime>(ToDate);
 			args[17] = PrimitiveToArgument<bool>(UseValCost);
 			// All eighteen arguments are inputs, so nothing is copied back after the call.
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -5,6 +5,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.Security.Permissions;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     /// <summary>
     /// Provides access to the Costed_BoM_Get_UofMs global procedure.

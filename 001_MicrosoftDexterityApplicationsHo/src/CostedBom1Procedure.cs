@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[15] = PrimitiveToArgument(LotSizeDivide);
 			args[16] = PrimitiveToArgument(NoReports);
 			// No value is copied back after the call, since this procedure takes only inputs.
-			WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

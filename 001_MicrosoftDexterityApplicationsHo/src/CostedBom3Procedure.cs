@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			invokeArgs[15] = this.PrimitiveToArgument(DefaultQty);
 			invokeArgs[16] = this.PrimitiveToArgument((FieldReadOnly<Decimal>)SaNonLbLabor);
 			// Synchronous, so the results are in invokeArgs when the copy-back below runs.
-			this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Synchronous);
+			this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			// Anchored fields are left untouched; the copy-back only writes fields that are not
 			// anchored.
 			if (!SaNonLbLabor.IsAnchored) { SaNonLbLabor.Value = (Decimal)invokeArgs[16].Value; }

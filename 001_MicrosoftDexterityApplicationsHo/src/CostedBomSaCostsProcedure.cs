@@ -1,5 +1,4 @@
 using Dex = Microsoft.Dexterity.Bridge;
-using DexConstants = Microsoft.Dexterity.Bridge.Constants;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

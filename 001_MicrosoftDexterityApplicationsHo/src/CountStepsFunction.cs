@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on each access; the string must match the function name in the
                 // dictionary exactly or the lookup fails.
-                return this.root.Dictionary.Functions["Count_Steps"];
+                return root.Dictionary.Functions["Count_Steps"];
             }
         }
         

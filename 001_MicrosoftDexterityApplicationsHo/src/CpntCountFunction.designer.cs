@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["Cpnt_Count"];
+                return root.Dictionary.Functions["Cpnt_Count"];
             }
         }
         
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[4] = PrimitiveToArgument(QtyDecimals);
             arguments[5] = PrimitiveToArgument<decimal>(BoMQty);
             arguments[6] = PrimitiveToArgument<decimal>(OtherQty);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((false == OtherQty.IsAnchored)) {
                 OtherQty.Value = ((decimal)(arguments[6].Value));
             }

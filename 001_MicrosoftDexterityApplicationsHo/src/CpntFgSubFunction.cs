@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["Cpnt_FG_Sub"];
+				return root.Dictionary.Functions["Cpnt_FG_Sub"];
 			}
 		}
 

@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[9] = base.PrimitiveToArgument(CpntRev);
             // Nothing is read back after the call, because no argument of this procedure is
             // in-out.
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.StandardUserCheck);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         #endregion
     }

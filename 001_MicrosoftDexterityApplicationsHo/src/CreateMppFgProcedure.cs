@@ -10,13 +10,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Before handlers receive every argument but can change only the contents of the two
             // tables, because no setters are exposed.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[18] = PrimitiveToArgument<bool>(ExpeditedMpp);
             args[19] = PrimitiveToArgument<bool>(SaveRecord);
             // No field is read back, because every scalar parameter is input only.
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {

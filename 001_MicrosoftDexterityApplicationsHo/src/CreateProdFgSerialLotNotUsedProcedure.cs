@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 // The dictionary name includes the "(Not Used)" suffix and differs in case from
                 // the class name, so it must be kept exactly as written for the lookup to succeed.
-                return this.root.Dictionary.Procedures["CreateProdFGSerialLot_(Not Used)"];
+                return root.Dictionary.Procedures["CreateProdFGSerialLot_(Not Used)"];
             }
         }
 

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				base.RemoveEventHandler(value);
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				base.RemoveEventHandler(value);

@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	/// <summary>Procedure CreateWIP.</summary>
 	public class CreateWipProcedure : ProcedureBase
@@ -83,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// <remarks><para>When adding beforeevent handlers, your handler will execute before GP executes its own handler for this event.  Consequently your handler can either modify or cancel the event.</para></remarks>
 		public new event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { base.AddEventHandler(value, AttachType.Forward); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		/// <summary>
@@ -92,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// <remarks><para>When adding afterevent handlers, your handler will execute after GP executes its own handler for this event.  As a result, GP could override any work that your handler has done.</para></remarks>
 		public new event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, AttachType.Reverse); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value,AttachType.BeforeOriginal);
+				AddEventHandler(value,AttachType.Before);
 			}
 			// Removal does not take an attach type, so the same remove path serves both events.
 			remove
@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value,AttachType.AfterOriginal);
+				AddEventHandler(value,AttachType.After);
 			}
 			remove
 			{

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 // The host procedure is found by name at each access, so this string must match
                 // the dictionary entry exactly.
-                return this.root.Dictionary.Procedures["CreateWorkOrder"];
+                return root.Dictionary.Procedures["CreateWorkOrder"];
             }
         }
 

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[5] = this.PrimitiveToArgument(QtyTransferred);
             _args[6] = this.PrimitiveToArgument(Return);
             _args[7] = this.PrimitiveToArgument(QtyChangeOnly);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

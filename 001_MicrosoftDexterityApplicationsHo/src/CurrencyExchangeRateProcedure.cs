@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return base.root.Dictionary.Procedures["Currency_Exchange_Rate"];
+				return root.Dictionary.Procedures["Currency_Exchange_Rate"];
 			}
 		}
 		

@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
 			args[0] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(IvBomCalculateComponentsTemp);
 			args[1] = PrimitiveToArgument(TotalCost);
-			WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field already holds the result through its binding; an unanchored one
 			// gets the value from slot 1, including any handler's change.
 			if (!TotalCost.IsAnchored) TotalCost.Value = (decimal)args[1].Value;

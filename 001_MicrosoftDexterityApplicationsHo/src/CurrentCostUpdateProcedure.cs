@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[0] = PrimitiveToArgument(FromItem);
 			args[1] = PrimitiveToArgument(ToItem);
 			args[2] = PrimitiveToArgument(SubsOnly);
-			WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

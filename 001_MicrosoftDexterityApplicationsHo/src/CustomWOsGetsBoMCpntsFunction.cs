@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on every access, so the name must match the routine in the
                 // dictionary exactly.
-                return this.root.Dictionary.Functions["CustomWOsGetsBoMCpnts"];
+                return root.Dictionary.Functions["CustomWOsGetsBoMCpnts"];
             }
         }
         

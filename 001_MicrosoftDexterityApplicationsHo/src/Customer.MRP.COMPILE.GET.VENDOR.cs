@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Supersede attachment lets the handler run in place of the procedure's own script
 				// rather than alongside it.
-				this.AddEventHandler(value, AttachType.Supersede);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 
 			remove

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			add
 			{
 				// Supersede attachment runs the handler in place of the procedure's own script.
-				this.AddEventHandler(value, AttachType.Supersede);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 
 			remove

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			add
 			{
 				// Supersede attachment lets the handler replace the procedure's own script.
-				this.AddEventHandler(value, AttachType.Supersede);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 
 			remove

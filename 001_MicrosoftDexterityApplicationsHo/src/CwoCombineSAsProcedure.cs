@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[4] = this.PrimitiveToArgument(UseMrp);
             _args[5] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvBomSetp);
             _args[6] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvBomSetp2);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

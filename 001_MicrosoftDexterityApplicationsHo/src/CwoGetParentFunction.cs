@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[3] = this.PrimitiveToArgument(ParentItem);
             args[4] = this.PrimitiveToArgument(Item);
             args[5] = this.PrimitiveToArgument(Level);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The value is copied out of slot 0 only for an unanchored field.
             if ((_SourceWo.IsAnchored == false)) {
                 _SourceWo.Value = ((string)(args[0].Value));

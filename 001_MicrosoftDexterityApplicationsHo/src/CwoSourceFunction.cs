@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             _arguments[0] = this.PrimitiveToArgument(_result);
             _arguments[1] = this.PrimitiveToArgument(WoNum);
             _arguments[2] = this.PrimitiveToArgument(Level);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.CopyFieldsNone);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
 
             // Level is read back from slot 2 only when the caller's field is not anchored.
             if (!Level.IsAnchored)

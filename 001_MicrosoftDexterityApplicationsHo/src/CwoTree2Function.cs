@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name each time; the name must match the dictionary function
                 // exactly.
-                return this.root.Dictionary.Functions[@"CWO_Tree_2"];
+                return root.Dictionary.Functions[@"CWO_Tree_2"];
             }
         }
         
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[7] = PrimitiveToArgument<bool>(Subs);
             _arguments[8] = PrimitiveToArgument<bool>(GetNext);
             // DisplayErrors lets the script's own error dialogs appear.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DisplayErrors);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Each ref field is copied back only when unanchored; its slot is one higher than its
             // parameter number, for example Subs, parameter seven, is read from slot 7.
             if ((Subs.IsAnchored == false)) {

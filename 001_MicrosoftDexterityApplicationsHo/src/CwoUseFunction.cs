@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             var _arguments = new Argument[1];
             Field<bool> _result = false;
             _arguments[0] = this.PrimitiveToArgument(_result);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.CopyFieldsNone);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
 
             // The flag is copied back only when the result field is not anchored.
             if (!_result.IsAnchored)

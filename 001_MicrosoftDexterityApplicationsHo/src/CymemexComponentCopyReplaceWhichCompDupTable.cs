@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // The lookup key keeps the slash, so renaming it to match the class name
                         // would make the lookup fail.
-                        this.wrappedTable = this.root.Dictionary.Tables["CYMEMEX_Component_Copy/Replace_Which_Comp_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_Component_Copy/Replace_Which_Comp_DUP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Component_Copy/Replace_Which_Comp_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Component_Copy/Replace_Which_Comp_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Item Number"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Item Number"];
             }
         }
         
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Revision Number0"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Revision Number0"];
             }
         }
         
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Item Description"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Item Description"];
             }
         }
         
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["MRP Category"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["MRP Category"];
             }
         }
         
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["QTY Allocated"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["QTY Allocated"];
             }
         }
         
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["QTY Other Forecasts"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["QTY Other Forecasts"];
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["QTY On Hand"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["QTY On Hand"];
             }
         }
         
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["QTY On Order"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["QTY On Order"];
             }
         }
         
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["QTY Requisitioned"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["QTY Requisitioned"];
             }
         }
         
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["QTY Builds"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["QTY Builds"];
             }
         }
         
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["QTY Builds In Process"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["QTY Builds In Process"];
             }
         }
         
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Longest Lead Time"];
+                return (FieldReadWrite<int>)this.WrappedTable.Fields["Longest Lead Time"];
             }
         }
         
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Modified Date"];
+                return (FieldReadWrite<System.DateTime>)this.WrappedTable.Fields["Modified Date"];
             }
         }
         
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Modified User ID"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Modified User ID"];
             }
         }
         
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["User To Enter"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["User To Enter"];
             }
         }
         
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Created Date"];
+                return (FieldReadWrite<System.DateTime>)this.WrappedTable.Fields["Created Date"];
             }
         }
     }

@@ -56,14 +56,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // With no form name the proxy binds to the dictionary-level table buffer,
                         // so the singleton and clones made through the private constructor never
                         // share a form's buffer.
-                        this.wrappedTable = this.root.Dictionary.Tables["CYMEMEX_Production_MSTR_CPNT_DUP2"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_Production_MSTR_CPNT_DUP2"];
                     }
                     else {
                         // A form name selects that form's own buffer for the same table, so values
                         // set through this proxy are seen by the form's code and not by the
                         // dictionary-level buffer. The form must exist in the dictionary under
                         // exactly this name.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_MSTR_CPNT_DUP2"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_MSTR_CPNT_DUP2"];
                     }
                 }
                 // Every field accessor below goes through this property, so the first field read

@@ -77,11 +77,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["CYMEMEX_Production_Report_Setup_RtrDUP"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_Production_Report_Setup_RtrDUP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Report_Setup_RtrDUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Report_Setup_RtrDUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -62,12 +62,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // buffer belonging to that form is used, so two proxies for the same table
                     // name can point at different buffers.
                     if (this.formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables["CYMEMEX_Production_Serial_Lot_HIST_ECODupCS"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_Production_Serial_Lot_HIST_ECODupCS"];
                     }
                     else {
                         // Throws or fails inside the dictionary lookup if the form name does not
                         // exist there; nothing here checks it first.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Serial_Lot_HIST_ECODupCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Serial_Lot_HIST_ECODupCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -82,12 +82,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
                         // No form name: use the table defined at dictionary level.
-                        this.wrappedTable = this.@root.Dictionary.Tables["CYMEMEX_Production_Serial_Lot_HIST_ECODup"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_Production_Serial_Lot_HIST_ECODup"];
                     }
                     else {
                         // The table is looked up under the same name inside the form, so the form
                         // must declare this table for the lookup to succeed.
-                        this.wrappedTable = this.@root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Serial_Lot_HIST_ECODup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Serial_Lot_HIST_ECODup"];
                     }
                 }
                 return this.wrappedTable;

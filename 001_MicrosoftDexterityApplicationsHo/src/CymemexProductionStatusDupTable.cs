@@ -51,10 +51,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["CYMEMEX_Production_Status_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_Production_Status_DUP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Status_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Status_DUP"];
                     }
                 }
                 return this.wrappedTable;

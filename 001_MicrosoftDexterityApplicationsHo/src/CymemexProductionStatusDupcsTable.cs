@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["CYMEMEX_Production_Status_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_Production_Status_DUPCS"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Status_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Status_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -82,11 +82,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = base.root.Dictionary.Tables[@"CYMEMEX_Production_Time_HIST_RtrDUP2"];
+						this.wrappedTable = root.Dictionary.Tables[@"CYMEMEX_Production_Time_HIST_RtrDUP2"];
 					}
 					else
 					{
-						this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables[@"CYMEMEX_Production_Time_HIST_RtrDUP2"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"CYMEMEX_Production_Time_HIST_RtrDUP2"];
 					}
 				}
 				return this.wrappedTable;

@@ -95,11 +95,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // named form, whose buffer is separate from the global one.
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["CYMEMEX_Production_Time_RtrDUP2"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_Production_Time_RtrDUP2"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Time_RtrDUP2"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_Production_Time_RtrDUP2"];
                     }
                 }
                 return this.wrappedTable;

@@ -63,12 +63,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // The key must match the table's dictionary name exactly, including case,
                         // spacing and the suffix. Renaming it in the dictionary without changing
                         // it here breaks every accessor below at first use.
-                        wrappedTable = HorizonsManufacturingSuite.Dictionary.Tables["CYMEMEX_Production_Time_RtrDUP3"];
+                        wrappedTable = root.Dictionary.Tables["CYMEMEX_Production_Time_RtrDUP3"];
                     } 
                     else {
                         // A form name that is not in the dictionary does not fail at construction.
                         // The lookup runs only here, on the first field or table access.
-                        wrappedTable = HorizonsManufacturingSuite.Dictionary.Forms[formName].Tables["CYMEMEX_Production_Time_RtrDUP3"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["CYMEMEX_Production_Time_RtrDUP3"];
                     }
                 }
                 return wrappedTable;

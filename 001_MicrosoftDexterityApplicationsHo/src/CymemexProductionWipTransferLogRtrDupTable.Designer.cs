@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Document Number"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Document Number"];
             }
         }
         
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Component Item Number"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Component Item Number"];
             }
         }
         
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Transfer Number0"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Transfer Number0"];
             }
         }
         
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Transfer Type"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Transfer Type"];
             }
         }
         
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["IV Document Number"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["IV Document Number"];
             }
         }
         
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Sequence Number"];
+                return (FieldReadWrite<int>)this.WrappedTable.Fields["Sequence Number"];
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Component Sequence"];
+                return (FieldReadWrite<int>)this.WrappedTable.Fields["Component Sequence"];
             }
         }
         
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Item Parent"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Item Parent"];
             }
         }
         
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Qty Posted"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["Qty Posted"];
             }
         }
         
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["QTY Issued"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["QTY Issued"];
             }
         }
         
@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Posted Unit Cost"];
+                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["Posted Unit Cost"];
             }
         }
         
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Work Center ID"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Work Center ID"];
             }
         }
         
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Transfer To WorkCenter"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Transfer To WorkCenter"];
             }
         }
         
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Location Code"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Location Code"];
             }
         }
         
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Transfer To Location"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["Transfer To Location"];
             }
         }
         
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["IV IV Index"];
+                return (FieldReadWrite<int>)this.WrappedTable.Fields["IV IV Index"];
             }
         }
         
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Date Done"];
+                return (FieldReadWrite<System.DateTime>)this.WrappedTable.Fields["Date Done"];
             }
         }
         
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["Time"];
+                return (FieldReadWrite<System.DateTime>)this.WrappedTable.Fields["Time"];
             }
         }
         
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.WrappedTable.Fields["User Who Posted"];
+                return (FieldReadWrite<string>)this.WrappedTable.Fields["User Who Posted"];
             }
         }
     }

@@ -62,10 +62,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // The string must match the dictionary's table name exactly; the C# class
                         // name is only a rendering of it.
-                        this.wrappedTable = this.root.Dictionary.Tables["CYMEMEX_WC_TEST"];
+                        this.wrappedTable = root.Dictionary.Tables["CYMEMEX_WC_TEST"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["CYMEMEX_WC_TEST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["CYMEMEX_WC_TEST"];
                     }
                 }
                 return this.wrappedTable;

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	/// <summary>
 	/// Wraps the DP_Start_Posting_2 dictionary procedure so add-on code can call it or attach
@@ -348,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -360,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

@@ -3,6 +3,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
@@ -26,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			add {
 				// Handlers added here run before the original procedure; removal goes through the
 				// same path whichever attach type was used.
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -36,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);

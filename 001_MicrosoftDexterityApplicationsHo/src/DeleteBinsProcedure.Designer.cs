@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[2] = this.PrimitiveToArgument<System.String>(Parent);
             _args[3] = this.PrimitiveToArgument<System.Int32>(SeqNum);
             _args[4] = this.PrimitiveToArgument<System.Int32>(WipSeq);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

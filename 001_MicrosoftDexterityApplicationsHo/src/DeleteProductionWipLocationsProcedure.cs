@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Delete_Production_WIP_Locations"];
+                return root.Dictionary.Procedures["Delete_Production_WIP_Locations"];
             }
         }
 

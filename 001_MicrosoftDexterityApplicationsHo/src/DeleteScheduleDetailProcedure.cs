@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The only argument; its position must match the procedure's single parameter.
             arguments_[0] = PrimitiveToArgument(WoNum); 
             // Runs synchronously; before and after handlers fire around this call.
-            WrappedScript.Invoke(arguments_, InvokeOptions.Synchronous);
+            WrappedScript.Invoke(arguments_, InvokeOptions.None);
             
         }
         public class InvokeEventArgs : ProcedureEventArgs {

@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add{
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove{
                 this.RemoveEventHandler(value);
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add{
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove{
                 this.RemoveEventHandler(value);

@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			internal InvokeEventArgs (Microsoft.Dexterity.Bridge.Argument [] args) : base (args) {
 				// Handlers receive a clone made from the argument value, taken once when the event
 				// fires.
-				_IvProductionMstr = IvProductionMstrTable._Instance.Clone (args [0].Value);
+				_IvProductionMstr = IvProductionMstrTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[0].Value);
 			}
 
 			public virtual IvProductionMstrTable inParam1 { get { return _IvProductionMstr; } }

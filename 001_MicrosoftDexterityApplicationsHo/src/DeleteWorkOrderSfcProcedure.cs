@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments_[0] = PrimitiveToArgument(WoNum); 
             arguments_[1] = PrimitiveToArgument(SeqNum); 
             // Synchronous call; handlers have run by the time it returns.
-            WrappedScript.Invoke(arguments_, InvokeOptions.Synchronous);
+            WrappedScript.Invoke(arguments_, InvokeOptions.None);
             
         }
         public class InvokeEventArgs : ProcedureEventArgs {

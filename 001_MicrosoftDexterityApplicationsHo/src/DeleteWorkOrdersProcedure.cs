@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.Pre);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.Post);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[2] = PrimitiveToArgument<bool>(CheckWip);
 			args[3] = PrimitiveToArgument<bool>(DoNotRemoveWo);
 			args[4] = PrimitiveToArgument<bool>(Continue);
-			WrappedScript.Invoke(args, InvokeOptions.ThrowOnError);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Continue is refreshed only when it is not anchored; an anchored field already
 			// reflects the script's write.
 			if (!Continue.IsAnchored) { Continue.Value = (bool)args[4].Value; }

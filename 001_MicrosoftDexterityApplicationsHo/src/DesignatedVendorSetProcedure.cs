@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.Pre);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.Post);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Argument[] args = new Argument[2];
 			args[0] = PrimitiveToArgument<string>(Vendor);
 			args[1] = PrimitiveToArgument<string>(Item);
-			WrappedScript.Invoke(args, InvokeOptions.ThrowOnError);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs {

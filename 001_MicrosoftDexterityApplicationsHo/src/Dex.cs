@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 #pragma warning disable 1591
 #pragma warning disable CS1591
 
@@ -43,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				// SyUsersMstrTable object. The singleton _Instance is used only as the source to
 				// clone from. If args[4] is not a TableReferenceValue, the cast throws before any
 				// handler runs.
-				this._SyUsersMstr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyUsersMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
+				this._SyUsersMstr = Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
 			}
 			
 			/// <summary>
@@ -191,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			typedHandler(this, new InvokeEventArgs(args));
 		}
 		
-		public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InFieldId, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> InSearching, ref Microsoft.Dexterity.Bridge.Field<string> IoFieldString, ref Microsoft.Dexterity.Bridge.Field<System.DateTime> IoFieldDate, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyUsersMstrTable SyUsersMstr) {
+		public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> InFieldId, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> InSearching, ref Microsoft.Dexterity.Bridge.Field<string> IoFieldString, ref Microsoft.Dexterity.Bridge.Field<System.DateTime> IoFieldDate, Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable SyUsersMstr) {
 			Microsoft.Dexterity.Bridge.Argument[] returnedArgs = new Microsoft.Dexterity.Bridge.Argument[5];
 			returnedArgs[0] = this.PrimitiveToArgument(InFieldId);
 			returnedArgs[1] = this.PrimitiveToArgument(InSearching);
@@ -217,14 +218,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// <summary>
 		/// Invoke the ASI_Get_User_Master_Field_As_String procedure.
 		/// </summary>
-		public void Invoke(short InFieldId, bool InSearching, ref string IoFieldString, ref System.DateTime IoFieldDate, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyUsersMstrTable SyUsersMstr) {
+		public void Invoke(short InFieldId, bool InSearching, ref string IoFieldString, ref System.DateTime IoFieldDate, Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable SyUsersMstr) {
 			// The implicit conversions wrap the plain values in unanchored Field objects, so the
 			// typed overload copies results back into them.
 			Microsoft.Dexterity.Bridge.FieldReadOnly<short> tmp_InFieldId = InFieldId;
 			Microsoft.Dexterity.Bridge.FieldReadOnly<bool> tmp_InSearching = InSearching;
 			Microsoft.Dexterity.Bridge.Field<string> tmp_IoFieldString = IoFieldString;
 			Microsoft.Dexterity.Bridge.Field<System.DateTime> tmp_IoFieldDate = IoFieldDate;
-			Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyUsersMstrTable tmp_SyUsersMstr = SyUsersMstr;
+			Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable tmp_SyUsersMstr = SyUsersMstr;
 			this.Invoke(tmp_InFieldId, tmp_InSearching, ref tmp_IoFieldString, ref tmp_IoFieldDate, tmp_SyUsersMstr);
 			// The ref arguments are overwritten even if the procedure left them unchanged. A fresh
 			// local Field is never anchored, so the returned values are always copied back.

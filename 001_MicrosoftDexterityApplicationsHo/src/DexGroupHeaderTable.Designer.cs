@@ -49,11 +49,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables[@"Dex_Group_Header"];
+						this.wrappedTable = root.Dictionary.Tables[@"Dex_Group_Header"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"Dex_Group_Header"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"Dex_Group_Header"];
 					}
 				}
 

@@ -49,11 +49,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables[@"Dex_Groups"];
+						this.wrappedTable = root.Dictionary.Tables[@"Dex_Groups"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"Dex_Groups"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"Dex_Groups"];
 					}
 				}
 

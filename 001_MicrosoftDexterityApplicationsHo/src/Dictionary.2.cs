@@ -71,14 +71,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Tables["HMS_BinQtyTEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_BinQtyTEMP"];
                     }
                     else
                     {
                         // A form name that does not exist in the dictionary, or a form that lacks
                         // this table, fails at this indexer on first field access rather than at
                         // construction.
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Forms[this.formName].Tables["HMS_BinQtyTEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_BinQtyTEMP"];
                     }
                 }
                 return this.wrappedTable;
@@ -190,11 +190,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Tables["HMS_RestrictionDetail"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_RestrictionDetail"];
                     }
                     else
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Forms[this.formName].Tables["HMS_RestrictionDetail"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_RestrictionDetail"];
                     }
                 }
                 return this.wrappedTable;
@@ -277,11 +277,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Tables["HMS_ProductionBatch_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_ProductionBatch_Temp"];
                     }
                     else
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Forms[this.formName].Tables["HMS_ProductionBatch_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_ProductionBatch_Temp"];
                     }
                 }
                 return this.wrappedTable;
@@ -373,11 +373,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Tables["HMS_TransWin_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_TransWin_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Forms[this.formName].Tables["HMS_TransWin_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_TransWin_TEMP"];
                     }
                 }
                 return this.wrappedTable;
@@ -510,11 +510,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Tables["HMS_GrossReqBuckets"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_GrossReqBuckets"];
                     }
                     else
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Forms[this.formName].Tables["HMS_GrossReqBuckets"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_GrossReqBuckets"];
                     }
                 }
                 return this.wrappedTable;
@@ -688,11 +688,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Tables["IV_BOM_Costed_BOM_Temp3"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_BOM_Costed_BOM_Temp3"];
                     }
                     else
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Global.Dictionary.Forms[this.formName].Tables["IV_BOM_Costed_BOM_Temp3"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_BOM_Costed_BOM_Temp3"];
                     }
                 }
                 return this.wrappedTable;

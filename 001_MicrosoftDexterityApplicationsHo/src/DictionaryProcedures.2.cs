@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -132,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The order of the parameters array must match the procedure's parameter order
             // exactly. Slot 9 is ItemNotFound and slot 15 is AllowOverrides, and the write-back
             // below reads the same slots.
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Write-back runs after the original procedure, so the procedure's result replaces the
             // caller's value only when the field is not anchored. An anchored field keeps its own
             // value and skips this copy.
@@ -478,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             parameters[7] = this.PrimitiveToArgument<decimal>(ReorderQty);
             parameters[8] = this.PrimitiveToArgument<decimal>(OnHandOut);
             parameters[9] = this.PrimitiveToArgument<string>(Location);
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Values are copied back only for the five ref fields, slots 5 to 9. The flags and
             // tables in slots 0 to 4 are inputs only.
             if ((Location.IsAnchored != true)) {
@@ -723,7 +724,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Microsoft.Dexterity.Bridge.Field<string> ReqId) {
             Microsoft.Dexterity.Bridge.Argument[] parameters = new Microsoft.Dexterity.Bridge.Argument[1];
             parameters[0] = this.PrimitiveToArgument<string>(ReqId);
-            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The ID is copied back only when the field is not anchored. An anchored field keeps
             // its value whatever the procedure returned.
             if ((ReqId.IsAnchored != true)) {

@@ -21,8 +21,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// These events hide the base events so that handlers get the typed InvokeEventArgs. A
         /// prologue handler runs before the procedure and an epilogue handler runs after it.
         /// </summary>
-        public new event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Prologue); } remove { RemoveEventHandler(value); } }
-        public new event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Epilogue); } remove { RemoveEventHandler(value); } }
+        public new event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+        public new event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
         public class InvokeEventArgs : ProcedureEventArgs
         {
             private string _DocNum;
@@ -104,8 +104,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         private Dictionary<string, string> userProperties;
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public new event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Prologue); } remove { RemoveEventHandler(value); } }
-        public new event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Epilogue); } remove { RemoveEventHandler(value); } }
+        public new event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+        public new event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
         public class InvokeEventArgs : ProcedureEventArgs
         {
             private short _Status;
@@ -169,8 +169,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         private Dictionary<string, string> userProperties;
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public new event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Prologue); } remove { RemoveEventHandler(value); } }
-        public new event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Epilogue); } remove { RemoveEventHandler(value); } }
+        public new event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+        public new event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
         public class InvokeEventArgs : ProcedureEventArgs
         {
 
@@ -215,8 +215,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         private Dictionary<string, string> userProperties;
         private string documentation;
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public new event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Prologue); } remove { RemoveEventHandler(value); } }
-        public new event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.Epilogue); } remove { RemoveEventHandler(value); } }
+        public new event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+        public new event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
         public class InvokeEventArgs : ProcedureEventArgs
         {
             private string _BatchId;

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             invokeArgs[1] = PrimitiveToArgument(DocNum);
             invokeArgs[2] = PrimitiveToArgument(DocItem);
             invokeArgs[3] = PrimitiveToArgument(SeqNum);
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored.
             if ((retVal.IsAnchored == false)) {
                 retVal.Value = ((decimal)(invokeArgs[0].Value));

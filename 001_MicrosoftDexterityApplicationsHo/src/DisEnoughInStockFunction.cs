@@ -8,10 +8,10 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
-	using root = Microsoft.Dexterity.Applications.DexterityFramework ;
 
 	#region Function wrapper structure: DisEnoughInStockFunction
 	/// <summary>Macro function: Dis_Enough_In_Stock</summary>

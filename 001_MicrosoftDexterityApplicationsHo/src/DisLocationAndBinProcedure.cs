@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			get
 			{
 				// This name must match the procedure name in the dictionary.
-				return this.root.Dictionary.Procedures["Dis_Location_And_Bin"];
+				return root.Dictionary.Procedures["Dis_Location_And_Bin"];
 			}
 		}
 		

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[8] = this.PrimitiveToArgument(DateRcvd);
             _args[9] = this.PrimitiveToArgument(DateSeq);
             _args[10] = this.PrimitiveToArgument(Qty);
-            this.WrappedScript.Invoke(_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
             // When the field is not anchored the flag is copied back from slot 0; an anchored
             // field keeps what the script wrote.
             if ((!_Found.IsAnchored)) {

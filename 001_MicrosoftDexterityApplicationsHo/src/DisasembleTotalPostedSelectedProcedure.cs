@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// Argument order must match the procedure's parameter list; Total sits at index 7, and
 			// the copy-back below and InvokeEventArgs both rely on that position.
 			Argument[] args = new Argument[] { PrimitiveToArgument(DocNum), PrimitiveToArgument(Item), PrimitiveToArgument(Parent), PrimitiveToArgument(SerialLot), PrimitiveToArgument(Location), PrimitiveToArgument(SeqNum), PrimitiveToArgument(WipSeq), PrimitiveToArgument(((FieldReadOnly<decimal>)(Total))), PrimitiveToArgument(DateSeq), PrimitiveToArgument(RcvdDate) };
-			WrappedScript.Invoke(args, InvokeOptions.RaiseErrorStack);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only Total is written back; the other nine arguments are input only. An anchored
 			// Total is not overwritten.
 			if (!Total.IsAnchored)

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// DocNum must come first and SeqNum second to match the procedure's parameters and the
 			// indexes read in InvokeEventArgs.
 			Argument[] args = new Argument[] { PrimitiveToArgument(DocNum), PrimitiveToArgument(SeqNum) };
-			WrappedScript.Invoke(args, InvokeOptions.RaiseErrorStack);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		// Nested Types

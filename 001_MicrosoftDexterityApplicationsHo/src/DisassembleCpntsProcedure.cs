@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Handlers are registered with the base class under a before or after slot.
                     // Removal goes through a single path, whichever event the handler was added
                     // to.
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// NextSeq is at index 3; the copy-back below and the inoutParam4 setter both write
 			// that slot, so reordering the arguments breaks both.
 			Argument[] args = new Argument[] { PrimitiveToArgument(DocNum), PrimitiveToArgument(Item), PrimitiveToArgument(DocSeqNum), PrimitiveToArgument(((FieldReadOnly<decimal>)(NextSeq))) };
-			WrappedScript.Invoke(args, InvokeOptions.RaiseErrorStack);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The procedure's result reaches the caller only through args[3]; an anchored NextSeq
 			// field is left unchanged.
 			if (!NextSeq.IsAnchored)

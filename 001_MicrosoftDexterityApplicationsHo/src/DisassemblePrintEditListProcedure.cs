@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// Order must match the procedure: document number, report legend, sequence number,
 			// then counter quantity as a short.
 			Argument[] args = new Argument[] { PrimitiveToArgument(DocNum), PrimitiveToArgument(RptLegend), PrimitiveToArgument(SeqNum), PrimitiveToArgument(CounterQty) };
-			WrappedScript.Invoke(args, InvokeOptions.RaiseErrorStack);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		// Nested Types

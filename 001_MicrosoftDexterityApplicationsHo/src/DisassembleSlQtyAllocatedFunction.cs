@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				base.RemoveEventHandler(value);
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				base.RemoveEventHandler(value);

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Disassemble_Variances"];
+                return root.Dictionary.Procedures["Disassemble_Variances"];
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -51,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is looked up by name on every access, so a rename in the
                 // dictionary surfaces as a lookup failure here at call time, not at compile time.
-                return this.root.Dictionary.Procedures["Disassemble_Variances_UpdateVarTable"];
+                return root.Dictionary.Procedures["Disassemble_Variances_UpdateVarTable"];
             }
         }
 

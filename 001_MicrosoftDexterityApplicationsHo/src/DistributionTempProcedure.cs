@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The string must match the host procedure name exactly; it is looked up again on
                 // every use.
-                return this.root.Dictionary.Procedures["Distribution_TEMP"];
+                return root.Dictionary.Procedures["Distribution_TEMP"];
             }
         }
         

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Array = System.Array;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -58,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get {
                 // Looked up by name on every access; the string must match the procedure name in
                 // the dictionary exactly or the lookup fails.
-                return this.root.Dictionary.Procedures["DP_Add_Batch_History"];
+                return root.Dictionary.Procedures["DP_Add_Batch_History"];
             }
         }
         

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -41,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure is looked up by name on every access; if the dictionary has no
                 // procedure of that name the lookup fails here, not when the wrapper is created.
-                return this.root.Dictionary.Procedures["DP_CalcSplitReceipt"];
+                return root.Dictionary.Procedures["DP_CalcSplitReceipt"];
             }
         }
         
@@ -90,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[2] = this.PrimitiveToArgument(BaseUnitCost);
             args[3] = this.PrimitiveToArgument(SplitBaseUnitCost);
             args[4] = this.PrimitiveToArgument(TempExtendedCost);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // A field passed in anchored is left untouched; only unanchored fields receive the
             // value the procedure wrote back into its argument slot.
             if ((SplitBaseUnitCost.IsAnchored != true)) {

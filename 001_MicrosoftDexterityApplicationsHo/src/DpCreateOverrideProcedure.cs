@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -36,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["DP_CreateOverride"];
+                return root.Dictionary.Procedures["DP_CreateOverride"];
             }
         }
         
@@ -95,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[8] = this.PrimitiveToArgument(Location);
             args[9] = this.PrimitiveToArgument(DisableHistory);
             args[10] = this.PrimitiveToArgument(UpdateQtySold);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Anchored fields are skipped so a value bound to the form or table is not overwritten
             // here.
             if ((OverridePostingCost.IsAnchored != true)) {

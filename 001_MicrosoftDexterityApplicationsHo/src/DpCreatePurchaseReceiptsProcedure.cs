@@ -5,6 +5,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.Collections.ObjectModel;
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// Wraps the 'DP_Create_Purchase_Receipts' dictionary procedure so add-ins can call it with
@@ -70,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is looked up by its dictionary name every time this property is
                 // read; the string must match the procedure's name in the dictionary.
-                return this.root.Dictionary.Procedures["DP_Create_Purchase_Receipts"];
+                return root.Dictionary.Procedures["DP_Create_Purchase_Receipts"];
             }
         }
 

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -24,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler((System.Delegate)(value), Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler((System.Delegate)(value), Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler((System.Delegate)(value));
@@ -36,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler((System.Delegate)(value), Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler((System.Delegate)(value), Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler((System.Delegate)(value));
@@ -179,8 +180,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     base(args) {
                 // Tables are cloned from the reference the procedure passed, giving the handler a
                 // proxy on the procedure's own buffer, not on the add-in's shared table instance.
-                this._IvTrxWorkLine = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkLineTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
-                this._IvTrxWorkHdr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkHdrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                this._IvTrxWorkLine = Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkLineTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                this._IvTrxWorkHdr = Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkHdrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                 // Each scalar is converted from the bridge's raw value; a value that does not
                 // convert to the target type throws here, before the handler runs.
                 this._BaseUnitCost = ((decimal)(System.Convert.ChangeType(args[2].Value, typeof(decimal))));
@@ -191,9 +192,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 this._Bin = ((string)(System.Convert.ChangeType(args[7].Value, typeof(string))));
                 this._WoSeq = ((int)(System.Convert.ChangeType(args[8].Value, typeof(int))));
                 this._WoNum = ((string)(System.Convert.ChangeType(args[9].Value, typeof(string))));
-                this._IvSerialMstr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSerialMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[10].Value)));
+                this._IvSerialMstr = Microsoft.Dexterity.Applications.DynamicsDictionary.IvSerialMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[10].Value)));
                 this._IvProductionYieldCTemp = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionYieldCTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[11].Value)));
-                this._IvTrxWorkSerialLot = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkSerialLotTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[12].Value)));
+                this._IvTrxWorkSerialLot = Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkSerialLotTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[12].Value)));
                 this._JcPosted = ((bool)(System.Convert.ChangeType(args[13].Value, typeof(bool))));
                 // An unset date still has to convert to DateTime, so the handler always sees some
                 // DateTime value, not null.

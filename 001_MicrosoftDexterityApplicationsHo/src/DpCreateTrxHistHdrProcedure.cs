@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -36,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["DP_CreateTrxHistHdr"];
+                return root.Dictionary.Procedures["DP_CreateTrxHistHdr"];
             }
         }
         
@@ -88,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[1] = this.PrimitiveToArgument(TrxSourceNum);
             args[2] = this.PrimitiveToArgument(KeepHistory);
             args[3] = this.PrimitiveToArgument(ReprintJournal);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

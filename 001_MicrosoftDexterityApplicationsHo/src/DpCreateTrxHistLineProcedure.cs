@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -36,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["DP_CreateTrxHistLine"];
+                return root.Dictionary.Procedures["DP_CreateTrxHistLine"];
             }
         }
         
@@ -92,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvItemMstr);
             args[4] = this.PrimitiveToArgument(ReprintJournal);
             args[5] = this.PrimitiveToArgument(RoundPostingCost);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -15,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler((System.Delegate)(value), Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler((System.Delegate)(value), Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler((System.Delegate)(value));
@@ -24,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler((System.Delegate)(value), Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler((System.Delegate)(value), Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler((System.Delegate)(value));
@@ -226,14 +227,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 this._QtyFound = ((decimal)(System.Convert.ChangeType(args[0].Value, typeof(decimal))));
                 // Table cloned from the procedure's reference, so the handler works on the
                 // procedure's own record buffer.
-                this._IvPurchaseReceipts = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvPurchaseReceiptsTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                this._IvPurchaseReceipts = Microsoft.Dexterity.Applications.DynamicsDictionary.IvPurchaseReceiptsTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                 // Conversion of each raw value throws here if the value does not fit the target
                 // type.
                 this._DecreaseOk = ((bool)(System.Convert.ChangeType(args[2].Value, typeof(bool))));
                 this._QtyChanged = ((decimal)(System.Convert.ChangeType(args[3].Value, typeof(decimal))));
-                this._IvTrxWorkLine = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkLineTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
-                this._IvTrxWorkHdr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkHdrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[5].Value)));
-                this._IvItemMstr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[6].Value)));
+                this._IvTrxWorkLine = Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkLineTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[4].Value)));
+                this._IvTrxWorkHdr = Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkHdrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[5].Value)));
+                this._IvItemMstr = Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[6].Value)));
                 this._NPrevPrevQtyOh = ((decimal)(System.Convert.ChangeType(args[7].Value, typeof(decimal))));
                 this._NPrevQtyOh = ((decimal)(System.Convert.ChangeType(args[8].Value, typeof(decimal))));
                 this._BaseQty = ((decimal)(System.Convert.ChangeType(args[9].Value, typeof(decimal))));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -18,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // see the arguments as the caller passed them.
             add
             {
-                AddEventHandler(value, AttachType.Local);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -35,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // finished and see the values it wrote back.
             add
             {
-                AddEventHandler(value, AttachType.Remote);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

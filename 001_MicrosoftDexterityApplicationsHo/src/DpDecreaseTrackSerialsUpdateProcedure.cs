@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -18,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Local attachment makes these handlers run before the wrapped script.
             add
             {
-                AddEventHandler(value, AttachType.Local);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -34,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Remote attachment makes these handlers run after the wrapped script has returned.
             add
             {
-                AddEventHandler(value, AttachType.Remote);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
@@ -181,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[13] = this.PrimitiveToArgument(PostDate);
             // Invoke runs the script with any before and after handlers attached through the
             // events above.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a live field, which the script has already updated, so
             // only unanchored fields get the value copied back from the argument array.
             if ((ReceiptNumber.IsAnchored == false)) {

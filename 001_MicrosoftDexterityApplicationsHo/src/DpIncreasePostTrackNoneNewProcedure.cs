@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
-using root = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

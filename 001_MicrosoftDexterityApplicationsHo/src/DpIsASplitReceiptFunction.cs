@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);

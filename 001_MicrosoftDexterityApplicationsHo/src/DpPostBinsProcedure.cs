@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
@@ -102,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[2] = PrimitiveToArgument(KeepHistory);
             args[3] = PrimitiveToArgument(WoNum);
             args[4] = PrimitiveToArgument(WoSeq);
-            WrappedScript.Invoke(args, InvokeOptions.ThrowOnError);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         #endregion
         

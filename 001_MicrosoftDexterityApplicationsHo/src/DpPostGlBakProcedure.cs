@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
+	using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 	public class DpPostGlBakProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
 	{
 		

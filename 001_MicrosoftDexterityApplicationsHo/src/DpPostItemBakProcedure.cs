@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -1112,12 +1113,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // parameters are given array values built from the field arrays, so the caller may
             // receive different array instances from the ones it passed in.
             LineSeqExtra = __LineSeqExtra;
-            AccountNum = __AccountNum;
-            AccountIndexes = __AccountIndexes;
-            Debit = __Debit;
-            Credit = __Credit;
-            ExchangeRates = __ExchangeRates;
-            LineInfo = __LineInfo;
+            AccountNum = (AccountNumberCompositeData[])__AccountNum;
+            AccountIndexes = (int[])__AccountIndexes;
+            Debit = (decimal[])__Debit;
+            Credit = (decimal[])__Credit;
+            ExchangeRates = (IcExhangeRateInfoCompositeData[])__ExchangeRates;
+            LineInfo = (short[])__LineInfo;
             LineError = __LineError;
             KeepHistory = __KeepHistory;
             SPerpAdjustTrxSrc = __SPerpAdjustTrxSrc;

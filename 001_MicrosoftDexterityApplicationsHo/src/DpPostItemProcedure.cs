@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Handlers added here run before the wrapped procedure, so argument changes made
                 // through settable parameters reach the procedure.
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Handlers added here run after the wrapped procedure and see the values it
                 // returned.
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // The procedure is looked up by name on each access rather than cached.
-                return this.root.Dictionary.Procedures["DP_Post_Item"];
+                return root.Dictionary.Procedures["DP_Post_Item"];
             }
         }
 

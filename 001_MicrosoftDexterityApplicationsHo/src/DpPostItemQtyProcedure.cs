@@ -112,26 +112,26 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// read-only value.
         /// </summary>
         public void Invoke(
-            Dict.IvItemMstrTable IvItemMstr, 
-            Dict.IvTrxWorkLineTable IvTrxWorkLine, 
+            DynamicsDictionary.IvItemMstrTable IvItemMstr, 
+            DynamicsDictionary.IvTrxWorkLineTable IvTrxWorkLine, 
             FieldReadOnly<decimal> BaseQty, 
             FieldReadOnly<decimal> BaseUnitCost)
         {
             // Slot order must match the procedure's parameters, since the event args read them by
             // index.
             Argument[] args = new Argument[4];
-            args[0] = Dict.IvItemMstrTable.ToArgument(IvItemMstr);
-            args[1] = Dict.IvTrxWorkLineTable.ToArgument(IvTrxWorkLine);
+            args[0] = DynamicsDictionary.IvItemMstrTable.ToArgument(IvItemMstr);
+            args[1] = DynamicsDictionary.IvTrxWorkLineTable.ToArgument(IvTrxWorkLine);
             args[2] = PrimitiveToArgument(BaseQty);
             args[3] = PrimitiveToArgument(BaseUnitCost);
             
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs
         {
-            private Dict.IvItemMstrTable _IvItemMstr;
-            private Dict.IvTrxWorkLineTable _IvTrxWorkLine;
+            private DynamicsDictionary.IvItemMstrTable _IvItemMstr;
+            private DynamicsDictionary.IvTrxWorkLineTable _IvTrxWorkLine;
             private decimal _BaseQty;
             private decimal _BaseUnitCost;
 
@@ -141,9 +141,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// </summary>
             internal InvokeEventArgs( Argument[] args) : base(args)
             {
-                _IvItemMstr = Dict.IvItemMstrTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[0].Value );
+                _IvItemMstr = DynamicsDictionary.IvItemMstrTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[0].Value );
                 
-                _IvTrxWorkLine = Dict.IvTrxWorkLineTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[1].Value );
+                _IvTrxWorkLine = DynamicsDictionary.IvTrxWorkLineTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[1].Value );
                 
                 _BaseQty = ( decimal ) Convert.ChangeType( args[2].Value, typeof( decimal ) );
                 
@@ -154,12 +154,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// Despite the name, only a getter is exposed; the table clone is the way a handler
             /// reaches this data.
             /// </summary>
-            public virtual Dict.IvItemMstrTable inoutParam1
+            public virtual DynamicsDictionary.IvItemMstrTable inoutParam1
             {
                 get { return _IvItemMstr; }
             }
 
-            public virtual Dict.IvTrxWorkLineTable inoutParam2
+            public virtual DynamicsDictionary.IvTrxWorkLineTable inoutParam2
             {
                 get { return _IvTrxWorkLine; }
             }

@@ -110,11 +110,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         }
 
         public void Invoke(
-            Dict.IvItemMstrTable IvItemMstr, 
-            Dict.IvTrxWorkHdrTable IvTrxWorkHdr, 
-            Dict.IvTrxWorkLineTable IvTrxWorkLine, 
-            Dict.IvTrxWorkSerialLotTable IvTrxWorkSerialLot, 
-            Dict.IvCostVarianceTempTable IvCostVarianceTemp, 
+            DynamicsDictionary.IvItemMstrTable IvItemMstr, 
+            DynamicsDictionary.IvTrxWorkHdrTable IvTrxWorkHdr, 
+            DynamicsDictionary.IvTrxWorkLineTable IvTrxWorkLine, 
+            DynamicsDictionary.IvTrxWorkSerialLotTable IvTrxWorkSerialLot, 
+            DynamicsDictionary.IvCostVarianceTempTable IvCostVarianceTemp, 
             FieldReadOnly<string> TrxSourceNum, 
             FieldReadOnly<int> LineSeqExtra, 
             FieldReadOnly<decimal> BaseQty, 
@@ -132,11 +132,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // below use these same indexes, so inserting a parameter means renumbering all three
             // places.
             Argument[] args = new Argument[17];
-            args[0] = Dict.IvItemMstrTable.ToArgument(IvItemMstr);
-            args[1] = Dict.IvTrxWorkHdrTable.ToArgument(IvTrxWorkHdr);
-            args[2] = Dict.IvTrxWorkLineTable.ToArgument(IvTrxWorkLine);
-            args[3] = Dict.IvTrxWorkSerialLotTable.ToArgument(IvTrxWorkSerialLot);
-            args[4] = Dict.IvCostVarianceTempTable.ToArgument(IvCostVarianceTemp);
+            args[0] = DynamicsDictionary.IvItemMstrTable.ToArgument(IvItemMstr);
+            args[1] = DynamicsDictionary.IvTrxWorkHdrTable.ToArgument(IvTrxWorkHdr);
+            args[2] = DynamicsDictionary.IvTrxWorkLineTable.ToArgument(IvTrxWorkLine);
+            args[3] = DynamicsDictionary.IvTrxWorkSerialLotTable.ToArgument(IvTrxWorkSerialLot);
+            args[4] = DynamicsDictionary.IvCostVarianceTempTable.ToArgument(IvCostVarianceTemp);
             args[5] = PrimitiveToArgument(TrxSourceNum);
             args[6] = PrimitiveToArgument(LineSeqExtra);
             args[7] = PrimitiveToArgument(BaseQty);
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             
             // Results come back only through args, so the four ref fields are refreshed from slots
             // 15, 14, 10 and 8 below.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Anchored fields are left untouched; only unanchored ones take the returned value.
             if (!ReceiptNumber.IsAnchored)
             {
@@ -177,11 +177,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// unwraps the four ref results in the same order as the parameters.
         /// </summary>
         public void Invoke(
-            Dict.IvItemMstrTable IvItemMstr, 
-            Dict.IvTrxWorkHdrTable IvTrxWorkHdr, 
-            Dict.IvTrxWorkLineTable IvTrxWorkLine, 
-            Dict.IvTrxWorkSerialLotTable IvTrxWorkSerialLot, 
-            Dict.IvCostVarianceTempTable IvCostVarianceTemp, 
+            DynamicsDictionary.IvItemMstrTable IvItemMstr, 
+            DynamicsDictionary.IvTrxWorkHdrTable IvTrxWorkHdr, 
+            DynamicsDictionary.IvTrxWorkLineTable IvTrxWorkLine, 
+            DynamicsDictionary.IvTrxWorkSerialLotTable IvTrxWorkSerialLot, 
+            DynamicsDictionary.IvCostVarianceTempTable IvCostVarianceTemp, 
             string TrxSourceNum, 
             int LineSeqExtra, 
             decimal BaseQty, 
@@ -195,11 +195,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             ref string ReceiptNumber, 
             DateTime PostDate)
         {
-            Dict.IvItemMstrTable tmpIvItemMstr = IvItemMstr;
-            Dict.IvTrxWorkHdrTable tmpIvTrxWorkHdr = IvTrxWorkHdr;
-            Dict.IvTrxWorkLineTable tmpIvTrxWorkLine = IvTrxWorkLine;
-            Dict.IvTrxWorkSerialLotTable tmpIvTrxWorkSerialLot = IvTrxWorkSerialLot;
-            Dict.IvCostVarianceTempTable tmpIvCostVarianceTemp = IvCostVarianceTemp;
+            DynamicsDictionary.IvItemMstrTable tmpIvItemMstr = IvItemMstr;
+            DynamicsDictionary.IvTrxWorkHdrTable tmpIvTrxWorkHdr = IvTrxWorkHdr;
+            DynamicsDictionary.IvTrxWorkLineTable tmpIvTrxWorkLine = IvTrxWorkLine;
+            DynamicsDictionary.IvTrxWorkSerialLotTable tmpIvTrxWorkSerialLot = IvTrxWorkSerialLot;
+            DynamicsDictionary.IvCostVarianceTempTable tmpIvCostVarianceTemp = IvCostVarianceTemp;
             FieldReadOnly<string> tmpTrxSourceNum = TrxSourceNum;
             FieldReadOnly<int> tmpLineSeqExtra = LineSeqExtra;
             FieldReadOnly<decimal> tmpBaseQty = BaseQty;
@@ -224,11 +224,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         public class InvokeEventArgs : ProcedureEventArgs
         {
-            private Dict.IvItemMstrTable _IvItemMstr;
-            private Dict.IvTrxWorkHdrTable _IvTrxWorkHdr;
-            private Dict.IvTrxWorkLineTable _IvTrxWorkLine;
-            private Dict.IvTrxWorkSerialLotTable _IvTrxWorkSerialLot;
-            private Dict.IvCostVarianceTempTable _IvCostVarianceTemp;
+            private DynamicsDictionary.IvItemMstrTable _IvItemMstr;
+            private DynamicsDictionary.IvTrxWorkHdrTable _IvTrxWorkHdr;
+            private DynamicsDictionary.IvTrxWorkLineTable _IvTrxWorkLine;
+            private DynamicsDictionary.IvTrxWorkSerialLotTable _IvTrxWorkSerialLot;
+            private DynamicsDictionary.IvCostVarianceTempTable _IvCostVarianceTemp;
             private string _TrxSourceNum;
             private int _LineSeqExtra;
             private decimal _BaseQty;
@@ -251,15 +251,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Table arguments are cloned so a handler cannot move the caller's table buffers
                 // while reading them.
-                _IvItemMstr = Dict.IvItemMstrTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[0].Value );
+                _IvItemMstr = DynamicsDictionary.IvItemMstrTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[0].Value );
                 
-                _IvTrxWorkHdr = Dict.IvTrxWorkHdrTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[1].Value );
+                _IvTrxWorkHdr = DynamicsDictionary.IvTrxWorkHdrTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[1].Value );
                 
-                _IvTrxWorkLine = Dict.IvTrxWorkLineTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[2].Value );
+                _IvTrxWorkLine = DynamicsDictionary.IvTrxWorkLineTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[2].Value );
                 
-                _IvTrxWorkSerialLot = Dict.IvTrxWorkSerialLotTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[3].Value );
+                _IvTrxWorkSerialLot = DynamicsDictionary.IvTrxWorkSerialLotTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[3].Value );
                 
-                _IvCostVarianceTemp = Dict.IvCostVarianceTempTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[4].Value );
+                _IvCostVarianceTemp = DynamicsDictionary.IvCostVarianceTempTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[4].Value );
                 
                 // Convert.ChangeType on a null slot yields null for strings but throws for the
                 // value types below.
@@ -292,27 +292,27 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// Named in-out but only a getter is exposed; the table clone is the way a handler
             /// reaches this data.
             /// </summary>
-            public virtual Dict.IvItemMstrTable inoutParam1
+            public virtual DynamicsDictionary.IvItemMstrTable inoutParam1
             {
                 get { return _IvItemMstr; }
             }
 
-            public virtual Dict.IvTrxWorkHdrTable inoutParam2
+            public virtual DynamicsDictionary.IvTrxWorkHdrTable inoutParam2
             {
                 get { return _IvTrxWorkHdr; }
             }
 
-            public virtual Dict.IvTrxWorkLineTable inoutParam3
+            public virtual DynamicsDictionary.IvTrxWorkLineTable inoutParam3
             {
                 get { return _IvTrxWorkLine; }
             }
 
-            public virtual Dict.IvTrxWorkSerialLotTable inoutParam4
+            public virtual DynamicsDictionary.IvTrxWorkSerialLotTable inoutParam4
             {
                 get { return _IvTrxWorkSerialLot; }
             }
 
-            public virtual Dict.IvCostVarianceTempTable inoutParam5
+            public virtual DynamicsDictionary.IvCostVarianceTempTable inoutParam5
             {
                 get { return _IvCostVarianceTemp; }
             }

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>

@@ -8,8 +8,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.GreatPlainsDictionary;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

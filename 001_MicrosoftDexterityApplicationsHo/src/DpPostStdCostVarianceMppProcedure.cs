@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = this.PrimitiveToArgument(Reference);
 			args[2] = this.PrimitiveToArgument(WoSeqNum);
 			args[3] = this.PrimitiveToArgument(GlPostDate);
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeInForeground);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

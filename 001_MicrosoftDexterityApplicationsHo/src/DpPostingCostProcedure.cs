@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         }
 
         public void Invoke(
-            Dict.IvItemMstrTable IvItemMstr, 
+            DynamicsDictionary.IvItemMstrTable IvItemMstr, 
             FieldReadOnly<decimal> ReceiptUnitCost, 
             FieldReadOnly<decimal> QtyChanged, 
             ref Field<decimal> ReceiptCost, 
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Argument order must match the procedure's parameter order, since handlers and the
             // copy-back below read by index.
             Argument[] args = new Argument[6];
-            args[0] = Dict.IvItemMstrTable.ToArgument(IvItemMstr);
+            args[0] = DynamicsDictionary.IvItemMstrTable.ToArgument(IvItemMstr);
             args[1] = PrimitiveToArgument(ReceiptUnitCost);
             args[2] = PrimitiveToArgument(QtyChanged);
             args[3] = PrimitiveToArgument(ReceiptCost);
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             
             // Values come back through args, not through the passed fields, so each ref field is
             // refreshed from its slot afterwards.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is left as is; only unanchored ones take the returned value.
             if (!PostingCost.IsAnchored)
             {
@@ -149,14 +149,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// then unwraps the two ref results.
         /// </summary>
         public void Invoke(
-            Dict.IvItemMstrTable IvItemMstr, 
+            DynamicsDictionary.IvItemMstrTable IvItemMstr, 
             decimal ReceiptUnitCost, 
             decimal QtyChanged, 
             ref decimal ReceiptCost, 
             ref decimal PostingCost, 
             [Optional] bool? DisAssemble)
         {
-            Dict.IvItemMstrTable tmpIvItemMstr = IvItemMstr;
+            DynamicsDictionary.IvItemMstrTable tmpIvItemMstr = IvItemMstr;
             FieldReadOnly<decimal> tmpReceiptUnitCost = ReceiptUnitCost;
             FieldReadOnly<decimal> tmpQtyChanged = QtyChanged;
             Field<decimal> tmpReceiptCost = ReceiptCost;
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         public class InvokeEventArgs : ProcedureEventArgs
         {
-            private Dict.IvItemMstrTable _IvItemMstr;
+            private DynamicsDictionary.IvItemMstrTable _IvItemMstr;
             private decimal _ReceiptUnitCost;
             private decimal _QtyChanged;
             private decimal _ReceiptCost;
@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // A clone, so reading or moving through this table does not disturb the caller's
                 // table buffer.
-                _IvItemMstr = Dict.IvItemMstrTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[0].Value );
+                _IvItemMstr = DynamicsDictionary.IvItemMstrTable._Instance.Clone( ( Microsoft.Dexterity.Bridge.TableReferenceValue ) args[0].Value );
                 
                 _ReceiptUnitCost = ( decimal ) Convert.ChangeType( args[1].Value, typeof( decimal ) );
                 
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 _DisAssemble = ( bool ) Convert.ChangeType( args[5].Value, typeof( bool ) );
             }
 
-            public virtual Dict.IvItemMstrTable inParam1
+            public virtual DynamicsDictionary.IvItemMstrTable inParam1
             {
                 get { return _IvItemMstr; }
             }

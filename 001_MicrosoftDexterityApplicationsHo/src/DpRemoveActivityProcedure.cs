@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using DexRuntime = Microsoft.Dexterity.Applications.Runtime;
 	using DexDB = Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
@@ -26,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				// The name must match the dictionary's procedure exactly; a mismatch only shows up
 				// when the script is first used.
-				return ((Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuite.UserClass)(root)).Dictionary.Procedures[@"DP_Remove_Activity"];
+				return root.Dictionary.Procedures[@"DP_Remove_Activity"];
 			}
 		}
 		

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments_[1] = PrimitiveToArgument(BatchNumber); 
             // Synchronous, so the procedure and its after handlers have finished when Invoke
             // returns.
-            WrappedScript.Invoke(arguments_, InvokeOptions.Synchronous);
+            WrappedScript.Invoke(arguments_, InvokeOptions.None);
             
         }
         public class InvokeEventArgs : ProcedureEventArgs {

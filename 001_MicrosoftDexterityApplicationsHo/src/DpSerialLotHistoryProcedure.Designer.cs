@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Dexterity.CodeDom.DexCodeDomGenerator", "12.0.0.1011")]
 	public class DpSerialLotHistoryProcedure : Microsoft.Dexterity.Bridge.ProcedureBase

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				// Argument positions follow the procedure's parameter order: 0 is the table, 1 the
 				// batch number, 2 the document type. Reordering them breaks both this constructor
 				// and Invoke.
-				_IvBomSetp2 = IvBomSetp2Table._Instance.Clone(args[0].Value);
+				_IvBomSetp2 = IvBomSetp2Table._Instance.Clone((TableReferenceValue)args[0].Value);
 				_GlBatchNumber = (string)Convert.ChangeType(args[1].Value, typeof(string));
 				_DocumentType = (short)Convert.ChangeType(args[2].Value, typeof(short));
 			}

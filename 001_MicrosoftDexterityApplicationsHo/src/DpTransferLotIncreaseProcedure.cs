@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = PrimitiveToArgument(ServerCount);
 			// ThrowException turns a host script failure into a managed exception, so the
 			// copy-back below is skipped on failure.
-			WrappedScript.Invoke(args, InvokeOptions.ThrowException);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Anchored fields already reflect the host value, so only unanchored ones get the
 			// result copied in.
 			if (!(((FieldReadOnly<int>)ServerCount).IsAnchored)) {

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke(ref Field<int> ServerCount) {
 			Argument[] args = new Argument[1];
 			args[0] = PrimitiveToArgument(ServerCount);
-			WrappedScript.Invoke(args, InvokeOptions.ThrowException);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is bound to the host and already holds the result, so it is not
 			// overwritten here.
 			if (!(((FieldReadOnly<int>)ServerCount).IsAnchored)) {

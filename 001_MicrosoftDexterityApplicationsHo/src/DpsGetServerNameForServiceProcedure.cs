@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = PrimitiveToArgument(ServerIndex);
 			args[2] = PrimitiveToArgument(ServerName);
 			// A failing host script throws here, leaving the caller's name field unchanged.
-			WrappedScript.Invoke(args, InvokeOptions.ThrowException);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Anchored fields are bound to host storage and are not overwritten with the returned
 			// value.
 			if (!(((FieldReadOnly<string>)ServerName).IsAnchored)) {

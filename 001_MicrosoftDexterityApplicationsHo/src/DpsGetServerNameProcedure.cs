@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// Order must stay index then name, matching the positions read in InvokeEventArgs and
 			// after the call.
 			args[1] = PrimitiveToArgument(ServerName);
-			WrappedScript.Invoke(args, InvokeOptions.ThrowException);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored name field is tied to host storage and is left as the host set it.
 			if (!(((FieldReadOnly<string>)ServerName).IsAnchored)) {
                 ((Field<string>)ServerName).Value = (string)args[1].Value;

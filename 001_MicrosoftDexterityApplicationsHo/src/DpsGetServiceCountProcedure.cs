@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke(ref Field<int> ServiceCount) {
 			Argument[] args = new Argument[1];
 			args[0] = PrimitiveToArgument(ServiceCount);
-			WrappedScript.Invoke(args, InvokeOptions.ThrowException);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Anchored fields already carry the host value, so the copy-back runs only for
 			// unanchored ones.
 			if (!(((FieldReadOnly<int>)ServiceCount).IsAnchored)) {

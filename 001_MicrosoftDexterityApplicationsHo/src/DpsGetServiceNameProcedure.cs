@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// Order must stay index then name to match the positions used by the event arguments
 			// and the copy-back.
 			args[1] = PrimitiveToArgument(ServiceName);
-			WrappedScript.Invoke(args, InvokeOptions.ThrowException);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Anchored name fields are bound to the host and keep the value the host wrote.
 			if (!(((FieldReadOnly<string>)ServiceName).IsAnchored)) {
                 ((Field<string>)ServiceName).Value = (string)args[1].Value;

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[3] = PrimitiveToArgument<int>(PoLineNumber);
 			
 			// Before and after handlers run inside this call and may change slot 0.
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			
 			// An anchored return field stays bound to the script and is left alone; an unanchored
 			// one is given the value read back from slot 0.

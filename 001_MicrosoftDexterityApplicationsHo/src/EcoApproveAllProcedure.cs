@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure is looked up by name on every access, so the name must match the
                 // dictionary entry exactly.
-                return this.root.Dictionary.Procedures["ECO_Approve_All"];
+                return root.Dictionary.Procedures["ECO_Approve_All"];
             }
         }
         

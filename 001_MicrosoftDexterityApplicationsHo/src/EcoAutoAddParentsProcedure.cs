@@ -13,13 +13,13 @@ public class EcoAutoAddParentsProcedure : ProcedureBase
 {
   public event InvokeEventHandler InvokeBeforeOriginal {
      // Prefix handlers run before the wrapped procedure.
-     add {AddEventHandler(value, AttachType.Prefix);}
+     add {AddEventHandler(value, AttachType.Before);}
      remove {RemoveEventHandler(value);}
   }
 
   public event InvokeEventHandler InvokeAfterOriginal {
      // Postfix handlers run after it.
-     add {AddEventHandler(value, AttachType.Postfix);}
+     add {AddEventHandler(value, AttachType.After);}
      remove {RemoveEventHandler(value);}
   }
 

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Script WrappedScript {
 			get {
-				return base.root.Dictionary.Procedures["ECO_Auto_Add_UpdateCpnt"];
+				return root.Dictionary.Procedures["ECO_Auto_Add_UpdateCpnt"];
 			}
 		}
 		

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on each access; a name that does not match the dictionary
                 // entry fails here rather than at construction.
-                return this.root.Dictionary.Procedures["ECO_Change_Rev"];
+                return root.Dictionary.Procedures["ECO_Change_Rev"];
             }
         }
         

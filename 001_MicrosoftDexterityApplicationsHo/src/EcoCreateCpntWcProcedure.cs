@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       args[8] = PrimitiveToArgument(CpntSeq);
 
       // All nine parameters are inputs only, so nothing is copied back after the call returns.
-      WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+      WrappedScript.Invoke(args, InvokeOptions.None);
 
       return;
     }

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       args[6] = PrimitiveToArgument(History);
 
       // Every argument is input only, so no values come back to the caller.
-      WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+      WrappedScript.Invoke(args, InvokeOptions.None);
 
       return;
     }

@@ -15,13 +15,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// Handlers are added with the Original flag, so they attach to the procedure in the
 			// original dictionary.
-			add { this.AddEventHandler(value, AttachType.Before | AttachType.Original); }
+			add { this.AddEventHandler(value, AttachType.Before | AttachType.Before); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.After | AttachType.Original); }
+			add { this.AddEventHandler(value, AttachType.After | AttachType.After); }
 			remove { this.RemoveEventHandler(value); }
 		}
 

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name on each access, so the name must match the dictionary entry.
-                return this.root.Dictionary.Procedures["ECO_Deleted_Check"];
+                return root.Dictionary.Procedures["ECO_Deleted_Check"];
             }
         }
         

@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       args[2] = PrimitiveToArgument((FieldReadOnly<bool>)NotOk);
       args[3] = PrimitiveToArgument((FieldReadOnly<bool>)RecordSaved);
 
-      WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+      WrappedScript.Invoke(args, InvokeOptions.None);
 
       // An anchored field is not overwritten, and only unanchored fields receive the value the
       // procedure returned.

@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
       args[0] = PrimitiveToArgument((FieldReadOnly<string>)EcoNumber);
 
-      WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+      WrappedScript.Invoke(args, InvokeOptions.None);
 
       // An anchored field keeps its original value, so the procedure's result is dropped.
       if (!EcoNumber.IsAnchored) {

@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       // HasCpnts is passed in like the other arguments, but only its value after the call is used.
       args[2] = PrimitiveToArgument((FieldReadOnly<bool>)HasCpnts);
 
-      WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+      WrappedScript.Invoke(args, InvokeOptions.None);
 
       // An anchored field is left unchanged, so its prior value remains.
       if (!HasCpnts.IsAnchored) {

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["ECO_IsAnOldRev"];
+                return root.Dictionary.Functions["ECO_IsAnOldRev"];
             }
         }
 
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[0] = this.PrimitiveToArgument(mIsAnOldRev);
             args[1] = this.PrimitiveToArgument(Item);
             args[2] = this.PrimitiveToArgument(Rev);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is already bound to the script, so only an unanchored one is
             // refreshed from the argument.
             if ((!mIsAnOldRev.IsAnchored)) {

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Script WrappedScript {
 			get {
-				return base.root.Dictionary.Procedures["ECO_Mark_SelectedByQty"];
+				return root.Dictionary.Procedures["ECO_Mark_SelectedByQty"];
 			}
 		}
 		

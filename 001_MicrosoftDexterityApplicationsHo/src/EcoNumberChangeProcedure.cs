@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       // EffectiveDate has to stay in the fourth slot, matching the procedure's parameter order.
       args[3] = PrimitiveToArgument(EffectiveDate);
 
-      WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+      WrappedScript.Invoke(args, InvokeOptions.None);
 
       return;
     }

@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by name. A mismatch with the dictionary fails only when the
                 // procedure is invoked.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["ECO_Print_Reports"];
+                return root.Dictionary.Procedures["ECO_Print_Reports"];
             }
         }
         
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             args[0] = this.PrimitiveToArgument(ItemNumber);
             args[1] = this.PrimitiveToArgument(FgRev);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, EcoPrintReportsProcedure.InvokeEventArgs e);

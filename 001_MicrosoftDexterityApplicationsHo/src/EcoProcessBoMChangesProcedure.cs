@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 // Looked up by name on every access, so the name must match the procedure in the
                 // dictionary exactly; no wrapped script is cached.
-                return this.root.Dictionary.Procedures["ECO_Process_BoM_Changes"];
+                return root.Dictionary.Procedures["ECO_Process_BoM_Changes"];
             }
         }
         
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[6] = this.PrimitiveToArgument<bool>(Errors);
             arguments[7] = this.PrimitiveToArgument<bool>(ApplyEcoToAll);
             // Invoke the script
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Handle any [inout] or [out] arguments.
             if ((ApplyEcoToAll.IsAnchored == false)) {
                 // An anchored field is bound to a live field, so its value is left as is; only

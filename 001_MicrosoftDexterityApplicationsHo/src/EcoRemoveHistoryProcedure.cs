@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             add
             {
                 // Handlers added here run before the dictionary's own procedure code.
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             add
             {
                 // Handlers added here run after the dictionary's own procedure code.
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -1,22 +1,9 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
    using System;
-   using Dictionary = Microsoft.Dexterity.Bridge.Dictionary;
-   using Field = Microsoft.Dexterity.Bridge.Field;
-   using FieldReadOnly = Microsoft.Dexterity.Bridge.FieldReadOnly;
-   using FieldReadWrite = Microsoft.Dexterity.Bridge.FieldReadWrite;
-   using KeyReadOnly = Microsoft.Dexterity.Bridge.KeyReadOnly;
-   using Library = Microsoft.Dexterity.Bridge.Library;
-   using MenuItem = Microsoft.Dexterity.Bridge.MenuItem;
-   using Procedure = Microsoft.Dexterity.Bridge.Procedure;
    using ProcedureBase = Microsoft.Dexterity.Bridge.ProcedureBase;
    using ProcedureEventArgs = Microsoft.Dexterity.Bridge.ProcedureEventArgs;
-   using RecordDefinition = Microsoft.Dexterity.Bridge.RecordDefinition;
-   using Report = Microsoft.Dexterity.Bridge.Report;
-   using Resource = Microsoft.Dexterity.Bridge.Resource;
    using Script = Microsoft.Dexterity.Bridge.Script;
-   using StringBuilder = Microsoft.Dexterity.Bridge.StringBuilder;
    using Window = Microsoft.Dexterity.Bridge.Window;
-   using WindowStatic = Microsoft.Dexterity.Bridge.WindowStatic;
    using Path = System.IO.Path;
    
    /// <summary>
@@ -38,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
          get {
             // The lookup is by exact dictionary name; a mismatch fails only when the script is
             // used, not when the class is built.
-            return this.root.Dictionary.Procedures["ECO_Update_ECO_Cpnts"];
+            return root.Dictionary.Procedures["ECO_Update_ECO_Cpnts"];
          }
       }
       

@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Resolved by name on each read; the dictionary must contain this exact function
                 // name.
-                return this.root.Dictionary.Functions["Enable_MRP_PurchaseSummary"];
+                return root.Dictionary.Functions["Enable_MRP_PurchaseSummary"];
             }
         }
         

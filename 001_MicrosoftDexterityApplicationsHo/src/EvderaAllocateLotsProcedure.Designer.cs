@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add{
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove{
                 this.RemoveEventHandler(value);
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add{
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove{
                 this.RemoveEventHandler(value);

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             Argument[] args = new Argument[0];
 
-            this.WrappedScript.Invoke(args, InvokeOptions.SynchronousCall);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			add {
 				// The handler is registered to run before the procedure's own script, so it sees
 				// the arguments as the caller passed them.
-				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				// Removal names no attach type, so the same delegate is removed whether it was
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
 				// The handler runs after the procedure's own script has completed.
-				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				base.RemoveEventHandler(value);

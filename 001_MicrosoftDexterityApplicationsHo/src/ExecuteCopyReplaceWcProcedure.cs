@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[0] = PrimitiveToArgument<string>(NewItem);
 			arguments[1] = Table.ToArgument(IvItemMstrCpntBom);
 
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs {

@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			get 
 			{ 
 				return
-					Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Explorer_Get_Records_Background"];
+					root.Dictionary.Procedures["Explorer_Get_Records_Background"];
 			}
 		}
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System;
 
 using Microsoft.Dexterity.Bridge;
-using dynamics = Microsoft.Dexterity.Bridge.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
@@ -115,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Script WrappedScript {
             get { 
-                return this.root.Dictionary.Procedures["Explorer_Process_SQL_Data"];
+                return root.Dictionary.Procedures["Explorer_Process_SQL_Data"];
             }
         }
         

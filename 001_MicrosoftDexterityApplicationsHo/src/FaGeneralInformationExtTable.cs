@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables[@"FA_General_Information_Ext"];
+                        this.wrappedTable = root.Dictionary.Tables[@"FA_General_Information_Ext"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"FA_General_Information_Ext"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"FA_General_Information_Ext"];
                     }
                 }
                 return this.wrappedTable;

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Pre handlers run before the Dexterity procedure itself, so a handler that changes
             // inoutParam4 changes the FgLocation the procedure receives.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Post handlers run after the procedure, so inoutParam4 already holds the location the
             // procedure produced.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

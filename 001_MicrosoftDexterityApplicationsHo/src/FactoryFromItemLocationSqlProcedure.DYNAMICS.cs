@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Pre handlers may set outParam3 and outParam4 before the procedure runs, but the
             // procedure can overwrite them.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Post handlers see the factory and restriction number the procedure produced and may
             // replace them before the caller reads them.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[2] = this.PrimitiveToArgument(Location);
             args[3] = this.PrimitiveToArgument(Factory);
             args[4] = this.PrimitiveToArgument(LocRestrict);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The flag is copied back from slot 0 only for an unanchored field.
             if ((_RecordFound.IsAnchored == false)) {
                 _RecordFound.Value = ((bool)(args[0].Value));

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<string> _FactoryUpper = ((string)(null));
             _args[0] = this.PrimitiveToArgument(_FactoryUpper);
             _args[1] = this.PrimitiveToArgument(Factory);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // The returned string is copied back from slot 0 only when the field is not anchored.
             if ((_FactoryUpper.IsAnchored == false)) {
                 _FactoryUpper.Value = ((string)(_args[0].Value));

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
 				// Cloned so handlers read a copy of the errors buffer; changing the copy does not
 				// change the caller's table.
-				_IvBomFileMaintErrors = IvBomFileMaintErrorsTable._Instance.Clone(args[0].Value);
+				_IvBomFileMaintErrors = IvBomFileMaintErrorsTable._Instance.Clone((TableReferenceValue)args[0].Value);
             }
 
             private IvBomFileMaintErrorsTable _IvBomFileMaintErrors;

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by name on every access, so the name must match the dictionary's
                 // procedure name.
-                return this.root.Dictionary.Procedures["File_Maint_Checklink_Cpnts"];
+                return root.Dictionary.Procedures["File_Maint_Checklink_Cpnts"];
             }
         }
 

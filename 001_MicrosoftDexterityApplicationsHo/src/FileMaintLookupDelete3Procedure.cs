@@ -8,7 +8,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 get
                 {
-                    return this.root.Dictionary.Procedures["File_Maint_Lookup_Delete3"];
+                    return root.Dictionary.Procedures["File_Maint_Lookup_Delete3"];
                 }
             }
 

@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		    {
 			    _FileName = (string)System.Convert.ChangeType(args[0].Value, typeof(string));
 			    _ClearOnly = (bool)System.Convert.ChangeType(args[1].Value, typeof(bool));
-			    _IvBomFileMaintErrors = IvBomFileMaintErrorsTable._Instance.Clone(args[2].Value);
+			    _IvBomFileMaintErrors = IvBomFileMaintErrorsTable._Instance.Clone((TableReferenceValue)args[2].Value);
 			    _PermissionError = (bool)System.Convert.ChangeType(args[3].Value, typeof(bool));
 		    }
 

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeBeforeOriginal {
             // Subscribers added here run before the dictionary's own procedure code, with the
             // arguments as the caller passed them.
-            add             { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add             { this.AddEventHandler(value, AttachType.Before); }
             // Removal does not take an attach type, so the same handler goes whether it was added
             // before or after.
             remove {this.RemoveEventHandler(value); }
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             // Subscribers added here run after the procedure's own code.
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 

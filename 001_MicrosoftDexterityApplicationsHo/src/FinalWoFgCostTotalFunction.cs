@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Field<decimal> TotalFgCost = new decimal(((int)(0)));
 			args[0] = PrimitiveToArgument(TotalFgCost);
 			args[1] = PrimitiveToArgument(BatchId);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The script's value is copied back from args[0] only when TotalFgCost is not
 			// anchored.
 			if ((TotalFgCost.IsAnchored == false)) {

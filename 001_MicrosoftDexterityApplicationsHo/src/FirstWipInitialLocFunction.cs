@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SystemDictionary;
     
     
     /// <summary>

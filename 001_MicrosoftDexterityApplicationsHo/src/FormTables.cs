@@ -1,4 +1,5 @@
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	public partial class HzsGlJournalEntryInquiryForm {
@@ -71,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public McUserPreferencesTable McUserPreferences {
 				get {
 					if (_McUserPreferences == null)
-						_McUserPreferences = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.McUserPreferencesTable("HZS_GL_Journal_Entry_Inquiry");
+						_McUserPreferences = new Microsoft.Dexterity.Applications.DynamicsDictionary.McUserPreferencesTable("HZS_GL_Journal_Entry_Inquiry");
 					return _McUserPreferences;
 				}
 			}
@@ -79,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public McCurrencySetpTable McCurrencySetp {
 				get {
 					if (_McCurrencySetp == null)
-						_McCurrencySetp = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.McCurrencySetpTable("HZS_GL_Journal_Entry_Inquiry");
+						_McCurrencySetp = new Microsoft.Dexterity.Applications.DynamicsDictionary.McCurrencySetpTable("HZS_GL_Journal_Entry_Inquiry");
 					return _McCurrencySetp;
 				}
 			}
@@ -87,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public SyPeriodSetpTable SyPeriodSetp {
 				get {
 					if (_SyPeriodSetp == null)
-						_SyPeriodSetp = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPeriodSetpTable("HZS_GL_Journal_Entry_Inquiry");
+						_SyPeriodSetp = new Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable("HZS_GL_Journal_Entry_Inquiry");
 					return _SyPeriodSetp;
 				}
 			}
@@ -106,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public SyCompanyMstrTable SyCompanyMstr {
 				get {
 					if (_SyCompanyMstr == null)
-						_SyCompanyMstr = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyCompanyMstrTable("HZS_GL_Journal_Entry_Inquiry");
+						_SyCompanyMstr = new Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable("HZS_GL_Journal_Entry_Inquiry");
 					return _SyCompanyMstr;
 				}
 			}
@@ -114,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public GlSetpTable GlSetp {
 				get {
 					if (_GlSetp == null)
-						_GlSetp = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlSetpTable("HZS_GL_Journal_Entry_Inquiry");
+						_GlSetp = new Microsoft.Dexterity.Applications.DynamicsDictionary.GlSetpTable("HZS_GL_Journal_Entry_Inquiry");
 					return _GlSetp;
 				}
 			}
@@ -122,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public BatchHeadersTable BatchHeaders {
 				get {
 					if (_BatchHeaders == null)
-						_BatchHeaders = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.BatchHeadersTable("HZS_GL_Journal_Entry_Inquiry");
+						_BatchHeaders = new Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable("HZS_GL_Journal_Entry_Inquiry");
 					return _BatchHeaders;
 				}
 			}
@@ -154,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public GlTrxHdrWorkTable GlTrxHdrWork {
 				get {
 					if (_GlTrxHdrWork == null)
-						_GlTrxHdrWork = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlTrxHdrWorkTable("HZS_GL_Journal_Entry_Inquiry");
+						_GlTrxHdrWork = new Microsoft.Dexterity.Applications.DynamicsDictionary.GlTrxHdrWorkTable("HZS_GL_Journal_Entry_Inquiry");
 					return _GlTrxHdrWork;
 				}
 			}
@@ -162,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public GlTrxLineWorkTable GlTrxLineWork {
 				get {
 					if (_GlTrxLineWork == null)
-						_GlTrxLineWork = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlTrxLineWorkTable("HZS_GL_Journal_Entry_Inquiry");
+						_GlTrxLineWork = new Microsoft.Dexterity.Applications.DynamicsDictionary.GlTrxLineWorkTable("HZS_GL_Journal_Entry_Inquiry");
 					return _GlTrxLineWork;
 				}
 			}
@@ -170,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public GlAccountMstrTable GlAccountMstr {
 				get {
 					if (_GlAccountMstr == null)
-						_GlAccountMstr = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAccountMstrTable("HZS_GL_Journal_Entry_Inquiry");
+						_GlAccountMstr = new Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable("HZS_GL_Journal_Entry_Inquiry");
 					return _GlAccountMstr;
 				}
 			}
@@ -186,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public SopHdrHistTable SopHdrHist {
 				get {
 					if (_SopHdrHist == null)
-						_SopHdrHist = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopHdrHistTable("HZS_GL_Journal_Entry_Inquiry");
+						_SopHdrHist = new Microsoft.Dexterity.Applications.DynamicsDictionary.SopHdrHistTable("HZS_GL_Journal_Entry_Inquiry");
 					return _SopHdrHist;
 				}
 			}
@@ -194,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public PopReceiptHistTable PopReceiptHist {
 				get {
 					if (_PopReceiptHist == null)
-						_PopReceiptHist = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PopReceiptHistTable("HZS_GL_Journal_Entry_Inquiry");
+						_PopReceiptHist = new Microsoft.Dexterity.Applications.DynamicsDictionary.PopReceiptHistTable("HZS_GL_Journal_Entry_Inquiry");
 					return _PopReceiptHist;
 				}
 			}
@@ -202,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public DtaTransactionCodesWorkTable DtaTransactionCodesWork {
 				get {
 					if (_DtaTransactionCodesWork == null)
-						_DtaTransactionCodesWork = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DtaTransactionCodesWorkTable("HZS_GL_Journal_Entry_Inquiry");
+						_DtaTransactionCodesWork = new Microsoft.Dexterity.Applications.DynamicsDictionary.DtaTransactionCodesWorkTable("HZS_GL_Journal_Entry_Inquiry");
 					return _DtaTransactionCodesWork;
 				}
 			}

@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
       Microsoft.Dexterity.Bridge.Field<bool> DatabaseFound = false;
       args[0] = PrimitiveToArgument(((FieldReadOnly<bool>)(DatabaseFound)));
-      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.AllowStackRepin);
+      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       // A detached field is not updated by the call itself, so its value is read back from
       // args[0].
       if ((((FieldReadOnly<bool>)(DatabaseFound)).IsAnchored == false))

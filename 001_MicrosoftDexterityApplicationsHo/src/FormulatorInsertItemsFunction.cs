@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       args[5] = PrimitiveToArgument(LotTracked);
       args[6] = PrimitiveToArgument(SafetyStockLevel);
       args[7] = PrimitiveToArgument(CurrentCost);
-      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.AllowStackRepin);
+      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       // Only a field that is not anchored needs the returned flag copied from args[0].
       if ((((FieldReadOnly<bool>)(Done)).IsAnchored == false))
       {

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       args[3] = PrimitiveToArgument(LotTracked);
       args[4] = PrimitiveToArgument(SafetyStockLevel);
       args[5] = PrimitiveToArgument(CurrentCost);
-      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.AllowStackRepin);
+      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       // Copies the result back only for a field not already anchored to the function's storage.
       if ((((FieldReadOnly<bool>)(Done)).IsAnchored == false))
       {

@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       args[0] = PrimitiveToArgument(((FieldReadOnly<bool>)(IsABoM)));
       args[1] = PrimitiveToArgument(FgItem);
       args[2] = PrimitiveToArgument(((FieldReadOnly<string>)(Status)));
-      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.AllowStackRepin);
+      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       // Status is copied back before the return flag, each only when its field is not anchored.
       if ((((FieldReadOnly<string>)(Status)).IsAnchored == false))
       {

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Pre handlers run before the original script, so they see the inputs as passed
                 // and can still change them.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Post handlers run after the original script, so result already holds the value
                 // the script returned.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on every access; renaming the script in the dictionary breaks
                 // this only at run time.
-                return this.root.Dictionary.Functions["Formulator_Is_A_Formula"];
+                return root.Dictionary.Functions["Formulator_Is_A_Formula"];
             }
         }
         
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             ARGUMENTS[0] = PrimitiveToArgument(IsAFormula);
             ARGUMENTS[1] = PrimitiveToArgument(FgItem);
             ARGUMENTS[2] = PrimitiveToArgument(Status);
-            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live dictionary field and already reflects the
             // script's write; only an unanchored one needs the value copied back from the
             // argument.

@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Get_Base_Standards"];
+                return root.Dictionary.Procedures["Get_Base_Standards"];
             }
         }
 

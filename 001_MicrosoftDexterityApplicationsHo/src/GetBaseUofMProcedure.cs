@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
@@ -65,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             procedureArguments[3] = this.PrimitiveToArgument(UofMQty);
 
             // This call blocks, and slots 2 and 3 hold the results only after it returns.
-            this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Original);
+            this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Each result is copied back only into an unanchored field, and the two are handled
             // independently.
             if (!UofMQty.IsAnchored)

@@ -5,6 +5,7 @@ using Microsoft.Dexterity.Bridge;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	/// <summary>

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                AddEventHandler(value, AttachType.BeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 RemoveEventHandler(value);
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                AddEventHandler(value, AttachType.AfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 RemoveEventHandler(value);
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // never assigns a name.
             Field<string> retVal = ((Field<string>)((string)(null)));
             invokeArgs[0] = PrimitiveToArgument(retVal);
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored.
             if ((retVal.IsAnchored == false)) {
                 retVal.Value = ((string)(invokeArgs[0].Value));

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<decimal> _DtaIndex = 0M;
             _args[0] = this.PrimitiveToArgument(_DtaIndex);
             _args[1] = this.PrimitiveToArgument(JournalNum);
-            this.WrappedScript.Invoke(_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
             // When the field is not anchored the decimal is copied back from slot 0; an anchored
             // field keeps what the script wrote.
             if ((!_DtaIndex.IsAnchored)) {

@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] =                               PrimitiveToArgument((FieldReadOnly<decimal>)Rejected);
             args[3] =                               PrimitiveToArgument((FieldReadOnly<decimal>)Rcvd);
 
-            base.WrappedScript.Invoke(args);
+            this.WrappedScript.Invoke(args);
 
             // An anchored field is tied to a host field, which the host procedure updates itself,
             // so only unanchored fields take the value returned in the array.

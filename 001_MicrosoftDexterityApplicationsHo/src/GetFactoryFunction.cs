@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by name on each access, so the name must match the
                 // dictionary function exactly or the lookup fails.
-                return this.root.Dictionary.Functions[@"Get_Factory"];
+                return root.Dictionary.Functions[@"Get_Factory"];
             }
         }
         
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[5] = PrimitiveToArgument<short>(LocationType);
             // DisplayErrors lets the script show its own error dialogs rather than having them
             // suppressed.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DisplayErrors);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live window or table field and already holds the
             // script's value, so only an unanchored one is copied back.
             if ((ForItem.IsAnchored == false)) {

@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[1] = PrimitiveToArgument(FgItem);
 			args[2] = PrimitiveToArgument(Parent);
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Only unanchored fields need copying back. Anchored ones already reflect the change.
             if (!Level.IsAnchored)

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
@@ -9,11 +10,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private static GetItemMasterProcedure instance;
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Pre); } remove { this.RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.Post); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
         private GetItemMasterProcedure() {}
-        protected override Script WrappedScript { get { return this.root.Dictionary.Procedures["Get_Item_Master"]; } }
+        protected override Script WrappedScript { get { return root.Dictionary.Procedures["Get_Item_Master"]; } }
 
         [System.CLSCompliant(false)]
         public static GetItemMasterProcedure _Instance { get { if (instance == null) { instance = new GetItemMasterProcedure(); } return instance; } }

@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             _arguments[3] = PrimitiveToArgument(DateRcvd);
             _arguments[4] = PrimitiveToArgument(DateSeq);
             _arguments[5] = PrimitiveToArgument(IvDocType);
-            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Nothing);
+            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored DateSeq needs copying back; an anchored one is bound to a
             // dictionary field the call already updated.
             if ((DateSeq.IsAnchored == false))

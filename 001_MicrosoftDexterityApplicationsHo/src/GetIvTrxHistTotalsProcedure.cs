@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         protected override Script WrappedScript {
             get {
                 // The name must match the Dexterity procedure exactly.
-                return this.root.Dictionary.Procedures["Get_IV_Trx_Hist_Totals"];
+                return root.Dictionary.Procedures["Get_IV_Trx_Hist_Totals"];
             }
         }
         

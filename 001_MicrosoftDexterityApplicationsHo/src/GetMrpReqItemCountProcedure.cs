@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			add {
 				// Pre handlers can set outParam4 to change the NewItem value the script works
 				// with.
-				AddEventHandler(value, AttachType.Pre);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.Post);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = PrimitiveToArgument<string>(Item2);
 			args[2] = PrimitiveToArgument<string>(ItemNumber);
 			args[3] = PrimitiveToArgument<string>(NewItem);
-			WrappedScript.Invoke(args, InvokeOptions.ThrowOnError);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The fourth argument holds the result and is copied back only for an unanchored
 			// field.
 			if (!NewItem.IsAnchored) { NewItem.Value = (string)args[3].Value; }

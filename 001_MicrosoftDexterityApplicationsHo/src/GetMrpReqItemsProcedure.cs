@@ -1,4 +1,3 @@
-using Microsoft.Dexterity.Applications.GpsCsgDictionary;
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.CodeDom.Compiler;
@@ -54,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Get_MRP_Req_Items"];
+                return root.Dictionary.Procedures["Get_MRP_Req_Items"];
             }
         }
         

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict=global::Dictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -68,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		protected override Script WrappedScript
 		{
-			get { return Dict.Functions["Get_Next_CalcErrorSeq"]; }
+			get { return root.Dictionary.Functions["Get_Next_CalcErrorSeq"]; }
 		}
 
 		[CLSCompliant(false)]

@@ -12,7 +12,6 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
-	using root = Microsoft.Dexterity.Applications.DexterityFramework ;
 
 	#region Function wrapper structure: GetNextDisVarSeqNumFunction
 	/// <summary>Macro function: Get_Next_DisVarSeqNum</summary>

@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<decimal> NextExceptionId) {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(NextExceptionId);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             if ((NextExceptionId.IsAnchored == false)) {
                 NextExceptionId.Value = ((decimal)(args[0].Value));
             }

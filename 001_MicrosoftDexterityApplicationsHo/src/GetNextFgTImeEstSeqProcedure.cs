@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.Pre);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.Post);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = PrimitiveToArgument<string>(Job);
 			args[2] = PrimitiveToArgument<string>(TimeId);
 			args[3] = PrimitiveToArgument<int>(SeqNum);
-			WrappedScript.Invoke(args, InvokeOptions.ThrowOnError);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is bound to the script's data and already holds the result; only
 			// an unanchored one is copied back from the argument array.
 			if (!SeqNum.IsAnchored) { SeqNum.Value = (int)args[3].Value; }

@@ -96,12 +96,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// Four slots: the return value at 0, then IvDocNum, IvDocType and LineSeqNum in that
 			// order.
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[4];
-			Microsoft.Dexterity.Bridge.Field<int> __Result = Microsoft.Dexterity.Bridge.Field.Create(0);
+			Microsoft.Dexterity.Bridge.Field<int> __Result = new Microsoft.Dexterity.Bridge.Field<int>(0);
 			args[0] = PrimitiveToArgument(__Result);
 			args[1] = PrimitiveToArgument(IvDocNum);
 			args[2] = PrimitiveToArgument(IvDocType);
 			args[3] = PrimitiveToArgument(LineSeqNum);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The value is copied from slot 0 only for a detached result field. An anchored field
 			// already reflects it.
 			if ((__Result.IsAnchored == false)) {

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
 				// The name must match the dictionary function exactly, or the lookup fails on use.
-				return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Functions["Get_Next_HMS_IV_TrxNum"]));
+				return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Functions["Get_Next_HMS_IV_TrxNum"]));
 			}
 		}
 		

@@ -92,10 +92,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public int Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> Series) {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-			Microsoft.Dexterity.Bridge.Field<int> __Result = Microsoft.Dexterity.Bridge.Field.Create(0);
+			Microsoft.Dexterity.Bridge.Field<int> __Result = new Microsoft.Dexterity.Bridge.Field<int>(0);
 			args[0] = PrimitiveToArgument(__Result);
 			args[1] = PrimitiveToArgument(Series);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The value is copied back from slot 0 only when the result field is not anchored.
 			if ((__Result.IsAnchored == false)) {
 				__Result.Value = ((int)(args[0].Value));

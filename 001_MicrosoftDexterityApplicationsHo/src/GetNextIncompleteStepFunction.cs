@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument(NextStep);
 			args[1] = PrimitiveToArgument(WoNum);
 			args[2] = PrimitiveToArgument(WoSeqNum);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The script's value is copied back from args[0] only when NextStep is not anchored.
 			if ((NextStep.IsAnchored == false)) {
 				NextStep.Value = ((short)(args[0].Value));

@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// The field is passed as read-only only to build the argument; the result is copied
 			// back after the call.
 			args[1] = PrimitiveToArgument((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)SeqNum);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeSingle);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to a window or table field and is expected to be updated
 			// by the call itself, so only unanchored fields get the value copied.
 			if (!SeqNum.IsAnchored) {

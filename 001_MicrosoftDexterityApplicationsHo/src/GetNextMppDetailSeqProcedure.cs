@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[1] = PrimitiveToArgument(Item);
             arguments[2] = PrimitiveToArgument(WoSeq);
             arguments[3] = PrimitiveToArgument(NextSeq);
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is not written from the argument here; an unanchored one gets the
             // value the procedure left in position 3.
             if ((NextSeq.IsAnchored == false)) {

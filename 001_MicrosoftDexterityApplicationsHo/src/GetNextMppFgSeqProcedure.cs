@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[1] = PrimitiveToArgument(FgItem);
             arguments[2] = PrimitiveToArgument(DocSeq);
             arguments[3] = PrimitiveToArgument(SeqNum);
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is left alone here; otherwise it takes the value from argument
             // position 3.
             if ((SeqNum.IsAnchored == false)) {

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // The lookup is by name and must match the dictionary function exactly.
-                return this.root.Dictionary.Functions["Get_Next_MRP_FC_WO_Num"];
+                return root.Dictionary.Functions["Get_Next_MRP_FC_WO_Num"];
             }
         }
 

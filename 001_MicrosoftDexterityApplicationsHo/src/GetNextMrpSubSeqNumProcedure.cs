@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             parameters[3] = PrimitiveToArgument(ProdDate);
             // The incoming SeqNum is passed in as well, even though the procedure fills it in.
             parameters[4] = PrimitiveToArgument(SeqNum);
-            WrappedScript.Invoke(parameters, InvokeOptions.Default);
+            WrappedScript.Invoke(parameters, InvokeOptions.None);
             // The result is copied back only for a field that is not anchored. An anchored field
             // is left to the bridge.
             if ((SeqNum.IsAnchored == false)) {

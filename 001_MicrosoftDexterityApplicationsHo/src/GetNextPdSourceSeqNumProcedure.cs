@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         protected override Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["Get_Next_PDSource_SeqNum"]; }
+            get { return root.Dictionary.Procedures["Get_Next_PDSource_SeqNum"]; }
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Resolved by name on each access. The name must match the function in the loaded
                 // dictionary exactly.
-                return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Functions["Get_Next_PR_Cost"]));
+                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Functions["Get_Next_PR_Cost"]));
             }
         }
         

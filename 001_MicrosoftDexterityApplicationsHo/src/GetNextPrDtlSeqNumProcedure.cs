@@ -6,7 +6,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.GreatPlainsDictionary;
 using Microsoft.Dexterity.Bridge;
 
 

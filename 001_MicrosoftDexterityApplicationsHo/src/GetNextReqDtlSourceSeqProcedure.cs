@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["Get_Next_ReqDtlSourceSeq"]; }
+            get { return root.Dictionary.Procedures["Get_Next_ReqDtlSourceSeq"]; }
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[5] = this.PrimitiveToArgument<System.DateTime>(ReqDate);
             args[6] = this.PrimitiveToArgument<short>(SeqInteger);
             args[7] = this.PrimitiveToArgument<int>(SeqNum);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back only when unanchored, because an anchored field already tracks the
             // Dexterity value.
             if(!SeqNum.IsAnchored)

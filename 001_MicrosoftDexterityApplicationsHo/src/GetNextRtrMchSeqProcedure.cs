@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[3] = PrimitiveToArgument<bool>(Insert);
 			arguments[4] = PrimitiveToArgument<int>(SeqNum);
 
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// An anchored field is bound to the procedure's own storage and is already updated, so
 			// only an unanchored field needs the value copied back from the argument.
 			if (!SeqNum.IsAnchored)

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The name must match the procedure in the host dictionary exactly, or the lookup
                 // fails when the script is first needed.
-                return (this.root.Dictionary.Procedures)["Get_Next_Rtr_NonRtrSeq"];
+                return (root.Dictionary.Procedures)["Get_Next_Rtr_NonRtrSeq"];
             }
         }
 

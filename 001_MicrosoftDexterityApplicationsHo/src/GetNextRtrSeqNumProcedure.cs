@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[4] = PrimitiveToArgument<bool>(Insert);
 			arguments[5] = PrimitiveToArgument<short>(SeqNum);
 
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Copy back only when the field is unanchored; an anchored field already reflects the
 			// procedure's write.
 			if (!SeqNum.IsAnchored)

@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[1] = this.PrimitiveToArgument(WoNum);
             args[2] = this.PrimitiveToArgument(Item);
             args[3] = this.PrimitiveToArgument(RoutingSeq);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored.
             if ((ReturnValue.IsAnchored == false))
             {

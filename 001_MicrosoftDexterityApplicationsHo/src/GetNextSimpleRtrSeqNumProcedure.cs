@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     protected override Microsoft.Dexterity.Bridge.Script WrappedScript
     {
       // The name must match the dictionary procedure exactly; it is looked up on every access.
-      get { return this.root.Dictionary.Procedures[@"Get_Next_SimpleRtr_SeqNum"]; }
+      get { return root.Dictionary.Procedures[@"Get_Next_SimpleRtr_SeqNum"]; }
     }
     
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict=global::Dictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -95,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		protected override Script WrappedScript
 		{
-			get { return Dict.Functions["Get_Next_SLDis_Seq"]; }
+			get { return root.Dictionary.Functions["Get_Next_SLDis_Seq"]; }
 		}
 
 		[CLSCompliant(false)]

@@ -122,7 +122,7 @@ public class GetNextTempWoNumFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceBefore); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
     }
 
@@ -131,7 +131,7 @@ public class GetNextTempWoNumFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceAfter); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
     }
 

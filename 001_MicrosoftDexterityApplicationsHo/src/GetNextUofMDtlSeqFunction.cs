@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       Microsoft.Dexterity.Bridge.Field<int> NextSeq = 0;
       args[0] = PrimitiveToArgument(((FieldReadOnly<int>)(NextSeq)));
       args[1] = PrimitiveToArgument(UofMScheduleId);
-      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.AllowStackRepin);
+      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       // An anchored field is already bound to the function's storage; only a detached one needs
       // the result copied back from the argument.
       if ((((FieldReadOnly<int>)(NextSeq)).IsAnchored == false))

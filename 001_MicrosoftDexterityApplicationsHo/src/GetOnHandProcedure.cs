@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // When NoLocations is omitted, it is passed along as a missing value and the procedure
             // applies its own handling for that case.
             arguments[8] = PrimitiveToArgument(NoLocations);
-            WrappedScript.Invoke(arguments, InvokeOptions.InvokeDefault);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Results are copied back only into fields that are not anchored. An anchored field is
             // left for the bridge to update, so writing to it here is skipped.
             if (!WorkOrders.IsAnchored)

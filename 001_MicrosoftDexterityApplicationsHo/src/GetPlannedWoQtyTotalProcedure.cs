@@ -18,13 +18,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             args[0] = PrimitiveToArgument(Item);
             args[1] = PrimitiveToArgument<decimal>(PlannedQty);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live dictionary field that the call updates itself;
             // only an unanchored one needs the result copied back from the argument.
             if (!PlannedQty.IsAnchored)

@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Field<decimal> _TotalWoQty = 0;
             args[0] = this.PrimitiveToArgument(_TotalWoQty);
             args[1] = this.PrimitiveToArgument(FgItem);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field is copied back from slot 0; an anchored field already holds
             // the host value.
             if ((_TotalWoQty.IsAnchored == false)) {

@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[3] = this.PrimitiveToArgument(Parent);
             args[4] = this.PrimitiveToArgument(WipSeq);
             args[5] = this.PrimitiveToArgument(QauIn);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored; an
             // anchored field is treated as already holding the script's result.
             if ((ReturnValue.IsAnchored == false))

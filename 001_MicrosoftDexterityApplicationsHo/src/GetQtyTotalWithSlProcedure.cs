@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             procedureArguments[6] = this.PrimitiveToArgument(Qty);
 
             // This call blocks, and slots 5 and 6 hold the results only after it returns.
-            this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Original);
+            this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Each result is copied back on its own, and only into an unanchored field. Either one
             // can be skipped while the other is still copied.
             if (!Qty.IsAnchored)

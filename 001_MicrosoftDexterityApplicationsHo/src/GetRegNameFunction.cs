@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             var _arguments = new Argument[1];
             Field<string> _result = (string)null;
             _arguments[0] = this.PrimitiveToArgument(_result);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.CopyFieldsNone);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
 
             // The name is copied back from slot 0 only when the result field is not anchored.
             if (!_result.IsAnchored)

@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The procedure is looked up by its exact name on every read rather than cached. A
                 // misspelled name only fails when the wrapper is first invoked or an event is
                 // attached.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Get_RouterCost_Item"];
+                return root.Dictionary.Procedures["Get_RouterCost_Item"];
             }
         }
         

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			inputArguments[1] = PrimitiveToArgument(DocNum);
 			inputArguments[2] = PrimitiveToArgument(Item);
 			inputArguments[3] = PrimitiveToArgument(QtyAllocated);
-			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the result out only when the field was not anchored to the argument.
 			if ((returnValue.IsAnchored == false))
 			{

@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // it.
             Field<string> ReturnValue = ((string)(null));
             args[0] = this.PrimitiveToArgument(ReturnValue);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored.
             if ((ReturnValue.IsAnchored == false))
             {

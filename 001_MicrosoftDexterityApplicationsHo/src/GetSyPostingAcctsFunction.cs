@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[0] = this.PrimitiveToArgument(_Index);
             _args[1] = this.PrimitiveToArgument(Series);
             _args[2] = this.PrimitiveToArgument(SeqNum);
-            this.WrappedScript.Invoke(_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
             // An anchored field is bound to a live value and is left as the script left it;
             // otherwise the return is copied back from slot 0.
             if ((!_Index.IsAnchored)) {

@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             procedureArguments[5] = this.PrimitiveToArgument(Qty);
 
             // This call blocks, and the value in slot 5 is only valid after it returns.
-            this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Original);
+            this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The returned value is copied only into an unanchored field. An anchored field is
             // left as it is here.
             if (!Qty.IsAnchored)

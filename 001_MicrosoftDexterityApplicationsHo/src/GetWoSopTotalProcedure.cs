@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             _arguments[8] = PrimitiveToArgument(MppLineNumber);
             _arguments[9] = PrimitiveToArgument(Qty);
             _arguments[10] = PrimitiveToArgument(SopQty);
-            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Nothing);
+            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Anchored fields already hold the dictionary's value after the call, so only
             // unanchored ones are refreshed from the arguments.
             if ((SopQty.IsAnchored == false))

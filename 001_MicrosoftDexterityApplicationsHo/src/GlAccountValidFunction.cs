@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(Index);
 			arguments[2] = PrimitiveToArgument(AcctType);
-			WrappedScript.Invoke(arguments, InvokeOptions.Exact);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			if (!AcctType.IsAnchored) {
 				AcctType.Value = (short)arguments[2].Value;
 			}

@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<bool> TrxFound = false;
             arguments[0] = this.PrimitiveToArgument(TrxFound);
             arguments[1] = this.PrimitiveToArgument(GlBatchNumber);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is already bound to script storage; only an unanchored one needs
             // the value copied back from the argument.
             if ((TrxFound.IsAnchored == false)) {

@@ -56,12 +56,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // construction.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["GL_Business_Form_HDR_WORK"];
+                        this.wrappedTable = root.Dictionary.Tables["GL_Business_Form_HDR_WORK"];
                     }
                     else {
                         // Binding through a form resolves the table by looking the form up by
                         // name, so the name passed in must match a form in the dictionary.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"GL_Business_Form_HDR_WORK"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"GL_Business_Form_HDR_WORK"];
                     }
                 }
                 return this.wrappedTable;

@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             localArgs[8] = this.PrimitiveToArgument(OriginalBatch);
             localArgs[9] = this.PrimitiveToArgument(DocRestrict);
             localArgs[10] = this.PrimitiveToArgument(BatchRestrict);
-            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.PublishOnly);
+            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

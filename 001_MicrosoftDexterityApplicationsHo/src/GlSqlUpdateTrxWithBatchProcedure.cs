@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				_DocNumberPart = (string)Convert.ChangeType(args[9].Value, typeof(string));
 				// The temp table is the only in/out argument. It is cloned from the argument, and
 				// it has no setter, so handlers change its rows rather than replace it.
-				_HzsJournalEntryTemp = HzsJournalEntryTempTable._Instance.Clone(args[10].Value);
+				_HzsJournalEntryTemp = HzsJournalEntryTempTable._Instance.Clone((TableReferenceValue)args[10].Value);
 				_TempTableName = (string)Convert.ChangeType(args[11].Value, typeof(string));
 			}
 			private string _Batch;

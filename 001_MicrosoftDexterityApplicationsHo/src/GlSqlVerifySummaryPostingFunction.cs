@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Pre handlers see BatchId before the script checks it.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Post handlers see the script's answer in result.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by name each time; a wrong name fails only at run time.
-                return this.root.Dictionary.Functions["GL_SQL_Verify_Summary_Posting"];
+                return root.Dictionary.Functions["GL_SQL_Verify_Summary_Posting"];
             }
         }
         
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Field<bool> Posted = false;
             ARGUMENTS[0] = PrimitiveToArgument(Posted);
             ARGUMENTS[1] = PrimitiveToArgument(BatchId);
-            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored Posted already holds the script's value, so only an unanchored one is
             // copied back.
             if ((Posted.IsAnchored == false)) {

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Pre handlers see all seven inputs before the script decides the result.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Post handlers can read the script's answer through result and replace it.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Name lookup happens on every access; the name must match the dictionary exactly.
-                return this.root.Dictionary.Functions["GL_Trx_Posted"];
+                return root.Dictionary.Functions["GL_Trx_Posted"];
             }
         }
         
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             ARGUMENTS[5] = PrimitiveToArgument(Credit);
             ARGUMENTS[6] = PrimitiveToArgument(OrigDocNum);
             ARGUMENTS[7] = PrimitiveToArgument(OrigCtrlNum);
-            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copy back only when Posted is not bound to a dictionary field.
             if ((Posted.IsAnchored == false)) {
                 ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(Posted)).Value = ((bool)(ARGUMENTS[0].Value));

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Removing the form from the shared dictionary collection means later lookups by
 				// "HMS_Add_Router_Time" no longer find it until it is registered again.
-				Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Add_Router_Time"]);
 				this.Disposed_ = true;
 				// Clearing the cached instance lets the next Instance access build a fresh proxy
 				// instead of returning this disposed one.
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// form.
 		/// </summary>
 		protected HmsAddRouterTimeForm() : 
-				base(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"])
+				base(root.Dictionary.Forms["HMS_Add_Router_Time"])
 		{
 		}
 		internal static HmsAddRouterTimeForm Instance
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		public class AddRouterTimeStandardsWindow : WindowProxy
 		{
 			protected internal AddRouterTimeStandardsWindow() : 
-					base(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"])
+					base(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"])
 			{
 			}
 			[OriginalNameAttribute("Work Order Number")]
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// Every field getter resolves the field by name on each access rather than
 					// caching it, so it reflects whatever the dictionary holds at that moment.
-					return ((FieldWithEvents<string>)((object)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Work Order Number"])));
+					return ((FieldWithEvents<string>)((object)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Work Order Number"])));
 				}
 			}
 			[OriginalNameAttribute("Document Number")]
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)((object)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Document Number"])));
+					return ((FieldWithEvents<string>)((object)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Document Number"])));
 				}
 			}
 			[OriginalNameAttribute("Lookup Button 1")]
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Lookup Button 1"]));
+					return ((PushButton)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Lookup Button 1"]));
 				}
 			}
 			[OriginalNameAttribute("Lookup Button 2")]
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Lookup Button 2"]));
+					return ((PushButton)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Lookup Button 2"]));
 				}
 			}
 			[OriginalNameAttribute("Exit Button")]
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Exit Button"]));
+					return ((PushButton)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Exit Button"]));
 				}
 			}
 			[OriginalNameAttribute("Process Button P")]
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Process Button P"]));
+					return ((PushButton)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Process Button P"]));
 				}
 			}
 			[OriginalNameAttribute("NoteObject")]
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// A new wrapper is created on every access, so two reads return distinct
 					// objects over the same composite field.
-					return new D.NoteObjectCompositeWithFullEvents(((CompositeField)((object)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["NoteObject"]))));
+					return new D.NoteObjectCompositeWithFullEvents(((CompositeField)((object)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["NoteObject"]))));
 				}
 			}
 			[OriginalNameAttribute("Note Present Button - Toolbar")]
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Note Present Button - Toolbar"]));
+					return ((PushButton)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Note Present Button - Toolbar"]));
 				}
 			}
 			[OriginalNameAttribute("Note Absent Button - Toolbar")]
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(Microsoft.Dexterity.Applications.Dynamics.Globals.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Note Absent Button - Toolbar"]));
+					return ((PushButton)(root.Dictionary.Forms["HMS_Add_Router_Time"].Windows["Add Router Time Standards"].Fields["Note Absent Button - Toolbar"]));
 				}
 			}
 		}

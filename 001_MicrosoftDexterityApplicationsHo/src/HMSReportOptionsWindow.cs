@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// string key on each read, with no cached field object. A caller reading the
 					// same property twice gets two lookups, so hoist it into a local inside tight
 					// loops or event handlers.
-					return ((PushButton)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Lookup Button 6"]));
+					return ((PushButton)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Lookup Button 6"]));
 			} }
 
 			/// <summary>
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// for character, including spaces and underscores. Keep each key identical to
 					// the OriginalName attribute above it, because the two strings are the only
 					// link between this property and the field.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Set_ToolTips"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Set_ToolTips"]));
 			} }
 
 			/// <summary>
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// is not a DateTime field with events, the getter throws InvalidCastException
 					// instead of returning null. Changing the generic argument here needs the
 					// field's dictionary type to change with it.
-					return ((FieldWithEvents<DateTime>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["MRP Date To"]));
+					return ((FieldWithEvents<DateTime>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["MRP Date To"]));
 			} }
 
 			/// <summary>
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// From_Param and To_Param are read as plain strings. Nothing in this getter
 					// checks that the From value sorts before the To value, so any range rule has
 					// to be enforced by the caller or by the window's own scripts.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["From_Param"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["From_Param"]));
 			} }
 
 			/// <summary>
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// This uses the same cast-and-lookup pattern as FromParam. Only the key string
 					// differs, so a typo in either key points the property at a different field or
 					// fails the lookup, with no compile-time error.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["To_Param"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["To_Param"]));
 			} }
 
 			/// <summary>
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// MrpDateFrom pairs with MrpDateTo above. Both are separate lookups, so
 					// reading them one after the other is not atomic: the user or a script can
 					// change one field between the two reads.
-					return ((FieldWithEvents<DateTime>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["MRP Date From"]));
+					return ((FieldWithEvents<DateTime>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["MRP Date From"]));
 			} }
 
 			/// <summary>
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<string> ReportName { get {
 					// This returns the live field proxy and not a snapshot of its text. A value
 					// read through it later reflects whatever the window holds at that moment.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Report Name"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Report Name"]));
 			} }
 
 			/// <summary>
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// Boolean fields such as this one are cast to FieldWithEvents of bool. The
 					// cast fails at runtime if the dictionary field is a list or a string, so the
 					// declared type has to follow the field's control type.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Use WIP"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Use WIP"]));
 			} }
 
 			/// <summary>
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// The key keeps the "(L)" prefix exactly as the dictionary names it, while the
 					// C# property name spells it out as Local. Renaming the property is harmless,
 					// but altering the key breaks the lookup.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Recalc MRP Schedule"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Recalc MRP Schedule"]));
 			} }
 
 			/// <summary>
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// This is a string field reached through the same path as the others. Its
 					// value is whatever text the window currently holds, and this getter adds no
 					// trimming or length handling.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Option Description"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Option Description"]));
 			} }
 
 			/// <summary>
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<bool> LocalFindWrongPeriodDates { get {
 					// The "(L)" key prefix is part of the name and must stay in the indexer
 					// string. Only the property name may differ from the dictionary name.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Find Wrong Period Dates"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Find Wrong Period Dates"]));
 			} }
 
 			/// <summary>
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// This list field is typed as SingleSelectList of short, so its value is a
 					// 16-bit index and not the item text. Code that compares against item
 					// positions must use short values that match the list's order.
-					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["QTY Type"]));
+					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["QTY Type"]));
 			} }
 
 			/// <summary>
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<bool> LocalPrintSummaryReport { get {
 					// This is a boolean flag read live from the window. This getter adds no
 					// coupling between it and the other print options.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Print Summary Report"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Print Summary Report"]));
 			} }
 
 			/// <summary>
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<string> Comment110 { get {
 					// The numbered comment fields are looked up by their exact dictionary names,
 					// including the number. The numbers carry no ordering meaning in this code.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Comment 110"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Comment 110"]));
 			} }
 
 			/// <summary>
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<string> Comment128 { get {
 					// This follows the same pattern as Comment110. Only the trailing number in the
 					// key distinguishes the two fields.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Comment 128"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Comment 128"]));
 			} }
 
 			/// <summary>
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public SingleSelectList<short> LocalHzQtyType { get {
 					// This is a second Int16 list beside QtyType, and it is a separate field with
 					// its own key. Setting one does not change the other through this class.
-					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) HZ Qty Type"]));
+					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) HZ Qty Type"]));
 			} }
 
 			/// <summary>
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// The "[1]" is part of the key that names element 1 of the sort-by array
 					// field. The pairing of this property with LocalSortByFields2 relies only on
 					// the two keys differing in that suffix.
-					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Sort By Fields[1]"]));
+					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Sort By Fields[1]"]));
 			} }
 
 			/// <summary>
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public SingleSelectList<short> LocalSortByFields2 { get {
 					// Element 2 of the same array is reached by its own string key. Adding further
 					// sort levels means adding further properties with matching "[n]" keys.
-					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Sort By Fields[2]"]));
+					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Sort By Fields[2]"]));
 			} }
 
 			/// <summary>
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<bool> HzIncludeZeroCost { get {
 					// The zero-cost and zero-quantity filters are independent boolean fields. This
 					// getter does nothing to make one depend on the other.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Include_Zero_Cost"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Include_Zero_Cost"]));
 			} }
 
 			/// <summary>
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<bool> HzIncludeZeroQty { get {
 					// This is the companion flag to HzIncludeZeroCost and is resolved separately
 					// on each read.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Include_Zero_Qty"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Include_Zero_Qty"]));
 			} }
 
 			/// <summary>
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public SingleSelectList<short> LocalPrintByDate { get {
 					// This Int16 list returns a selection index. The values that reach this code
 					// are list positions, not dates.
-					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Print By Date"]));
+					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Print By Date"]));
 			} }
 
 			/// <summary>
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// The prompt array elements are string fields keyed with "[1]" and "[2]".
 					// Changing their text through these proxies changes what the window shows as
 					// labels for the date range.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Date_From_To_Prompts[1]"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Date_From_To_Prompts[1]"]));
 			} }
 
 			/// <summary>
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<string> LocalDateFromToPrompts2 { get {
 					// This is element 2 of the same prompt array. It must keep the exact bracketed
 					// index in the key.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Date_From_To_Prompts[2]"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Date_From_To_Prompts[2]"]));
 			} }
 
 			/// <summary>
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<string> LocalComment120 { get {
 					// The key includes both the "(L)" prefix and the number. It differs from
 					// Comment110 and Comment128 by that prefix, so these cannot be merged.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Comment 120"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Comment 120"]));
 			} }
 
 			/// <summary>
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("(L) Show Daily Totals")]
 			public FieldWithEvents<bool> LocalShowDailyTotals { get {
 					// This is a boolean read live from the window, with no default applied here.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Show Daily Totals"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Show Daily Totals"]));
 			} }
 
 			/// <summary>
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// The decimal-place settings are Int16 list fields, so the value is a list
 					// index and not the digit count itself unless the list items are ordered from
 					// zero.
-					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Decimal Places Currency"]));
+					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Decimal Places Currency"]));
 			} }
 
 			/// <summary>
@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public SingleSelectList<short> DecimalPlacesQtys { get {
 					// This is the quantity counterpart to DecimalPlacesCurrency. It uses a
 					// separate key and a separate lookup.
-					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Decimal Places QTYS"]));
+					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Decimal Places QTYS"]));
 			} }
 
 			/// <summary>
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<string> LocalGlSummaryTable { get {
 					// The table name is held as a plain string field. This getter does not
 					// validate it.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) GL_Summary_Table"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) GL_Summary_Table"]));
 			} }
 
 			/// <summary>
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public SingleSelectList<short> LocalHzGlPeriodList { get {
 					// This returns an Int16 selection index into the period list. Its meaning
 					// depends on the list's item order in the dictionary.
-					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) HZ_GLPeriodList"]));
+					return ((SingleSelectList<short>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) HZ_GLPeriodList"]));
 			} }
 
 			/// <summary>
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<bool> HzShowGlWork { get {
 					// The three GL show flags, Work, Open and History, are independent booleans.
 					// Any rule such as requiring at least one of them is not enforced here.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Show_GL_Work"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Show_GL_Work"]));
 			} }
 
 			/// <summary>
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("HZ_Show_GL_Open")]
 			public FieldWithEvents<bool> HzShowGlOpen { get {
 					// This is a companion flag to HzShowGlWork, resolved by its own key.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Show_GL_Open"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Show_GL_Open"]));
 			} }
 
 			/// <summary>
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<bool> HzShowGlHistory { get {
 					// This is the third companion flag to HzShowGlWork, also resolved by its own
 					// key.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Show_GL_History"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Show_GL_History"]));
 			} }
 
 			/// <summary>
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<bool> HzPrintToExcel { get {
 					// The export flag and HzExcelReportPath are separate fields. Setting this flag
 					// does nothing to check that a path is present.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Print_To_Excel"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Print_To_Excel"]));
 			} }
 
 			/// <summary>
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<string> HzExcelReportPath { get {
 					// The path is a raw string taken from the window. This getter does no checking
 					// of whether the path exists or is empty.
-					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Excel_Report_Path"]));
+					return ((FieldWithEvents<string>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Excel_Report_Path"]));
 			} }
 
 			/// <summary>
@@ -514,7 +514,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public PushButton PathButton1 { get {
 					// This is cast to PushButton rather than FieldWithEvents, because a button
 					// holds no value. The cast fails if the dictionary control type changes.
-					return ((PushButton)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Path Button[1]"]));
+					return ((PushButton)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["Path Button[1]"]));
 			} }
 
 			/// <summary>
@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// Although named Run Reports, this is typed as a boolean field and not a
 					// PushButton. Code that drives it must set or read a value rather than click
 					// it.
-					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Run Reports"]));
+					return ((FieldWithEvents<bool>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["(L) Run Reports"]));
 			} }
 
 			/// <summary>
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			public FieldWithEvents<DateTime> HzInventoryStartDate { get {
 					// This is a DateTime field read live. There is no ordering check against the
 					// MRP date range in this class.
-					return ((FieldWithEvents<DateTime>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Inventory_Start_Date"]));
+					return ((FieldWithEvents<DateTime>)(((BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["HMS_StockStatus_HITB_Reports"].Windows)["HMS Report Options"].Fields)["HZ_Inventory_Start_Date"]));
 			} }
 		}
 	}

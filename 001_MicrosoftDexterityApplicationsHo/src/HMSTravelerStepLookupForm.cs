@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// Represents Microsoft Dynamics GP's 'SFC Router Step Lookup' window.

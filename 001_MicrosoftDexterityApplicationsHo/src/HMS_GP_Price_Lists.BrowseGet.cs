@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.Root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["BrowseGet"];
+                    return root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["BrowseGet"];
                 }
             }
             
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 _arguments[4] = this.PrimitiveToArgument(ISeedItemDesc);
                 _arguments[5] = this.PrimitiveToArgument(OItemId);
                 // Before and after handlers fire inside this call, under the normal lock option.
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.NormalLock);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is already bound to the script's storage, so copying back
                 // would be redundant; only a detached field takes the value from the argument.
                 if ((OItemId.IsAnchored != true)) {

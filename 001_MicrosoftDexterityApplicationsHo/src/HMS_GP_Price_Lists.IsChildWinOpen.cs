@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.Root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["IsChildWinOpen"];
+                    return root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["IsChildWinOpen"];
                 }
             }
             
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The result defaults to false until the script writes its value back.
                 Microsoft.Dexterity.Bridge.Field<bool> IsChildWinOpen = false;
                 _arguments[0] = this.PrimitiveToArgument<bool>(IsChildWinOpen);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.NormalLock);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Only an unanchored field needs the value copied back from the argument array.
                 if ((IsChildWinOpen.IsAnchored != true)) {
                     IsChildWinOpen.Value = ((bool)(_arguments[0].Value));

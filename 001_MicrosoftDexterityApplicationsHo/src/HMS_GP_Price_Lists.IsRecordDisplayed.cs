@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.Root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["IsRecordDisplayed"];
+                    return root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["IsRecordDisplayed"];
                 }
             }
             
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 Microsoft.Dexterity.Bridge.Field<bool> IsRecordDisplayed = false;
                 _arguments[0] = this.PrimitiveToArgument<bool>(IsRecordDisplayed);
                 _arguments[1] = this.PrimitiveToArgument(IItemId);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.NormalLock);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy the result back only for a field that is not anchored to script storage.
                 if ((IsRecordDisplayed.IsAnchored != true)) {
                     IsRecordDisplayed.Value = ((bool)(_arguments[0].Value));

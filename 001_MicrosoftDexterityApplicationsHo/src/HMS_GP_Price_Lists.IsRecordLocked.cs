@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.Root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["IsRecordLocked"];
+                    return root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["IsRecordLocked"];
                 }
             }
             
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Starts false and is overwritten by the script's result.
                 Microsoft.Dexterity.Bridge.Field<bool> IsRecordLocked = false;
                 _arguments[0] = this.PrimitiveToArgument<bool>(IsRecordLocked);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.NormalLock);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Anchored fields already hold the script's value and are left alone.
                 if ((IsRecordLocked.IsAnchored != true)) {
                     IsRecordLocked.Value = ((bool)(_arguments[0].Value));

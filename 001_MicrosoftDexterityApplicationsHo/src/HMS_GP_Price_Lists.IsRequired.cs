@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.Root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["IsRequired"];
+                    return root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["IsRequired"];
                 }
             }
             
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 Microsoft.Dexterity.Bridge.Field<bool> IsRequired = false;
                 _arguments[0] = this.PrimitiveToArgument<bool>(IsRequired);
                 _arguments[1] = this.PrimitiveToArgument(IWin);
-                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.NormalLock);
+                this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Copy the script's value back only when the field is not anchored.
                 if ((IsRequired.IsAnchored != true)) {
                     IsRequired.Value = ((bool)(_arguments[0].Value));

@@ -10,10 +10,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public  partial class TestFlagFunction : Microsoft.Dexterity.Bridge.FunctionBase {
             
             /// <summary>
-            ///The Event Handler for TestFlagFunction</summary>
-            public delegate void InvokeEventHandler(object sender, HmsGpPriceListsForm.TestFlagFunction.InvokeEventArgs e);
-            
-            /// <summary>
             ///The Function instance of TestFlagFunction.</summary>
             private static TestFlagFunction instance;
             
@@ -59,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.Root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["TestFlag"];
+                    return root.Dictionary.Forms["HMS_GP_Price_Lists"].Functions["TestFlag"];
                 }
             }
             

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using Microsoft.Dexterity.Bridge;
-	using CD = Microsoft.Dexterity.Bridge.DataTypeConstants;
 
 	public partial class HmsProductParametersInquiryForm
 	{

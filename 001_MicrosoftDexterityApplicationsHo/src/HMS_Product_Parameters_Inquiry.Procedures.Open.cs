@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using Microsoft.Dexterity.Bridge;
 	using Microsoft.Dexterity.Applications.DynamicsDictionary;
-	using CD = Microsoft.Dexterity.Bridge.DataTypeConstants;
 	using System;
 	using System.Collections.Generic;
 
@@ -76,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// Before-original handlers run ahead of the procedure's own script;
 					// after-original handlers run once it has finished.
-					AddEventHandler(value, AttachType.BeforeOriginal);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -90,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					AddEventHandler(value, AttachType.AfterOriginal);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -1,7 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using Microsoft.Dexterity.Bridge;
-	using CD = Microsoft.Dexterity.Bridge.DataTypeConstants;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	public partial class HmsProductParametersInquiryForm
 	{

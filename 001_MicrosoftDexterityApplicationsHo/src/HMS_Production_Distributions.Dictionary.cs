@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     [OriginalNameAttribute("HMS_Production_Distributions")]
@@ -724,7 +725,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Handlers added here run before the original OPEN script.
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal passes no attach type, so the same call serves both the before and
@@ -739,7 +740,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Handlers added here run after the original OPEN script has finished.
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

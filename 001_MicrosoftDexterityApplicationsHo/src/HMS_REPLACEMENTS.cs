@@ -403,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["MRP_SuggestedToSchedule_2"];
+                return root.Dictionary.Procedures["MRP_SuggestedToSchedule_2"];
             }
         }
         
@@ -654,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["MRP_Compile_Temp_PLWOs"];
+                return root.Dictionary.Procedures["MRP_Compile_Temp_PLWOs"];
             }
         }
         

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     /// <summary>
     /// The attribute value and every `"ListObj_HMS_WOs10"` lookup in this file must match the form

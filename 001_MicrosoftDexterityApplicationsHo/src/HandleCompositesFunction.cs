@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["HandleComposites"];
+                return root.Dictionary.Functions["HandleComposites"];
             }
         }
         

@@ -76,14 +76,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["HCM_Setup"];
+						this.wrappedTable = root.Dictionary.Tables["HCM_Setup"];
 					}
 					else
 					{
 						// The form name is used as given, with no check here. The form must exist
 						// in the dictionary under exactly this name by the time the first field is
 						// read, not when the proxy is built.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HCM_Setup"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HCM_Setup"];
 					}
 				}
 				return this.wrappedTable;

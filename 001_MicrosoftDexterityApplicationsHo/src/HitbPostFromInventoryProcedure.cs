@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             localArgs[0] = this.PrimitiveToArgument(IvDocNumber);
             localArgs[1] = this.PrimitiveToArgument(IvDocType);
             localArgs[2] = this.PrimitiveToArgument(GlPostDate);
-            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.PublishOnly);
+            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

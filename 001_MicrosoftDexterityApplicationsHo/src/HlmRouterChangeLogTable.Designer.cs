@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HLM_Router_Change_Log"];
+                        this.wrappedTable = root.Dictionary.Tables["HLM_Router_Change_Log"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HLM_Router_Change_Log"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HLM_Router_Change_Log"];
                     }
                 }
                 return this.wrappedTable;

@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HLM_Router_Cost_Detail_Prd"];
+                        this.wrappedTable = root.Dictionary.Tables["HLM_Router_Cost_Detail_Prd"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HLM_Router_Cost_Detail_Prd"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HLM_Router_Cost_Detail_Prd"];
                     }
                 }
                 return this.wrappedTable;

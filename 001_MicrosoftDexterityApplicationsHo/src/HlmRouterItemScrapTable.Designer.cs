@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HLM_Router_Item_Scrap"];
+                        this.wrappedTable = root.Dictionary.Tables["HLM_Router_Item_Scrap"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HLM_Router_Item_Scrap"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HLM_Router_Item_Scrap"];
                     }
                 }
                 return this.wrappedTable;

@@ -49,11 +49,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables[@"HMS_Allergens"];
+						this.wrappedTable = root.Dictionary.Tables[@"HMS_Allergens"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"HMS_Allergens"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"HMS_Allergens"];
 					}
 				}
 

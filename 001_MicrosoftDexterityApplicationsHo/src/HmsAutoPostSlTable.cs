@@ -68,13 +68,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // This is the dictionary-level table. Every field property on this class
                         // reads through it when no form name was given.
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Auto_Post_SL"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Auto_Post_SL"];
                     }
                     else
                     {
                         // This is the form's own copy of the table. An unknown form name or table
                         // name fails here, on the first field access, not in the constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Auto_Post_SL"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Auto_Post_SL"];
                     }
                 }
                 return this.wrappedTable;

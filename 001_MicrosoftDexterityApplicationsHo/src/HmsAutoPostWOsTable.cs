@@ -67,13 +67,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // Table names here are the dictionary's own names and must match exactly;
                         // if the name is missing, the lookup fails here on first use, not when the
                         // proxy is created.
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Auto_Post_WOs"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Auto_Post_WOs"];
                     }
                     else {
                         // Both the form name and the table name must exist in the dictionary. The
                         // form-bound table is the one the named form uses, so reads and writes
                         // through it affect that form's record.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Auto_Post_WOs"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Auto_Post_WOs"];
                     }
                 }
                 // After the first call this returns the cached table, so the form name stays fixed

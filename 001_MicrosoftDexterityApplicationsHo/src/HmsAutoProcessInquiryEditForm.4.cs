@@ -1,6 +1,4 @@
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Procedures;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SysDictionary;
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;

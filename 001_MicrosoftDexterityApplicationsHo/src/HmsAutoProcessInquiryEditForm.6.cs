@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The Mark All button is resolved by name on each access. Click handlers attach to
                 // the dictionary field, not to the returned object.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].Fields["Mark All"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].Fields["Mark All"]));
                 }
             }
             
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // This uses the same lookup path as Mark All, so both names must match the WIP
                 // post window in the dictionary.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].Fields["Mark None"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].Fields["Mark None"]));
                 }
             }
         }
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// </summary>
 			private global::Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
 				get {
-					return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"];
+					return root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"];
 				}
 			}
 			
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // This field is resolved by name inside the WIP scrolling window on each get.
                     // The explicit cast throws if the dictionary field is not a string field.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Document Number"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Document Number"]);
                 }
             }
 
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ComponentItemNumber {
                 get {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Component Item Number"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Component Item Number"]);
                 }
             }
 
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Parent")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemParent {
                 get {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Item Parent"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Item Parent"]);
                 }
             }
 
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The sequence number is exposed as int. The cast fails if the dictionary
                     // field holds a different integer width.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Sequence Number"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Sequence Number"]);
                 }
             }
 
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Attrition, scrapped and used quantities are each read separately as decimal.
                     // Nothing here relates one value to another.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["QTY Attrition"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["QTY Attrition"]);
                 }
             }
 
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Scrapped")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyScrapped {
                 get {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["QTY Scrapped"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["QTY Scrapped"]);
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty Actually Used")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyActuallyUsed {
                 get {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Qty Actually Used"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Qty Actually Used"]);
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The dictionary name of this field is "(L) Post CB", and it must be matched
                     // exactly in the lookup. The same name is also used in the serial/lot
                     // scrolling window.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["(L) Post CB"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["(L) Post CB"]);
                 }
             }
 
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Completed CB")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> CompletedCb {
                 get {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Completed CB"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Completed CB"]);
                 }
             }
 
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Exposed as DateTime. The cast fails if the dictionary field is not a date
                     // field.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Created Date"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Created Date"]);
                 }
             }
 
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Single Lot Only CB")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SingleLotOnlyCb {
                 get {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Single Lot Only CB"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Single Lot Only CB"]);
                 }
             }
             
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Exposed as a list with a short value, not as a field with a number. The cast
                     // fails if the dictionary type differs.
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessWipPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Decimal Places QTYS"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process WIP Post"].ScrollingWindows["PostWIPScroll"].Fields["Decimal Places QTYS"]);
                 }
             }
         }
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// window name fails here, unlike the field getters, which fail on each access.
             /// </summary>
             protected internal HmsAutoProcessSlPostWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"]) {
+                    base(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"]) {
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("PostSLScroll")]
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Buttons are resolved by name on each access. Handlers attached to Click stay
                     // on the dictionary field, not on the returned proxy object.
-                    return (Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Redisplay Button"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Redisplay Button"]);
                 }
             }
 
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return (Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Exit Button HZ"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Exit Button HZ"]);
                 }
             }
 
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_X_Out")]
             public Microsoft.Dexterity.Bridge.PushButton HzXOut {
                 get {
-                    return (Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["HZ_X_Out"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["HZ_X_Out"]);
                 }
             }
 
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Exposed as a list with a short value. The cast fails if the dictionary field
                     // uses another value type.
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Scroll Shrink Switch"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Scroll Shrink Switch"]);
                 }
             }
             
@@ -466,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Expand Switch")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollExpandSwitch {
                 get {
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Scroll Expand Switch"]);
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Scroll Expand Switch"]);
                 }
             }
 
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Delete Row Button")]
             public Microsoft.Dexterity.Bridge.PushButton DeleteRowButton {
                 get {
-                    return (Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Delete Row Button"]);
+                    return (Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].Fields["Delete Row Button"]);
                 }
             }
         }
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// </summary>
 			private global::Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
 				get {
-					return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].ScrollingWindows["PostSLScroll"];
+					return root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].ScrollingWindows["PostSLScroll"];
 				}
 			}
 			
@@ -651,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Each get resolves the field by name again and casts it to the field type.
                     // The explicit cast throws if the dictionary field holds a different type.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].ScrollingWindows["PostSLScroll"].Fields["Document Number"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].ScrollingWindows["PostSLScroll"].Fields["Document Number"]);
                 }
             }
 
@@ -665,7 +665,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Post CB")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalPostCb {
                 get {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].ScrollingWindows["PostSLScroll"].Fields["(L) Post CB"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].ScrollingWindows["PostSLScroll"].Fields["(L) Post CB"]);
                 }
             }
 
@@ -681,7 +681,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Quantity fields are exposed as decimal. The cast fails if the dictionary
                     // field is not a decimal-backed field.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessInquiryEditForm.HmsAutoProcessSlPostWindow.root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].ScrollingWindows["PostSLScroll"].Fields["Serial/Lot QTY"]);
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Auto_Process_Inquiry_Edit"].Windows["HMS Auto Process SL Post"].ScrollingWindows["PostSLScroll"].Fields["Serial/Lot QTY"]);
                 }
             }
         }

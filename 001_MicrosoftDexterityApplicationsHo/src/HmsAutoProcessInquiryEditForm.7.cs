@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System;
     using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// Manufacturing Inquiry Edit page

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     [OriginalNameAttribute("HMS_AvailableToPromise_Inquiry")]
     public partial class HmsAvailableToPromiseInquiryForm: Microsoft.Dexterity.Bridge.FormProxy, IDisposable {
@@ -234,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InsertBeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 // Removal takes no attach type, so the same delegate registered on both the Before
                 // and the After event is removed by identity alone.
@@ -244,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InsertAfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -315,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public void Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[] {
                 };
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs: Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -334,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             private System.String documentation;
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InsertBeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -342,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InsertAfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -416,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         base.PrimitiveToArgument<System.Int32>(LineSeq),
                         base.PrimitiveToArgument<System.DateTime>(ReqShipDate)
                 };
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs: Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -522,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             private System.String documentation;
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InsertBeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -530,7 +531,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InsertAfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -590,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         Microsoft.Dexterity.Bridge.Table.ToArgument(IvItemMstr),
                         base.PrimitiveToArgument<System.Int16>(Status)
                 };
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // args[2] is a boxed Int16, so the direct cast only succeeds while the procedure's
                 // third parameter stays that type.
                 if (!Status.IsAnchored) {
@@ -666,7 +667,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             private System.String documentation;
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InsertBeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -674,7 +675,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InsertAfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

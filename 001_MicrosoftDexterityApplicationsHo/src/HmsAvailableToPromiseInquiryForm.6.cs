@@ -1,6 +1,7 @@
 /* WARNING! DO NOT MODIFY THIS FILE! */
 
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	public partial class HmsAvailableToPromiseInquiryForm {

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The three name strings must match the dictionary exactly, spaces, case and
                     // brackets included. A misspelt name fails only when the getter runs, not when
                     // the add-in is built.
-                    return (FieldWithEvents<string>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Location Description"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Location Description"];
                 }
             }
             [OriginalNameAttribute("Base U Of M")]
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The cast must agree with the field's stored type. A string field read as
                     // decimal, or a list read as a plain field, throws an invalid cast at run time
                     // rather than converting the value.
-                    return (FieldWithEvents<string>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Base U Of M"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Base U Of M"];
                 }
             }
             [OriginalNameAttribute("QTY On Hand")]
@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY On Hand"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY On Hand"];
                 }
             }
             [OriginalNameAttribute("QTY Allocated")]
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Allocated"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Allocated"];
                 }
             }
             [OriginalNameAttribute("Display Existing Record")]
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Display Existing Record"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Display Existing Record"];
                 }
             }
             /// <summary>
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Only the property name changes the name's shape; the string passed to Fields
                     // must stay "(L) UofM_Conversion_Factor" with its underscores and parentheses.
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) UofM_Conversion_Factor"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) UofM_Conversion_Factor"];
                 }
             }
             /// <summary>
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Changing this cast to FieldWithEvents<short> would throw, because the object
                     // the Bridge returns for a list field is a SingleSelectList.
-                    return (SingleSelectList<short>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Decimal Places QTYS"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Decimal Places QTYS"];
                 }
             }
             [OriginalNameAttribute("(L) Qty_Available")]
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Qty_Available"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Qty_Available"];
                 }
             }
             [OriginalNameAttribute("(L) Qty_Free_FWD")]
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Qty_Free_FWD"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Qty_Free_FWD"];
                 }
             }
             /// <summary>
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (PushButton)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["WindowHelp"];
+                    return (PushButton)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["WindowHelp"];
                 }
             }
             [OriginalNameAttribute("Scrolling Window Expand Button")]
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (PushButton)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Scrolling Window Expand Button"];
+                    return (PushButton)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Scrolling Window Expand Button"];
                 }
             }
             [OriginalNameAttribute("Scrolling Window Shrink")]
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (PushButton)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Scrolling Window Shrink"];
+                    return (PushButton)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Scrolling Window Shrink"];
                 }
             }
             [OriginalNameAttribute("(L) tcsFLCB_From_Item_Lookup")]
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) tcsFLCB_From_Item_Lookup"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) tcsFLCB_From_Item_Lookup"];
                 }
             }
             [OriginalNameAttribute("Dual Qtys")]
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Dual Qtys"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Dual Qtys"];
                 }
             }
             /// <summary>
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The index lives inside the string, so the lookup goes by name; changing "3"
                     // here selects a different button, or none if no element has that name.
-                    return (PushButton)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Zoom Buttons[3]"];
+                    return (PushButton)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Zoom Buttons[3]"];
                 }
             }
             [OriginalNameAttribute("(L) PendingPOReceipts")]
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) PendingPOReceipts"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) PendingPOReceipts"];
                 }
             }
             [OriginalNameAttribute("(L) Current Cumulative ATP")]
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Current Cumulative ATP"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Current Cumulative ATP"];
                 }
             }
             /// <summary>
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY"];
                 }
             }
             /// <summary>
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Called By"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Called By"];
                 }
             }
             [OriginalNameAttribute("(L) CalledFromQty")]
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) CalledFromQty"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) CalledFromQty"];
                 }
             }
             [OriginalNameAttribute("(L) GetItemMSTR")]
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (PushButton)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) GetItemMSTR"];
+                    return (PushButton)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) GetItemMSTR"];
                 }
             }
             /// <summary>
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["SOP Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["SOP Number"];
                 }
             }
             /// <summary>
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["SOP Type"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["SOP Type"];
                 }
             }
             /// <summary>
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<int>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Component Sequence"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Component Sequence"];
                 }
             }
             [OriginalNameAttribute("Line Item Sequence")]
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<int>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Line Item Sequence"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["Line Item Sequence"];
                 }
             }
             [OriginalNameAttribute("(L) CumulativeATP")]
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) CumulativeATP"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) CumulativeATP"];
                 }
             }
             /// <summary>
@@ -279,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) StopDateFound"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) StopDateFound"];
                 }
             }
             /// <summary>
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) zoomBDL"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) zoomBDL"];
                 }
             }
             /// <summary>
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Allocated As Pdctn Cpnts"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Allocated As Pdctn Cpnts"];
                 }
             }
             [OriginalNameAttribute("QTY Builds")]
@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Builds"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Builds"];
                 }
             }
             [OriginalNameAttribute("QTY Increases to IV Trx")]
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Increases to IV Trx"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Increases to IV Trx"];
                 }
             }
             [OriginalNameAttribute("QTY Allocated to IV Trx")]
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Allocated to IV Trx"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY Allocated to IV Trx"];
                 }
             }
             /// <summary>
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Total Supply"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Total Supply"];
                 }
             }
             [OriginalNameAttribute("(L) Total Demand")]
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Total Demand"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Total Demand"];
                 }
             }
             [OriginalNameAttribute("(L) Components Button")]
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (PushButton)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Components Button"];
+                    return (PushButton)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Components Button"];
                 }
             }
             [OriginalNameAttribute("QTY On Order Open")]
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)this.root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY On Order Open"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["HMS_AvailableToPromise_Inquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["QTY On Order Open"];
                 }
             }
         }

@@ -75,13 +75,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Bin_Post_Dis"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Bin_Post_Dis"];
                     }
                     else
                     {
                         // Form-scoped lookup keeps this proxy on the form's table buffer, separate
                         // from the global one.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Bin_Post_Dis"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Bin_Post_Dis"];
                     }
                 }
                 return this.wrappedTable;

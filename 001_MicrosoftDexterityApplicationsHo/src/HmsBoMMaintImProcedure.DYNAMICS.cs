@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Pre handlers run before the maintenance procedure; there are no parameters for them
             // to read or change.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Post handlers run after the maintenance procedure and receive no parameter values
             // either.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

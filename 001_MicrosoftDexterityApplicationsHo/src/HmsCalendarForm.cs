@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         // The form is fetched by name and then removed. This must run before the singleton is
         // cleared, because it uses this instance's root.
-        this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["HMS_Calendar"]);
+        root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Calendar"]);
         this.Disposed_ = true;
         // Clearing the singleton makes a later Instance call build a fresh wrapper instead of
         // returning this disposed one.
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<DateTime>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) From Date"];
+          return (FieldWithEvents<DateTime>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) From Date"];
         }
       }
 
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z37"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z37"];
         }
       }
 
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z36"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z36"];
         }
       }
 
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z35"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z35"];
         }
       }
 
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z34"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z34"];
         }
       }
 
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z33"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z33"];
         }
       }
 
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z32"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z32"];
         }
       }
 
@@ -220,7 +220,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z31"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z31"];
         }
       }
 
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z30"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z30"];
         }
       }
 
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z29"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z29"];
         }
       }
 
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z28"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z28"];
         }
       }
 
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z27"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z27"];
         }
       }
 
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z26"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z26"];
         }
       }
 
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z25"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z25"];
         }
       }
 
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z24"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z24"];
         }
       }
 
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z23"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z23"];
         }
       }
 
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z22"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z22"];
         }
       }
 
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z21"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z21"];
         }
       }
 
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z20"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z20"];
         }
       }
 
@@ -328,7 +328,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z19"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z19"];
         }
       }
 
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z18"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z18"];
         }
       }
 
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z17"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z17"];
         }
       }
 
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z16"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z16"];
         }
       }
 
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z15"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z15"];
         }
       }
 
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z14"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z14"];
         }
       }
 
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z13"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z13"];
         }
       }
 
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z12"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z12"];
         }
       }
 
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z11"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z11"];
         }
       }
 
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z10"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z10"];
         }
       }
 
@@ -418,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z9"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z9"];
         }
       }
 
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z8"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z8"];
         }
       }
 
@@ -436,7 +436,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z7"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z7"];
         }
       }
 
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z6"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z6"];
         }
       }
 
@@ -454,7 +454,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z5"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z5"];
         }
       }
 
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z4"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z4"];
         }
       }
 
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z3"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z3"];
         }
       }
 
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z2"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z2"];
         }
       }
 
@@ -490,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z1"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Z1"];
         }
       }
 
@@ -503,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["HCM_Previous_Button3"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["HCM_Previous_Button3"];
         }
       }
 
@@ -512,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["HCM_Next_Button3"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["HCM_Next_Button3"];
         }
       }
 
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["Note Present Button - Toolbar"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["Note Present Button - Toolbar"];
         }
       }
 
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D1"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D1"];
         }
       }
 
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D2"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D2"];
         }
       }
 
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D3"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D3"];
         }
       }
 
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D4"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D4"];
         }
       }
 
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D5"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D5"];
         }
       }
 
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D6"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D6"];
         }
       }
 
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D7"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D7"];
         }
       }
 
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D8"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D8"];
         }
       }
 
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D9"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D9"];
         }
       }
 
@@ -615,7 +615,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D10"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D10"];
         }
       }
 
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D11"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D11"];
         }
       }
 
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D12"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D12"];
         }
       }
 
@@ -642,7 +642,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D13"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D13"];
         }
       }
 
@@ -651,7 +651,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D14"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D14"];
         }
       }
 
@@ -660,7 +660,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D15"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D15"];
         }
       }
 
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D16"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D16"];
         }
       }
 
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D17"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D17"];
         }
       }
 
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D18"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D18"];
         }
       }
 
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D19"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D19"];
         }
       }
 
@@ -705,7 +705,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D20"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D20"];
         }
       }
 
@@ -714,7 +714,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D21"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D21"];
         }
       }
 
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D22"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D22"];
         }
       }
 
@@ -732,7 +732,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D23"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D23"];
         }
       }
 
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D24"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D24"];
         }
       }
 
@@ -750,7 +750,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D25"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D25"];
         }
       }
 
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D26"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D26"];
         }
       }
 
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D27"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D27"];
         }
       }
 
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D28"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D28"];
         }
       }
 
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D29"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D29"];
         }
       }
 
@@ -795,7 +795,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D30"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D30"];
         }
       }
 
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D31"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D31"];
         }
       }
 
@@ -813,7 +813,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D32"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D32"];
         }
       }
 
@@ -822,7 +822,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D33"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D33"];
         }
       }
 
@@ -831,7 +831,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D34"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D34"];
         }
       }
 
@@ -840,7 +840,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D35"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D35"];
         }
       }
 
@@ -853,7 +853,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<short>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) First Day for Month"];
+          return (FieldWithEvents<short>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) First Day for Month"];
         }
       }
 
@@ -862,7 +862,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D36"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D36"];
         }
       }
 
@@ -871,7 +871,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D37"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) D37"];
         }
       }
 
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<string>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Month"];
+          return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Month"];
         }
       }
 
@@ -892,7 +892,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V1"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V1"];
         }
       }
 
@@ -901,7 +901,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V2"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V2"];
         }
       }
 
@@ -910,7 +910,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V3"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V3"];
         }
       }
 
@@ -919,7 +919,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V4"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V4"];
         }
       }
 
@@ -928,7 +928,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V5"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V5"];
         }
       }
 
@@ -937,7 +937,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V6"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V6"];
         }
       }
 
@@ -946,7 +946,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V7"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V7"];
         }
       }
 
@@ -955,7 +955,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V8"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V8"];
         }
       }
 
@@ -964,7 +964,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V9"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V9"];
         }
       }
 
@@ -973,7 +973,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V10"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V10"];
         }
       }
 
@@ -982,7 +982,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V11"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V11"];
         }
       }
 
@@ -991,7 +991,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V12"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V12"];
         }
       }
 
@@ -1000,7 +1000,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V13"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V13"];
         }
       }
 
@@ -1009,7 +1009,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V14"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V14"];
         }
       }
 
@@ -1018,7 +1018,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V15"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V15"];
         }
       }
 
@@ -1027,7 +1027,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V16"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V16"];
         }
       }
 
@@ -1036,7 +1036,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V17"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V17"];
         }
       }
 
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V18"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V18"];
         }
       }
 
@@ -1054,7 +1054,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V19"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V19"];
         }
       }
 
@@ -1063,7 +1063,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V20"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V20"];
         }
       }
 
@@ -1072,7 +1072,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V21"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V21"];
         }
       }
 
@@ -1081,7 +1081,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V22"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V22"];
         }
       }
 
@@ -1090,7 +1090,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V23"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V23"];
         }
       }
 
@@ -1099,7 +1099,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V24"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V24"];
         }
       }
 
@@ -1108,7 +1108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V25"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V25"];
         }
       }
 
@@ -1117,7 +1117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V26"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V26"];
         }
       }
 
@@ -1126,7 +1126,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V27"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V27"];
         }
       }
 
@@ -1135,7 +1135,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V28"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V28"];
         }
       }
 
@@ -1144,7 +1144,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V29"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V29"];
         }
       }
 
@@ -1153,7 +1153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V30"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V30"];
         }
       }
 
@@ -1162,7 +1162,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V31"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V31"];
         }
       }
 
@@ -1171,7 +1171,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V32"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V32"];
         }
       }
 
@@ -1180,7 +1180,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V33"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V33"];
         }
       }
 
@@ -1189,7 +1189,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V34"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V34"];
         }
       }
 
@@ -1198,7 +1198,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V35"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V35"];
         }
       }
 
@@ -1207,7 +1207,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V36"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V36"];
         }
       }
 
@@ -1216,7 +1216,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V37"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) V37"];
         }
       }
 
@@ -1225,7 +1225,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<short>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Current Month"];
+          return (FieldWithEvents<short>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Current Month"];
         }
       }
 
@@ -1234,7 +1234,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<short>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Last Day"];
+          return (FieldWithEvents<short>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Last Day"];
         }
       }
 
@@ -1243,7 +1243,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<short>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) CurrentYear"];
+          return (FieldWithEvents<short>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) CurrentYear"];
         }
       }
 
@@ -1252,7 +1252,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<short>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) End of Month"];
+          return (FieldWithEvents<short>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) End of Month"];
         }
       }
 
@@ -1261,7 +1261,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["WindowHelp"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["WindowHelp"];
         }
       }
 
@@ -1274,7 +1274,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return new NoteObjectCompositeWithFullEvents((CompositeField) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["NoteObject"]);
+          return new NoteObjectCompositeWithFullEvents((CompositeField) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["NoteObject"]);
         }
       }
 
@@ -1283,7 +1283,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (PushButton) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["Note Absent Button - Toolbar"];
+          return (PushButton) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["Note Absent Button - Toolbar"];
         }
       }
 
@@ -1296,7 +1296,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<bool>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) From Capacity"];
+          return (FieldWithEvents<bool>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) From Capacity"];
         }
       }
 
@@ -1305,7 +1305,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<bool>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) From WC Detail"];
+          return (FieldWithEvents<bool>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) From WC Detail"];
         }
       }
 
@@ -1314,7 +1314,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       {
         get
         {
-          return (FieldWithEvents<bool>) this.root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Opened"];
+          return (FieldWithEvents<bool>) root.Dictionary.Forms["HMS_Calendar"].Windows["HMS Calendar"].Fields["(L) Opened"];
         }
       }
     }
@@ -1374,7 +1374,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         get
         {
           // Looked up by name on each access, so the procedure must be named "OPEN" on this form.
-          return this.root.Dictionary.Forms["HMS_Calendar"].Procedures["OPEN"];
+          return root.Dictionary.Forms["HMS_Calendar"].Procedures["OPEN"];
         }
       }
 

@@ -52,12 +52,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
 						// With no form name the proxy uses the dictionary-level table.
-						this.wrappedTable = this.root.Dictionary.Tables["HMS_COGS_Detail"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_COGS_Detail"];
 					}
 					else {
 						// This lookup fails if the named form does not exist or does not hold this
 						// table.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_COGS_Detail"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_COGS_Detail"];
 					}
 				}
 				return this.wrappedTable;

@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using System;
 	using Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	/// <summary>
 	/// Represents the Dexterity HMS_Component_Factories form.

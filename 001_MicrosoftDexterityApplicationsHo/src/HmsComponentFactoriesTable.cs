@@ -50,12 +50,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Only the singleton and clones reach this branch with no form name; clones
                     // never do, since their table is already set.
                     if ((this.formName == null)) {
-                        this.wrappedTable = HmsComponentFactoriesTable.root.Dictionary.Tables["HMS_Component_Factories"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Component_Factories"];
                     }
                     else {
                         // The form name must match a form in the dictionary exactly; the table
                         // name is then looked up inside that form.
-                        this.wrappedTable = HmsComponentFactoriesTable.root.Dictionary.Forms[this.formName].Tables["HMS_Component_Factories"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Component_Factories"];
                     }
                 }
                 return this.wrappedTable;

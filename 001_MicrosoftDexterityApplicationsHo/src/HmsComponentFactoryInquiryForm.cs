@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	/// <summary>
@@ -15,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// through Instance.
 		/// </summary>
 		protected HmsComponentFactoryInquiryForm():
-				base(global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"])
+				base(root.Dictionary.Forms["HMS_Component_Factory_Inquiry"])
 		{
 		}
 		
@@ -72,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// clears the cached singleton, so the next read of Instance builds a fresh proxy
 				// that looks the form up again by name. The guard on Disposed_ makes a second call
 				// do nothing, so the entry is removed at most once per proxy object.
-				global::root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Component_Factory_Inquiry"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Component_Factory_Inquiry"]);
 				Disposed_ = true;
 				// Clearing the static field matters: if it were left set, Instance would keep
 				// handing out a proxy whose form entry had already been removed.
@@ -141,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// dictionary will only show up when this constructor runs.
 			/// </summary>
 			protected internal ComponentFactoryInquiryWindow():
-					base(global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"])
+					base(root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"])
 			{
 			}
 			
@@ -171,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// base field type.
 					return (global::Microsoft.Dexterity.Bridge.SingleSelectList<
 							short>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Sort By"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Sort By"]));
 				}
 			}
 			
@@ -181,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Exit Button HZ"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Exit Button HZ"]));
 				}
 			}
 			
@@ -191,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Print Button"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Print Button"]));
 				}
 			}
 			
@@ -201,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Redisplay Button"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Redisplay Button"]));
 				}
 			}
 			
@@ -215,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// instance.
 					return new
 							global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((global::Microsoft.Dexterity.Bridge.CompositeField)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["NoteObject"])));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["NoteObject"])));
 				}
 			}
 			
@@ -225,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Note Present Button - Toolbar"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Note Present Button - Toolbar"]));
 				}
 			}
 			
@@ -235,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Note Absent Button - Toolbar"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Note Absent Button - Toolbar"]));
 				}
 			}
 			
@@ -245,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["WindowHelp"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["WindowHelp"]));
 				}
 			}
 			
@@ -262,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Item Number"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Item Number"]));
 				}
 			}
 			
@@ -275,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Factory_HMS"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Factory_HMS"]));
 				}
 			}
 			
@@ -288,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Item From"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Item From"]));
 				}
 			}
 			
@@ -301,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Item To"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Item To"]));
 				}
 			}
 			
@@ -318,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["(L) From Factory"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["(L) From Factory"]));
 				}
 			}
 			
@@ -331,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["(L) To Factory"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["(L) To Factory"]));
 				}
 			}
 			
@@ -341,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Lookup Button 1"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Lookup Button 1"]));
 				}
 			}
 			
@@ -351,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Lookup Button 2"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Lookup Button 2"]));
 				}
 			}
 			
@@ -361,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["(L) Multiple Factory Button"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["(L) Multiple Factory Button"]));
 				}
 			}
 			
@@ -378,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.SingleSelectList<
 							short>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Scroll Expand Switch"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Scroll Expand Switch"]));
 				}
 			}
 			
@@ -388,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Scroll Expand Button"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Scroll Expand Button"]));
 				}
 			}
 			
@@ -401,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.SingleSelectList<
 							short>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Scroll Shrink Switch"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Scroll Shrink Switch"]));
 				}
 			}
 			
@@ -411,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					return (global::Microsoft.Dexterity.Bridge.PushButton)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Scroll Shrink Button"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].Fields["Scroll Shrink Button"]));
 				}
 			}
 		}
@@ -431,7 +432,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"];
+					return root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"];
 				}
 			}
 			
@@ -622,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Factory_HMS"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Factory_HMS"]));
 				}
 			}
 			
@@ -635,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Item Number"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Item Number"]));
 				}
 			}
 			
@@ -648,7 +649,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Component Item Number"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Component Item Number"]));
 				}
 			}
 			
@@ -661,7 +662,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Item Description"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Item Description"]));
 				}
 			}
 			
@@ -674,7 +675,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Component Item Description"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["Component Item Description"]));
 				}
 			}
 			
@@ -687,7 +688,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<
 							string>)
-							(object)((global::root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["(L) Factory Description"]));
+							(object)((root.Dictionary.Forms["HMS_Component_Factory_Inquiry"].Windows["Component_Factory_Inquiry"].ScrollingWindows["Cpnt_Factory_Scroll"].Fields["(L) Factory Description"]));
 				}
 			}
 		}

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     [OriginalNameAttribute("HMS_Computer_Version_Lookup")]
     public class HmsComputerVersionLookupForm : FormProxy, IDisposable {
@@ -31,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Dispose removes this form's proxy from the dictionary's form collection, which
                 // the constructors of this form and its windows look up by name, so any later
                 // access is best made through Instance, not through an old reference.
-                Dict.Forms.Remove(Dict.Forms["HMS_Computer_Version_Lookup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Computer_Version_Lookup"]);
                 Disposed_ = true;
                 // Clearing the cached instance makes the next read of Instance build a fresh proxy
                 // instead of handing back the disposed one.
@@ -67,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         // constructor
         protected HmsComputerVersionLookupForm() : 
-                base(Dict.Forms["HMS_Computer_Version_Lookup"]) {
+                base(root.Dictionary.Forms["HMS_Computer_Version_Lookup"]) {
         }
         
         // the single instance for this form class
@@ -111,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             // constructor
             protected internal HmsGenericDesriptionLookupWindow() : 
-                    base(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"]) {
+                    base(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"]) {
             }
             
             [OriginalNameAttribute("Batch Scroll")]
@@ -132,14 +131,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Every field getter looks the field up by name again on each read and casts
                     // it to the proxy type, so a changed field type shows up only at run time as a
                     // cast failure.
-                    return ((PushButton)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Name")]
             public FieldWithEvents<System.String> NoteName {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Note Name"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Note Name"]));
                 }
             }
             
@@ -150,14 +149,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Note Absent Button - Toolbar ")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Note Absent Button - Toolbar "]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
             [OriginalNameAttribute("Select Button")]
             public PushButton SelectButton {
                 get {
-                    return ((PushButton)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Select Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Select Button"]));
                 }
             }
             
@@ -168,21 +167,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Dummy Note Show Hide")]
             public FieldWithEvents<System.Int16> DummyNoteShowHide {
                 get {
-                    return ((FieldWithEvents<System.Int16>)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
             [OriginalNameAttribute("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    return ((PushButton)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Zoom Button"]));
                 }
             }
             
             [OriginalNameAttribute("Find Button")]
             public PushButton FindButton {
                 get {
-                    return ((PushButton)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Find Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Find Button"]));
                 }
             }
             
@@ -193,35 +192,35 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Scroll Expand Switch")]
             public SingleSelectList<System.Int16> ScrollExpandSwitch {
                 get {
-                    return ((SingleSelectList<System.Int16>)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Scroll Expand Switch"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Scroll Expand Switch"]));
                 }
             }
             
             [OriginalNameAttribute("Scroll Shrink Switch")]
             public SingleSelectList<System.Int16> ScrollShrinkSwitch {
                 get {
-                    return ((SingleSelectList<System.Int16>)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Scroll Shrink Switch"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Scroll Shrink Switch"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Cancel Button"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["WindowHelp"]));
                 }
             }
             
             [OriginalNameAttribute("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    return ((PushButton)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].Fields["Redisplay Button"]));
                 }
             }
         }
@@ -239,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private ScrollingWindow scroll {
                 get {
-                    return Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].ScrollingWindows["Batch Scroll"];
+                    return root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].ScrollingWindows["Batch Scroll"];
                 }
             }
 
@@ -320,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("HZ_Computer_Name")]
             public FieldWithEvents<System.String> HzComputerName {
                 get {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].ScrollingWindows["Batch Scroll"].Fields["HZ_Computer_Name"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_Computer_Version_Lookup"].Windows["HMS_Generic_Desription_Lookup"].ScrollingWindows["Batch Scroll"].Fields["HZ_Computer_Name"]));
                 }
             }
         }

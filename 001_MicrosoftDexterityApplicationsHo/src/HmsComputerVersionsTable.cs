@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System.CodeDom.Compiler;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary.Dynamics;
 
     
     /// <summary>
@@ -52,10 +51,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // never run the lookup.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_ComputerVersions"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_ComputerVersions"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["HMS_ComputerVersions"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["HMS_ComputerVersions"];
                     }
                 }
                 return this.wrappedTable;

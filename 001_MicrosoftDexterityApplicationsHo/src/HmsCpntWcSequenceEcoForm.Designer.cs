@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -21,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 return;
             }
             if (!this.Disposed_) {
-                global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -199,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
 
         protected HmsCpntWcSequenceEcoForm() :
-                base(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"]) {
+                base(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"]) {
         }
         
         internal static HmsCpntWcSequenceEcoForm Instance {
@@ -246,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             private CpntScrollScrollingWindow _CpntScroll = null;
             
             protected internal ComponentWorkCenterSequencingWindow() :
-                    base(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"]) {
+                    base(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"]) {
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("CpntScroll")]
@@ -262,315 +263,315 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Finished_Item")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemFinishedItem {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Item Finished_Item"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Item Finished_Item"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public global::Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Exit Button HZ"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Exit Button HZ"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Find Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton FindButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Find Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Find Button"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Insert A New Record")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalInsertANewRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["(L) Insert A New Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["(L) Insert A New Record"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton PrintButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Print Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Print Button"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Redisplay Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Redisplay Button"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("BrowseBox")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["BrowseBox"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["BrowseBox"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("End of File Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["End of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["End of File Button - Toolbar"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NextButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Next Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Next Button - Toolbar"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton PreviousButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Previous Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Previous Button - Toolbar"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top of File Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Top of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Top of File Button - Toolbar"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sort By")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Sort By"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Sort By"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["WindowHelp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["WindowHelp"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("NoteObject")]
             public global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents NoteObject {
                 get {
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["NoteObject"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["NoteObject"])));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Note Present Button - Toolbar"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar ")]
             public global::Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Note Absent Button - Toolbar "]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> Qty {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["QTY"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["QTY"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Allocated")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyAllocated {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["QTY Allocated"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["QTY Allocated"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Description")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemDescription {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Item Description"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Item Description"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Lookup Button 1"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Item Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ComponentItemNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Component Item Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Component Item Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Lookup Button 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Lookup Button 2"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Workcenters")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalWorkcenters {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["(L) Workcenters"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["(L) Workcenters"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("TALTETRA_Zoom_BoM")]
             public global::Microsoft.Dexterity.Bridge.PushButton TaltetraZoomBoM {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["TALTETRA_Zoom_BoM"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["TALTETRA_Zoom_BoM"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("New Record")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> NewRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["New Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["New Record"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Lookup Button 3"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Lookup Button 3"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[1]")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZoomButtons1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Zoom Buttons[1]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Zoom Buttons[1]"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sort By 2")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Sort By 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Sort By 2"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Old QTY Invoiced")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> OldQtyInvoiced {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Old QTY Invoiced"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Old QTY Invoiced"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Lookup Button 4"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Lookup Button 4"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Update Lot Size")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalUpdateLotSize {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["(L) Update Lot Size"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["(L) Update Lot Size"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[2]")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZoomButtons2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Zoom Buttons[2]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Zoom Buttons[2]"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[3]")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZoomButtons3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Zoom Buttons[3]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Zoom Buttons[3]"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty Actually Used")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyActuallyUsed {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Qty Actually Used"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Qty Actually Used"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY In Base U Of M")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyInBaseUOfM {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["QTY In Base U Of M"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["QTY In Base U Of M"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places QTYS")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesQtys {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Decimal Places QTYS"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Decimal Places QTYS"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("U Of M 2")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> UOfM2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["U Of M 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["U Of M 2"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Which UofM")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalWhichUofM {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["(L) Which UofM"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["(L) Which UofM"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) StopError")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalStopError {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["(L) StopError"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["(L) StopError"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[4]")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZoomButtons4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Zoom Buttons[4]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Zoom Buttons[4]"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Redisplay")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRedisplay {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["(L) Redisplay"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["(L) Redisplay"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Revision Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemRevisionNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Item Revision Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Item Revision Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 5")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton5 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Lookup Button 5"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Lookup Button 5"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing ID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RoutingId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Routing ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Routing ID"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Router_Variant_Description")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RouterVariantDescription {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].Fields.Item["Router_Variant_Description"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].Fields["Router_Variant_Description"]));
                 }
             }
         }
@@ -583,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private global::Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"];
+                    return root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"];
                 }
             }
 
@@ -707,133 +708,133 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Sequence")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<int> ComponentSequence {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Component Sequence"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Component Sequence"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Finished_Item")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemFinishedItem {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Item Finished_Item"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Item Finished_Item"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Item Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ComponentItemNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Component Item Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Component Item Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Description")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemDescription {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Item Description"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Item Description"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Center ID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> WorkCenterId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Work Center ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Work Center ID"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Item QTY")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ComponentItemQty {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Component Item QTY"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Component Item QTY"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Lookup Button 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Lookup Button 2"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places QTYS")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesQtys {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Decimal Places QTYS"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Decimal Places QTYS"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("U Of M")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> UOfM {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["U Of M"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["U Of M"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sequence Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<int> SequenceNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Sequence Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Sequence Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Lookup Button 1"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Old UofM")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> OldUofM {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Old UofM"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Old UofM"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Lookup Button 3"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Lookup Button 3"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Base U Of M")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> BaseUOfM {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Base U Of M"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Base U Of M"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Old_Cpnt_Seq")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<int> LocalOldCpntSeq {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["(L) Old_Cpnt_Seq"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["(L) Old_Cpnt_Seq"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Revision Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemRevisionNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Item Revision Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Item Revision Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Finished Good Rev")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> FinishedGoodRev {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Finished Good Rev"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Finished Good Rev"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing Seq Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> RoutingSeqNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Routing Seq Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Routing Seq Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 5")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton5 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Component Work Center Sequencing"].ScrollingWindows.Item["CpntScroll"].Fields.Item["Lookup Button 5"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Component Work Center Sequencing"].ScrollingWindows["CpntScroll"].Fields["Lookup Button 5"]));
                 }
             }
         }
@@ -842,34 +843,34 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public class FindComponentWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal FindComponentWindow() :
-                    base(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Find Component"]) {
+                    base(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Find Component"]) {
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Item Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ComponentItemNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Find Component"].Fields.Item["Component Item Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Find Component"].Fields["Component Item Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Find Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton FindButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Find Component"].Fields.Item["Find Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Find Component"].Fields["Find Button"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cancel Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton CancelButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Find Component"].Fields.Item["Cancel Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Find Component"].Fields["Cancel Button"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Windows.Item["Find Component"].Fields.Item["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Windows["Find Component"].Fields["Lookup Button 1"]));
                 }
             }
         }
@@ -884,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -893,7 +894,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -905,7 +906,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Bridge.SystemStartup.Instance.Dictionary.Forms.Item["HMS_CpntWC_Sequence_ECO"].Procedures.Item["OPEN"];
+                    return root.Dictionary.Forms["HMS_CpntWC_Sequence_ECO"].Procedures["OPEN"];
                 }
             }
             

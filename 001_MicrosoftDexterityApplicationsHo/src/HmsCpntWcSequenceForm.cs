@@ -545,13 +545,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 // A handler added here runs before the OPEN script. Removing it goes through the
                 // base class and does not say which attach type it came from.
-                add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { base.AddEventHandler(value, AttachType.Before); }
                 remove { base.RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal {
                 // A handler added here runs after the OPEN script has finished.
-                add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+                add { base.AddEventHandler(value, AttachType.After); }
                 remove { base.RemoveEventHandler(value); }
             }
 

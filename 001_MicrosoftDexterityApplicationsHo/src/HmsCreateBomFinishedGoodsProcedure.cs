@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             arguments[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvFinishedGoodsBom);
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.All);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
             arguments[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvMrpOrderCpnts);
             arguments[1] = this.PrimitiveToArgument<System.Boolean>(Ok);
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.All);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a window or table field and is updated in place by the
             // bridge, so only an unanchored field needs the value copied back by hand.
             if (!Ok.IsAnchored) { Ok.Value = (System.Boolean)arguments[1].Value; }

@@ -47,8 +47,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // This removes the form from the dictionary's Forms collection by looking it up by
                 // name again, so the name must match the one used in the constructor.
-                Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms.Remove(
-                    Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"]);
+                root.Dictionary.Forms.Remove(
+                    root.Dictionary.Forms["HMS_Crystal_Reports"]);
                 // The flag makes a second Dispose call a no-op, so the form is never removed from
                 // the Forms collection twice.
                 Disposed_ = true;
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         }
         
         /// <summary>Native constructor.</summary>
-        protected HmsCrystalReportsForm() : base(Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"]) 
+        protected HmsCrystalReportsForm() : base(root.Dictionary.Forms["HMS_Crystal_Reports"]) 
         {
         }
         
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public class HmsCrystalReportsWindow : global::Microsoft.Dexterity.Bridge.WindowProxy 
         {
             /// <summary>Native constructor.</summary>
-            protected internal HmsCrystalReportsWindow() : base(Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"]) {}
+            protected internal HmsCrystalReportsWindow() : base(root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"]) {}
             
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsCrystalReportsForm.PrintListScrollingWindow _PrintList;
             
@@ -320,14 +320,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Every access looks the field up by name. The cast throws InvalidCastException if
                 // the dictionary field is not a short-valued single select list.
-                get { return (Microsoft.Dexterity.Bridge.SingleSelectList<short>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["HMS_Report_List"]; }
+                get { return (Microsoft.Dexterity.Bridge.SingleSelectList<short>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["HMS_Report_List"]; }
             }
             
             /// <summary>Provides access to the dictionary's HMS_Report_Options_List single select list</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("HMS_Report_Options_List")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> HmsReportOptionsList
             {
-                get { return (Microsoft.Dexterity.Bridge.SingleSelectList<short>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["HMS_Report_Options_List"]; }
+                get { return (Microsoft.Dexterity.Bridge.SingleSelectList<short>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["HMS_Report_Options_List"]; }
             }
             
             /// <summary>Provides access to the dictionary's Insert Button field</summary>
@@ -336,42 +336,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Every access looks the field up by name, and the cast fails at run time if the
                 // field is not a push button.
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Insert Button"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Insert Button"]; }
             }
             
             /// <summary>Provides access to the dictionary's Remove Button field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("Remove Button")]
             public Microsoft.Dexterity.Bridge.PushButton RemoveButton
             {
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Remove Button"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Remove Button"]; }
             }
             
             /// <summary>Provides access to the dictionary's New Button field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("New Button")]
             public Microsoft.Dexterity.Bridge.PushButton NewButton
             {
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["New Button"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["New Button"]; }
             }
             
             /// <summary>Provides access to the dictionary's Modify Button field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("Modify Button")]
             public Microsoft.Dexterity.Bridge.PushButton ModifyButton
             {
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Modify Button"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Modify Button"]; }
             }
             
             /// <summary>Provides access to the dictionary's Print Button field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("Print Button")]
             public Microsoft.Dexterity.Bridge.PushButton PrintButton
             {
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Print Button"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Print Button"]; }
             }
             
             /// <summary>Provides access to the dictionary's Clear Button field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton
             {
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Clear Button"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Clear Button"]; }
             }
             
             /// <summary>Provides access to the dictionary's NoteObject field</summary>
@@ -380,21 +380,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Every access returns a new composite wrapper around the same dictionary field.
                 // Callers get a different wrapper object on each access.
-                get { return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((Microsoft.Dexterity.Bridge.CompositeField) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["NoteObject"]); }
+                get { return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((Microsoft.Dexterity.Bridge.CompositeField) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["NoteObject"]); }
             }
             
             /// <summary>Provides access to the dictionary's Note Present Button - Toolbar field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar
             {
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Note Present Button - Toolbar"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Note Present Button - Toolbar"]; }
             }
             
             /// <summary>Provides access to the dictionary's Note Absent Button - Toolbar field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("Note Absent Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar
             {
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Note Absent Button - Toolbar"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["Note Absent Button - Toolbar"]; }
             }
             
             /// <summary>Provides access to the dictionary's (L) Dummy Return field</summary>
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> LocalDummyReturn
             {
                 // The field is read as Int16. The cast throws if the dictionary type differs.
-                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["(L) Dummy Return"]; }
+                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["(L) Dummy Return"]; }
             }
             
             /// <summary>Provides access to the dictionary's (L) Destination Flag field</summary>
@@ -411,28 +411,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The field is read as a boolean FieldWithEvents. The cast throws on any other
                 // field type.
-                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["(L) Destination Flag"]; }
+                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["(L) Destination Flag"]; }
             }
             
             /// <summary>Provides access to the dictionary's (L) LoopRunning field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) LoopRunning")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalLoopRunning
             {
-                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["(L) LoopRunning"]; }
+                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["(L) LoopRunning"]; }
             }
             
             /// <summary>Provides access to the dictionary's (L) Run Reports field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("(L) Run Reports")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRunReports
             {
-                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["(L) Run Reports"]; }
+                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["(L) Run Reports"]; }
             }
             
             /// <summary>Provides access to the dictionary's WindowHelp field</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp
             {
-                get { return (Microsoft.Dexterity.Bridge.PushButton) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["WindowHelp"]; }
+                get { return (Microsoft.Dexterity.Bridge.PushButton) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].Fields["WindowHelp"]; }
             }
             
         }
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                         // The lookup runs on every access and is not cached, so adding and
                         // removing handlers always targets the scrolling window currently in the
                         // dictionary.
-                        return Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"];
+                        return root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"];
                     }
             }
             
@@ -459,14 +459,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The field is resolved inside the PrintList scrolling window, not the main
                 // window. A field with the same name on the window itself is a different object.
-                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"].Fields["HMS_Report_Name"]; }
+                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"].Fields["HMS_Report_Name"]; }
             }
             
             /// <summary>Provides access to the dictionary's HMS_Report_Option field in the PrintList scrolling window</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("HMS_Report_Option")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> HmsReportOption
             {
-                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"].Fields["HMS_Report_Option"]; }
+                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"].Fields["HMS_Report_Option"]; }
             }
             
             /// <summary>Provides access to the dictionary's Sequence Number field in the PrintList scrolling window</summary>
@@ -475,14 +475,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Sequence Number is typed as int here. A different dictionary storage type makes
                 // the cast throw.
-                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"].Fields["Sequence Number"]; }
+                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"].Fields["Sequence Number"]; }
             }
             
             /// <summary>Provides access to the dictionary's Item Description field in the PrintList scrolling window</summary>
             [global::Microsoft.Dexterity.Bridge.OriginalName("Item Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemDescription
             {
-                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>) Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"].Fields["Item Description"]; }
+                get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>) root.Dictionary.Forms["HMS_Crystal_Reports"].Windows["HMS Crystal Reports"].ScrollingWindows["PrintList"].Fields["Item Description"]; }
             }
             
         
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The script is resolved by form and procedure name on each access, not captured
                 // once.
-                get { return Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Procedures["Open_Options"]; }
+                get { return root.Dictionary.Forms["HMS_Crystal_Reports"].Procedures["Open_Options"]; }
             }
             
             /// <summary>Gets the instance of the Open_Options procedure</summary>
@@ -715,7 +715,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 
                 // Calling the script through Invoke raises the Before and After events around the
                 // original script.
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>Provides data for the InvokeBeforeOriginal and InvokeAfterOriginal events of a Open_Options procedure</summary>
@@ -775,7 +775,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript
             {
                 // The script is looked up by name each time, like Open_Options.
-                get { return Microsoft.Dexterity.Bridge.FormProxy.root.Dictionary.Forms["HMS_Crystal_Reports"].Procedures["Report_Pre"]; }
+                get { return root.Dictionary.Forms["HMS_Crystal_Reports"].Procedures["Report_Pre"]; }
             }
             
             /// <summary>Gets the instance of the Report_Pre procedure</summary>
@@ -865,7 +865,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // works against that table's buffer.
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(HmsReportPrintTemp);
                 
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>Provides data for the InvokeBeforeOriginal and InvokeAfterOriginal events of a Report_Pre procedure</summary>

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 #pragma warning disable 1591
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
@@ -605,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_CWO_Select"].Procedures["OPEN"];
+                    return root.Dictionary.Forms["HMS_CWO_Select"].Procedures["OPEN"];
                 }
             }
             

@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 	using Microsoft.Dexterity.Bridge;
 	using System;
 	using System.ComponentModel;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	/// <summary>
 	/// Represents the HMS_Email_Setup form.

@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalScript); }
+                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before); }
                 remove { this.RemoveEventHandler(value); }
             }
             /// <summary>
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginalScript); }
+                add { this.AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After); }
                 remove { this.RemoveEventHandler(value); }
             }
 

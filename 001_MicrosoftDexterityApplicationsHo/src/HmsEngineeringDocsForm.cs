@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Dispose removes this form from the dictionary's form collection by its
                 // dictionary name, and the Disposed_ flag guards it so a second Dispose call never
                 // removes it twice.
-                global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Engineering_Docs"]);
                 Disposed_ = true;
                 /* to allow reuse of disposed forms, comment out the following line */
                 instance = null;
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// than building its own wrapper.
         /// </summary>
         protected HmsEngineeringDocsForm() : 
-                base(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"]) {
+                base(root.Dictionary.Forms["HMS_Engineering_Docs"]) {
         }
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public class EngineeringDocumentsWindow : global::Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal EngineeringDocumentsWindow() : 
-                    base(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"]) {
+                    base(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"]) {
             }
             
             /// <summary>
@@ -154,42 +154,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Item Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Item Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Path Button[1]")]
             public global::Microsoft.Dexterity.Bridge.PushButton PathButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Path Button[1]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Path Button[1]"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Path Button[2]")]
             public global::Microsoft.Dexterity.Bridge.PushButton PathButton2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Path Button[2]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Path Button[2]"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Lookup Button 1"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public global::Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Exit Button HZ"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Exit Button HZ"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["WindowHelp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["WindowHelp"]));
                 }
             }
 
@@ -200,63 +200,63 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("NoteObject")]
             public global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents NoteObject {
                 get {
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["NoteObject"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["NoteObject"])));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Note Present Button - Toolbar"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Note Absent Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Redisplay Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Redisplay Button"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Shrink Switch")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollShrinkSwitch {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Scroll Shrink Switch"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Scroll Shrink Switch"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Expand Switch")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollExpandSwitch {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Scroll Expand Switch"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Scroll Expand Switch"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Expand Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ScrollExpandButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Scroll Expand Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Scroll Expand Button"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Shrink Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ScrollShrinkButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Scroll Shrink Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Scroll Shrink Button"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZoomButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Zoom Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].Fields["Zoom Button"]));
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private global::Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"];
+                    return root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"];
                 }
             }
 
@@ -410,21 +410,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Description ")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> Description {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Description "]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Description "]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Application File")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ApplicationFile {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Application File"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Application File"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Palette Command")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> PaletteCommand {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Palette Command"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Palette Command"]));
                 }
             }
 
@@ -435,14 +435,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Path Button[1]")]
             public global::Microsoft.Dexterity.Bridge.PushButton PathButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Path Button[1]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Path Button[1]"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Path Button[2]")]
             public global::Microsoft.Dexterity.Bridge.PushButton PathButton2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Path Button[2]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Path Button[2]"]));
                 }
             }
 
@@ -453,14 +453,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Item Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Item Number"]));
                 }
             }
 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Revision Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemRevisionNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Item Revision Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Engineering_Docs"].Windows["Engineering Documents"].ScrollingWindows["DocScroll"].Fields["Item Revision Number"]));
                 }
             }
         }
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_Engineering_Docs"].Procedures["OPEN"];
+                    return root.Dictionary.Forms["HMS_Engineering_Docs"].Procedures["OPEN"];
                 }
             }
 

@@ -42,10 +42,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Exception_Users"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Exception_Users"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Exception_Users"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Exception_Users"];
                     }
                 }
                 return this.wrappedTable;

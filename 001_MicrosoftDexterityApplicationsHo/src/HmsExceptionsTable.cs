@@ -39,11 +39,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((formName == null))
                     {
-                        wrappedTable = this.root.Dictionary.Tables["HMS_Exceptions"];
+                        wrappedTable = root.Dictionary.Tables["HMS_Exceptions"];
                     }
                     else
                     {
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["HMS_Exceptions"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["HMS_Exceptions"];
                     }
                 }
                 return wrappedTable;

@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -54,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The cast picks the name indexer of BaseNamedCollection, so the entry is found by
                 // the form's dictionary name. That name must stay the same as the one passed to
                 // the base constructor.
-                Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms.Remove(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms)) ["HMS_Fill_Batch_Maint"]);
+                root.Dictionary.Forms.Remove(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms)) ["HMS_Fill_Batch_Maint"]);
                 this.Disposed_ = true;
                 // Clearing the static field makes Instance build a fresh proxy next time instead
                 // of returning this disposed one.
@@ -107,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// entry named "HMS_Fill_Batch_Maint", which must exist when Instance is first read.
         /// </summary>
         protected HmsFillBatchMaintForm() : 
-                base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"]) {
+                base(root.Dictionary.Forms["HMS_Fill_Batch_Maint"]) {
         }
 
         /// <summary>
@@ -177,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// name.
             /// </summary>
             protected internal FillBatchMaintenanceWindow() : 
-                    base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"]) {
+                    base(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"]) {
             }
             
             /// <summary>
@@ -205,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Each field property looks the field up by name on every read and casts it to
                     // the typed bridge class. If a name or type does not match the dictionary, the
                     // failure shows up on the first read, not when the proxy is created.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Batch Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Batch Number"]));
                 }
             }
             
@@ -216,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch Comment")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BatchComment {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Batch Comment"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Batch Comment"]));
                 }
             }
             
@@ -227,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Requested Ship Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> RequestedShipDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Requested Ship Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Requested Ship Date"]));
                 }
             }
             
@@ -238,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL Posting Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> GlPostingDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["GL Posting Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["GL Posting Date"]));
                 }
             }
             
@@ -249,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> RoutingId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Routing ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Routing ID"]));
                 }
             }
             
@@ -262,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The selection is exposed as a short, the list's item index. What each index
                     // means is defined in the dictionary, not here.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["HZ_TimeByBatchOrWO"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["HZ_TimeByBatchOrWO"]));
                 }
             }
             
@@ -273,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Exit Button HZ"]));
                 }
             }
             
@@ -284,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Button")]
             public Microsoft.Dexterity.Bridge.PushButton SaveButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Save Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Save Button"]));
                 }
             }
             
@@ -295,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Calculate Button")]
             public Microsoft.Dexterity.Bridge.PushButton CalculateButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Calculate Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Calculate Button"]));
                 }
             }
             
@@ -306,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Post Button")]
             public Microsoft.Dexterity.Bridge.PushButton PostButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Post Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Post Button"]));
                 }
             }
             
@@ -317,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Defaults Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalDefaultsButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Defaults Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Defaults Button"]));
                 }
             }
             
@@ -328,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Clear Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Clear Button"]));
                 }
             }
             
@@ -339,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Delete Button")]
             public Microsoft.Dexterity.Bridge.PushButton DeleteButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Delete Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Delete Button"]));
                 }
             }
             
@@ -350,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Complete Batch Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalCompleteBatchButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Complete Batch Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Complete Batch Button"]));
                 }
             }
             
@@ -361,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -372,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print Button")]
             public Microsoft.Dexterity.Bridge.PushButton PrintButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Print Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Print Button"]));
                 }
             }
             
@@ -385,7 +386,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Go To is a single-select list, not a push button, so callers read or set its
                     // short index rather than clicking it.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Go To Button"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Go To Button"]));
                 }
             }
             
@@ -396,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -407,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -418,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["WindowHelp"]));
                 }
             }
             
@@ -432,7 +433,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Returns a new NoteObjectCompositeWithFullEvents wrapper on every read around
                     // the same composite field. Two reads therefore give different wrapper
                     // objects; keep one reference when attaching and detaching handlers.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["NoteObject"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["NoteObject"])));
                 }
             }
             
@@ -443,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -454,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Absent Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -467,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The shrink and expand switches are single-select lists that sit beside the
                     // matching push buttons further below.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Scroll Shrink Switch"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Scroll Shrink Switch"]));
                 }
             }
             
@@ -478,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Expand Switch")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollExpandSwitch {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Scroll Expand Switch"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Scroll Expand Switch"]));
                 }
             }
             
@@ -489,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Shrink Button")]
             public Microsoft.Dexterity.Bridge.PushButton ScrollShrinkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Scroll Shrink Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Scroll Shrink Button"]));
                 }
             }
             
@@ -500,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Expand Button")]
             public Microsoft.Dexterity.Bridge.PushButton ScrollExpandButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Scroll Expand Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Scroll Expand Button"]));
                 }
             }
             
@@ -511,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Save Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Save Record"]));
                 }
             }
             
@@ -522,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Display Existing Record"]));
                 }
             }
             
@@ -533,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Handle Changes")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HandleChanges {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Handle Changes"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Handle Changes"]));
                 }
             }
             
@@ -544,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 3"]));
                 }
             }
             
@@ -555,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 4"]));
                 }
             }
             
@@ -566,7 +567,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 5")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 5"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 5"]));
                 }
             }
             
@@ -577,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use WIP")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> UseWip {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use WIP"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use WIP"]));
                 }
             }
             
@@ -588,7 +589,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use SFC")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> UseSfc {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use SFC"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use SFC"]));
                 }
             }
             
@@ -599,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use Router")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> UseRouter {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use Router"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use Router"]));
                 }
             }
             
@@ -610,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Serial/Lot")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SerialLot {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Serial/Lot"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Serial/Lot"]));
                 }
             }
             
@@ -621,7 +622,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("ECO Check")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> EcoCheck {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["ECO Check"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["ECO Check"]));
                 }
             }
             
@@ -632,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("MRP In Use")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> MrpInUse {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["MRP In Use"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["MRP In Use"]));
                 }
             }
             
@@ -645,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // "Zoom Buttons[1]" through "[5]" are separate elements of one array field.
                     // Each is exposed under its own indexed name.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[1]"]));
                 }
             }
             
@@ -656,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[2]"]));
                 }
             }
             
@@ -666,7 +667,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use_JC")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> UseJc {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use_JC"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use_JC"]));
                 }
             }
             
@@ -678,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalWOsEdited {
                 get {
                     // Held as a string field even though its name refers to edited work orders.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) WOs Edited"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) WOs Edited"]));
                 }
             }
             
@@ -689,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Button")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Button"]));
                 }
             }
             
@@ -701,7 +702,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> DummyRecordNoteShowHide {
                 get {
                     // A short field, not a bool, although its name suggests show or hide.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Dummy Record Note Show Hide"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Dummy Record Note Show Hide"]));
                 }
             }
             
@@ -712,7 +713,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Window Area")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonWindowArea {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Present Button - Window Area"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
@@ -723,7 +724,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Window Area")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonWindowArea {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Absent Button - Window Area"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
@@ -734,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> NoteIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Note Index"]));
                 }
             }
             
@@ -745,7 +746,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Changed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalChanged {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Changed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Changed"]));
                 }
             }
             
@@ -756,7 +757,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Display WO")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDisplayWo {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Display WO"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Display WO"]));
                 }
             }
             
@@ -767,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Save WO")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalSaveWo {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Save WO"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Save WO"]));
                 }
             }
             
@@ -778,7 +779,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) WO Note")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalWoNote {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) WO Note"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) WO Note"]));
                 }
             }
             
@@ -789,7 +790,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Print Purchase Rcpts Rpt CB")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalPrintPurchaseRcptsRptCb {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Print Purchase Rcpts Rpt CB"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Print Purchase Rcpts Rpt CB"]));
                 }
             }
             
@@ -800,7 +801,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Number Of TRX")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> NumberOfTrx {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Number Of TRX"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Number Of TRX"]));
                 }
             }
             
@@ -811,7 +812,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) New Batch")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalNewBatch {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) New Batch"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) New Batch"]));
                 }
             }
             
@@ -822,7 +823,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 6")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 6"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 6"]));
                 }
             }
             
@@ -833,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print Button N")]
             public Microsoft.Dexterity.Bridge.PushButton PrintButtonN {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Print Button N"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Print Button N"]));
                 }
             }
             
@@ -844,7 +845,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[3]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[3]"]));
                 }
             }
             
@@ -855,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) New WO")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalNewWo {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) New WO"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) New WO"]));
                 }
             }
             
@@ -865,7 +866,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sort By")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Sort By"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Sort By"]));
                 }
             }
             
@@ -876,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[4]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[4]"]));
                 }
             }
             
@@ -887,7 +888,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("TALTETRA_Zoom_Item_Inquiry")]
             public Microsoft.Dexterity.Bridge.PushButton TaltetraZoomItemInquiry {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["TALTETRA_Zoom_Item_Inquiry"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["TALTETRA_Zoom_Item_Inquiry"]));
                 }
             }
             
@@ -898,7 +899,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("BOM Maint Button")]
             public Microsoft.Dexterity.Bridge.PushButton BomMaintButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["BOM Maint Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["BOM Maint Button"]));
                 }
             }
             
@@ -909,7 +910,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[5]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Zoom Buttons[5]"]));
                 }
             }
             
@@ -920,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 7")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 7"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 7"]));
                 }
             }
             
@@ -933,7 +934,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // This header Routing Seq Number is a short. The grid's Sequence Number is an
                     // int, so the two are not interchangeable without a conversion.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Routing Seq Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Routing Seq Number"]));
                 }
             }
             
@@ -944,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Add Subassemblies Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalAddSubassembliesButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Add Subassemblies Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["(L) Add Subassemblies Button"]));
                 }
             }
             
@@ -955,7 +956,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 8")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton8 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 8"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Lookup Button 8"]));
                 }
             }
             
@@ -968,7 +969,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Last of the header fields. The grid fields, including ones with the same
                     // names, are reached through BatchScroll.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use_EnhSL"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].Fields["Use_EnhSL"]));
                 }
             }
         }
@@ -994,7 +995,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Looked up on every call, so adding and removing handlers each go to whatever
                 // object the dictionary returns at that moment.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"]));
+                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"]));
                 }
             }
             
@@ -1137,7 +1138,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // window. That is why names shared with the header, such as Routing ID,
                     // Requested Ship Date, Note Index and the lookup buttons, reach different
                     // fields.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Item Number"]));
                 }
             }
             
@@ -1148,7 +1149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("U Of M")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> UOfM {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["U Of M"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["U Of M"]));
                 }
             }
             
@@ -1159,7 +1160,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Revision Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemRevisionNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Item Revision Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Item Revision Number"]));
                 }
             }
             
@@ -1170,7 +1171,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Factory_HMS")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> FactoryHms {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Factory_HMS"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Factory_HMS"]));
                 }
             }
             
@@ -1184,7 +1185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The grid keeps several quantities side by side: batch, work order, local,
                     // old, last and posted. Each is a separate decimal field, and this proxy does
                     // no arithmetic between them.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["WO_Batch_Qty"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["WO_Batch_Qty"]));
                 }
             }
             
@@ -1195,7 +1196,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Order Qty")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> WorkOrderQty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Work Order Qty"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Work Order Qty"]));
                 }
             }
             
@@ -1206,7 +1207,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) WO Qty")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalWoQty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) WO Qty"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) WO Qty"]));
                 }
             }
             
@@ -1217,7 +1218,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty to Post/Complete")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyToPostComplete {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Qty to Post/Complete"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Qty to Post/Complete"]));
                 }
             }
             
@@ -1228,7 +1229,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Qty To Post")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalQtyToPost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Qty To Post"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Qty To Post"]));
                 }
             }
             
@@ -1239,7 +1240,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Scrapped")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyScrapped {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["QTY Scrapped"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["QTY Scrapped"]));
                 }
             }
             
@@ -1250,7 +1251,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Qty Left")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalQtyLeft {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Qty Left"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Qty Left"]));
                 }
             }
             
@@ -1261,7 +1262,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Qty Scrapped")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalQtyScrapped {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Qty Scrapped"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Qty Scrapped"]));
                 }
             }
             
@@ -1272,7 +1273,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Production Status")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ProductionStatus {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Production Status"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Production Status"]));
                 }
             }
             
@@ -1283,7 +1284,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Post As Complete")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> PostAsComplete {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Post As Complete"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Post As Complete"]));
                 }
             }
             
@@ -1295,7 +1296,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> HzBatchStatus {
                 get {
                     // The batch status is exposed as a short list index.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["HZ_Batch_Status"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["HZ_Batch_Status"]));
                 }
             }
             
@@ -1306,7 +1307,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sequence Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> SequenceNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Sequence Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Sequence Number"]));
                 }
             }
             
@@ -1317,7 +1318,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Item Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Item Description"]));
                 }
             }
             
@@ -1329,7 +1330,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> RoutingId {
                 get {
                     // The grid's Routing ID, separate from the header field of the same name.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Routing ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Routing ID"]));
                 }
             }
             
@@ -1340,7 +1341,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Requested Ship Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> RequestedShipDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Requested Ship Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Requested Ship Date"]));
                 }
             }
             
@@ -1351,7 +1352,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Date Done")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> DateDone {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Date Done"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Date Done"]));
                 }
             }
             
@@ -1362,7 +1363,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Document Number"]));
                 }
             }
             
@@ -1373,7 +1374,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Marked To Post")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> MarkedToPost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Marked To Post"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Marked To Post"]));
                 }
             }
             
@@ -1384,7 +1385,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV IV Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> IvIvIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["IV IV Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["IV IV Index"]));
                 }
             }
             
@@ -1395,7 +1396,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV IV Offset Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> IvIvOffsetIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["IV IV Offset Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["IV IV Offset Index"]));
                 }
             }
             
@@ -1406,7 +1407,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV Scrapped Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> IvScrappedIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["IV Scrapped Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["IV Scrapped Index"]));
                 }
             }
             
@@ -1417,7 +1418,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty Posted")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyPosted {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Qty Posted"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Qty Posted"]));
                 }
             }
             
@@ -1428,7 +1429,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Prdctn Cpnts")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalPrdctnCpnts {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Prdctn Cpnts"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Prdctn Cpnts"]));
                 }
             }
             
@@ -1439,7 +1440,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Old Qty To Post")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalOldQtyToPost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Old Qty To Post"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Old Qty To Post"]));
                 }
             }
             
@@ -1451,7 +1452,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalExecuteQtyChanges {
                 get {
                     // A short field, not a bool, despite its action-like name.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Execute Qty Changes"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Execute Qty Changes"]));
                 }
             }
             
@@ -1462,7 +1463,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Recalculate Button")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRecalculateButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Recalculate Button"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Recalculate Button"]));
                 }
             }
             
@@ -1474,7 +1475,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesQtys {
                 get {
                     // Decimal-place settings are exposed as list indexes, not as digit counts.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Decimal Places QTYS"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Decimal Places QTYS"]));
                 }
             }
             
@@ -1485,7 +1486,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places Currency")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesCurrency {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Decimal Places Currency"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Decimal Places Currency"]));
                 }
             }
             
@@ -1496,7 +1497,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Recalc Dates")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRecalcDates {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Recalc Dates"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Recalc Dates"]));
                 }
             }
             
@@ -1507,7 +1508,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Old WO Qty")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalOldWoQty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Old WO Qty"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Old WO Qty"]));
                 }
             }
             
@@ -1518,7 +1519,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) WO Qty Changed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalWoQtyChanged {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) WO Qty Changed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) WO Qty Changed"]));
                 }
             }
             
@@ -1529,7 +1530,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 3"]));
                 }
             }
             
@@ -1540,7 +1541,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 4"]));
                 }
             }
             
@@ -1551,7 +1552,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 5")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 5"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 5"]));
                 }
             }
             
@@ -1562,7 +1563,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -1573,7 +1574,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) No Ask")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalNoAsk {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) No Ask"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) No Ask"]));
                 }
             }
             
@@ -1584,7 +1585,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Retain Doc#")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRetainDoc {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Retain Doc#"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Retain Doc#"]));
                 }
             }
             
@@ -1595,7 +1596,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Update Issue Qty")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalUpdateIssueQty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Update Issue Qty"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Update Issue Qty"]));
                 }
             }
             
@@ -1606,7 +1607,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Update Scrap")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalUpdateScrap {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Update Scrap"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Update Scrap"]));
                 }
             }
             
@@ -1617,7 +1618,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Use BOM Attrition Percent")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalUseBomAttritionPercent {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Use BOM Attrition Percent"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Use BOM Attrition Percent"]));
                 }
             }
             
@@ -1628,7 +1629,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Reset Actual Qtys")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ResetActualQtys {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Reset Actual Qtys"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Reset Actual Qtys"]));
                 }
             }
             
@@ -1639,7 +1640,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Reset Max to Issue")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalResetMaxToIssue {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Reset Max to Issue"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Reset Max to Issue"]));
                 }
             }
             
@@ -1650,7 +1651,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Old IABPP")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalOldIabpp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Old IABPP"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Old IABPP"]));
                 }
             }
             
@@ -1661,7 +1662,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> NoteIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Note Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Note Index"]));
                 }
             }
             
@@ -1672,7 +1673,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Sequence Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> DocumentSequenceNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Document Sequence Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Document Sequence Number"]));
                 }
             }
             
@@ -1683,7 +1684,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 6")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 6"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 6"]));
                 }
             }
             
@@ -1694,7 +1695,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Last Qty To Post")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalLastQtyToPost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Last Qty To Post"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Last Qty To Post"]));
                 }
             }
             
@@ -1705,7 +1706,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Last WO Qty")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalLastWoQty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Last WO Qty"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Last WO Qty"]));
                 }
             }
             
@@ -1716,7 +1717,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Last Qty Scrapped")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalLastQtyScrapped {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Last Qty Scrapped"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) Last Qty Scrapped"]));
                 }
             }
             
@@ -1727,7 +1728,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 7")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 7"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["Lookup Button 7"]));
                 }
             }
             
@@ -1738,7 +1739,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) From Factory")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalFromFactory {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) From Factory"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Fill Batch Maintenance"].ScrollingWindows["BatchScroll"].Fields["(L) From Factory"]));
                 }
             }
         }
@@ -1754,7 +1755,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// from Fill Batch Maintenance and has no grid.
             /// </summary>
             protected internal AddSubassembliesWindow() : 
-                    base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"]) {
+                    base(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"]) {
             }
             
             /// <summary>
@@ -1764,7 +1765,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Finished_Item")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemFinishedItem {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Item Finished_Item"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Item Finished_Item"]));
                 }
             }
             
@@ -1774,7 +1775,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> Qty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["QTY"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["QTY"]));
                 }
             }
             
@@ -1785,7 +1786,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Exit Button HZ"]));
                 }
             }
             
@@ -1796,7 +1797,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Process Button P")]
             public Microsoft.Dexterity.Bridge.PushButton ProcessButtonP {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Process Button P"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Process Button P"]));
                 }
             }
             
@@ -1807,7 +1808,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Order Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> WorkOrderNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Work Order Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Work Order Number"]));
                 }
             }
             
@@ -1817,7 +1818,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["WindowHelp"]));
                 }
             }
             
@@ -1830,7 +1831,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The property name is formed from the dictionary name "1099 Address 1", with
                     // a prefix because a C# identifier cannot start with a digit.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["1099 Address 1"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["1099 Address 1"]));
                 }
             }
             
@@ -1841,7 +1842,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Zoom Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Zoom Buttons[1]"]));
                 }
             }
             
@@ -1852,7 +1853,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Calculate New WOs")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalCalculateNewWOs {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Calculate New WOs"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Calculate New WOs"]));
                 }
             }
             
@@ -1862,7 +1863,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Build Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> BuildDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Build Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Build Date"]));
                 }
             }
             
@@ -1872,7 +1873,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Job Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> JobNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Job Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Job Number"]));
                 }
             }
             
@@ -1883,7 +1884,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Item Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Item Description"]));
                 }
             }
             
@@ -1894,7 +1895,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Select WOs button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalSelectWOsButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Select WOs button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Select WOs button"]));
                 }
             }
             
@@ -1905,7 +1906,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places QTYS")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesQtys {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Decimal Places QTYS"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["Decimal Places QTYS"]));
                 }
             }
             
@@ -1918,7 +1919,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The property keeps the dictionary spelling "Calulate" so that the name
                     // lookup matches.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Calulate CWO Tree"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Calulate CWO Tree"]));
                 }
             }
             
@@ -1928,7 +1929,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Go To WO")]
             public Microsoft.Dexterity.Bridge.PushButton LocalGoToWo {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Go To WO"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Go To WO"]));
                 }
             }
             
@@ -1939,7 +1940,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Display WO")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDisplayWo {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Display WO"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Display WO"]));
                 }
             }
             
@@ -1950,7 +1951,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Combine SAs")]
             public Microsoft.Dexterity.Bridge.PushButton LocalCombineSAs {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Combine SAs"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Combine SAs"]));
                 }
             }
             
@@ -1961,7 +1962,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Tree Displayed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalTreeDisplayed {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Tree Displayed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Fill_Batch_Maint"].Windows["Add Subassemblies"].Fields["(L) Tree Displayed"]));
                 }
             }
         }

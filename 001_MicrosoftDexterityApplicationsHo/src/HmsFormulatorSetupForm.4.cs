@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 tempArgs[7] = PrimitiveToArgument(SpecificBoM);
                 tempArgs[8] = PrimitiveToArgument(GramUofM);
                 tempArgs[9] = PrimitiveToArgument(CcUofM);
-                this.WrappedScript.Invoke(tempArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(tempArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // When the field is not anchored, the script's result exists only in the argument
                 // slot, so it is copied back here before being returned.
                 if ((_done.IsAnchored == false))
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 tempArgs[7] = PrimitiveToArgument(SpecificBoM);
                 tempArgs[8] = PrimitiveToArgument(GramUofM);
                 tempArgs[9] = PrimitiveToArgument(CcUofM);
-                this.WrappedScript.Invoke(tempArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(tempArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // When the field is not anchored, the result is copied back from slot 0 as in the
                 // formula import.
                 if ((_done.IsAnchored == false))

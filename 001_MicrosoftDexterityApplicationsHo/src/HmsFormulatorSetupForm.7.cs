@@ -6,6 +6,7 @@ using System.Runtime;
 using System.Windows.Forms;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
     /// This type is generated from a form named HMS_Formulator_Setup in the dictionary Horizons Manufacturing Suite.

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // The table goes in as a reference to the caller's buffer rather than as a primitive
             // value. That lets the script work against the same setup record the caller holds.
             args[7] = HmsFormulatorSetup.ToArgument();
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // When result is anchored the copy from slot 0 is skipped. The method then returns
             // whatever the field holds after the script has run.
             if ((result.IsAnchored == false))
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] = HmsFormulatorSetup.ToArgument();
             args[3] = PrimitiveToArgument(DoNotCreateUofMSched);
             args[4] = PrimitiveToArgument(AddNewOnly);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Slot 0 is copied back into result only when the field is not anchored.
             if ((result.IsAnchored == false))
             {
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[4] = PrimitiveToArgument(GramUofM);
             args[5] = PrimitiveToArgument(CcUofM);
             args[6] = PrimitiveToArgument(SpecificBoM);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // When result is anchored, the value in slot 0 is not copied back.
             if ((result.IsAnchored == false))
             {
@@ -784,7 +784,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[0] = PrimitiveToArgument(result);
             args[1] = HmsFormulatorSetup.ToArgument();
             args[2] = PrimitiveToArgument(AddNewOnly);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Only an unanchored result is refreshed from slot 0.
             if ((result.IsAnchored == false))
             {
@@ -959,7 +959,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[0] = PrimitiveToArgument(result);
             args[1] = HmsFormulatorSetup.ToArgument();
             args[2] = PrimitiveToArgument(AddNewOnly);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // When result is anchored, the value in slot 0 is not copied back.
             if ((result.IsAnchored == false))
             {

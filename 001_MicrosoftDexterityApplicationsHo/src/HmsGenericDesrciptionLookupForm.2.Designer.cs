@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Application;
     
     public partial class HmsGenericDesrciptionLookupForm : FormProxy, IDisposable {
         

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Application;
 
     /// <summary>
     /// FormCollection encapsulating the HMS_GenericDesrciption_Lookup form.

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.ComponentModel;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     /// <summary>
     /// Provides access to the HMS_GL_Edit form defined in the Horizons Manufacturing Suite .DIC
@@ -31,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			
 			if (!this.Disposed_) 
 			{
-				Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_GL_Edit"]);
 				this.Disposed_ = true;
 				instance = null;
 			}
@@ -67,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         private FormCommands commands = new FormCommands();
         
         protected HmsGlEditForm() : 
-                base(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"])
+                base(root.Dictionary.Forms["HMS_GL_Edit"])
         {
         }
         
@@ -108,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             private GlScrollScrollingWindow _GlScroll;
 
             protected internal GlTrxWindow() : 
-                    base(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"])
+                    base(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"])
             {
             }
 
@@ -130,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Open Year"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Open Year"]));
                 }
             }
             
@@ -139,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["TRX Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["TRX Date"]));
                 }
             }
             
@@ -148,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Date Done"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Date Done"]));
                 }
             }
             
@@ -157,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Account Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Account Index"]));
                 }
             }
             
@@ -166,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Account Number"]));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Account Number"]));
                 }
             }
             
@@ -175,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -184,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Exit Button HZ"]));
                 }
             }
             
@@ -193,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -202,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Account Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Account Description"]));
                 }
             }
             
@@ -211,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Date Issued"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["Date Issued"]));
                 }
             }
             
@@ -220,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["(L) Dispaly From Current"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].Fields["(L) Dispaly From Current"]));
                 }
             }
         }
@@ -236,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"];
+                    return root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"];
                 }
             }
 
@@ -401,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Account Number"]));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Account Number"]));
                 }
             }
             
@@ -410,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Credit Amount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Credit Amount"]));
                 }
             }
             
@@ -419,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Debit Amount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Debit Amount"]));
                 }
             }
             
@@ -428,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Description"]));
                 }
             }
             
@@ -437,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Journal Entry"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Journal Entry"]));
                 }
             }
             
@@ -446,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Credit Amount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Credit Amount"]));
                 }
             }
             
@@ -455,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Debit Amount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Debit Amount"]));
                 }
             }
             
@@ -464,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Document Number"]));
                 }
             }
             
@@ -473,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Reference"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Reference"]));
                 }
             }
             
@@ -482,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Master ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Master ID"]));
                 }
             }
             
@@ -491,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Control Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Control Number"]));
                 }
             }
             
@@ -500,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Source"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Originating Source"]));
                 }
             }
             
@@ -509,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Recurring TRX Sequence"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Recurring TRX Sequence"]));
                 }
             }
             
@@ -518,7 +519,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Period ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Period ID"]));
                 }
             }
             
@@ -527,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["TRX Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["TRX Date"]));
                 }
             }
             
@@ -536,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Open Year"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Open Year"]));
                 }
             }
             
@@ -545,7 +546,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Account Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Account Index"]));
                 }
             }
             
@@ -554,7 +555,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Applications.DynamicsDictionary.DynamicsGlobals.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Sequence Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_GL_Edit"].Windows["GL_Trx"].ScrollingWindows["GL_Scroll"].Fields["Sequence Number"]));
                 }
             }
         }

@@ -57,12 +57,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // reuses that reference, even if the form closes or the dictionary changes.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_GL_Summary_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_GL_Summary_TEMP"];
                     }
                     else {
                         // A wrong or unloaded form name only fails here, on the first field
                         // access, not when the proxy is constructed.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_GL_Summary_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_GL_Summary_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>

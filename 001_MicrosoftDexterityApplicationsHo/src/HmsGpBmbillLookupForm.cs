@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	[OriginalNameAttribute("HMS_GP_bmbill_Lookup")]

@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -743,7 +743,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -759,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -887,7 +887,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -903,7 +903,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1060,7 +1060,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1076,7 +1076,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1239,7 +1239,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1255,7 +1255,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1528,7 +1528,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1544,7 +1544,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1749,7 +1749,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1765,7 +1765,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -1926,7 +1926,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -1942,7 +1942,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -2158,7 +2158,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalBefore);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -2174,7 +2174,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					this.AddEventHandler(value, AttachType.OriginalAfter);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System.CodeDom.Compiler;
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     public partial class HmsGpItemMaintenanceForm : FormProxy, System.IDisposable {
@@ -1010,13 +1011,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public partial class SetDecCurrProcedure : ProcedureBase {
             
-			/// <summary>
-			/// Declared here; the procedure's members are defined in the other part of this partial
-			/// class.
-			/// </summary>
-			private static SetDecCurrProcedure instance;
-            private System.Collections.Generic.Dictionary<string, string> userProperties;
-            private string documentation;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     /// Wraps the form's SetDecCurr procedure so add-in code can call it or hook handlers around it;
     /// all three arguments are passed in only, so nothing is copied back after the call.
     /// </summary>
-    public class SetDecCurrProcedure : ProcedureBase
+    public partial class SetDecCurrProcedure : ProcedureBase
     {
       /// <summary>
       /// Single shared wrapper per procedure; the lazy getter below has no locking, so two threads

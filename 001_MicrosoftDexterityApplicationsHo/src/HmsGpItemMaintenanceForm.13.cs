@@ -2,6 +2,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -76,13 +77,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Before-handlers run ahead of the script and can change the result through the
                 // event arguments.
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
                 // After-handlers run once the script has finished and see the result it produced.
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -239,12 +240,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -375,12 +376,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -505,12 +506,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -631,12 +632,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -760,12 +761,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)
@@ -909,12 +910,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             #region Event management ( InvokeBeforeOriginal, InvokeAfterOriginal )
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler)

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     public partial class HmsGpItemMaintenanceForm : FormProxy, IDisposable {
         public partial class IsNewItemFunction : FunctionBase
         {
-            protected override Script WrappedScript { get {return root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Functions["IsNewItem"];}}
             // Method to invoke the script and return data back to the caller
             public bool Invoke(FieldReadOnly<string> ISItemId)
             {
@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     PrimitiveToArgument(scriptResult),
                     PrimitiveToArgument(ISItemId)
                  };
-                var returnValue = WrappedScript.Invoke(scriptArgs);
+                WrappedScript.Invoke(scriptArgs);
                 // An anchored field is already bound to live script storage and gets its value
                 // that way. Only an unanchored field is copied back from the first argument after
                 // the call.
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 // Handlers added here run before the Dexterity function body. Any change they make
                 // to result can be overwritten when the function itself runs.
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 // Handlers added here run after the function body. Setting result here decides
                 // what the caller finally gets.
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 Argument[] scriptArgs = new Argument[] {
                     PrimitiveToArgument(scriptResult)
                  };
-                var returnValue = WrappedScript.Invoke(scriptArgs);
+                WrappedScript.Invoke(scriptArgs);
                 // This uses the same anchored rule as IsNewItem. The copy-back happens only when
                 // the field is not bound to script storage.
                 if(!scriptResult.IsAnchored)
@@ -212,13 +212,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
             public event InvokeEventHandler InvokeBeforeOriginal
             {
-                add { AddEventHandler(value, AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
             public event InvokeEventHandler InvokeAfterOriginal
             {
-                add { AddEventHandler(value, AttachType.AfterOriginal); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     PrimitiveToArgument(scriptResult),
                     Table.ToArgument(CoINetAddrs)
                  };
-                var returnValue = WrappedScript.Invoke(scriptArgs);
+                WrappedScript.Invoke(scriptArgs);
                 // The result is copied back only for an unanchored field.
                 if(!scriptResult.IsAnchored)
                     scriptResult.Value = (bool)scriptArgs[0].Value;

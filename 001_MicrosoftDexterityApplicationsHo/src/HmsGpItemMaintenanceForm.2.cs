@@ -14,14 +14,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) PBAccounts")]
             public Microsoft.Dexterity.Bridge.PushButton LocalPbAccounts {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) PBAccounts"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) PBAccounts"]);
                 }
             }
             
             [OriginalNameAttribute("(L) PBHistory")]
             public Microsoft.Dexterity.Bridge.PushButton LocalPbHistory {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) PBHistory"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) PBHistory"]);
                 }
             }
             
@@ -32,14 +32,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) SavePrice")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalSavePrice {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) SavePrice"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) SavePrice"]);
                 }
             }
             
             [OriginalNameAttribute("(L) Lot Type Profile Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalLotTypeProfileButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) Lot Type Profile Button"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) Lot Type Profile Button"]);
                 }
             }
             
@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) MultiplePricingLabel")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalMultiplePricingLabel {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) MultiplePricingLabel"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) MultiplePricingLabel"]);
                 }
             }
             
@@ -61,21 +61,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("U Of M")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> UOfM {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["U Of M"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["U Of M"]);
                 }
             }
             
             [OriginalNameAttribute("(L) TrackingOptionZoomLabel")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalTrackingOptionZoomLabel {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) TrackingOptionZoomLabel"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) TrackingOptionZoomLabel"]);
                 }
             }
             
             [OriginalNameAttribute("(L) TrackingOptionZoomButton")]
             public Microsoft.Dexterity.Bridge.PushButton LocalTrackingOptionZoomButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) TrackingOptionZoomButton"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) TrackingOptionZoomButton"]);
                 }
             }
             
@@ -86,14 +86,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) DefaultValuationMethod")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> LocalDefaultValuationMethod {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) DefaultValuationMethod"]);
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) DefaultValuationMethod"]);
                 }
             }
             
             [OriginalNameAttribute("(L) SBMItemType")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> LocalSbmItemType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) SBMItemType"]);
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) SBMItemType"]);
                 }
             }
             
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) OldItemType")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> LocalOldItemType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) OldItemType"]);
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) OldItemType"]);
                 }
             }
             
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) DeleteAssemblyForItemTypeChg")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDeleteAssemblyForItemTypeChg {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) DeleteAssemblyForItemTypeChg"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) DeleteAssemblyForItemTypeChg"]);
                 }
             }
             
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Zoom Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Zoom Buttons[2]"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Zoom Buttons[2]"]);
                 }
             }
             
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Zoom Buttons[4]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Zoom Buttons[4]"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Zoom Buttons[4]"]);
                 }
             }
             
@@ -148,21 +148,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("INet Prompts[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> INetPrompts2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["INet Prompts[2]"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["INet Prompts[2]"]);
                 }
             }
             
             [OriginalNameAttribute("INet2")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> INet2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["INet2"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["INet2"]);
                 }
             }
             
             [OriginalNameAttribute("INet7")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> INet7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["INet7"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["INet7"]);
                 }
             }
             
@@ -172,14 +172,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("INet Prompts[7]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> INetPrompts7 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["INet Prompts[7]"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["INet Prompts[7]"]);
                 }
             }
             
             [OriginalNameAttribute("Path Button[1]")]
             public Microsoft.Dexterity.Bridge.PushButton PathButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Path Button[1]"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Path Button[1]"]);
                 }
             }
             
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The cast to CompositeField must succeed before the wrapper is built, so this
                     // field has to be a composite in the dictionary, not a plain string or number.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.PdStateCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) INetAddrs"]);
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.PdStateCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) INetAddrs"]);
                 }
             }
             
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("DocumentsAttached[1]")]
             public Microsoft.Dexterity.Bridge.PushButton DocumentsAttached1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["DocumentsAttached[1]"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["DocumentsAttached[1]"]);
                 }
             }
             
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Show Hide Attachments[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> ShowHideAttachments1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Show Hide Attachments[1]"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Show Hide Attachments[1]"]);
                 }
             }
             
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Open Attachment Management[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> OpenAttachmentManagement1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Open Attachment Management[1]"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Open Attachment Management[1]"]);
                 }
             }
             
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Use Qty Shortage Tolerance")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> UseQtyShortageTolerance {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Use Qty Shortage Tolerance"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Use Qty Shortage Tolerance"]);
                 }
             }
             
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Use Qty Overage Tolerance")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> UseQtyOverageTolerance {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Use Qty Overage Tolerance"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Use Qty Overage Tolerance"]);
                 }
             }
             
@@ -258,14 +258,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Qty Shortage Tolerance Percentage")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> QtyShortageTolerancePercentage {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Qty Shortage Tolerance Percentage"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Qty Shortage Tolerance Percentage"]);
                 }
             }
             
             [OriginalNameAttribute("Qty Overage Tolerance Percentage")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> QtyOverageTolerancePercentage {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Qty Overage Tolerance Percentage"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Qty Overage Tolerance Percentage"]);
                 }
             }
             
@@ -275,14 +275,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Print_BDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> PrintBdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Print_BDL"]);
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Print_BDL"]);
                 }
             }
             
             [OriginalNameAttribute("BOM Maint Button")]
             public Microsoft.Dexterity.Bridge.PushButton BomMaintButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["BOM Maint Button"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["BOM Maint Button"]);
                 }
             }
             
@@ -293,21 +293,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("HMS_Item_Maint_Button")]
             public Microsoft.Dexterity.Bridge.PushButton HmsItemMaintButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["HMS_Item_Maint_Button"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["HMS_Item_Maint_Button"]);
                 }
             }
             
             [OriginalNameAttribute("TALTETRA_Zoom_Item_Inquiry")]
             public Microsoft.Dexterity.Bridge.PushButton TaltetraZoomItemInquiry {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["TALTETRA_Zoom_Item_Inquiry"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["TALTETRA_Zoom_Item_Inquiry"]);
                 }
             }
             
             [OriginalNameAttribute("Cpnt FG or Sub")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> CpntFgOrSub {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Cpnt FG or Sub"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Cpnt FG or Sub"]);
                 }
             }
             
@@ -318,14 +318,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) Rev Changed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalRevChanged {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) Rev Changed"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) Rev Changed"]);
                 }
             }
             
             [OriginalNameAttribute("(L) ECO Changed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalEcoChanged {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) ECO Changed"]);
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) ECO Changed"]);
                 }
             }
             
@@ -336,21 +336,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) Formulator Go To")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> LocalFormulatorGoTo {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) Formulator Go To"]);
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["(L) Formulator Go To"]);
                 }
             }
             
             [OriginalNameAttribute("DocumentsNotAttached[1]")]
             public Microsoft.Dexterity.Bridge.PushButton DocumentsNotAttached1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["DocumentsNotAttached[1]"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["DocumentsNotAttached[1]"]);
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 9")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton9 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Lookup Button 9"]);
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"]).Windows["IV_Item_Maintenance"].Fields["Lookup Button 9"]);
                 }
             }
         }

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // Each read builds a new wrapper over the composite field, so two reads of
                     // this property give two distinct objects; keep one reference if event
                     // handlers must be attached and later detached from the same instance.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[12]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[12]"])));
                 }
             }
             
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The field is looked up by name through the form and window collections on
                     // every access; a mismatch between this string and the dictionary surfaces
                     // only when the property is read, not when the class is loaded.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[15]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[15]"])));
                 }
             }
             
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The cast to CompositeField assumes the dictionary defines this entry as a
                     // composite; if the field type differs, the cast throws at read time.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[13]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[13]"])));
                 }
             }
             
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Same per-read wrapper construction as the other account number properties;
                     // the window exposes only indexes 12 to 16 of the account number array.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[14]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[14]"])));
                 }
             }
             
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The index in the property name matches the bracketed index in the field
                     // name, here 16, so the property and the dictionary entry stay paired by that
                     // number.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[16]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Account Number Array[16]"])));
                 }
             }
             
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The push button is returned directly from the field collection with a cast,
                     // without a new wrapper, unlike the account number properties.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["OK Button"]));
                 }
             }
             
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The present and absent note buttons are separate fields; code reacting to
                     // the note button should handle both.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Companion of the note present button; both resolve to the same window,
                     // differing only in the field name.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Note Absent Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The description fields are indexed 1 to 12, a different range from the
                     // account number fields exposed here, so a description index does not imply an
                     // account number property with the same number.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[1]"]));
                 }
             }
             
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Read or set through the generic string field; the cast requires the
                     // dictionary field to hold string data.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[2]"]));
                 }
             }
             
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Same lookup pattern as the other descriptions; only the bracketed index
                     // changes.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[3]"]));
                 }
             }
             
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // A typo in the index inside the string would bind the property to a different
                     // description without any compile error.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[4]"]));
                 }
             }
             
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Each access resolves the field by name anew, so frequent reads in a loop
                     // repeat the dictionary lookups.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[5]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[5]"]));
                 }
             }
             
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same string-typed lookup as the other description properties.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[6]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[6]"]));
                 }
             }
             
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same string-typed lookup as the other description properties.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[7]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[7]"]));
                 }
             }
             
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same string-typed lookup as the other description properties.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[8]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[8]"]));
                 }
             }
             
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same string-typed lookup as the other description properties.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[9]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[9]"]));
                 }
             }
             
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Two-digit indexes follow the same naming as single-digit ones, with no
                     // padding in either the field name or the property name.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[10]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[10]"]));
                 }
             }
             
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same string-typed lookup as the other description properties.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[11]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[11]"]));
                 }
             }
             
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Highest description index exposed on this window.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[12]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["(L) Account Description[12]"]));
                 }
             }
             
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Typed as a short field, unlike the string descriptions; the cast fails if
                     // the dictionary stores it as another type.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Dummy Note Show Hide"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The lookup buttons are numbered 1 to 13 with a plain suffix, not a bracketed
                     // array index, so their field names follow a different pattern from the
                     // descriptions and profile buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 3"]));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 4"]));
                 }
             }
             
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 5"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 5"]));
                 }
             }
             
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 6"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 6"]));
                 }
             }
             
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 7"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 7"]));
                 }
             }
             
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 8"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 8"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 9"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 9"]));
                 }
             }
             
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 10"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 10"]));
                 }
             }
             
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 11"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 11"]));
                 }
             }
             
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same push button lookup as the other lookup buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 12"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 12"]));
                 }
             }
             
@@ -371,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Highest lookup button number exposed; there are thirteen, one more than the
                     // twelve descriptions.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 13"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Lookup Button 13"]));
                 }
             }
             
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Profile buttons use bracketed array indexes 1 to 3, unlike the lookup
                     // buttons, so the string must keep the brackets.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Zoom Profile Button[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Zoom Profile Button[1]"]));
                 }
             }
             
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Same bracketed lookup as the first profile button.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Zoom Profile Button[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Zoom Profile Button[2]"]));
                 }
             }
             
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Last profile button exposed on this window.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Zoom Profile Button[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Windows["IV_Item_Accounts"].Fields["Zoom Profile Button[3]"]));
                 }
             }
         }

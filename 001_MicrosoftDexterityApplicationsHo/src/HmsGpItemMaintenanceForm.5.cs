@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.SystemDictionary;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 

@@ -3,6 +3,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -186,35 +186,35 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("Zoom Buttons[1]")]
     public PushButton ZoomButtons1 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Zoom Buttons[1]"]));
+        return ((PushButton)(Window.Fields["Zoom Buttons[1]"]));
       }
     }
     
     [OriginalNameAttribute("CustomLinks Zoom Button[1]")]
     public SingleSelectList<Int16> CustomLinksZoomButton1 {
       get {
-        return ((SingleSelectList<Int16>)(wrappedWindow.Fields["CustomLinks Zoom Button[1]"]));
+        return ((SingleSelectList<Int16>)(Window.Fields["CustomLinks Zoom Button[1]"]));
       }
     }
     
     [OriginalNameAttribute("Zoom Buttons[2]")]
     public PushButton ZoomButtons2 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Zoom Buttons[2]"]));
+        return ((PushButton)(Window.Fields["Zoom Buttons[2]"]));
       }
     }
     
     [OriginalNameAttribute("Zoom Buttons[4]")]
     public PushButton ZoomButtons4 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Zoom Buttons[4]"]));
+        return ((PushButton)(Window.Fields["Zoom Buttons[4]"]));
       }
     }
     
     [OriginalNameAttribute("Zoom Buttons[3]")]
     public PushButton ZoomButtons3 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Zoom Buttons[3]"]));
+        return ((PushButton)(Window.Fields["Zoom Buttons[3]"]));
       }
     }
     
@@ -225,63 +225,63 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("Item Number")]
     public FieldWithEvents<String> ItemNumber {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["Item Number"]));
+        return ((FieldWithEvents<String>)(Window.Fields["Item Number"]));
       }
     }
     
     [OriginalNameAttribute("(L) Display Option")]
     public FieldWithEvents<Int16> LocalDisplayOption {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["(L) Display Option"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["(L) Display Option"]));
       }
     }
     
     [OriginalNameAttribute("Location Code")]
     public FieldWithEvents<String> LocationCode {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["Location Code"]));
+        return ((FieldWithEvents<String>)(Window.Fields["Location Code"]));
       }
     }
     
     [OriginalNameAttribute("Included in Planning")]
     public FieldWithEvents<Boolean> IncludedInPlanning {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["Included in Planning"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["Included in Planning"]));
       }
     }
     
     [OriginalNameAttribute("Buyer ID")]
     public FieldWithEvents<String> BuyerId {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["Buyer ID"]));
+        return ((FieldWithEvents<String>)(Window.Fields["Buyer ID"]));
       }
     }
     
     [OriginalNameAttribute("(L) planner")]
     public FieldWithEvents<String> LocalPlanner {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) planner"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) planner"]));
       }
     }
     
     [OriginalNameAttribute("IncludeMRPMoveIn")]
     public FieldWithEvents<Boolean> IncludeMrpMoveIn {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["IncludeMRPMoveIn"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["IncludeMRPMoveIn"]));
       }
     }
     
     [OriginalNameAttribute("IncludeMRPMoveOut")]
     public FieldWithEvents<Boolean> IncludeMrpMoveOut {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["IncludeMRPMoveOut"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["IncludeMRPMoveOut"]));
       }
     }
     
     [OriginalNameAttribute("IncludeMRPCancel")]
     public FieldWithEvents<Boolean> IncludeMrpCancel {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["IncludeMRPCancel"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["IncludeMRPCancel"]));
       }
     }
     
@@ -292,7 +292,7 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("Order Policy")]
     public SingleSelectList<Int16> OrderPolicy {
       get {
-        return ((SingleSelectList<Int16>)(wrappedWindow.Fields["Order Policy"]));
+        return ((SingleSelectList<Int16>)(Window.Fields["Order Policy"]));
       }
     }
     
@@ -303,21 +303,21 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("Fixed Order Qty")]
     public FieldWithEvents<Decimal> FixedOrderQty {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Fixed Order Qty"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Fixed Order Qty"]));
       }
     }
     
     [OriginalNameAttribute("Order Point Qty")]
     public FieldWithEvents<Decimal> OrderPointQty {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Order Point Qty"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Order Point Qty"]));
       }
     }
     
     [OriginalNameAttribute("Order Up To Level")]
     public FieldWithEvents<Decimal> OrderUpToLevel {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Order Up To Level"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Order Up To Level"]));
       }
     }
     
@@ -327,231 +327,231 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("Number of Days")]
     public FieldWithEvents<Int16> NumberOfDays {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["Number of Days"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["Number of Days"]));
       }
     }
     
     [OriginalNameAttribute("Minimum Order Qty")]
     public FieldWithEvents<Decimal> MinimumOrderQty {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Minimum Order Qty"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Minimum Order Qty"]));
       }
     }
     
     [OriginalNameAttribute("Maximum Order Qty")]
     public FieldWithEvents<Decimal> MaximumOrderQty {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Maximum Order Qty"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Maximum Order Qty"]));
       }
     }
     
     [OriginalNameAttribute("Order Multiple")]
     public FieldWithEvents<Decimal> OrderMultiple {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Order Multiple"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Order Multiple"]));
       }
     }
     
     [OriginalNameAttribute("Replenishment Method")]
     public SingleSelectList<Int16> ReplenishmentMethod {
       get {
-        return ((SingleSelectList<Int16>)(wrappedWindow.Fields["Replenishment Method"]));
+        return ((SingleSelectList<Int16>)(Window.Fields["Replenishment Method"]));
       }
     }
     
     [OriginalNameAttribute("(L) shrink")]
     public FieldWithEvents<Decimal> LocalShrink {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["(L) shrink"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["(L) shrink"]));
       }
     }
     
     [OriginalNameAttribute("Purchasing Lead Time")]
     public FieldWithEvents<Decimal> PurchasingLeadTime {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Purchasing Lead Time"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Purchasing Lead Time"]));
       }
     }
     
     [OriginalNameAttribute("Manufacturing Fixed Lead Time")]
     public FieldWithEvents<Decimal> ManufacturingFixedLeadTime {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Manufacturing Fixed Lead Time"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Manufacturing Fixed Lead Time"]));
       }
     }
     
     [OriginalNameAttribute("Manufacturing Variable Lead Time")]
     public FieldWithEvents<Decimal> ManufacturingVariableLeadTime {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Manufacturing Variable Lead Time"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Manufacturing Variable Lead Time"]));
       }
     }
     
     [OriginalNameAttribute("Planning Time Fence Days")]
     public FieldWithEvents<Int16> PlanningTimeFenceDays {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["Planning Time Fence Days"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["Planning Time Fence Days"]));
       }
     }
     
     [OriginalNameAttribute("Move-Out Fence")]
     public FieldWithEvents<Int16> MoveOutFence {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["Move-Out Fence"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["Move-Out Fence"]));
       }
     }
     
     [OriginalNameAttribute("Reorder Variance")]
     public FieldWithEvents<Decimal> ReorderVariance {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Reorder Variance"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Reorder Variance"]));
       }
     }
     
     [OriginalNameAttribute("Safety Stock Qty")]
     public FieldWithEvents<Decimal> SafetyStockQty {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["Safety Stock Qty"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["Safety Stock Qty"]));
       }
     }
     
     [OriginalNameAttribute("(L) Staging Lead Time")]
     public FieldWithEvents<Decimal> LocalStagingLeadTime {
       get {
-        return ((FieldWithEvents<Decimal>)(wrappedWindow.Fields["(L) Staging Lead Time"]));
+        return ((FieldWithEvents<Decimal>)(Window.Fields["(L) Staging Lead Time"]));
       }
     }
     
     [OriginalNameAttribute("Forecast Consumption Period")]
     public SingleSelectList<Int16> ForecastConsumptionPeriod {
       get {
-        return ((SingleSelectList<Int16>)(wrappedWindow.Fields["Forecast Consumption Period"]));
+        return ((SingleSelectList<Int16>)(Window.Fields["Forecast Consumption Period"]));
       }
     }
     
     [OriginalNameAttribute("Demand Time Fence Periods")]
     public FieldWithEvents<Int16> DemandTimeFencePeriods {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["Demand Time Fence Periods"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["Demand Time Fence Periods"]));
       }
     }
     
     [OriginalNameAttribute("Calculate ATP")]
     public FieldWithEvents<Boolean> CalculateAtp {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["Calculate ATP"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["Calculate ATP"]));
       }
     }
     
     [OriginalNameAttribute("Auto Check ATP")]
     public FieldWithEvents<Boolean> AutoCheckAtp {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["Auto Check ATP"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["Auto Check ATP"]));
       }
     }
     
     [OriginalNameAttribute("Plan Final PAB")]
     public FieldWithEvents<Boolean> PlanFinalPab {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["Plan Final PAB"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["Plan Final PAB"]));
       }
     }
     
     [OriginalNameAttribute("Save Button")]
     public PushButton SaveButton {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Save Button"]));
+        return ((PushButton)(Window.Fields["Save Button"]));
       }
     }
     
     [OriginalNameAttribute("Clear Button")]
     public PushButton ClearButton {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Clear Button"]));
+        return ((PushButton)(Window.Fields["Clear Button"]));
       }
     }
     
     [OriginalNameAttribute("BrowseBox")]
     public FieldWithEvents<String> BrowseBox {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["BrowseBox"]));
+        return ((FieldWithEvents<String>)(Window.Fields["BrowseBox"]));
       }
     }
     
     [OriginalNameAttribute("Item Description")]
     public FieldWithEvents<String> ItemDescription {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["Item Description"]));
+        return ((FieldWithEvents<String>)(Window.Fields["Item Description"]));
       }
     }
     
     [OriginalNameAttribute("Planner Name")]
     public FieldWithEvents<String> PlannerName {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["Planner Name"]));
+        return ((FieldWithEvents<String>)(Window.Fields["Planner Name"]));
       }
     }
     
     [OriginalNameAttribute("Description")]
     public FieldWithEvents<String> Description {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["Description"]));
+        return ((FieldWithEvents<String>)(Window.Fields["Description"]));
       }
     }
     
     [OriginalNameAttribute("Lookup Button 1")]
     public PushButton LookupButton1 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Lookup Button 1"]));
+        return ((PushButton)(Window.Fields["Lookup Button 1"]));
       }
     }
     
     [OriginalNameAttribute("Lookup Button 2")]
     public PushButton LookupButton2 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Lookup Button 2"]));
+        return ((PushButton)(Window.Fields["Lookup Button 2"]));
       }
     }
     
     [OriginalNameAttribute("Previous Button - Window Area")]
     public PushButton PreviousButtonWindowArea {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Previous Button - Window Area"]));
+        return ((PushButton)(Window.Fields["Previous Button - Window Area"]));
       }
     }
     
     [OriginalNameAttribute("Next Button - Window Area")]
     public PushButton NextButtonWindowArea {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Next Button - Window Area"]));
+        return ((PushButton)(Window.Fields["Next Button - Window Area"]));
       }
     }
     
     [OriginalNameAttribute("Lookup Button 3")]
     public PushButton LookupButton3 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Lookup Button 3"]));
+        return ((PushButton)(Window.Fields["Lookup Button 3"]));
       }
     }
     
     [OriginalNameAttribute("Lookup Button 4")]
     public PushButton LookupButton4 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Lookup Button 4"]));
+        return ((PushButton)(Window.Fields["Lookup Button 4"]));
       }
     }
     
     [OriginalNameAttribute("Note Absent Button - Toolbar")]
     public PushButton NoteAbsentButtonToolbar {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Note Absent Button - Toolbar"]));
+        return ((PushButton)(Window.Fields["Note Absent Button - Toolbar"]));
       }
     }
     
     [OriginalNameAttribute("Note Present Button - Toolbar")]
     public PushButton NotePresentButtonToolbar {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Note Present Button - Toolbar"]));
+        return ((PushButton)(Window.Fields["Note Present Button - Toolbar"]));
       }
     }
     
@@ -562,7 +562,7 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("WindowNote")]
     public NoteObjectCompositeWithFullEvents WindowNote {
       get {
-        return new NoteObjectCompositeWithFullEvents(((CompositeField)(wrappedWindow.Fields["WindowNote"])));
+        return new NoteObjectCompositeWithFullEvents(((CompositeField)(Window.Fields["WindowNote"])));
       }
     }
     
@@ -572,21 +572,21 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("IV_Item")]
     public IvItemStateCompositeWithEvents IvItem {
       get {
-        return new IvItemStateCompositeWithEvents(((CompositeField)(wrappedWindow.Fields["IV_Item"])));
+        return new IvItemStateCompositeWithEvents(((CompositeField)(Window.Fields["IV_Item"])));
       }
     }
     
     [OriginalNameAttribute("Sort By")]
     public SingleSelectList<Int16> SortBy {
       get {
-        return ((SingleSelectList<Int16>)(wrappedWindow.Fields["Sort By"]));
+        return ((SingleSelectList<Int16>)(Window.Fields["Sort By"]));
       }
     }
     
     [OriginalNameAttribute("WindowHelp")]
     public PushButton WindowHelp {
       get {
-        return ((PushButton)(wrappedWindow.Fields["WindowHelp"]));
+        return ((PushButton)(Window.Fields["WindowHelp"]));
       }
     }
     
@@ -596,105 +596,105 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("IV_ItemQuantity")]
     public IvItemQuantityStateCompositeWithEvents IvItemQuantity {
       get {
-        return new IvItemQuantityStateCompositeWithEvents(((CompositeField)(wrappedWindow.Fields["IV_ItemQuantity"])));
+        return new IvItemQuantityStateCompositeWithEvents(((CompositeField)(Window.Fields["IV_ItemQuantity"])));
       }
     }
     
     [OriginalNameAttribute("Location Description")]
     public FieldWithEvents<String> LocationDescription {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["Location Description"]));
+        return ((FieldWithEvents<String>)(Window.Fields["Location Description"]));
       }
     }
     
     [OriginalNameAttribute("Top of File Button - Toolbar")]
     public PushButton TopOfFileButtonToolbar {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Top of File Button - Toolbar"]));
+        return ((PushButton)(Window.Fields["Top of File Button - Toolbar"]));
       }
     }
     
     [OriginalNameAttribute("Previous Button - Toolbar")]
     public PushButton PreviousButtonToolbar {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Previous Button - Toolbar"]));
+        return ((PushButton)(Window.Fields["Previous Button - Toolbar"]));
       }
     }
     
     [OriginalNameAttribute("Next Button - Toolbar")]
     public PushButton NextButtonToolbar {
       get {
-        return ((PushButton)(wrappedWindow.Fields["Next Button - Toolbar"]));
+        return ((PushButton)(Window.Fields["Next Button - Toolbar"]));
       }
     }
     
     [OriginalNameAttribute("End of File Button - Toolbar")]
     public PushButton EndOfFileButtonToolbar {
       get {
-        return ((PushButton)(wrappedWindow.Fields["End of File Button - Toolbar"]));
+        return ((PushButton)(Window.Fields["End of File Button - Toolbar"]));
       }
     }
     
     [OriginalNameAttribute("(L) Warn-OrderPolicy")]
     public FieldWithEvents<Boolean> LocalWarnOrderPolicy {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["(L) Warn-OrderPolicy"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["(L) Warn-OrderPolicy"]));
       }
     }
     
     [OriginalNameAttribute("(L) Temp Item Number")]
     public FieldWithEvents<String> LocalTempItemNumber {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) Temp Item Number"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) Temp Item Number"]));
       }
     }
     
     [OriginalNameAttribute("(L) Temp Location Code")]
     public FieldWithEvents<String> LocalTempLocationCode {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) Temp Location Code"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) Temp Location Code"]));
       }
     }
     
     [OriginalNameAttribute("(L) Warn-IncludeInPlanning")]
     public FieldWithEvents<Boolean> LocalWarnIncludeInPlanning {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["(L) Warn-IncludeInPlanning"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["(L) Warn-IncludeInPlanning"]));
       }
     }
     
     [OriginalNameAttribute("(L) Default Site")]
     public FieldWithEvents<String> LocalDefaultSite {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) Default Site"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) Default Site"]));
       }
     }
     
     [OriginalNameAttribute("Decimal Places QTYS")]
     public SingleSelectList<Int16> DecimalPlacesQtys {
       get {
-        return ((SingleSelectList<Int16>)(wrappedWindow.Fields["Decimal Places QTYS"]));
+        return ((SingleSelectList<Int16>)(Window.Fields["Decimal Places QTYS"]));
       }
     }
     
     [OriginalNameAttribute("Item Type")]
     public SingleSelectList<Int16> ItemType {
       get {
-        return ((SingleSelectList<Int16>)(wrappedWindow.Fields["Item Type"]));
+        return ((SingleSelectList<Int16>)(Window.Fields["Item Type"]));
       }
     }
     
     [OriginalNameAttribute("(L) Item.RowState")]
     public FieldWithEvents<Int16> LocalItemRowState {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["(L) Item.RowState"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["(L) Item.RowState"]));
       }
     }
     
     [OriginalNameAttribute("(L) ItemSite.RowState")]
     public FieldWithEvents<Int16> LocalItemSiteRowState {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["(L) ItemSite.RowState"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["(L) ItemSite.RowState"]));
       }
     }
     
@@ -704,49 +704,49 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("IV_SiteState")]
     public IvSiteStateCompositeWithEvents IvSiteState {
       get {
-        return new IvSiteStateCompositeWithEvents(((CompositeField)(wrappedWindow.Fields["IV_SiteState"])));
+        return new IvSiteStateCompositeWithEvents(((CompositeField)(Window.Fields["IV_SiteState"])));
       }
     }
     
     [OriginalNameAttribute("popBuyerState")]
     public PopBuyerStateCompositeWithEvents PopBuyerState {
       get {
-        return new PopBuyerStateCompositeWithEvents(((CompositeField)(wrappedWindow.Fields["popBuyerState"])));
+        return new PopBuyerStateCompositeWithEvents(((CompositeField)(Window.Fields["popBuyerState"])));
       }
     }
     
     [OriginalNameAttribute("ivPlannersState")]
     public IvPlannersStateCompositeWithEvents IvPlannersState {
       get {
-        return new IvPlannersStateCompositeWithEvents(((CompositeField)(wrappedWindow.Fields["ivPlannersState"])));
+        return new IvPlannersStateCompositeWithEvents(((CompositeField)(Window.Fields["ivPlannersState"])));
       }
     }
     
     [OriginalNameAttribute("(L) Demand Time Fence Periods Label")]
     public FieldWithEvents<String> LocalDemandTimeFencePeriodsLabel {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) Demand Time Fence Periods Label"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) Demand Time Fence Periods Label"]));
       }
     }
     
     [OriginalNameAttribute("(L) Site.RowState")]
     public FieldWithEvents<Int16> LocalSiteRowState {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["(L) Site.RowState"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["(L) Site.RowState"]));
       }
     }
     
     [OriginalNameAttribute("(L) Default Site Cover")]
     public PushButton LocalDefaultSiteCover {
       get {
-        return ((PushButton)(wrappedWindow.Fields["(L) Default Site Cover"]));
+        return ((PushButton)(Window.Fields["(L) Default Site Cover"]));
       }
     }
     
     [OriginalNameAttribute("(L) PO Gen Item Button")]
     public PushButton LocalPoGenItemButton {
       get {
-        return ((PushButton)(wrappedWindow.Fields["(L) PO Gen Item Button"]));
+        return ((PushButton)(Window.Fields["(L) PO Gen Item Button"]));
       }
     }
     
@@ -756,63 +756,63 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("ReturnTo")]
     public FieldWithEvents<Int32> ReturnTo {
       get {
-        return ((FieldWithEvents<Int32>)(wrappedWindow.Fields["ReturnTo"]));
+        return ((FieldWithEvents<Int32>)(Window.Fields["ReturnTo"]));
       }
     }
     
     [OriginalNameAttribute("Changed")]
     public FieldWithEvents<Boolean> Changed {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["Changed"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["Changed"]));
       }
     }
     
     [OriginalNameAttribute("(L) Discontinued")]
     public FieldWithEvents<String> LocalDiscontinued {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) Discontinued"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) Discontinued"]));
       }
     }
     
     [OriginalNameAttribute("(L) DaysLabel[1]")]
     public FieldWithEvents<String> LocalDaysLabel1 {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) DaysLabel[1]"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) DaysLabel[1]"]));
       }
     }
     
     [OriginalNameAttribute("(L) DaysLabel[2]")]
     public FieldWithEvents<String> LocalDaysLabel2 {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) DaysLabel[2]"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) DaysLabel[2]"]));
       }
     }
     
     [OriginalNameAttribute("(L) DaysLabel[3]")]
     public FieldWithEvents<String> LocalDaysLabel3 {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) DaysLabel[3]"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) DaysLabel[3]"]));
       }
     }
     
     [OriginalNameAttribute("(L) rgModifiers")]
     public FieldWithEvents<Int16> LocalRgModifiers {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["(L) rgModifiers"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["(L) rgModifiers"]));
       }
     }
     
     [OriginalNameAttribute("(L) DaysLabel[4]")]
     public FieldWithEvents<String> LocalDaysLabel4 {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) DaysLabel[4]"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) DaysLabel[4]"]));
       }
     }
     
     [OriginalNameAttribute("HZ_Formulator_Enabled")]
     public FieldWithEvents<Boolean> HzFormulatorEnabled {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["HZ_Formulator_Enabled"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["HZ_Formulator_Enabled"]));
       }
     }
   }
@@ -842,63 +842,63 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     [OriginalNameAttribute("(L) Item.RowState")]
     public FieldWithEvents<Int16> LocalItemRowState {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["(L) Item.RowState"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["(L) Item.RowState"]));
       }
     }
     
     [OriginalNameAttribute("(L) ItemSite.RowState")]
     public FieldWithEvents<Int16> LocalItemSiteRowState {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["(L) ItemSite.RowState"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["(L) ItemSite.RowState"]));
       }
     }
     
     [OriginalNameAttribute("(L) Site.RowState")]
     public FieldWithEvents<Int16> LocalSiteRowState {
       get {
-        return ((FieldWithEvents<Int16>)(wrappedWindow.Fields["(L) Site.RowState"]));
+        return ((FieldWithEvents<Int16>)(Window.Fields["(L) Site.RowState"]));
       }
     }
     
     [OriginalNameAttribute("(L) Temp Item Number")]
     public FieldWithEvents<String> LocalTempItemNumber {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) Temp Item Number"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) Temp Item Number"]));
       }
     }
     
     [OriginalNameAttribute("(L) Temp Location Code")]
     public FieldWithEvents<String> LocalTempLocationCode {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) Temp Location Code"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) Temp Location Code"]));
       }
     }
     
     [OriginalNameAttribute("(L) Warn-IncludeInPlanning")]
     public FieldWithEvents<Boolean> LocalWarnIncludeInPlanning {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["(L) Warn-IncludeInPlanning"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["(L) Warn-IncludeInPlanning"]));
       }
     }
     
     [OriginalNameAttribute("(L) Warn-OrderPolicy")]
     public FieldWithEvents<Boolean> LocalWarnOrderPolicy {
       get {
-        return ((FieldWithEvents<Boolean>)(wrappedWindow.Fields["(L) Warn-OrderPolicy"]));
+        return ((FieldWithEvents<Boolean>)(Window.Fields["(L) Warn-OrderPolicy"]));
       }
     }
     
     [OriginalNameAttribute("(L) Default Site")]
     public FieldWithEvents<String> LocalDefaultSite {
       get {
-        return ((FieldWithEvents<String>)(wrappedWindow.Fields["(L) Default Site"]));
+        return ((FieldWithEvents<String>)(Window.Fields["(L) Default Site"]));
       }
     }
     
     [OriginalNameAttribute("(L) PushButton14")]
     public PushButton LocalPushButton14 {
       get {
-        return ((PushButton)(wrappedWindow.Fields["(L) PushButton14"]));
+        return ((PushButton)(Window.Fields["(L) PushButton14"]));
       }
     }
   }

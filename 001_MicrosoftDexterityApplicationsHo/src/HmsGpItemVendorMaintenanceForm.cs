@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Reflection;
 
-[assembly: AssemblyVersion("2.5.0.0")]
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

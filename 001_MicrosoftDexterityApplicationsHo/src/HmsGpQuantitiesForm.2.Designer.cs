@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.Runtime.InteropServices;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>

@@ -5,6 +5,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>Dexterity Form <c>HMS_GP_Quantities</c>.</summary>
     public partial class HmsGpQuantitiesForm : FormProxy, IDisposable

@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	[OriginalNameAttribute("HMS_GP_Quantities")]
@@ -274,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.beforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -286,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.afterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -455,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.beforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -467,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.afterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -605,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.beforeOriginal);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -617,7 +618,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-					base.AddEventHandler(value, AttachType.afterOriginal);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -76,13 +76,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // Exact dictionary table name; any spelling difference fails at this
                         // lookup.
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_HITB_Detail_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_HITB_Detail_TEMP"];
                     }
                     else
                     {
                         // Looks up the form first, then that form's table; both names must exist
                         // in the dictionary.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_HITB_Detail_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_HITB_Detail_TEMP"];
                     }
                 }
                 return this.wrappedTable;

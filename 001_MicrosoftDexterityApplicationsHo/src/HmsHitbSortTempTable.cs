@@ -56,11 +56,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["HMS_HITB_SORT_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_HITB_SORT_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["HMS_HITB_SORT_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["HMS_HITB_SORT_TEMP"];
 					}
 				}
 				return this.wrappedTable;

@@ -75,11 +75,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// A null form name selects the global table.
 					if (this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["HMS_HITB_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_HITB_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["HMS_HITB_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["HMS_HITB_TEMP"];
 					}
 				}
 				return this.wrappedTable;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

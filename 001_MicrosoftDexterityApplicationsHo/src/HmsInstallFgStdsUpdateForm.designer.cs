@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     using System;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     #region Form HMS_Install_FGStdsUpdate
     /// <summary>
     /// Provides access to the HMS_Install_FGStdsUpdate form.

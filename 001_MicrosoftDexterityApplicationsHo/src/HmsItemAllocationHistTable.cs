@@ -76,13 +76,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					{
 						// The table name must match the dictionary entry exactly. A wrong name
 						// fails here on first access, not at compile time.
-						this.wrappedTable = (Microsoft.Dexterity.Bridge.Table) this.root.Dictionary.Tables["HMS_Item_Allocation_HIST"];
+						this.wrappedTable = (Microsoft.Dexterity.Bridge.Table) root.Dictionary.Tables["HMS_Item_Allocation_HIST"];
 					}
 					else  // Form-local table
 					{
 						// Resolved through the named form. The form and its local table must both
 						// exist in the dictionary when this first runs.
-						this.wrappedTable = (Microsoft.Dexterity.Bridge.Table) this.root.Dictionary.Forms[this.formName].Tables["HMS_Item_Allocation_HIST"];
+						this.wrappedTable = (Microsoft.Dexterity.Bridge.Table) root.Dictionary.Forms[this.formName].Tables["HMS_Item_Allocation_HIST"];
 					}
 				}
 				return this.wrappedTable;

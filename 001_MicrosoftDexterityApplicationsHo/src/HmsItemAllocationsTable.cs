@@ -75,12 +75,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // No form name, so the table comes from the dictionary's global table
                         // collection.
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Item_Allocations"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Item_Allocations"];
                     }
                     else {
                         // With a form name the lookup goes through that form's tables, so the form
                         // must exist in the dictionary and carry this table.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Item_Allocations"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Item_Allocations"];
                     }
                 }
                 return this.wrappedTable;

@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Pre handlers run before the item maintenance procedure and receive no parameter
             // values.
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Post handlers run after the item maintenance procedure and receive no parameter
             // values.
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -82,14 +82,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_ItemParentTMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_ItemParentTMP"];
                     }
                     else
                     {
                         // If formName is not a form in the dictionary, or that form has no
                         // HMS_ItemParentTMP table, this fails here, on the first field access,
                         // rather than in the constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["HMS_ItemParentTMP"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["HMS_ItemParentTMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -78,13 +78,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // With no form name the global table buffer is used, which is the buffer
                         // shared by every caller that goes through _Instance.
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Item_Property_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Item_Property_Setup"];
                     }
                     else {
                         // A form-level buffer holds its own current record, separate from the
                         // global one, so reads and writes here do not disturb the global table's
                         // position.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Item_Property_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Item_Property_Setup"];
                     }
                 }
                 return this.wrappedTable;

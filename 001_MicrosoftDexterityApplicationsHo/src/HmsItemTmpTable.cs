@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_ItemTMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_ItemTMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_ItemTMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_ItemTMP"];
                     }
                 }
                 return this.wrappedTable;

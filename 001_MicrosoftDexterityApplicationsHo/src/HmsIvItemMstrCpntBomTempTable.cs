@@ -70,10 +70,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A form name that does not exist fails here, on first use, not when the
                     // wrapper is built.
                     if ((this.formName == null)) {
-                        wrappedTable = this.root.Dictionary.Tables["HMS_IV_Item_MSTR_CPNT_BOM_Temp"];
+                        wrappedTable = root.Dictionary.Tables["HMS_IV_Item_MSTR_CPNT_BOM_Temp"];
                     }
                     else {
-                        wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_IV_Item_MSTR_CPNT_BOM_Temp"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_IV_Item_MSTR_CPNT_BOM_Temp"];
                     }
                 }
                 return wrappedTable;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Shell;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	[OriginalName("HMS_IV_Location_Lookup")]

@@ -96,13 +96,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // This is the global path, used by _Instance and by clones made through
                         // the private constructor.
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables[@"HMS_IV_MRP_Scheduling_Detail_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables[@"HMS_IV_MRP_Scheduling_Detail_Temp"];
                     }
                     else {
                         // This is the form-scoped path. The name in formName must match a form in
                         // the dictionary, or this indexer lookup fails on first field access
                         // rather than at construction.
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[formName].Tables[@"HMS_IV_MRP_Scheduling_Detail_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables[@"HMS_IV_MRP_Scheduling_Detail_Temp"];
                     }
                 }
                 return this.wrappedTable;

@@ -37,9 +37,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			[OriginalName("Serial Number")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> SerialNumber { get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HMS_IV_TRX_Entry"].Windows["Select_Serial_Numbers"].Fields["Serial Number"]; } }
 
-			[OriginalName("Bin")]
-			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> Bin { get { return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HMS_IV_TRX_Entry"].Windows["Select_Serial_Numbers"].Fields["Bin"]; } }
-
 			/// <summary>
 			/// Lookup buttons are told apart only by their numeric suffix; which field each one
 			/// serves is not shown here.

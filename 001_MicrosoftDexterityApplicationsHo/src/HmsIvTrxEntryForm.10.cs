@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge;
-using Selections;
-using Microsoft.Dexterity.Applications.Dynamics.Reports;
-using Microsoft.Dexterity.Applications.Dynamics.Globalization;
-using Microsoft.Dexterity.Recurring;
-using Microsoft.Dexterity.Bridge.OfficeAddIn;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

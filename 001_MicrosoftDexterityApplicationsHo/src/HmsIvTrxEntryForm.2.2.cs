@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge;
-using Selections;
-using Microsoft.Dexterity.Applications.Dynamics.Reports;
-using Microsoft.Dexterity.Applications.Dynamics.Globalization;
-using Microsoft.Dexterity.Recurring;
-using Microsoft.Dexterity.Bridge.OfficeAddIn;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

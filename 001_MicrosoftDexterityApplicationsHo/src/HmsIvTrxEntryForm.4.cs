@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		/// Scrolling Window: Trx_Liine_Scroll
 		[OriginalNameAttribute("Trx_Liine_Scroll")]
-		public class TrxLiineScrollScrollingWindow {
+		public partial class TrxLiineScrollScrollingWindow {
 			
 			/// <summary>
 			/// Each getter resolves the field by name through the form, window and scrolling window

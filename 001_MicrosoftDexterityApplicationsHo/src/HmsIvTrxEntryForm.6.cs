@@ -188,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		///Scrolling Window Selected_Lot_Scroll
 		///</summary>
 		[OriginalNameAttribute("Selected_Lot_Scroll")]
-		public class SelectedLotScrollScrollingWindow 
+		public partial class SelectedLotScrollScrollingWindow 
 		{
 			/// <summary>
 			/// This list's fields resolve under "Selected_Lot_Scroll" inside the same
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		///Window Select_Lot_Numbers
 		///</summary>
 		[OriginalNameAttribute("Select_Lot_Numbers")]
-		public class SelectLotNumbersWindow : Microsoft.Dexterity.Bridge.WindowProxy
+		public partial class SelectLotNumbersWindow : Microsoft.Dexterity.Bridge.WindowProxy
 		{
 			/// <summary>
 			/// Window-level fields have one less lookup step than scrolling-window fields: form,

@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = global::root.Dictionary.Tables["HMS_IV_Trx_WORK_SL"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_IV_Trx_WORK_SL"];
 					}
 					else
 					{
-						this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["HMS_IV_Trx_WORK_SL"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_IV_Trx_WORK_SL"];
 					}
 				}
 				return this.wrappedTable;

@@ -6,6 +6,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.ComponentModel;
     using System.Linq;
     using System.Text.RegularExpressions;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     [OriginalNameAttribute("HMS_Location_Lookup")]

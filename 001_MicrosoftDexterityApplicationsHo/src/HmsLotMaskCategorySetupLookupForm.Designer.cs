@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlobalClass;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	/// <summary>

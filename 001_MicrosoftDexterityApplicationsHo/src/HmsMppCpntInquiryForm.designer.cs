@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	/// <summary>
@@ -33,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				return;
 			}
 			if ((this.Disposed_ == false)) {
-				Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"]);
 				this.Disposed_ = true;
 				instance = null;
 			}
@@ -88,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// Constructor that prevents a default instance of this class from being created.
 		/// </summary>
 		protected HmsMppCpntInquiryForm() : 
-				base(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"]) {
+				base(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"]) {
 		}
 		
 		/// <summary>
@@ -142,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// Constructor.
 			/// </summary>
 			protected internal MppComponentInquiryWindow() : 
-					base(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"]) {
+					base(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"]) {
 			}
 			
 			/// <summary>
@@ -164,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Number")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> DocumentNumber {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Document Number"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Document Number"]));
 				}
 			}
 			
@@ -174,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
 			public global::Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Redisplay Button"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Redisplay Button"]));
 				}
 			}
 			
@@ -184,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sequence Number")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> SequenceNumber {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Sequence Number"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Sequence Number"]));
 				}
 			}
 			
@@ -194,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
 			public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Lookup Button 1"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Lookup Button 1"]));
 				}
 			}
 			
@@ -204,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
 			public global::Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Exit Button HZ"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Exit Button HZ"]));
 				}
 			}
 			
@@ -214,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) WO Exists")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> LocalWoExists {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) WO Exists"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) WO Exists"]));
 				}
 			}
 			
@@ -224,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Running Total")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> LocalRunningTotal {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) Running Total"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) Running Total"]));
 				}
 			}
 			
@@ -234,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Pre Script Run")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalPreScriptRun {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) Pre Script Run"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) Pre Script Run"]));
 				}
 			}
 			
@@ -244,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
 			public global::Microsoft.Dexterity.Bridge.PushButton WindowHelp {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["WindowHelp"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["WindowHelp"]));
 				}
 			}
 			
@@ -254,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("History")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> History {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["History"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["History"]));
 				}
 			}
 			
@@ -264,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Button")]
 			public global::Microsoft.Dexterity.Bridge.PushButton ZoomButton {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Zoom Button"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["Zoom Button"]));
 				}
 			}
 			
@@ -274,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Tortetra Inquiry Button")]
 			public global::Microsoft.Dexterity.Bridge.PushButton LocalTortetraInquiryButton {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) Tortetra Inquiry Button"]));
+					return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) Tortetra Inquiry Button"]));
 				}
 			}
 			
@@ -284,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Show True-Up")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalShowTrueUp {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) Show True-Up"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].Fields["(L) Show True-Up"]));
 				}
 			}
 		}
@@ -307,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// </summary>
 			private global::Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"]));
+					return ((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"]));
 				}
 			}
 			
@@ -485,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> ItemNumber {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Item Number"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Item Number"]));
 				}
 			}
 			
@@ -495,7 +496,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV Document Number")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> IvDocumentNumber {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["IV Document Number"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["IV Document Number"]));
 				}
 			}
 			
@@ -505,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Posted Date")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> PostedDate {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Posted Date"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Posted Date"]));
 				}
 			}
 			
@@ -515,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("TRX Location")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String> TrxLocation {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["TRX Location"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["TRX Location"]));
 				}
 			}
 			
@@ -525,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cost Amount")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> CostAmount {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Cost Amount"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Cost Amount"]));
 				}
 			}
 			
@@ -535,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Extended Cost")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> ExtendedCost {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Extended Cost"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Extended Cost"]));
 				}
 			}
 			
@@ -545,7 +546,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty Posted")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> QtyPosted {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Qty Posted"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Qty Posted"]));
 				}
 			}
 			
@@ -555,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places QTYS")]
 			public global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> DecimalPlacesQtys {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Decimal Places QTYS"]));
+					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Decimal Places QTYS"]));
 				}
 			}
 			
@@ -565,7 +566,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places Currency")]
 			public global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> DecimalPlacesCurrency {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Decimal Places Currency"]));
+					return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Decimal Places Currency"]));
 				}
 			}
 			
@@ -575,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Running Total")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> LocalRunningTotal {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["(L) Running Total"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["(L) Running Total"]));
 				}
 			}
 			
@@ -585,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cost Differance")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> CostDifferance {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Cost Differance"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["Cost Differance"]));
 				}
 			}
 			
@@ -595,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_QTY_Disassembled")]
 			public global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> HzQtyDisassembled {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["HZ_QTY_Disassembled"]));
+					return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Windows["MPP Component Inquiry"].ScrollingWindows["CpntScroll"].Fields["HZ_QTY_Disassembled"]));
 				}
 			}
 		}
@@ -646,7 +647,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// </summary>
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return ((global::Microsoft.Dexterity.Bridge.Script)(Microsoft.Dexterity.Bridge.dd.root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Procedures["OPEN"]));
+					return ((global::Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Forms["HMS_MPP_Cpnt_Inquiry"].Procedures["OPEN"]));
 				}
 			}
 			

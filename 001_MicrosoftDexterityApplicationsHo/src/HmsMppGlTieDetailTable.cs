@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 { 
-	using Form = Microsoft.Dexterity.Bridge.Form;
    
 	
 	///<summary>

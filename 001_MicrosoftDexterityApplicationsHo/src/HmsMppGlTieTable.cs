@@ -72,11 +72,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary._Instance.Dictionary.Tables["HMS_MPP_GL_Tie"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_MPP_GL_Tie"];
                     }
                     else
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary._Instance.Dictionary.Forms[this.formName].Tables["HMS_MPP_GL_Tie"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_MPP_GL_Tie"];
                     }
                 }
                 return this.wrappedTable;

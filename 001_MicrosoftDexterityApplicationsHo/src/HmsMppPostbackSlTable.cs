@@ -68,12 +68,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)  // Global table
 					{
-						this.wrappedTable = (Microsoft.Dexterity.Bridge.Table) this.root.Dictionary.Tables["HMS_MPP_Postback_SL"];
+						this.wrappedTable = (Microsoft.Dexterity.Bridge.Table) root.Dictionary.Tables["HMS_MPP_Postback_SL"];
 					}
 					else  // Form-local table
 					{
 						// Fails on first access if the form lacks a local table by this name.
-						this.wrappedTable = (Microsoft.Dexterity.Bridge.Table) this.root.Dictionary.Forms[this.formName].Tables["HMS_MPP_Postback_SL"];
+						this.wrappedTable = (Microsoft.Dexterity.Bridge.Table) root.Dictionary.Forms[this.formName].Tables["HMS_MPP_Postback_SL"];
 					}
 				}
 				return this.wrappedTable;

@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Dict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
     
     
@@ -21,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 return;
             }
             if ((this.Disposed_ == false)) {
-                Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_MPP_Postbacks"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -36,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private HmsMppPostbacksForm.FormCommands commands = new HmsMppPostbacksForm.FormCommands();
         
         protected HmsMppPostbacksForm() : 
-                base(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"]) {
+                base(root.Dictionary.Forms["HMS_MPP_Postbacks"]) {
         }
         
         internal static HmsMppPostbacksForm Instance {
@@ -99,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             private HmsMppPostbacksForm.PostedBackScrollScrollingWindow _PostedBackScroll;
             
             protected internal HmsMppPostbacksWindow() : 
-                    base(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"]) {
+                    base(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"]) {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("AllocatedScroll")]
@@ -125,70 +126,70 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Order Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> WorkOrderNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Work Order Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Work Order Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sequence Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> SequenceNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Sequence Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Sequence Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Item Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print Button")]
             public Microsoft.Dexterity.Bridge.PushButton PrintButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Print Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Print Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Exit Button HZ"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Lookup Button 1"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Display Existing Record"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Lookup Button 2"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Redisplay Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Update Button")]
             public Microsoft.Dexterity.Bridge.PushButton UpdateButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Update Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].Fields["Update Button"]));
                 }
             }
         }
@@ -201,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"];
+                    return root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"];
                 }
             }
             
@@ -325,42 +326,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["Item Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty Posted")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyPosted {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["Qty Posted"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["Qty Posted"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Returned")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyReturned {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["QTY Returned"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["QTY Returned"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> IvDocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["IV Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["IV Document Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("TRX Location")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> TrxLocation {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["TRX Location"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["TRX Location"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Receipt Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ReceiptNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["Receipt Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["AllocatedScroll"].Fields["Receipt Number"]));
                 }
             }
         }
@@ -373,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"];
+                    return root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"];
                 }
             }
             
@@ -497,49 +498,49 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Item Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty Posted")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyPosted {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Qty Posted"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Qty Posted"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> IvDocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["IV Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["IV Document Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("TRX Location")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> TrxLocation {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["TRX Location"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["TRX Location"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Document Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sequence Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> SequenceNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Sequence Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Sequence Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Receipt Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ReceiptNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionaryHost.Instance.Root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Receipt Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postbacks"].Windows["HMS MPP Postbacks"].ScrollingWindows["PostedBackScroll"].Fields["Receipt Number"]));
                 }
             }
         }

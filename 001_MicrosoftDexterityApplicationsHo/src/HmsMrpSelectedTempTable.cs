@@ -54,11 +54,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_MRP_Selected_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_MRP_Selected_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_MRP_Selected_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_MRP_Selected_TEMP"];
                     }
                 }
 

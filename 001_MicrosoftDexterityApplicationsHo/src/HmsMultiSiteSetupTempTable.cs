@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using DictionaryRoot = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     #region TABLE
@@ -75,11 +74,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (formName == null)
                     {
-                        wrappedTable = DictionaryRoot.Dictionary.Tables["HMS_MultiSite_Setup_TEMP"];
+                        wrappedTable = root.Dictionary.Tables["HMS_MultiSite_Setup_TEMP"];
                     }
                     else
                     {
-                        wrappedTable = DictionaryRoot.Dictionary.Forms[formName].Tables["HMS_MultiSite_Setup_TEMP"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["HMS_MultiSite_Setup_TEMP"];
                     }
                 }
                 return wrappedTable;

@@ -58,12 +58,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // form is not picked up by this instance.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_OnHand_History"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_OnHand_History"];
                     }
                     else {
                         // The form indexer throws or fails if no form of that name exists; that
                         // only shows on first field access, not at construction.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_OnHand_History"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_OnHand_History"];
                     }
                 }
                 return this.wrappedTable;

@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             if ((this.Disposed_ == false)) {
                 // Deactivate dictionary elements that user removed in code.
-                Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Parameter_Group_Setup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Parameter_Group_Setup"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Initializes the window proxy wrapper.
         /// </summary>
         protected HmsParameterGroupSetupForm() : 
-                base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Parameter_Group_Setup"]) {
+                base(root.Dictionary.Forms["HMS_Parameter_Group_Setup"]) {
         }
         
 
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Initializes the window proxy wrapper.
             /// </summary>
             protected internal HmsParameterGroupSetupWindow() : 
-                    base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["HMS_Parameter_Group_Setup"].Windows["HMS_Parameter_Group_Setup"]) {
+                    base(root.Dictionary.Forms["HMS_Parameter_Group_Setup"].Windows["HMS_Parameter_Group_Setup"]) {
             }
 
             /// <summary>

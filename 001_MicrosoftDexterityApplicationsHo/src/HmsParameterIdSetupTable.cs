@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Parameter_ID_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Parameter_ID_Setup"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Parameter_ID_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Parameter_ID_Setup"];
                     }
                 }
                 return this.wrappedTable;

@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal passes no attach type, so the same handler is removed regardless of
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.AfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -8,7 +8,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
     using Microsoft.Dexterity.Bridge;
 
-    using Microsoft.Dexterity.Applications.Dynamics;
     
     
     /// <summary>

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System;
 	using Microsoft.Dexterity.Bridge;
 	using Microsoft.Dexterity.Shell;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	/// <summary>

@@ -64,12 +64,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // form is used. A form name that does not exist in the dictionary fails here,
                     // on first field access, not in the constructor.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_ProdFGTEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_ProdFGTEMP"];
                     }
                     else {
                         // Form-scoped tables keep their own buffer, so reads and writes through
                         // this proxy do not see the global table's current record.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_ProdFGTEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_ProdFGTEMP"];
                     }
                 }
                 return this.wrappedTable;

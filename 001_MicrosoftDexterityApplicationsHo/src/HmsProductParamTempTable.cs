@@ -53,10 +53,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Product_Param_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Product_Param_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Product_Param_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Product_Param_TEMP"];
                     }
                 }
                 return this.wrappedTable;

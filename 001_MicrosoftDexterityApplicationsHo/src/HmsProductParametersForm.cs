@@ -47,8 +47,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// run again against a form that was already removed.
 			if (Disposed_ == false)
 			{
-				Dexterity.Bridge.Dictionary dictionary = root.Dictionary;
-				BaseNamedCollection<DictionaryForm> forms = dictionary.Forms;
+				Dexterity.Bridge.DictionaryRoot dictionary = root.Dictionary;
+				FormCollection forms = dictionary.Forms;
 				// The form is looked up by its exact dictionary name. The same literal is used by
 				// every accessor in this file, so a rename must change all of them together.
 				DictionaryForm on = forms["HMS_Product_Parameters"];
@@ -1146,7 +1146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// InvokeDefault runs the script the same way a normal call to OPEN would, so
 				// handlers attached through InvokeBeforeOriginal and InvokeAfterOriginal fire
 				// around it.
-				WrappedScript.Invoke(_args_, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeDefault);
+				WrappedScript.Invoke(_args_, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 			public class InvokeEventArgs : ProcedureEventArgs
 			{

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using DictionaryBase = Microsoft.Dexterity.Applications.DictionaryBase;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
@@ -41,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Explicitly remove this form from the dictionary to make sure that
 				// any references to the form's window or window members will fail.
-				HorizonsManufacturingSuite.Dictionary.Forms.Remove(HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"HMS_Production_Bins"]);
 
 				// The flag is set only after the removal call returns. If removal throws, the form
 				// stays marked as not disposed and a later Dispose tries the removal again.
@@ -88,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// moment.
 		/// </summary>
 		protected HmsProductionBinsForm()
-			: base(HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"])
+			: base(root.Dictionary.Forms[@"HMS_Production_Bins"])
 		{
 		}
 
@@ -160,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// The window is found by the name of its form and the name of the window. Both names
 			/// must match the dictionary exactly, or the lookup fails.
 			/// </summary>
-			protected internal HmsProductionBinsWindow() : base(HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"])
+			protected internal HmsProductionBinsWindow() : base(root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"])
 			{
 			}
 
@@ -186,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Work Order Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Work Order Number"];
 				}
 			}
 
@@ -198,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Item Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Item Number"];
 				}
 			}
 
@@ -210,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Lookup Button 1"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Lookup Button 1"];
 				}
 			}
 
@@ -222,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Lookup Button 2"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Lookup Button 2"];
 				}
 			}
 
@@ -234,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Item Description"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Item Description"];
 				}
 			}
 
@@ -246,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"End of File Button - Toolbar"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"End of File Button - Toolbar"];
 				}
 			}
 
@@ -258,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Next Button - Toolbar"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Next Button - Toolbar"];
 				}
 			}
 
@@ -270,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Previous Button - Toolbar"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Previous Button - Toolbar"];
 				}
 			}
 
@@ -282,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Top of File Button - Toolbar"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Top of File Button - Toolbar"];
 				}
 			}
 
@@ -296,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// This field is a short rather than a bool, so it can carry more than two
 					// states. Read it as a number, not as true or false.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"(L) IssuePost GB"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"(L) IssuePost GB"];
 				}
 			}
 
@@ -310,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// QTY Selected and QTY Remaining are decimals like the QTY column on the bin
 					// lines. Compare them with decimal arithmetic so no precision is lost.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"QTY Selected"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"QTY Selected"];
 				}
 			}
 
@@ -322,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"QTY Remaining"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"QTY Remaining"];
 				}
 			}
 
@@ -334,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"(L) This Item Only"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"(L) This Item Only"];
 				}
 			}
 
@@ -348,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// Sequence Number and WIP Sequence Number are both int fields but separate
 					// fields. Do not use one in place of the other.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Sequence Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Sequence Number"];
 				}
 			}
 
@@ -360,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Display Existing Record"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Display Existing Record"];
 				}
 			}
 
@@ -372,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Exit Button HZ"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Exit Button HZ"];
 				}
 			}
 
@@ -384,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Item Parent"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Item Parent"];
 				}
 			}
 
@@ -396,7 +395,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"WIP Sequence Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"WIP Sequence Number"];
 				}
 			}
 
@@ -408,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Use WIP"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Use WIP"];
 				}
 			}
 
@@ -420,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Do Not Use Work In Process"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Do Not Use Work In Process"];
 				}
 			}
 
@@ -432,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"WindowHelp"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"WindowHelp"];
 				}
 			}
 
@@ -447,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// meaningful.
 				get
 				{
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((Microsoft.Dexterity.Bridge.CompositeField)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"NoteObject"]);
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((Microsoft.Dexterity.Bridge.CompositeField)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"NoteObject"]);
 				}
 			}
 
@@ -459,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Note Present Button - Toolbar"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Note Present Button - Toolbar"];
 				}
 			}
 
@@ -471,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Note Absent Button - Toolbar"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].Fields[@"Note Absent Button - Toolbar"];
 				}
 			}
 
@@ -498,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"];
+					return root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"];
 				}
 			}
 
@@ -712,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// The scroll fields are looked up by name each time, just like the window
 					// fields. Their values reflect the current line of the scrolling window when
 					// they are read.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"Item Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"Item Number"];
 				}
 			}
 
@@ -724,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"Bin"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"Bin"];
 				}
 			}
 
@@ -736,7 +735,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"Location Code"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"Location Code"];
 				}
 			}
 
@@ -748,7 +747,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"QTY"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"QTY"];
 				}
 			}
 
@@ -760,7 +759,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"Item Parent"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"Item Parent"];
 				}
 			}
 
@@ -772,7 +771,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)HorizonsManufacturingSuite.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"WIP Sequence Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms[@"HMS_Production_Bins"].Windows[@"HMS Production Bins"].ScrollingWindows[@"BinScroll"].Fields[@"WIP Sequence Number"];
 				}
 			}
 

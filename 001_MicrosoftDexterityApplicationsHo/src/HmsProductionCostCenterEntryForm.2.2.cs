@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

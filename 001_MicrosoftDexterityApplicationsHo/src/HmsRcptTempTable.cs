@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System.ComponentModel;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary.Dynamics;
 
     
     /// <summary>
@@ -63,12 +62,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // most once per proxy; a clone skips it because wrappedTable is already set.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Rcpt_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Rcpt_Temp"];
                     }
                     else {
                         // Throws or fails inside the bridge if the named form or its table does
                         // not exist; nothing here checks for that.
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["HMS_Rcpt_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["HMS_Rcpt_Temp"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Ctm = Microsoft.Dexterity.Bridge;
 using Dex = Microsoft.Dexterity.Bridge;
 

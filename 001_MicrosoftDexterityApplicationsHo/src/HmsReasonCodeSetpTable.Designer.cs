@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = global::root.Dictionary.Tables["HMS_Reason_Code_SETP"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_Reason_Code_SETP"];
 					}
 					else
 					{
-						this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["HMS_Reason_Code_SETP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Reason_Code_SETP"];
 					}
 				}
 				return this.wrappedTable;

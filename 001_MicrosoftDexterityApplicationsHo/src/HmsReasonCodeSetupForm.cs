@@ -1,9 +1,10 @@
 using System;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dex = Microsoft.Dexterity.Bridge;
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
+	using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 	[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated code.")]
 	[Dex.OriginalNameAttribute("HMS_Reason_Code_Setup")]
 	public class HmsReasonCodeSetupForm : Dex.FormProxy, IDisposable

@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.DexterityBeforeOriginal);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, AttachType.DexterityAfterOriginal);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -74,13 +74,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Report_Options"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Report_Options"];
                     }
                     else
                     {
                         // Binds to the form's own copy of the table, whose record buffer is
                         // separate from the global table.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Report_Options"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Report_Options"];
                     }
                 }
                 return this.wrappedTable;

@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_RM_HATB_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_RM_HATB_Temp"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_RM_HATB_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_RM_HATB_Temp"];
                     }
                 }
                 return this.wrappedTable;

@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             
             /// <summary>Initializes a new instance of class HmsRouterInquiryWindow.</summary>
             protected internal HmsRouterInquiryWindow() : 
-                    base(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"])
+                    base(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"])
             {
             }
             /// <summary>Represents the PostingScroll scrolling window.</summary>
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // Every field property walks Forms, Windows and Fields by name on each read;
                     // nothing is cached. The cast to FieldWithEvents<string> throws
                     // InvalidCastException if the field found under this name is of another type.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Work Order Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Work Order Number"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.RoutingSeqNumber field.</summary>
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // The field is read as a short, so its values fall between -32768 and 32767.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Routing Seq Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Routing Seq Number"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.TopOfFileButtonWindowArea field.</summary>
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The navigation buttons are exposed as plain PushButton objects; this class
                     // adds no behaviour to them.
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Top of File Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Top of File Button - Window Area"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.PreviousButtonWindowArea field.</summary>
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Previous Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Previous Button - Window Area"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.NextButtonWindowArea field.</summary>
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Next Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Next Button - Window Area"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.EndOfFileButtonWindowArea field.</summary>
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["End of File Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["End of File Button - Window Area"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.LookupButton1 field.</summary>
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Lookup Button 1"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.LookupButton2 field.</summary>
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Lookup Button 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Lookup Button 2"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.ExitButtonHz field.</summary>
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Exit Button HZ"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Exit Button HZ"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.RedisplayButton field.</summary>
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Redisplay Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Redisplay Button"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.DetailsButton field.</summary>
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Details Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Details Button"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.PrintButton field.</summary>
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Print Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Print Button"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.CostCenterId field.</summary>
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Cost Center ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Cost Center ID"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.WorkCenterId field.</summary>
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Work Center ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Work Center ID"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.OperationId field.</summary>
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Operation ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Operation ID"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.NoteObject field.</summary>
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // A new composite wrapper is built on every read. Two reads of NoteObject are
                     // never the same reference, so callers should not compare them by reference or
                     // expect state kept on one wrapper to appear on the next.
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["NoteObject"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["NoteObject"])));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.NotePresentButtonToolbar field.</summary>
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Note Present Button - Toolbar"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.NoteAbsentButtonToolbar field.</summary>
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Note Absent Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["Note Absent Button - Toolbar"]));
                 }
             }
             /// <summary>Represents the HmsRouterInquiry.WindowHelp field.</summary>
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["WindowHelp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].Fields))["WindowHelp"]));
                 }
             }
             #endregion
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"]));
+                    return ((global::Microsoft.Dexterity.Bridge.ScrollingWindow)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"]));
                 }
             }
             #endregion
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The list value is a short, so this property exposes the selected item as a
                     // number, not as its display text.
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_PostType"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_PostType"]));
                 }
             }
             /// <summary>Represents the PostingScroll.LocalPostType field.</summary>
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // This property is looked up under the literal name "(L) Post Type",
                     // parentheses included, so the name string must match the dictionary exactly.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["(L) Post Type"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["(L) Post Type"]));
                 }
             }
             /// <summary>Represents the PostingScroll.PostedDate field.</summary>
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The date is typed as System.DateTime, and the Bridge converts it on each
                     // read or write.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Posted Date"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Posted Date"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzNetTime field.</summary>
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // As with NoteObject, each read builds a new TimeHzCompositeWithFullEvents
                     // around the composite field found by name.
-                    return new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TimeHzCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_Net_Time"])));
+                    return new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TimeHzCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_Net_Time"])));
                 }
             }
             /// <summary>Represents the PostingScroll.StartDate field.</summary>
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Start Date"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Start Date"]));
                 }
             }
             /// <summary>Represents the PostingScroll.StartTimeTaltetra field.</summary>
@@ -479,7 +479,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The time-of-day field is also typed as System.DateTime, just like the date
                     // fields.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Start Time TALTETRA"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Start Time TALTETRA"]));
                 }
             }
             /// <summary>Represents the PostingScroll.EndDate field.</summary>
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["End Date"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["End Date"]));
                 }
             }
             /// <summary>Represents the PostingScroll.EndTimeTaltetra field.</summary>
@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["End Time TALTETRA"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["End Time TALTETRA"]));
                 }
             }
             /// <summary>Represents the PostingScroll.TrxLocation field.</summary>
@@ -506,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["TRX Location"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["TRX Location"]));
                 }
             }
             /// <summary>Represents the PostingScroll.TransferToLocation field.</summary>
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Transfer To Location"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Transfer To Location"]));
                 }
             }
             /// <summary>Represents the PostingScroll.QtyTransferred field.</summary>
@@ -526,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The quantity is a decimal, so fractional transferred quantities come through
                     // without binary rounding.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["QTY Transferred"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["QTY Transferred"]));
                 }
             }
             /// <summary>Represents the PostingScroll.RoutingSeqNumber field.</summary>
@@ -538,7 +538,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // This field has the same name as the main window's RoutingSeqNumber, but it
                     // is a different field: this lookup goes through the PostingScroll scrolling
                     // window, not the window's own Fields.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Routing Seq Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["Routing Seq Number"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzHourRplc field.</summary>
@@ -550,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The hour, minute, second and AM/PM parts are separate string fields, not one
                     // time value. The set ending in 2 is a second group looked up under its own
                     // names.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_HourRplc"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_HourRplc"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzMinuteRplc field.</summary>
@@ -559,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_MinuteRplc"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_MinuteRplc"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzSecondRplc field.</summary>
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_SecondRplc"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_SecondRplc"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzAmPmRplc field.</summary>
@@ -577,7 +577,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_AM_PMRplc"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_AM_PMRplc"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzHourRplc2 field.</summary>
@@ -586,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_HourRplc2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_HourRplc2"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzMinuteRplc2 field.</summary>
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_MinuteRplc2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_MinuteRplc2"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzSecondRplc2 field.</summary>
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_SecondRplc2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_SecondRplc2"]));
                 }
             }
             /// <summary>Represents the PostingScroll.HzAmPmRplc2 field.</summary>
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_AM_PMRplc2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.FieldBase>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.ScrollingWindow>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Window>)(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"].Windows))["HMS Router Inquiry"].ScrollingWindows))["PostingScroll"].Fields))["HZ_AM_PMRplc2"]));
                 }
             }
             #endregion
@@ -648,7 +648,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         
         /// <summary>Initializes a new instance of the HmsRouterInquiryForm class.</summary>
         protected HmsRouterInquiryForm() : 
-                base(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"])
+                base(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"])
         {
         }
         
@@ -696,7 +696,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // Takes this form out of the dictionary's Forms collection. The Disposed_ flag and
                 // the cleared singleton are set only after this call returns, so if the removal
                 // throws, a later Dispose will try the removal again.
-                global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms.Remove(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms))["HMS_Router_Inquiry"]);
+                root.Dictionary.Forms.Remove(((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_Router_Inquiry"]);
                 this.Disposed_ = true;
                 // Clearing the static reference makes the next read of Instance build a new form
                 // object. Anyone still holding the old reference keeps a disposed object whose

@@ -69,12 +69,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // point.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Routing_Steps"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Routing_Steps"];
                     }
                     else {
                         // A form-scoped table has its own record buffer, separate from the global
                         // table at the line above, even though both use the same table name.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Routing_Steps"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Routing_Steps"];
                     }
                 }
                 return this.wrappedTable;

@@ -50,12 +50,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // changes to the form are not picked up.
                 if (this.wrappedTable == null) {
                     if (this.formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Rtr_WCItems"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Rtr_WCItems"];
                     }
                     else {
                         // A missing form or table is reported on first access here, not at
                         // construction.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Rtr_WCItems"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Rtr_WCItems"];
                     }
                 }
                 return this.wrappedTable;

@@ -52,10 +52,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_ScheduleFit_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_ScheduleFit_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_ScheduleFit_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_ScheduleFit_TEMP"];
                     }
                 }
                 return this.wrappedTable;

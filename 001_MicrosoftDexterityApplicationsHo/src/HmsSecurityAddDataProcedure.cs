@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The array is empty because the procedure has no parameters, so nothing is copied
             // back after the call.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NonAnchored);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

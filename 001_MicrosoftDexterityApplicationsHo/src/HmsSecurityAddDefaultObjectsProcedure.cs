@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // call.
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(TaskId);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NonAnchored);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // An empty argument array matches a procedure that takes no parameters, and there are
             // no outputs to copy back.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NonAnchored);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

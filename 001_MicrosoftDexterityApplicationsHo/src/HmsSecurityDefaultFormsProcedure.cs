@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The single task id argument is input only, so no value is copied back.
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(TaskId);
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NonAnchored);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

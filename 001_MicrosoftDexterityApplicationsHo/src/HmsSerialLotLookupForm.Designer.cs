@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -35,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             if (managedResources) {
                 if (!this.Disposed_) {
                     // remove this form from dictionary
-                    global::root.Dictionary.Forms.Remove(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_SerialLot_Lookup"]);
                     this.Disposed_ = true;
                     instance = null;
                 }
@@ -90,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Initializes a new instance of <see cref="HmsSerialLotLookupForm"/>.
         /// </summary>
         protected HmsSerialLotLookupForm() : 
-                base(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"]) {
+                base(root.Dictionary.Forms["HMS_SerialLot_Lookup"]) {
         }
         
         /// <summary>
@@ -142,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Initializes a new instance of the <see cref="WipLookupWindow"/> class.
             /// </summary>
             protected internal WipLookupWindow() : 
-                    base(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"]) {
+                    base(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"]) {
             }
             
             /// <summary>
@@ -164,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Select Button")]
             public Microsoft.Dexterity.Bridge.PushButton SelectButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Select Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Select Button"]));
                 }
             }
             
@@ -174,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cancel Button")]
             public Microsoft.Dexterity.Bridge.PushButton CancelButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Cancel Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Cancel Button"]));
                 }
             }
             
@@ -184,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Shrink Switch")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollShrinkSwitch {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Scroll Shrink Switch"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Scroll Shrink Switch"]));
                 }
             }
             
@@ -194,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Expand Switch")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollExpandSwitch {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Scroll Expand Switch"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Scroll Expand Switch"]));
                 }
             }
             
@@ -204,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Item Number"]));
                 }
             }
             
@@ -214,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["WindowHelp"]));
                 }
             }
             
@@ -224,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lot Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LotNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Lot Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Lot Number"]));
                 }
             }
             
@@ -234,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Lookup SerialLot")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalLookupSerialLot {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["(L) Lookup SerialLot"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["(L) Lookup SerialLot"]));
                 }
             }
             
@@ -244,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Starting Location")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> StartingLocation {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Starting Location"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Starting Location"]));
                 }
             }
             
@@ -254,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Lookup Existing")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalLookupExisting {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["(L) Lookup Existing"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["(L) Lookup Existing"]));
                 }
             }
             
@@ -264,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Document Number"]));
                 }
             }
             
@@ -274,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Parent")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemParent {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Item Parent"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Item Parent"]));
                 }
             }
             
@@ -284,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WIPSeq_QtyUM")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> WipSeqQtyUm {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["WIPSeq_QtyUM"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["WIPSeq_QtyUM"]));
                 }
             }
             
@@ -294,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Location Code")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocationCode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Location Code"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["Location Code"]));
                 }
             }
             
@@ -304,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Return")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalReturn {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["(L) Return"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].Fields["(L) Return"]));
                 }
             }
         }
@@ -326,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return (global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"]);
+                    return (root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"]);
                 }
             }
             
@@ -492,7 +493,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places QTYS")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesQtys {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Decimal Places QTYS"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Decimal Places QTYS"]));
                 }
             }
             
@@ -502,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lot Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LotNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Lot Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Lot Number"]));
                 }
             }
             
@@ -512,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Item Number"]));
                 }
             }
             
@@ -522,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Received")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyReceived {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["QTY Received"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["QTY Received"]));
                 }
             }
             
@@ -532,7 +533,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Available")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyAvailable {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["QTY Available"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["QTY Available"]));
                 }
             }
             
@@ -542,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Date Received")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> DateReceived {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Date Received"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Date Received"]));
                 }
             }
             
@@ -552,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Date SEQ Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> DateSeqNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Date SEQ Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Date SEQ Number"]));
                 }
             }
             
@@ -562,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Location Code")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocationCode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Location Code"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Location Code"]));
                 }
             }
             
@@ -572,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Item Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SerialLot_Lookup"].Windows["WIP Lookup"].ScrollingWindows["WIPLookup Scroll"].Fields["Item Description"]));
                 }
             }
         }

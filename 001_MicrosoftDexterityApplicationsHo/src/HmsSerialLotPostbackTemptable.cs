@@ -80,13 +80,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_SerialLot_Postback_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_SerialLot_Postback_Temp"];
                     }
                     else
                     {
                         // Throws here, not in the constructor, if the form is missing or has no
                         // HMS_SerialLot_Postback_Temp table.
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["HMS_SerialLot_Postback_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["HMS_SerialLot_Postback_Temp"];
                     }
                 }
                 return this.wrappedTable;

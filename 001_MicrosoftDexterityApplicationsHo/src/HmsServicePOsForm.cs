@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using Microsoft.Dexterity.Bridge;
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>

@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 	using Microsoft.Dexterity.Applications.DynamicsDictionary;
-	using root = Microsoft.Dexterity.Bridge.RootProxy;
 
 	/// <summary>
 	/// Proxy for the dictionary form named in the attribute. Every window, field, procedure and
@@ -45,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			if (!this.Disposed_) {
 				// The form is looked up by name again here rather than through a stored reference,
 				// so the name must still match the one used in the constructor.
-				Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_SFC_Base_Routers"]);
 				this.Disposed_ = true;
 				// Without this reset, Instance would keep handing out a proxy whose form has
 				// already been removed.
@@ -92,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// <summary>
 		/// Protected so that outside code goes through Instance and shares one proxy per form.
 		/// </summary>
-		protected HmsSfcBaseRoutersForm() : base(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"]) {}
+		protected HmsSfcBaseRoutersForm() : base(root.Dictionary.Forms["HMS_SFC_Base_Routers"]) {}
 		
 		/// <summary>
 		/// Lazily creates the proxy on first use and returns the same object until Dispose clears
@@ -181,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			private HmsSfcBaseRoutersForm.StepScrollScrollingWindow _StepScroll;
 			
 			protected internal SfcBaseRoutersWindow() : 
-					base(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"]) {
+					base(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"]) {
 			}
 			
 			[OriginalName("StepScroll")]
@@ -197,112 +196,112 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("Routing ID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> RoutingId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Routing ID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Routing ID"]));
 				}
 			}
 			
 			[OriginalName("Routing Inactive")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> RoutingInactive {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Routing Inactive"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Routing Inactive"]));
 				}
 			}
 			
 			[OriginalName("Routing Description")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> RoutingDescription {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Routing Description"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Routing Description"]));
 				}
 			}
 			
 			[OriginalName("Save Button")]
 			public Microsoft.Dexterity.Bridge.PushButton SaveButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Save Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Save Button"]));
 				}
 			}
 			
 			[OriginalName("Delete Button")]
 			public Microsoft.Dexterity.Bridge.PushButton DeleteButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Delete Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Delete Button"]));
 				}
 			}
 			
 			[OriginalName("Clear Button")]
 			public Microsoft.Dexterity.Bridge.PushButton ClearButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Clear Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Clear Button"]));
 				}
 			}
 			
 			[OriginalName("Copy Button")]
 			public Microsoft.Dexterity.Bridge.PushButton CopyButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Copy Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Copy Button"]));
 				}
 			}
 			
 			[OriginalName("Redisplay Button")]
 			public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Redisplay Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Redisplay Button"]));
 				}
 			}
 			
 			[OriginalName("Costs_Button")]
 			public Microsoft.Dexterity.Bridge.PushButton CostsButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Costs_Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Costs_Button"]));
 				}
 			}
 			
 			[OriginalName("Select Button")]
 			public Microsoft.Dexterity.Bridge.PushButton SelectButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Select Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Select Button"]));
 				}
 			}
 			
 			[OriginalName("Lookup Button 1")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 1"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 1"]));
 				}
 			}
 			
 			[OriginalName("BrowseBox")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BrowseBox {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["BrowseBox"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["BrowseBox"]));
 				}
 			}
 			
 			[OriginalName("End of File Button - Toolbar")]
 			public Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonToolbar {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["End of File Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["End of File Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalName("Next Button - Toolbar")]
 			public Microsoft.Dexterity.Bridge.PushButton NextButtonToolbar {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Next Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Next Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalName("Previous Button - Toolbar")]
 			public Microsoft.Dexterity.Bridge.PushButton PreviousButtonToolbar {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Previous Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Previous Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalName("Top of File Button - Toolbar")]
 			public Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonToolbar {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Top of File Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Top of File Button - Toolbar"]));
 				}
 			}
 			
@@ -313,91 +312,91 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("NoteObject")]
 			public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents NoteObject {
 				get {
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["NoteObject"])));
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["NoteObject"])));
 				}
 			}
 			
 			[OriginalName("Note_Object2")]
 			public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents NoteObject2 {
 				get {
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note_Object2"])));
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note_Object2"])));
 				}
 			}
 			
 			[OriginalName("Note Present Button - Toolbar")]
 			public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Present Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Present Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalName("Note Present Button - Window Area")]
 			public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonWindowArea {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Present Button - Window Area"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Present Button - Window Area"]));
 				}
 			}
 			
 			[OriginalName("Note Absent Button - Toolbar")]
 			public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Absent Button - Toolbar"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Absent Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalName("Note Absent Button - Window Area")]
 			public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonWindowArea {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Absent Button - Window Area"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Absent Button - Window Area"]));
 				}
 			}
 			
 			[OriginalName("Save Record")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SaveRecord {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Save Record"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Save Record"]));
 				}
 			}
 			
 			[OriginalName("Display Existing Record")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Display Existing Record"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Display Existing Record"]));
 				}
 			}
 			
 			[OriginalName("Sort By")]
 			public Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy {
 				get {
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Sort By"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Sort By"]));
 				}
 			}
 			
 			[OriginalName("Handle Changes")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HandleChanges {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Handle Changes"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Handle Changes"]));
 				}
 			}
 			
 			[OriginalName("Zoom Buttons[3]")]
 			public Microsoft.Dexterity.Bridge.PushButton ZoomButtons3 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[3]"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[3]"]));
 				}
 			}
 			
 			[OriginalName("Zoom Buttons[4]")]
 			public Microsoft.Dexterity.Bridge.PushButton ZoomButtons4 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[4]"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[4]"]));
 				}
 			}
 			
 			[OriginalName("Changed")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> Changed {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Changed"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Changed"]));
 				}
 			}
 			
@@ -408,196 +407,196 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("Queue Time HZ")]
 			public TimeHzCompositeWithFullEvents QueueTimeHz {
 				get {
-					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Queue Time HZ"])));
+					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Queue Time HZ"])));
 				}
 			}
 			
 			[OriginalName("Run Time")]
 			public TimeHzCompositeWithFullEvents RunTime {
 				get {
-					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Run Time"])));
+					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Run Time"])));
 				}
 			}
 			
 			[OriginalName("Wait Time")]
 			public TimeHzCompositeWithFullEvents WaitTime {
 				get {
-					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Wait Time"])));
+					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Wait Time"])));
 				}
 			}
 			
 			[OriginalName("Move Time")]
 			public TimeHzCompositeWithFullEvents MoveTime {
 				get {
-					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Move Time"])));
+					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Move Time"])));
 				}
 			}
 			
 			[OriginalName("Repair Time")]
 			public TimeHzCompositeWithFullEvents RepairTime {
 				get {
-					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Repair Time"])));
+					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Repair Time"])));
 				}
 			}
 			
 			[OriginalName("Total LeadCycle Time")]
 			public TimeHzCompositeWithFullEvents TotalLeadCycleTime {
 				get {
-					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Total LeadCycle Time"])));
+					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Total LeadCycle Time"])));
 				}
 			}
 			
 			[OriginalName("Material Cost")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> MaterialCost {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Material Cost"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Material Cost"]));
 				}
 			}
 			
 			[OriginalName("Labor Amount")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LaborAmount {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Labor Amount"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Labor Amount"]));
 				}
 			}
 			
 			[OriginalName("Overhead Amount")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> OverheadAmount {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Overhead Amount"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Overhead Amount"]));
 				}
 			}
 			
 			[OriginalName("Total")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> Total {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Total"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Total"]));
 				}
 			}
 			
 			[OriginalName("Calculate Button")]
 			public Microsoft.Dexterity.Bridge.PushButton CalculateButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Calculate Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Calculate Button"]));
 				}
 			}
 			
 			[OriginalName("Expansion Button 1")]
 			public Microsoft.Dexterity.Bridge.PushButton ExpansionButton1 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Expansion Button 1"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Expansion Button 1"]));
 				}
 			}
 			
 			[OriginalName("Zoom Buttons[6]")]
 			public Microsoft.Dexterity.Bridge.PushButton ZoomButtons6 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[6]"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[6]"]));
 				}
 			}
 			
 			[OriginalName("WindowHelp")]
 			public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["WindowHelp"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["WindowHelp"]));
 				}
 			}
 			
 			[OriginalName("HZ_Service_Amount")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> HzServiceAmount {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["HZ_Service_Amount"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["HZ_Service_Amount"]));
 				}
 			}
 			
 			[OriginalName("ActualTimeEnteredRollUpStds")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> ActualTimeEnteredRollUpStds {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["ActualTimeEnteredRollUpStds"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["ActualTimeEnteredRollUpStds"]));
 				}
 			}
 			
 			[OriginalName("HZ_Actual_Time_Button")]
 			public Microsoft.Dexterity.Bridge.PushButton HzActualTimeButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["HZ_Actual_Time_Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["HZ_Actual_Time_Button"]));
 				}
 			}
 			
 			[OriginalName("HZ_Set_ToolTips")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HzSetToolTips {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["HZ_Set_ToolTips"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["HZ_Set_ToolTips"]));
 				}
 			}
 			
 			[OriginalName("Zoom Buttons[2]")]
 			public Microsoft.Dexterity.Bridge.PushButton ZoomButtons2 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[2]"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[2]"]));
 				}
 			}
 			
 			[OriginalName("Zoom Buttons[5]")]
 			public Microsoft.Dexterity.Bridge.PushButton ZoomButtons5 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[5]"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Zoom Buttons[5]"]));
 				}
 			}
 			
 			[OriginalName("Setup_Flat_Time")]
 			public TimeHzCompositeWithFullEvents SetupFlatTime {
 				get {
-					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Setup_Flat_Time"])));
+					return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Setup_Flat_Time"])));
 				}
 			}
 			
 			[OriginalName("Lookup Button 3")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 3"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 3"]));
 				}
 			}
 			
 			[OriginalName("Lookup Button 4")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 4"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 4"]));
 				}
 			}
 			
 			[OriginalName("Lookup Button 5")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton5 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 5"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 5"]));
 				}
 			}
 			
 			[OriginalName("Lookup Button 6")]
 			public Microsoft.Dexterity.Bridge.PushButton LookupButton6 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 6"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Lookup Button 6"]));
 				}
 			}
 			
 			[OriginalName("(L) Recalc Totals")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRecalcTotals {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Recalc Totals"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Recalc Totals"]));
 				}
 			}
 			
 			[OriginalName("Labor Burden Amount")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LaborBurdenAmount {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Labor Burden Amount"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Labor Burden Amount"]));
 				}
 			}
 			
 			[OriginalName("Print Button")]
 			public Microsoft.Dexterity.Bridge.PushButton PrintButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Print Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Print Button"]));
 				}
 			}
 			
@@ -609,21 +608,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("Days to Build")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<short> DaysToBuild {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Days to Build"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Days to Build"]));
 				}
 			}
 			
 			[OriginalName("Hours to Build")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<int> HoursToBuild {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Hours to Build"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Hours to Build"]));
 				}
 			}
 			
 			[OriginalName("Minutes to Build")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> MinutesToBuild {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Minutes to Build"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Minutes to Build"]));
 				}
 			}
 			
@@ -634,21 +633,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("(L) Flat Days")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalFlatDays {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Flat Days"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Flat Days"]));
 				}
 			}
 			
 			[OriginalName("(L) Flat Hours")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<int> LocalFlatHours {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Flat Hours"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Flat Hours"]));
 				}
 			}
 			
 			[OriginalName("(L) Flat Minutes")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalFlatMinutes {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Flat Minutes"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Flat Minutes"]));
 				}
 			}
 			
@@ -660,42 +659,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("Note Present Button- Window Area")]
 			public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonWindowArea_ {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Present Button- Window Area"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Present Button- Window Area"]));
 				}
 			}
 			
 			[OriginalName("Note Array Absent - Window Area[1]")]
 			public Microsoft.Dexterity.Bridge.PushButton NoteArrayAbsentWindowArea1 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Array Absent - Window Area[1]"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Note Array Absent - Window Area[1]"]));
 				}
 			}
 			
 			[OriginalName("(L) Note Changed")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalNoteChanged {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Note Changed"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Note Changed"]));
 				}
 			}
 			
 			[OriginalName("Decimal Places Currency")]
 			public Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesCurrency {
 				get {
-					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Decimal Places Currency"]));
+					return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["Decimal Places Currency"]));
 				}
 			}
 			
 			[OriginalName("(L) Items Button")]
 			public Microsoft.Dexterity.Bridge.PushButton LocalItemsButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Items Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Items Button"]));
 				}
 			}
 			
 			[OriginalName("(L) Copy Router Button")]
 			public Microsoft.Dexterity.Bridge.PushButton LocalCopyRouterButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Copy Router Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].Fields["(L) Copy Router Button"]));
 				}
 			}
 		}
@@ -708,7 +707,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public class StepScrollScrollingWindow {
 			private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
 				get {
-					return Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].ScrollingWindows["StepScroll"];
+					return root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["SFC Base Routers"].ScrollingWindows["StepScroll"];
 				}
 			}
 			
@@ -1025,7 +1024,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		[OriginalName("Actual Time Entry Method")]
 		public class ActualTimeEntryMethodWindow : WindowProxy {
 			protected internal ActualTimeEntryMethodWindow() : 
-					base(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Actual Time Entry Method"]) {
+					base(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Actual Time Entry Method"]) {
 			}
 			
 			/// <summary>
@@ -1035,14 +1034,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalName("ActualTimeEntryMethod")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ActualTimeEntryMethod {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Actual Time Entry Method"].Fields["ActualTimeEntryMethod"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Actual Time Entry Method"].Fields["ActualTimeEntryMethod"]));
 				}
 			}
 			
 			[OriginalName("OK Button")]
 			public Microsoft.Dexterity.Bridge.PushButton OkButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Actual Time Entry Method"].Fields["OK Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Actual Time Entry Method"].Fields["OK Button"]));
 				}
 			}
 		}
@@ -1054,48 +1053,48 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		[OriginalName("Operation Note")]
 		public class OperationNoteWindow : WindowProxy {
 			protected internal OperationNoteWindow() : 
-					base(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"]) {
+					base(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"]) {
 			}
 			
 			[OriginalName("(L) Text7")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalText7 {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["(L) Text7"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["(L) Text7"]));
 				}
 			}
 			
 			[OriginalName("Exit Button HZ")]
 			public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["Exit Button HZ"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["Exit Button HZ"]));
 				}
 			}
 			
 			[OriginalName("NoteObject")]
 			public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents NoteObject {
 				get {
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["NoteObject"])));
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["NoteObject"])));
 				}
 			}
 			
 			[OriginalName("Note Present Button - Window Area")]
 			public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonWindowArea {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["Note Present Button - Window Area"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["Note Present Button - Window Area"]));
 				}
 			}
 			
 			[OriginalName("Note Absent Button - Window Area")]
 			public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonWindowArea {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["Note Absent Button - Window Area"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["Note Absent Button - Window Area"]));
 				}
 			}
 			
 			[OriginalName("Operation ID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> OperationId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["Operation ID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Operation Note"].Fields["Operation ID"]));
 				}
 			}
 		}
@@ -1107,34 +1106,34 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		[OriginalName("Copy Router")]
 		public class CopyRouterWindow : WindowProxy {
 			protected internal CopyRouterWindow() : 
-					base(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"]) {
+					base(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"]) {
 			}
 			
 			[OriginalName("Routing ID")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> RoutingId {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"].Fields["Routing ID"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"].Fields["Routing ID"]));
 				}
 			}
 			
 			[OriginalName("Routing Description")]
 			public Microsoft.Dexterity.Bridge.FieldWithEvents<string> RoutingDescription {
 				get {
-					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"].Fields["Routing Description"]));
+					return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"].Fields["Routing Description"]));
 				}
 			}
 			
 			[OriginalName("Copy Button")]
 			public Microsoft.Dexterity.Bridge.PushButton CopyButton {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"].Fields["Copy Button"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"].Fields["Copy Button"]));
 				}
 			}
 			
 			[OriginalName("Exit Button HZ")]
 			public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
 				get {
-					return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"].Fields["Exit Button HZ"]));
+					return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFC_Base_Routers"].Windows["Copy Router"].Fields["Exit Button HZ"]));
 				}
 			}
 		}
@@ -1184,7 +1183,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return Microsoft.Dexterity.Bridge.RootProxy.Dictionary.Forms["HMS_SFC_Base_Routers"].Procedures["OPEN"];
+					return root.Dictionary.Forms["HMS_SFC_Base_Routers"].Procedures["OPEN"];
 				}
 			}
 			

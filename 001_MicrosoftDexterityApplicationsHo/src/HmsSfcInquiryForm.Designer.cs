@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	[OriginalName("HMS_SFC_Inquiry")]
@@ -24,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		private FormCommands commands = new FormCommands();
 		
 		protected HmsSfcInquiryForm() : 
-				base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryEntryPoint.Dictionary.Forms["HMS_SFC_Inquiry"])
+				base(root.Dictionary.Forms["HMS_SFC_Inquiry"])
 		{
 		}
 		
@@ -63,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
                 if (!this.Disposed_)
                 {
-                    global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryEntryPoint.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryEntryPoint.Dictionary.Forms["HMS_SFC_Inquiry"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_SFC_Inquiry"]);
                     this.Disposed_ = true;
                     instance = null;
                 }
@@ -120,13 +121,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			
 			protected internal HmsSfcInquiryPaletteWindow() : 
-					base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryEntryPoint.Dictionary.Forms["HMS_SFC_Inquiry"].Windows["HMS SFC Inquiry Palette"])
+					base(root.Dictionary.Forms["HMS_SFC_Inquiry"].Windows["HMS SFC Inquiry Palette"])
 			{
 			}
 			
 			private static FieldBase PaletteField(string name)
 			{
-				return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryEntryPoint.Dictionary.Forms["HMS_SFC_Inquiry"].Windows["HMS SFC Inquiry Palette"].Fields[name];
+				return root.Dictionary.Forms["HMS_SFC_Inquiry"].Windows["HMS SFC Inquiry Palette"].Fields[name];
 			}
 			
 			[OriginalName("Palette Prompt Array[20]")]

@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -71,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // Removes this form's entry from the dictionary's form collection by the same
                     // name the constructor looks up. The disposed check keeps a second Dispose
                     // call from trying to remove it again.
-                    Microsoft.Dexterity.Bridge.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.root.Dictionary.Forms["HMS_SFC_Production_Palette"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_SFC_Production_Palette"]);
                     this.Disposed_ = true;
                     // Clearing the singleton makes the next Instance access build a fresh proxy
                     // instead of handing back this disposed one.

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     /// <summary>
@@ -43,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     				// The form is looked up by name and removed from Application.Dictionary.Forms.
     				// Any later name lookup of "HMS_SFC_Rework" in this proxy's getters goes
     				// through that collection again.
-    				Application.Dictionary.Forms.Remove(Application.Dictionary.Forms["HMS_SFC_Rework"]);
+    				root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_SFC_Rework"]);
     				// Mark disposed before clearing the singleton, so a repeated Dispose on this
     				// same object skips the removal.
     				Disposed_ = true;
@@ -107,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     
     	
     	/// <summary>Initializes a new instance of the <see cref="HmsSfcReworkForm"/> class.</summary>
-        protected HmsSfcReworkForm()	: base(Application.Dictionary.Forms["HMS_SFC_Rework"])
+        protected HmsSfcReworkForm()	: base(root.Dictionary.Forms["HMS_SFC_Rework"])
         {
         }
     
@@ -184,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		/// Protected internal: only the owning form proxy creates it, through the HmsSfcRework
     		/// property.
     		/// </summary>
-    		protected internal HmsSfcReworkWindow() : base(Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"]) 
+    		protected internal HmsSfcReworkWindow() : base(root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"]) 
     		{
     		}
     
@@ -229,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// Each read looks the field up by name and casts it. The generic type must
     				// match the field's dictionary type, string here, or the cast fails.
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Rework Work Order"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Rework Work Order"];
     			}
     		}
     
@@ -241,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			get
     			{
     				// Typed as Int16. Values must fit that range.
-    				return (FieldWithEvents<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Routing Seq Number"];
+    				return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Routing Seq Number"];
     			}
     		}
     
@@ -252,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Item Description"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Item Description"];
     			}
     		}
     
@@ -265,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// Decimal quantity field on the header; the grids carry their own quantity
     				// columns.
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["HZ_FG_Rework_Qty"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["HZ_FG_Rework_Qty"];
     			}
     		}
     
@@ -276,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Comment Text 32000"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Comment Text 32000"];
     			}
     		}
     
@@ -287,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Work Order Number"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Work Order Number"];
     			}
     		}
     
@@ -298,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Routing ID"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Routing ID"];
     			}
     		}
     
@@ -309,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Routing Description"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Routing Description"];
     			}
     		}
     
@@ -320,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Exit Button HZ"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Exit Button HZ"];
     			}
     		}
     
@@ -331,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Schedule Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Schedule Button"];
     			}
     		}
     
@@ -342,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Transfer Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Transfer Button"];
     			}
     		}
     
@@ -353,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Print Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Print Button"];
     			}
     		}
     
@@ -364,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Traveler Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Traveler Button"];
     			}
     		}
     
@@ -375,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Serial/Lots Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Serial/Lots Button"];
     			}
     		}
     
@@ -386,7 +387,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 1"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 1"];
     			}
     		}
     
@@ -397,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 3"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 3"];
     			}
     		}
     
@@ -408,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 4"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 4"];
     			}
     		}
     
@@ -419,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 5"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 5"];
     			}
     		}
     
@@ -430,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 6"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 6"];
     			}
     		}
     
@@ -441,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["WindowHelp"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["WindowHelp"];
     			}
     		}
     
@@ -452,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Note Present Button - Toolbar"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Note Present Button - Toolbar"];
     			}
     		}
     
@@ -463,7 +464,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Note Absent Button - Toolbar"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Note Absent Button - Toolbar"];
     			}
     		}
     
@@ -476,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// Each read wraps the composite field in a new object, so two reads never
     				// return the same instance. Keep one reference if identity matters.
-    				return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["NoteObject"]);
+    				return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["NoteObject"]);
     			}
     		}
     
@@ -487,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Serial/Lot"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Serial/Lot"];
     			}
     		}
     
@@ -498,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Use WIP"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Use WIP"];
     			}
     		}
     
@@ -509,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Transferred to PR"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Transferred to PR"];
     			}
     		}
     
@@ -520,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Save Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Save Button"];
     			}
     		}
     
@@ -531,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Save Record"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Save Record"];
     			}
     		}
     
@@ -542,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Display Existing Record"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Display Existing Record"];
     			}
     		}
     
@@ -553,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Redisplay Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Redisplay Button"];
     			}
     		}
     
@@ -564,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Use SFC"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Use SFC"];
     			}
     		}
     
@@ -575,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Location Group"];
+    				return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Location Group"];
     			}
     		}
     
@@ -586,7 +587,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 2"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 2"];
     			}
     		}
     
@@ -597,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Note Changed"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Note Changed"];
     			}
     		}
     
@@ -608,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Note Present Button- Window Area"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Note Present Button- Window Area"];
     			}
     		}
     
@@ -619,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Note Array Absent - Window Area[1]"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Note Array Absent - Window Area[1]"];
     			}
     		}
     
@@ -631,7 +632,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			get
     			{
     				// A second note composite on the same window, also wrapped anew on every read.
-    				return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["NoteObject2"]);
+    				return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["NoteObject2"]);
     			}
     		}
     
@@ -642,7 +643,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Location Code"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Location Code"];
     			}
     		}
     
@@ -653,7 +654,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Handle Changes"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Handle Changes"];
     			}
     		}
     
@@ -666,7 +667,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// A single-select list typed as Int16. The value is the selected item, not
     				// free-form text.
-    				return (SingleSelectList<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Decimal Places QTYS"];
+    				return (SingleSelectList<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Decimal Places QTYS"];
     			}
     		}
     
@@ -677,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 7"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Lookup Button 7"];
     			}
     		}
     
@@ -688,7 +689,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Comment 110"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Comment 110"];
     			}
     		}
     
@@ -699,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Zoom Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Zoom Button"];
     			}
     		}
     
@@ -710,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["HZ_X_Out"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["HZ_X_Out"];
     			}
     		}
     
@@ -721,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Delete Step"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Delete Step"];
     			}
     		}
     
@@ -732,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Delete Row Button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["Delete Row Button"];
     			}
     		}
     
@@ -743,7 +744,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Increment FG Qty"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) Increment FG Qty"];
     			}
     		}
     
@@ -755,7 +756,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			get
     			{
     				// Int16 field; values must fit that range.
-    				return (FieldWithEvents<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) RrtSeqReturn"];
+    				return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) RrtSeqReturn"];
     			}
     		}
     
@@ -766,7 +767,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) WIP Transfer button"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].Fields["(L) WIP Transfer button"];
     			}
     		}
     	}
@@ -793,7 +794,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		/// </summary>
     		private ScrollingWindow scroll
     		{
-    			get {return Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"];}
+    			get {return root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"];}
     		}
     
     		/// <summary>LineChange before original logic.</summary>
@@ -904,7 +905,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			get
     			{
     				// Grid columns are read from the current line's field by name; Int32 here.
-    				return (FieldWithEvents<System.Int32>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Component Sequence"];
+    				return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Component Sequence"];
     			}
     		}
     
@@ -915,7 +916,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Component Item Number"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Component Item Number"];
     			}
     		}
     
@@ -928,7 +929,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// Same field name as the header's Item Description. Lookups are scoped to
     				// Finals_Scroll, so the two do not collide.
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Item Description"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Item Description"];
     			}
     		}
     
@@ -939,7 +940,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Planned Scrap"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Planned Scrap"];
     			}
     		}
     
@@ -950,7 +951,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Unplanned Scrap"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Unplanned Scrap"];
     			}
     		}
     
@@ -961,7 +962,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Qty to Transfer"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Qty to Transfer"];
     			}
     		}
     
@@ -972,7 +973,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Transfer"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Transfer"];
     			}
     		}
     
@@ -983,7 +984,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY Attrition"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY Attrition"];
     			}
     		}
     
@@ -994,7 +995,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY Scrapped"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY Scrapped"];
     			}
     		}
     
@@ -1005,7 +1006,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Qty Actually Used"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Qty Actually Used"];
     			}
     		}
     
@@ -1016,7 +1017,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY Issued"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY Issued"];
     			}
     		}
     
@@ -1027,7 +1028,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Post Back"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Post Back"];
     			}
     		}
     
@@ -1038,7 +1039,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Old Actual Used"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Old Actual Used"];
     			}
     		}
     
@@ -1049,7 +1050,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Use"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Use"];
     			}
     		}
     
@@ -1060,7 +1061,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY In Base U Of M"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY In Base U Of M"];
     			}
     		}
     
@@ -1071,7 +1072,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Int32>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Document Sequence Number"];
+    				return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Document Sequence Number"];
     			}
     		}
     
@@ -1082,7 +1083,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Item Parent"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Item Parent"];
     			}
     		}
     
@@ -1093,7 +1094,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Issue Total"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Issue Total"];
     			}
     		}
     
@@ -1104,7 +1105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Starting Location"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Starting Location"];
     			}
     		}
     
@@ -1115,7 +1116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Location of Item Currently"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Location of Item Currently"];
     			}
     		}
     
@@ -1126,7 +1127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Int32>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Sequence Number"];
+    				return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Sequence Number"];
     			}
     		}
     
@@ -1137,7 +1138,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Issue"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["QTY To Issue"];
     			}
     		}
     
@@ -1148,7 +1149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Reset Multiple Locations"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Reset Multiple Locations"];
     			}
     		}
     
@@ -1159,7 +1160,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Lookup Button 1"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Lookup Button 1"];
     			}
     		}
     
@@ -1170,7 +1171,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Document Number"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Document Number"];
     			}
     		}
     
@@ -1181,7 +1182,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["New Record"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["New Record"];
     			}
     		}
     
@@ -1192,7 +1193,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Old Planned Scrap"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Old Planned Scrap"];
     			}
     		}
     
@@ -1203,7 +1204,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Old Unplanned Scrap"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Old Unplanned Scrap"];
     			}
     		}
     
@@ -1214,7 +1215,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Old Qty To Transfer"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["(L) Old Qty To Transfer"];
     			}
     		}
     
@@ -1227,7 +1228,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// Same field name as the header list of the same name, but this one is looked
     				// up inside the grid.
-    				return (SingleSelectList<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Decimal Places QTYS"];
+    				return (SingleSelectList<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["Finals_Scroll"].Fields["Decimal Places QTYS"];
     			}
     		}
     	}
@@ -1251,7 +1252,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		private ScrollingWindow scroll
     		{
     			// Re-resolved on every access, like the finals grid's scroll property.
-    			get {return Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"];}
+    			get {return root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"];}
     		}
     
     		/// <summary>LineChange before original logic.</summary>
@@ -1360,7 +1361,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// Same field name as the header's Routing Seq Number, looked up here in the
     				// grid line.
-    				return (FieldWithEvents<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Routing Seq Number"];
+    				return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Routing Seq Number"];
     			}
     		}
     
@@ -1371,7 +1372,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Operation ID"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Operation ID"];
     			}
     		}
     
@@ -1382,7 +1383,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Cost Center ID"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Cost Center ID"];
     			}
     		}
     
@@ -1393,7 +1394,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Work Center ID"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Work Center ID"];
     			}
     		}
     
@@ -1404,7 +1405,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Capacity_Factor"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Capacity_Factor"];
     			}
     		}
     	
@@ -1416,7 +1417,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			get
     			{
     				// A new composite wrapper is built on every read of Setup_Flat_Time.
-    				return new TimeHzCompositeWithFullEvents((CompositeField)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Setup_Flat_Time"]);
+    				return new TimeHzCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Setup_Flat_Time"]);
     			}
     		}
     
@@ -1428,7 +1429,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			get
     			{
     				// Run Time is likewise wrapped anew on each read.
-    				return new TimeHzCompositeWithFullEvents((CompositeField)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Run Time"]);
+    				return new TimeHzCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Run Time"]);
     			}
     		}
     	
@@ -1439,7 +1440,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Required_TALTETRA"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Required_TALTETRA"];
     			}
     		}
     
@@ -1450,7 +1451,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Note Index"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Note Index"];
     			}
     		}
     
@@ -1461,7 +1462,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Production Status"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Production Status"];
     			}
     		}
     
@@ -1472,7 +1473,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Lookup Button 1"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Lookup Button 1"];
     			}
     		}
     
@@ -1483,7 +1484,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Lookup Button 2"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Lookup Button 2"];
     			}
     		}
     
@@ -1494,7 +1495,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Lookup Button 3"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Lookup Button 3"];
     			}
     		}
     
@@ -1505,7 +1506,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Total Amount Paid"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Total Amount Paid"];
     			}
     		}
     
@@ -1516,7 +1517,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Labor Burden Amount"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Labor Burden Amount"];
     			}
     		}
     
@@ -1527,7 +1528,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Int32>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Sequence Number"];
+    				return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Sequence Number"];
     			}
     		}
     
@@ -1539,7 +1540,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			get
     			{
     				// Typed as Int32, not Decimal like the amount columns around it.
-    				return (FieldWithEvents<System.Int32>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Labor Burden Percent"];
+    				return (FieldWithEvents<System.Int32>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Labor Burden Percent"];
     			}
     		}
     
@@ -1550,7 +1551,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Decimal>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Rate"];
+    				return (FieldWithEvents<System.Decimal>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Rate"];
     			}
     		}
     
@@ -1561,7 +1562,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<bool>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["HZ_Inactive"];
+    				return (FieldWithEvents<bool>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["HZ_Inactive"];
     			}
     		}
     
@@ -1572,7 +1573,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Vendor ID"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Vendor ID"];
     			}
     		}
     
@@ -1583,7 +1584,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Operation Description"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Operation Description"];
     			}
     		}
     
@@ -1594,7 +1595,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (SingleSelectList<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Decimal Places Currency"];
+    				return (SingleSelectList<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Decimal Places Currency"];
     			}
     		}
     
@@ -1605,7 +1606,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (SingleSelectList<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Decimal Places QTYS"];
+    				return (SingleSelectList<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["Decimal Places QTYS"];
     			}
     		}
 
@@ -1616,7 +1617,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<System.Int16>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["(L) Rate Decimals"];
+    				return (FieldWithEvents<System.Int16>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["HMS_SFC_Rework"].ScrollingWindows["ReworkScroll"].Fields["(L) Rate Decimals"];
     			}
     		}
     
@@ -1634,7 +1635,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		/// <summary>
     		/// Created only through the OperationNote property of the form proxy.
     		/// </summary>
-    		protected internal OperationNoteWindow() : base(Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"]) 
+    		protected internal OperationNoteWindow() : base(root.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"]) 
     		{
     		}
     
@@ -1645,7 +1646,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["(L) Text9"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["(L) Text9"];
     			}
     		}
     
@@ -1656,7 +1657,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["Exit Button HZ"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["Exit Button HZ"];
     			}
     		}
     
@@ -1667,7 +1668,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["(L) New Operation Note"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["(L) New Operation Note"];
     			}
     		}
     
@@ -1680,7 +1681,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// Same field name as the grid column Operation ID, but this one belongs to the
     				// note window.
-    				return (FieldWithEvents<string>)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["Operation ID"];
+    				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["Operation ID"];
     			}
     		}
     
@@ -1691,7 +1692,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["Note Present Button - Window Area"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["Note Present Button - Window Area"];
     			}
     		}
     
@@ -1702,7 +1703,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     		{
     			get
     			{
-    				return (PushButton)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["Note Absent Button - Window Area"];
+    				return (PushButton)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["Note Absent Button - Window Area"];
     			}
     		}
     
@@ -1715,7 +1716,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     			{
     				// Each read wraps the note window's NoteObject composite anew. It is separate
     				// from the main window's NoteObject.
-    				return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)Application.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["NoteObject"]);
+    				return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["HMS_SFC_Rework"].Windows["Operation Note"].Fields["NoteObject"]);
     			}
     		}
     	}

@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -39,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// match the name used in Dispose, the window and field getters, and the table
         /// constructors, or they will refer to different dictionary forms.
         /// </summary>
-        protected HmsSfcSetupPaletteForm() : base(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"])
+        protected HmsSfcSetupPaletteForm() : base(root.Dictionary.Forms["HMS_SFC_Setup_Palette"])
         {
         }
 
@@ -59,10 +60,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             if (!Disposed_)
             {
                 // Get a reference to the base form.
-                DictionaryForm HmsSfcSetupPalette = HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"];
+                DictionaryForm HmsSfcSetupPalette = root.Dictionary.Forms["HMS_SFC_Setup_Palette"];
                 
                 // And finally dispose of it.
-                HorizonsManufacturingSuite.Dictionary.Forms.Remove(HmsSfcSetupPalette);
+                root.Dictionary.Forms.Remove(HmsSfcSetupPalette);
                 // Set only after Remove has returned. If Remove throws, the proxy is still marked
                 // live and a later Dispose will try the removal again.
                 Disposed_ = true;
@@ -174,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// the window up again by name.
             /// </summary>
             protected internal HmsSetupSfcPaletteWindow()  : 
-                    base(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"])
+                    base(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"])
             {
             }
             
@@ -191,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The cast assumes the dictionary field is a string field. If the field's type
                     // differs, an InvalidCastException is raised when the property is read.
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[20]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[20]"]));
                 }
             }
             
@@ -200,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[19]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[19]"]));
                 }
             }
             
@@ -209,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[17]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[17]"]));
                 }
             }
             
@@ -218,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[18]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[18]"]));
                 }
             }
             
@@ -227,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[16]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[16]"]));
                 }
             }
             
@@ -236,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[15]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[15]"]));
                 }
             }
             
@@ -245,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[14]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[14]"]));
                 }
             }
             
@@ -254,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[13]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[13]"]));
                 }
             }
             
@@ -263,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[12]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[12]"]));
                 }
             }
             
@@ -272,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[11]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[11]"]));
                 }
             }
             
@@ -281,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[10]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[10]"]));
                 }
             }
             
@@ -290,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[9]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[9]"]));
                 }
             }
             
@@ -299,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[8]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[8]"]));
                 }
             }
             
@@ -308,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[7]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[7]"]));
                 }
             }
             
@@ -317,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[6]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[6]"]));
                 }
             }
             
@@ -326,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[5]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[5]"]));
                 }
             }
             
@@ -335,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[4]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[4]"]));
                 }
             }
             
@@ -344,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[3]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[3]"]));
                 }
             }
             
@@ -353,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[2]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[2]"]));
                 }
             }
             
@@ -362,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[1]"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Array[1]"]));
                 }
             }
             
@@ -377,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The cast type must agree with the declared SingleSelectList<Int16>. Short
                     // and Int16 are the same type, so the two spellings do not conflict.
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Stick Pin"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Stick Pin"]));
                 }
             }
             
@@ -391,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[1]"]));
                 }
             }
             
@@ -400,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[2]"]));
                 }
             }
             
@@ -409,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[3]"]));
                 }
             }
             
@@ -418,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[4]"]));
                 }
             }
             
@@ -427,7 +428,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[5]"]));
                 }
             }
             
@@ -436,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[6]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[6]"]));
                 }
             }
             
@@ -445,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[7]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[7]"]));
                 }
             }
             
@@ -454,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[8]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[8]"]));
                 }
             }
             
@@ -463,7 +464,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[9]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[9]"]));
                 }
             }
             
@@ -472,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[10]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[10]"]));
                 }
             }
             
@@ -481,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[11]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[11]"]));
                 }
             }
             
@@ -490,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[12]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[12]"]));
                 }
             }
             
@@ -499,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[13]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[13]"]));
                 }
             }
             
@@ -508,7 +509,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[14]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[14]"]));
                 }
             }
             
@@ -517,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[15]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[15]"]));
                 }
             }
             
@@ -526,7 +527,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[16]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[16]"]));
                 }
             }
             
@@ -535,7 +536,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[17]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[17]"]));
                 }
             }
             
@@ -544,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[18]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[18]"]));
                 }
             }
             
@@ -553,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[19]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[19]"]));
                 }
             }
             
@@ -562,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[20]"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Prompt Buttons[20]"]));
                 }
             }
             
@@ -574,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Bottom"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["HMS_SFC_Setup_Palette"].Windows["HMS Setup SFC Palette"].Fields["Palette Bottom"]));
                 }
             }
         }

@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if (this.wrappedTable == null) {
                     if (this.formName == null) {
-                        this.wrappedTable = ((Table)(this.root.Dictionary.Tables["HMS_SFC_WCDate_Summary"]));
+                        this.wrappedTable = ((Table)(root.Dictionary.Tables["HMS_SFC_WCDate_Summary"]));
                     }
                     else {
-                        this.wrappedTable = ((Table)(this.root.Dictionary.Forms[this.formName].Tables["HMS_SFC_WCDate_Summary"]));
+                        this.wrappedTable = ((Table)(root.Dictionary.Forms[this.formName].Tables["HMS_SFC_WCDate_Summary"]));
                     }
                 }
                 return this.wrappedTable;

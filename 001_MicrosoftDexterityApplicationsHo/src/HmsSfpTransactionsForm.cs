@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -44,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Looks the form up by name and removes it from the shared dictionary's Forms
                 // collection. Any window or field proxy that resolves through that collection
                 // afterward depends on the form still being found there.
-                Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_SFP_Transactions"]);
                 this.Disposed_ = true;
                 // Clearing the static field lets Instance build a new proxy on its next read.
                 // Without this, callers would keep getting the disposed object.
@@ -97,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         /// <summary>Protected constructor for HmsSfpTransactionsForm.</summary>
         protected HmsSfpTransactionsForm() : 
-                base(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"]) {
+                base(root.Dictionary.Forms["HMS_SFP_Transactions"]) {
         }
         
         /// <summary>Gets the singleton instance of HmsSfpTransactionsForm.</summary>
@@ -149,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             private HmsSfpTransactionsForm.TrxScrollScrollingWindow _TrxScroll;
             
             protected internal SfpTransactionsWindow() : 
-                    base(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"]) {
+                    base(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"]) {
             }
             
             /// <summary>TrxScroll</summary>
@@ -170,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // the result. If a name is wrong or the field's type differs from the generic
                 // argument, the cast throws.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Start Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Start Date"]));
                 }
             }
             
@@ -178,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("End Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> EndDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["End Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["End Date"]));
                 }
             }
             
@@ -186,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Order Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> WorkOrderNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Work Order Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Work Order Number"]));
                 }
             }
             
@@ -194,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Document Number"]));
                 }
             }
             
@@ -204,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // A name with an "HZ" suffix is the dictionary's own name for this field, and
                     // the lookup must use it exactly as written.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Exit Button HZ"]));
                 }
             }
             
@@ -212,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Process Button P")]
             public Microsoft.Dexterity.Bridge.PushButton ProcessButtonP {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Process Button P"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Process Button P"]));
                 }
             }
             
@@ -220,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Clear Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Clear Button"]));
                 }
             }
             
@@ -228,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Mark All")]
             public Microsoft.Dexterity.Bridge.PushButton MarkAll {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Mark All"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Mark All"]));
                 }
             }
             
@@ -236,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Unmark All")]
             public Microsoft.Dexterity.Bridge.PushButton UnmarkAll {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Unmark All"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Unmark All"]));
                 }
             }
             
@@ -244,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -252,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -260,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -270,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Fields whose names start with "(L)" are looked up under that exact name,
                     // prefix included. The property name drops the prefix only on the C# side.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Mark Records"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Mark Records"]));
                 }
             }
             
@@ -278,7 +279,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Show Marked Only")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalShowMarkedOnly {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Show Marked Only"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Show Marked Only"]));
                 }
             }
             
@@ -289,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A new composite wrapper is built on every read, so two reads give two
                     // different objects over the same field. Keep the first one if you need a
                     // stable reference.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["NoteObject"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["NoteObject"])));
                 }
             }
             
@@ -297,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -305,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Note Absent Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -315,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Sort By is exposed as a single-select list with short values. Read and set
                     // it as a short index, not as display text.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Sort By"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Sort By"]));
                 }
             }
             
@@ -323,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["WindowHelp"]));
                 }
             }
             
@@ -331,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Center ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> WorkCenterId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Work Center ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Work Center ID"]));
                 }
             }
             
@@ -339,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Operation ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> OperationId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Operation ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Operation ID"]));
                 }
             }
             
@@ -347,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("User To Enter")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> UserToEnter {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["User To Enter"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["User To Enter"]));
                 }
             }
             
@@ -355,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Lookup Button 3"]));
                 }
             }
             
@@ -363,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Lookup Button 4"]));
                 }
             }
             
@@ -373,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The four zoom button properties each look up one array element by its
                     // indexed name, "Zoom Buttons[1]" through "Zoom Buttons[4]".
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Zoom Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Zoom Buttons[1]"]));
                 }
             }
             
@@ -381,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print Button")]
             public Microsoft.Dexterity.Bridge.PushButton PrintButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Print Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Print Button"]));
                 }
             }
             
@@ -391,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Type is a short field on the window. MarkDisplayRecords.Invoke takes a short
                     // read-only field as its only parameter.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Type"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Type"]));
                 }
             }
             
@@ -401,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The shrink and expand switches are single-select lists of short, separate
                     // from the Scroll Expand and Scroll Shrink push buttons below.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Scroll Shrink Switch"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Scroll Shrink Switch"]));
                 }
             }
             
@@ -409,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Expand Switch")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollExpandSwitch {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Scroll Expand Switch"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Scroll Expand Switch"]));
                 }
             }
             
@@ -417,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Expand Button")]
             public Microsoft.Dexterity.Bridge.PushButton ScrollExpandButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Scroll Expand Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Scroll Expand Button"]));
                 }
             }
             
@@ -425,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Scroll Shrink Button")]
             public Microsoft.Dexterity.Bridge.PushButton ScrollShrinkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Scroll Shrink Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Scroll Shrink Button"]));
                 }
             }
             
@@ -433,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Restrict By Entries")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRestrictByEntries {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Restrict By Entries"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Restrict By Entries"]));
                 }
             }
             
@@ -441,7 +442,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Convert Qty")]
             public Microsoft.Dexterity.Bridge.PushButton LocalConvertQty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Convert Qty"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Convert Qty"]));
                 }
             }
             
@@ -449,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Restore")]
             public Microsoft.Dexterity.Bridge.PushButton LocalRestore {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Restore"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Restore"]));
                 }
             }
             
@@ -457,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Remove Orphaned Records")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRemoveOrphanedRecords {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Remove Orphaned Records"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Remove Orphaned Records"]));
                 }
             }
             
@@ -465,7 +466,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Show Orphan Records")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalShowOrphanRecords {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Show Orphan Records"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["(L) Show Orphan Records"]));
                 }
             }
             
@@ -473,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Zoom Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Zoom Buttons[2]"]));
                 }
             }
             
@@ -481,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[3]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Zoom Buttons[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Zoom Buttons[3]"]));
                 }
             }
             
@@ -489,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[4]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Zoom Buttons[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].Fields["Zoom Buttons[4]"]));
                 }
             }
         }
@@ -511,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"];
+                    return root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"];
                 }
             }
             
@@ -652,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Scroll fields reflect only the line that currently has focus or is being
                     // filled. Read them inside line events to get values for a specific row.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Work Order Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Work Order Number"]));
                 }
             }
             
@@ -660,7 +661,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing Seq Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> RoutingSeqNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Routing Seq Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Routing Seq Number"]));
                 }
             }
             
@@ -668,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Operation ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> OperationId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Operation ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Operation ID"]));
                 }
             }
             
@@ -676,7 +677,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Center ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> WorkCenterId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Work Center ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Work Center ID"]));
                 }
             }
             
@@ -684,7 +685,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Employee ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> EmployeeId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Employee ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Employee ID"]));
                 }
             }
             
@@ -694,7 +695,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Quantity fields are decimals. The number of places shown is governed
                     // separately by DecimalPlacesQtys.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["QTY Completed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["QTY Completed"]));
                 }
             }
             
@@ -702,7 +703,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL Posting Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> GlPostingDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["GL Posting Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["GL Posting Date"]));
                 }
             }
             
@@ -710,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Transaction Source")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> TransactionSource {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Transaction Source"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Transaction Source"]));
                 }
             }
             
@@ -718,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Marked To Post")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> MarkedToPost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Marked To Post"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Marked To Post"]));
                 }
             }
             
@@ -728,7 +729,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Like NoteObject, a new composite wrapper is built on every read of
                     // HZ_Net_Time.
-                    return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["HZ_Net_Time"])));
+                    return new TimeHzCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["HZ_Net_Time"])));
                 }
             }
             
@@ -736,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Start Time TALTETRA")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> StartTimeTaltetra {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Start Time TALTETRA"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Start Time TALTETRA"]));
                 }
             }
             
@@ -744,7 +745,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("End Time TALTETRA")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> EndTimeTaltetra {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["End Time TALTETRA"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["End Time TALTETRA"]));
                 }
             }
             
@@ -752,7 +753,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Scrapped")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyScrapped {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["QTY Scrapped"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["QTY Scrapped"]));
                 }
             }
             
@@ -760,7 +761,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Item Number"]));
                 }
             }
             
@@ -770,7 +771,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Decimal places come from a single-select list of short values, so the value
                     // is an index into the list, not a digit count itself.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Decimal Places QTYS"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Decimal Places QTYS"]));
                 }
             }
             
@@ -778,7 +779,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Posted Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> PostedDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Posted Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["Posted Date"]));
                 }
             }
             
@@ -786,7 +787,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) No Time")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalNoTime {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["(L) No Time"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["(L) No Time"]));
                 }
             }
             
@@ -794,7 +795,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) No Step")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalNoStep {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["(L) No Step"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["(L) No Step"]));
                 }
             }
             
@@ -802,7 +803,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) No Cost")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalNoCost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["(L) No Cost"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_SFP_Transactions"].Windows["SFP Transactions"].ScrollingWindows["TrxScroll"].Fields["(L) No Cost"]));
                 }
             }
         }
@@ -858,7 +859,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Procedures["Mark_Display_Records"];
+                    return root.Dictionary.Forms["HMS_SFP_Transactions"].Procedures["Mark_Display_Records"];
                 }
             }
             
@@ -984,7 +985,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return Microsoft.Dexterity.Bridge.DictionarySingletons.Dictionary.Forms["HMS_SFP_Transactions"].Procedures["Create_Reversion"];
+                    return root.Dictionary.Forms["HMS_SFP_Transactions"].Procedures["Create_Reversion"];
                 }
             }
             

@@ -4,6 +4,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     #region HMS_Simple_MPP_Entry
     

@@ -4,6 +4,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.ComponentModel;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     [OriginalName("HMS_SL_Gen")]
     public class HmsSlGenForm : FormProxy, IDisposable

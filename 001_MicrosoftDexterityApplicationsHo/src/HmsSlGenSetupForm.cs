@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -520,13 +521,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -628,13 +629,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -744,13 +745,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -889,13 +890,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1008,13 +1009,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1120,13 +1121,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1258,13 +1259,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
@@ -1452,13 +1453,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { base.AddEventHandler(value, AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
 			}
 
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+				add { base.AddEventHandler(value, AttachType.After); }
 				remove { base.RemoveEventHandler(value); }
 			}
 

@@ -1,4 +1,3 @@
-using Dex = Microsoft.Dexterity.Applications.DexterityDictionary;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;

@@ -65,12 +65,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Split_CpntQtys"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Split_CpntQtys"];
                     }
                     else {
                         // Throws at first field access if the form or its copy of the table cannot
                         // be found in the dictionary.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Split_CpntQtys"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Split_CpntQtys"];
                     }
                 }
                 return this.wrappedTable;

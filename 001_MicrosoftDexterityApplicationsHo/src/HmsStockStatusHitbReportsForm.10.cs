@@ -15,17 +15,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public partial class StockValCreateSerialLotPtexFunction : Microsoft.Dexterity.Bridge.FunctionBase {
             
-            protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get {
-                    if ((this._script == null)) {
-                        // The script is looked up by its name path only on first access and then
-                        // cached in _script, so each later Invoke reuses the same script object.
-                        this._script = Microsoft.Dexterity.Bridge.Application.GetDictionaryBySeriesProduct(3, 9).
-                                Application._dictionaries[0].GetScriptByName("PTEX", "PTDDL", "Script", "SerialLot", "Temp", "CreateSummaryHeader");
-                    }
-                    return this._script;
-                }
-            }
             
             /// <summary>
             /// Represents the parameter map for the Stock_Val_Create_SerialLot_PTEX function.
@@ -498,29 +487,29 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPeriodHdrTable _SyPeriodHdr;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLocationSetpTable _IvLocationSetp;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable _IvLocationSetp;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable _IvBomSetp;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSetpTable _IvSetp;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvSetpTable _IvSetp;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAccountIndexMstrTable _GlAccountIndexMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountIndexMstrTable _GlAccountIndexMstr;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPeriodSetpTable _SyPeriodSetp;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable _SyPeriodSetp;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsHitbSortTempTable _HmsHitbSortTemp;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsGlSummaryTempTable _HmsGlSummaryTemp;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyCompanyMstrTable _SyCompanyMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable _SyCompanyMstr;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table _IvBomSetp2;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvPurchaseReceiptsTable _IvPurchaseReceipts;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvPurchaseReceiptsTable _IvPurchaseReceipts;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsPurchReceiptTempTable _HmsPurchReceiptTemp;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistHdrTable _IvTrxHistHdr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistHdrTable _IvTrxHistHdr;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsOnHandSummaryTempTable _HmsOnHandSummaryTemp;
             
@@ -638,10 +627,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Gets IV_Location_SETP table
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Location_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLocationSetpTable IvLocationSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable IvLocationSetp {
                 get {
                     if ((this._IvLocationSetp == null)) {
-                        this._IvLocationSetp = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLocationSetpTable("HMS_StockStatus_HITB_Reports");
+                        this._IvLocationSetp = new Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable("HMS_StockStatus_HITB_Reports");
                     }
                     return this._IvLocationSetp;
                 }
@@ -664,10 +653,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Gets IV_SETP table
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSetpTable IvSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSetpTable IvSetp {
                 get {
                     if ((this._IvSetp == null)) {
-                        this._IvSetp = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSetpTable("HMS_StockStatus_HITB_Reports");
+                        this._IvSetp = new Microsoft.Dexterity.Applications.DynamicsDictionary.IvSetpTable("HMS_StockStatus_HITB_Reports");
                     }
                     return this._IvSetp;
                 }
@@ -677,10 +666,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Gets GL_Account_Index_MSTR table
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_Account_Index_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAccountIndexMstrTable GlAccountIndexMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountIndexMstrTable GlAccountIndexMstr {
                 get {
                     if ((this._GlAccountIndexMstr == null)) {
-                        this._GlAccountIndexMstr = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAccountIndexMstrTable("HMS_StockStatus_HITB_Reports"
+                        this._GlAccountIndexMstr = new Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountIndexMstrTable("HMS_StockStatus_HITB_Reports"
                                         );
                     }
                     return this._GlAccountIndexMstr;
@@ -691,10 +680,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Gets SY_Period_SETP table
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Period_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPeriodSetpTable SyPeriodSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable SyPeriodSetp {
                 get {
                     if ((this._SyPeriodSetp == null)) {
-                        this._SyPeriodSetp = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPeriodSetpTable("HMS_StockStatus_HITB_Reports");
+                        this._SyPeriodSetp = new Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable("HMS_StockStatus_HITB_Reports");
                     }
                     return this._SyPeriodSetp;
                 }
@@ -730,10 +719,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Gets SY_Company_MSTR table
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Company_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyCompanyMstrTable SyCompanyMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable SyCompanyMstr {
                 get {
                     if ((this._SyCompanyMstr == null)) {
-                        this._SyCompanyMstr = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyCompanyMstrTable("HMS_StockStatus_HITB_Reports");
+                        this._SyCompanyMstr = new Microsoft.Dexterity.Applications.DynamicsDictionary.SyCompanyMstrTable("HMS_StockStatus_HITB_Reports");
                     }
                     return this._SyCompanyMstr;
                 }
@@ -756,10 +745,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Gets IV_Purchase_Receipts table
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Purchase_Receipts")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvPurchaseReceiptsTable IvPurchaseReceipts {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvPurchaseReceiptsTable IvPurchaseReceipts {
                 get {
                     if ((this._IvPurchaseReceipts == null)) {
-                        this._IvPurchaseReceipts = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvPurchaseReceiptsTable("HMS_StockStatus_HITB_Reports")
+                        this._IvPurchaseReceipts = new Microsoft.Dexterity.Applications.DynamicsDictionary.IvPurchaseReceiptsTable("HMS_StockStatus_HITB_Reports")
                                     ;
                     }
                     return this._IvPurchaseReceipts;
@@ -784,10 +773,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Gets IV_TRX_HIST_HDR table
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_TRX_HIST_HDR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistHdrTable IvTrxHistHdr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistHdrTable IvTrxHistHdr {
                 get {
                     if ((this._IvTrxHistHdr == null)) {
-                        this._IvTrxHistHdr = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistHdrTable("HMS_StockStatus_HITB_Reports");
+                        this._IvTrxHistHdr = new Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistHdrTable("HMS_StockStatus_HITB_Reports");
                     }
                     return this._IvTrxHistHdr;
                 }

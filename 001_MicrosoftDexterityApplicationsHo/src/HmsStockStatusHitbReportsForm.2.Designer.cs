@@ -483,8 +483,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 QtyTypeText = tmpQtyTypeText;
                 IzcText = tmpIzcText;
                 IzqText = tmpIzqText;
-                TextArray = tmpTextArray;
-                Legend = tmpLegend;
+                TextArray = (string[])tmpTextArray;
+                Legend = (string[])tmpLegend;
                 return result;
             }
             

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The cast fixes the field's value type as string. If the dictionary field
                     // holds another type, the cast throws InvalidCastException when the property
                     // is read.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Location Code"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Location Code"]));
                 }
             }
             
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Location Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Location Description"]));
                 }
             }
             
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Account Number String"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Account Number String"]));
                 }
             }
             
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Account Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Account Description"]));
                 }
             }
             
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_AsOfDate_QtyOnHand"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_AsOfDate_QtyOnHand"]));
                 }
             }
             
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_AsOfDate_ExtCost"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_AsOfDate_ExtCost"]));
                 }
             }
             
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["TRX Source"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["TRX Source"]));
                 }
             }
             
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Document Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Document Date"]));
                 }
             }
             
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_Description_Array[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_Description_Array[1]"]));
                 }
             }
             
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_Description_Array[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_Description_Array[2]"]));
                 }
             }
             
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_Description_Array[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_Description_Array[3]"]));
                 }
             }
             
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_Description_Array[4]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["HZ_Description_Array[4]"]));
                 }
             }
             
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Decimal Places Currency"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Decimal Places Currency"]));
                 }
             }
             
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Decimal Places QTYS"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["Decimal Places QTYS"]));
                 }
             }
             
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["TRX QTY"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["OnHandScroll"].Fields["TRX QTY"]));
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"];
+                    return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"];
                 }
             }
             
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Item Number"]));
                 }
             }
             
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Receipt Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Receipt Number"]));
                 }
             }
             
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["TRX Location"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["TRX Location"]));
                 }
             }
             
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Date Received"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Date Received"]));
                 }
             }
             
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Purchase Order Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Purchase Order Number"]));
                 }
             }
             
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["QTY Sold"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["QTY Sold"]));
                 }
             }
             
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Unit Cost"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["Unit Cost"]));
                 }
             }
             
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["QTY Received"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["QTY Received"]));
                 }
             }
             
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["(L) QtyType"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["(L) QtyType"]));
                 }
             }
             
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["(L) PRType"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["DetailScroll"].Fields["(L) PRType"]));
                 }
             }
         }
@@ -469,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["SummaryScroll"];
+                    return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Windows["On_Hand_Inquiry"].ScrollingWindows["SummaryScroll"];
                 }
             }
             

@@ -109,21 +109,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The cast to FieldWithEvents<string> throws InvalidCastException if the named
                     // field has another Bridge type.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["Description"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["Description"]))));
                 }
             }
             
             [OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["Item Number"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["Item Number"]))));
                 }
             }
             
             [OriginalNameAttribute("Item Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["Item Description"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["Item Description"]))));
                 }
             }
             
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("QTY On Hand")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyOnHand {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["QTY On Hand"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["QTY On Hand"]))));
                 }
             }
             
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Extended Cost")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ExtendedCost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["Extended Cost"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["On_Hand_Inquiry"].ScrollingWindows))["SummaryScroll"].Fields))["Extended Cost"]))));
                 }
             }
         }
@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// or a derived type. The base window is found by its form and window names.
             /// </summary>
             protected internal InventoryDataViewsWindow() : 
-                    base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"]) {
+                    base(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"]) {
             }
             
             [OriginalNameAttribute("DataScroll")]
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) Data View Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalDataViewName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Data View Name"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Data View Name"]))));
                 }
             }
             
@@ -203,14 +203,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Exit Button HZ"]));
                 }
             }
             
             [OriginalNameAttribute("Standard Cost")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> StandardCost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Standard Cost"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Standard Cost"]))));
                 }
             }
             
@@ -221,14 +221,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Extended Cost")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> ExtendedCost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Extended Cost"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Extended Cost"]))));
                 }
             }
             
             [OriginalNameAttribute("Cost Per Unit")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> CostPerUnit {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Cost Per Unit"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Cost Per Unit"]))));
                 }
             }
             
@@ -239,21 +239,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) Prompt[1]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalPrompt1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Prompt[1]"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Prompt[1]"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Prompt[2]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalPrompt2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Prompt[2]"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Prompt[2]"]))));
                 }
             }
             
             [OriginalNameAttribute("(L) Prompt[3]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalPrompt3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Prompt[3]"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Prompt[3]"]))));
                 }
             }
             
@@ -264,14 +264,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Report Series ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> ReportSeriesId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Report Series ID"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Report Series ID"]))));
                 }
             }
             
             [OriginalNameAttribute("Redisplay Button")]
             public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Redisplay Button"]));
                 }
             }
             
@@ -282,35 +282,35 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) Sort By")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalSortBy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Sort By"]))));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Sort By"]))));
                 }
             }
             
             [OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Item Number"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Item Number"]))));
                 }
             }
             
             [OriginalNameAttribute("Account Number String")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> AccountNumberString {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Account Number String"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Account Number String"]))));
                 }
             }
             
             [OriginalNameAttribute("Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Document Number"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Document Number"]))));
                 }
             }
             
             [OriginalNameAttribute("Location Code")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocationCode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Location Code"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Location Code"]))));
                 }
             }
             
@@ -321,21 +321,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Scroll Expand Switch")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollExpandSwitch {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Scroll Expand Switch"]))));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Scroll Expand Switch"]))));
                 }
             }
             
             [OriginalNameAttribute("Scroll Shrink Switch")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ScrollShrinkSwitch {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Scroll Shrink Switch"]))));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Scroll Shrink Switch"]))));
                 }
             }
             
             [OriginalNameAttribute("HZ_GL_Total_Amount")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> HzGlTotalAmount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["HZ_GL_Total_Amount"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["HZ_GL_Total_Amount"]))));
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) First Display")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalFirstDisplay {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) First Display"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) First Display"]))));
                 }
             }
             
@@ -355,14 +355,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) Record Count")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> LocalRecordCount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Record Count"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["(L) Record Count"]))));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Note Absent Button - Toolbar ")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Note Absent Button - Toolbar "]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -386,21 +386,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The field is cast to CompositeField before wrapping. A non-composite field
                     // with this name would throw here.
-                    return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)((Microsoft.Dexterity.Bridge.CompositeField)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["NoteObject"]))));
+                    return new NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)((Microsoft.Dexterity.Bridge.CompositeField)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["NoteObject"]))));
                 }
             }
             
             [OriginalNameAttribute("Print Button")]
             public Microsoft.Dexterity.Bridge.PushButton PrintButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Print Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["Print Button"]));
                 }
             }
             
             [OriginalNameAttribute("HMS_Report_Option")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> HmsReportOption {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["HMS_Report_Option"]))));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.FieldBase)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].Fields))["HMS_Report_Option"]))));
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private ScrollingWindow scroll {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].ScrollingWindows))["DataScroll"];
+                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["HMS_StockStatus_HITB_Reports"].Windows))["Inventory_Data_Views"].ScrollingWindows))["DataScroll"];
                 }
             }
             

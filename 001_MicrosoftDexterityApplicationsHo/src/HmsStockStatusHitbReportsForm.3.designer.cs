@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-				    return this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Create_Report_Summary_3"];
+				    return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Create_Report_Summary_3"];
 				}
 			}
 
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-				    return this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Create_TrialBal_ItemSum_Report"];
+				    return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Create_TrialBal_ItemSum_Report"];
 				}
 			}
 
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -624,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -641,7 +641,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-				    return this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Create_Report_Summary_SL"];
+				    return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Create_Report_Summary_SL"];
 				}
 			}
 
@@ -885,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove
 				{
@@ -900,7 +900,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{
-				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove
 				{
@@ -917,7 +917,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-				    return this.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Run_Crystal_Reports"];
+				    return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Run_Crystal_Reports"];
 				}
 			}
 

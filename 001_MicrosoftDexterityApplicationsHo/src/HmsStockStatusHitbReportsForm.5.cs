@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The form and procedure names must match the dictionary exactly. The lookup
                     // runs on every access, nothing is cached.
-                    return HmsStockStatusHitbReportsForm.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Procedures["Get_PeriodStartEndDates"];
+                    return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Procedures["Get_PeriodStartEndDates"];
                 }
             }
             #endregion
@@ -627,7 +627,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 get
                 {
                     // Resolves Process_Report_Parameters on the same form each time this is read.
-                    return HmsStockStatusHitbReportsForm.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Procedures["Process_Report_Parameters"];
+                    return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Procedures["Process_Report_Parameters"];
                 }
             }
             #endregion

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				FieldReadOnly<short> PrintBy_cast = PrintBy;
 				FieldReadOnly<DateTime> InvBegin_cast = InvBegin;
 				bool returnValue = Invoke(ReportOption_cast, ReportName_cast, ref Legend_cast, ref Field1_cast, ref Field2_cast, ref Field3_cast, ref Descr1_cast, ref Descr2_cast, ref Descr3_cast, PrintBy_cast, InvBegin_cast);
-				Legend = Legend_cast;
+				Legend = (string[])Legend_cast;
 				Field1 = Field1_cast;
 				Field2 = Field2_cast;
 				Field3 = Field3_cast;

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				
 				[System.CodeDom.Compiler.GeneratedCodeAttribute("DexterityClassGenerator", "13.0.0.0")]
 				get {
-					return base.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Run_Reports"];
+					return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Run_Reports"];
 				}
 			}
 			
@@ -547,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				
 				[System.CodeDom.Compiler.GeneratedCodeAttribute("DexterityClassGenerator", "13.0.0.0")]
 				get {
-					return base.root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Update_Legends"];
+					return root.Dictionary.Forms["HMS_StockStatus_HITB_Reports"].Functions["Update_Legends"];
 				}
 			}
 			

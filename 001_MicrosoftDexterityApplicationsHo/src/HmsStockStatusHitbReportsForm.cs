@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.Graph;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

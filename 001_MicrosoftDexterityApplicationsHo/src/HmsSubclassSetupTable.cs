@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Subclass_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Subclass_Setup"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Subclass_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Subclass_Setup"];
                     }
                 }
                 return this.wrappedTable;

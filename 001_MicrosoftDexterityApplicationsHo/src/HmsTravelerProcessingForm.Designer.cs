@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -24,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 return;
             }
             if ((this.Disposed_ == false)) {
-                global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Traveler_Processing"]);
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -66,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Initializes a new instance of the <see cref="HmsTravelerProcessingForm"/> class
         /// </summary>
         protected HmsTravelerProcessingForm() : 
-                base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"]) {
+                base(root.Dictionary.Forms["HMS_Traveler_Processing"]) {
         }
         
         /// <summary>
@@ -126,720 +127,720 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Initializes a new instance of the <see cref="ProductionTravelerProcessingWindow"/> class
             /// </summary>
             protected internal ProductionTravelerProcessingWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"]) {
+                    base(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"]) {
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Order Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> WorkOrderNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Work Order Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Work Order Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing Seq Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> RoutingSeqNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Routing Seq Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Routing Seq Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) To Router Step")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalToRouterStep {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) To Router Step"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) To Router Step"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Completed")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyCompleted {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["QTY Completed"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["QTY Completed"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Qty To Reject")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalQtyToReject {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Qty To Reject"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Qty To Reject"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Reject_Code")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RejectCode {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Reject_Code"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Reject_Code"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Employee ID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> EmployeeId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Employee ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Employee ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("PO Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> PoNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["PO Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["PO Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Net_Time")]
             public TimeHzCompositeWithFullEvents HzNetTime {
                 get {
-                    return new TimeHzCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Net_Time"])));
+                    return new TimeHzCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Net_Time"])));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Start Date")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> StartDate {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Start Date"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Start Date"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("End Date")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> EndDate {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["End Date"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["End Date"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Start Time TALTETRA")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> StartTimeTaltetra {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Start Time TALTETRA"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Start Time TALTETRA"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("End Time TALTETRA")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> EndTimeTaltetra {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["End Time TALTETRA"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["End Time TALTETRA"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Shift ID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ShiftId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Shift ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Shift ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Process Button P")]
             public global::Microsoft.Dexterity.Bridge.PushButton ProcessButtonP {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Process Button P"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Process Button P"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Cpnt Scrap Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalCpntScrapButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Cpnt Scrap Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Cpnt Scrap Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Labor/OH Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalLaborOhButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Labor/OH Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Labor/OH Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Transfer Entry Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalTransferEntryButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Transfer Entry Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Transfer Entry Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Lookup Button 1"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Lookup Button 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Lookup Button 2"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Lookup Button 4"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Lookup Button 4"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar ")]
             public global::Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Note Absent Button - Toolbar "]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Dummy Note Show Hide")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> DummyNoteShowHide {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Dummy Note Show Hide"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Display Existing Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Display Existing Record"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Export File")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalExportFile {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Export File"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Export File"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Export Type")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalExportType {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Export Type"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Export Type"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Print Return1")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalPrintReturn1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Print Return1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Print Return1"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) To Screen")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalToScreen {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) To Screen"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) To Screen"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) To Printer")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalToPrinter {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) To Printer"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) To Printer"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Serial/Lot")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SerialLot {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Serial/Lot"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Serial/Lot"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use WIP")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> UseWip {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Use WIP"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Use WIP"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dont Ask")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDontAsk {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Dont Ask"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Dont Ask"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("BrowseBox")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> BrowseBox {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["BrowseBox"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["BrowseBox"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("End of File Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["End of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NextButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Next Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Next Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton PreviousButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Previous Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top of File Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Top of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Button 2")]
             public global::Microsoft.Dexterity.Bridge.PushButton ZoomButton2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Zoom Button 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Zoom Button 2"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("View Mode")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> ViewMode {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["View Mode"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["View Mode"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dont Ask Initial")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDontAskInitial {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Dont Ask Initial"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Dont Ask Initial"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Dont Ask Mark")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDontAskMark {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Dont Ask Mark"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Dont Ask Mark"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Scrapped")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyScrapped {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["QTY Scrapped"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["QTY Scrapped"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Production Status")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ProductionStatus {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Production Status"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Production Status"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["WindowHelp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["WindowHelp"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Lookup Button 3"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Lookup Button 3"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Last Step Completed")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalLastStepCompleted {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Last Step Completed"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Last Step Completed"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL Posting Date")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime> GlPostingDate {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["GL Posting Date"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["GL Posting Date"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Rejected This Step")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalRejectedThisStep {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Rejected This Step"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Rejected This Step"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Completed This Step")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalCompletedThisStep {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Completed This Step"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Completed This Step"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Order Qty")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> WorkOrderQty {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Work Order Qty"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Work Order Qty"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty to Post/Complete")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyToPostComplete {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Qty to Post/Complete"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Qty to Post/Complete"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Qty Posted")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> QtyPosted {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Qty Posted"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Qty Posted"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Qty To Complete")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalQtyToComplete {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Qty To Complete"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Qty To Complete"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Router_Inquiry_Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton HzRouterInquiryButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Router_Inquiry_Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Router_Inquiry_Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Issue Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalIssueButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Issue Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Issue Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) All Stock Not Issued")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalAllStockNotIssued {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) All Stock Not Issued"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) All Stock Not Issued"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton PrintButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Print Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Print Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Operation ID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> OperationId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Operation ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Operation ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Center ID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> WorkCenterId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Work Center ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Work Center ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cost Center ID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> CostCenterId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Cost Center ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Cost Center ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sequence Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<int> SequenceNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Sequence Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Sequence Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Post As Complete")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> PostAsComplete {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Post As Complete"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Post As Complete"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public global::Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Exit Button HZ"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Exit Button HZ"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Stock To Issue")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalStockToIssue {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Stock To Issue"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Stock To Issue"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Item Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Item Number"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Description")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemDescription {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Item Description"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Item Description"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Step_Status")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> HzStepStatus {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Step_Status"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Step_Status"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Hold")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> Hold {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Hold"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Hold"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Auto Issue")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalAutoIssue {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Auto Issue"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Auto Issue"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Record")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> SaveRecord {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Save Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Save Record"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Handle Changes")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HandleChanges {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Handle Changes"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Handle Changes"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Rollup_Std_Actual_Costs")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> RollupStdActualCosts {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Rollup_Std_Actual_Costs"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Rollup_Std_Actual_Costs"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Old Hold Status")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalOldHoldStatus {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Old Hold Status"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Old Hold Status"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places QTYS")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesQtys {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Decimal Places QTYS"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Decimal Places QTYS"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing ID")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RoutingId {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Routing ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Routing ID"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Traveler Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalTravelerButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Traveler Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Traveler Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Auto Complete Previous")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalAutoCompletePrevious {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Auto Complete Previous"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Auto Complete Previous"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Set_ToolTips")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HzSetToolTips {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Set_ToolTips"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Set_ToolTips"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Recalculate_Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton HzRecalculateButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Recalculate_Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Recalculate_Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("MRP In Use")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> MrpInUse {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["MRP In Use"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["MRP In Use"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("ECO Check")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> EcoCheck {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["ECO Check"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["ECO Check"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Recalculate WO")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRecalculateWo {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Recalculate WO"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Recalculate WO"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Old Qty To Post")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalOldQtyToPost {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Old Qty To Post"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Old Qty To Post"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Go To")]
             public global::Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalGoTo {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Go To"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Go To"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Window Area")]
             public global::Microsoft.Dexterity.Bridge.PushButton NextButtonWindowArea {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Next Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Next Button - Window Area"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Window Area")]
             public global::Microsoft.Dexterity.Bridge.PushButton PreviousButtonWindowArea {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Previous Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Previous Button - Window Area"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WO_Scheduled")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> WoScheduled {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["WO_Scheduled"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["WO_Scheduled"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) PushButton78")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalPushButton78 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) PushButton78"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) PushButton78"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) LastStep")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalLastStep {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) LastStep"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) LastStep"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("TALTETRA_Zoom_BoM")]
             public global::Microsoft.Dexterity.Bridge.PushButton TaltetraZoomBoM {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["TALTETRA_Zoom_BoM"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["TALTETRA_Zoom_BoM"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Expansion Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ExpansionButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Expansion Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Expansion Button"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) OldTimeEntryMethod")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalOldTimeEntryMethod {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) OldTimeEntryMethod"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) OldTimeEntryMethod"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Old Reject Qty")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalOldRejectQty {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Old Reject Qty"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Old Reject Qty"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Required_TALTETRA")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> RequiredTaltetra {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Required_TALTETRA"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["Required_TALTETRA"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Inactive")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HzInactive {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Inactive"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_Inactive"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Old Reject Qty - Save")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> LocalOldRejectQtySave {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Old Reject Qty - Save"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Old Reject Qty - Save"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) After Save")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalAfterSave {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) After Save"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) After Save"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Password_Entered")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalPasswordEntered {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Password_Entered"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Password_Entered"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Fill Batch Message")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalFillBatchMessage {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Fill Batch Message"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Fill Batch Message"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_StdTimeForActual")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HzStdTimeForActual {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_StdTimeForActual"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["HZ_StdTimeForActual"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Rework Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalReworkButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Rework Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Production Traveler Processing"].Fields["(L) Rework Button"]));
                 }
             }
         }
@@ -854,97 +855,97 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Initializes a new instance of the <see cref="RejectsWindow"/> class
             /// </summary>
             protected internal RejectsWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"]) {
+                    base(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"]) {
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Rejection_Code[1]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RejectionCode1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[1]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[1]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Rejection_Code[2]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RejectionCode2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[2]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[2]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Rejection_Code[3]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RejectionCode3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[3]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[3]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Rejection_Code[4]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RejectionCode4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[4]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[4]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Rejection_Code[5]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RejectionCode5 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[5]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[5]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Rejection_Code[6]")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> RejectionCode6 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[6]"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Rejection_Code[6]"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 1"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 2"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 3"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 3"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 4"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 4"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 5")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton5 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 5"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 5"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 6")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton6 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 6"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Lookup Button 6"]));
                 }
             }
             
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public global::Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Exit Button HZ"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Traveler_Processing"].Windows["Rejects"].Fields["Exit Button HZ"]));
                 }
             }
         }
@@ -1028,7 +1029,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryRoot.Instance.Dictionary.Forms["HMS_Traveler_Processing"].Procedures["OPEN"];
+                    return root.Dictionary.Forms["HMS_Traveler_Processing"].Procedures["OPEN"];
                 }
             }
             

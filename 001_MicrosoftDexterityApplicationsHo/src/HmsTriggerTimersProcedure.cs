@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on each access; the procedure name must match the dictionary
                 // exactly.
-                return this.root.Dictionary.Procedures["HMS_Trigger_Timers"];
+                return root.Dictionary.Procedures["HMS_Trigger_Timers"];
             }
         }
         
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // An empty array, since the procedure has no parameters and passes nothing back.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -81,11 +81,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // The table name string must match the dictionary exactly; a mismatch
                         // surfaces here and not at construction.
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_Trx_Bin_Work"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_Trx_Bin_Work"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_Trx_Bin_Work"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Trx_Bin_Work"];
                     }
                 }
                 return this.wrappedTable;

@@ -5,6 +5,7 @@ using Microsoft.Dexterity.Bridge;
 using Arguments = System.Object[];
 using VariantArrayType = System.Object[];
 using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
     /// <summary>
     /// HMS_UofM_Import
@@ -316,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
                 // here too.
                 if(NDestId.Length != 1)
                 {
-                    throw new ArgumentException(Localizer.GetFormattedString(Resources.FieldArrayIncorrectLength, new object[]{"NDestId","1"}),"NDestId");
+                    throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", new object[]{"NDestId","1"}),"NDestId");
                 }
                 // Argument order must match the script's parameter order: Destination first,
                 // ReportDestinationObject second.

@@ -60,12 +60,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // value, even an empty one, takes the form branch.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Runtime.Application.Dictionary.Tables["HMS_UofM_Import_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_UofM_Import_TEMP"];
                     }
                     else {
                         // The form must exist under this name at first access. The lookup runs
                         // only once, so a failure surfaces on the first field read.
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Runtime.Application.Dictionary.Forms[this.formName].Tables["HMS_UofM_Import_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_UofM_Import_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     [OriginalNameAttribute("HMS_User_Category_Lookup")]
     public class HmsUserCategoryLookupForm : FormProxy, System.IDisposable
@@ -33,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // Removing the form from the dictionary's form collection happens at most once per
                 // instance, because the Disposed_ flag guards it; a second Dispose call does
                 // nothing.
-                Microsoft.Dexterity.Bridge.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_User_Category_Lookup"]);
                 this.Disposed_ = true;
                 // Clearing the static field makes the next Instance access build a fresh proxy
                 // instead of returning one whose form has already been removed.
@@ -91,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected HmsUserCategoryLookupForm()
             : 
-                base(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"])
+                base(root.Dictionary.Forms["HMS_User_Category_Lookup"])
         {
         }
 
@@ -150,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             protected internal ItemCategoryLookupWindow()
                 : 
-                    base(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"])
+                    base(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"])
             {
             }
 
@@ -176,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Note Present Button - Toolbar"]));
                 }
             }
 
@@ -189,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Note Absent Button - Toolbar "]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
 
@@ -198,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Select Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Select Button"]));
                 }
             }
 
@@ -211,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Int16>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Dummy Note Show Hide"]));
                 }
             }
 
@@ -220,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Cancel Button"]));
                 }
             }
 
@@ -229,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["WindowHelp"]));
                 }
             }
 
@@ -238,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["User Category Value"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["User Category Value"]));
                 }
             }
 
@@ -250,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<System.Int16>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Sort By"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["Sort By"]));
                 }
             }
 
@@ -259,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["(L) Category Find"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["(L) Category Find"]));
                 }
             }
 
@@ -268,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Int16>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["(L) Number"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].Fields["(L) Number"]));
                 }
             }
         }
@@ -293,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((ScrollingWindow)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].ScrollingWindows["Types  Scroll"]));
+                    return ((ScrollingWindow)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].ScrollingWindows["Types  Scroll"]));
                 }
             }
 
@@ -471,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.Int16>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].ScrollingWindows["Types  Scroll"].Fields["User Category Number"]));
+                    return ((FieldWithEvents<System.Int16>)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].ScrollingWindows["Types  Scroll"].Fields["User Category Number"]));
                 }
             }
 
@@ -480,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].ScrollingWindows["Types  Scroll"].Fields["User Category Value"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].ScrollingWindows["Types  Scroll"].Fields["User Category Value"]));
                 }
             }
 
@@ -489,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].ScrollingWindows["Types  Scroll"].Fields["(L) Category Description"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_User_Category_Lookup"].Windows["Item Category Lookup"].ScrollingWindows["Types  Scroll"].Fields["(L) Category Description"]));
                 }
             }
         }

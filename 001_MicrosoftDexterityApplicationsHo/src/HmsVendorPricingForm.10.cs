@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -129,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     }
 
                     // Assume locals, inputs, inputs/outputs, and outputs updated by function
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                     // Copy back values from output parameters to locals
                     if (((FieldReadOnly<Int16>)(result)).IsAnchored == false) ((FieldReadWrite<Int16>)(result)).Value = (Int16)args[0].Value;
@@ -340,7 +341,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     }
 
                     // Assume locals, inputs, inputs/outputs, and outputs updated by function
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                     // Copy back values from output parameters to locals
                     if (((FieldReadOnly<Int16>)(result)).IsAnchored == false) ((FieldReadWrite<Int16>)(result)).Value = (Int16)args[0].Value;
@@ -631,7 +632,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     }
 
                     // Assume locals, inputs, inputs/outputs, and outputs updated by function
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                     // Copy back values from output parameters to locals
                     if (((FieldReadOnly<Boolean>)(result)).IsAnchored == false) ((FieldReadWrite<Boolean>)(result)).Value = (Boolean)args[0].Value;
@@ -803,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     }
 
                     // Assume locals, inputs, inputs/outputs, and outputs updated by function
-                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
                     // Copy back values from output parameters to locals
                     if (((FieldReadOnly<Boolean>)(result)).IsAnchored == false) ((FieldReadWrite<Boolean>)(result)).Value = (Boolean)args[0].Value;

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachBeforeOriginal);
+	    			AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachPostOriginal);
+	    			AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachBeforeOriginal);
+	    			AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachPostOriginal);
+	    			AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -492,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachBeforeOriginal);
+	    			AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachPostOriginal);
+	    			AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -658,7 +658,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachBeforeOriginal);
+	    			AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -670,7 +670,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachPostOriginal);
+	    			AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -806,7 +806,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachBeforeOriginal);
+	    			AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -818,7 +818,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachPostOriginal);
+	    			AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{
@@ -954,7 +954,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachBeforeOriginal);
+	    			AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -966,7 +966,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				add
 				{	
-	    			AddEventHandler(value, AttachType.EventAttachPostOriginal);
+	    			AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

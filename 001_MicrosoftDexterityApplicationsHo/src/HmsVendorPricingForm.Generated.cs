@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Button")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Zoom Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Zoom Button"]));
                 }
             }
             
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Save Line")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalSaveLine {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Save Line"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Save Line"]));
                 }
             }
             
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places QTYS")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesQtys {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Decimal Places QTYS"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Decimal Places QTYS"]));
                 }
             }
             
@@ -48,77 +48,77 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> Qty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["QTY"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["QTY"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["WindowHelp"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowPrint")]
             public Microsoft.Dexterity.Bridge.PushButton WindowPrint {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["WindowPrint"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["WindowPrint"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Rounding Options Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalRoundingOptionsButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Rounding Options Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Rounding Options Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Lookup Button 3"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Lookup Button 4"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Item Descr")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalItemDescr {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Item Descr"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Item Descr"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Display Header")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDisplayHeader {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Display Header"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Display Header"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Designated Vendor")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DesignatedVendor {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Designated Vendor"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Designated Vendor"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Show Expired")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalShowExpired {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Show Expired"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Show Expired"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Clear Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Clear Button"]));
                 }
             }
             
@@ -129,14 +129,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Discard Changes")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDiscardChanges {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Discard Changes"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Discard Changes"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Update Vendor UofM")]
             public Microsoft.Dexterity.Bridge.PushButton LocalUpdateVendorUofM {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Update Vendor UofM"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Update Vendor UofM"]));
                 }
             }
             
@@ -147,14 +147,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sort By")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Sort By"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Sort By"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Parent")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemParent {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Item Parent"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Item Parent"]));
                 }
             }
             
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Vendor ID From")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> VendorIdFrom {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Vendor ID From"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["Vendor ID From"]));
                 }
             }
             
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Price Level")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalPriceLevel {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Price Level"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) Price Level"]));
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(this.root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].ScrollingWindows["HMS_PriceLevel_Scroll"]));
+                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(root.Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].ScrollingWindows["HMS_PriceLevel_Scroll"]));
                 }
             }
             

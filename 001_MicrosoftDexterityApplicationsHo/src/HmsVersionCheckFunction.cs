@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // unchanged.
             Microsoft.Dexterity.Bridge.Field<bool> _VersionsMatch = false;
             args[0] = this.PrimitiveToArgument(_VersionsMatch);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field is refreshed from slot 0 after the call.
             if ((_VersionsMatch.IsAnchored == false)) {
                 _VersionsMatch.Value = ((bool)(args[0].Value));

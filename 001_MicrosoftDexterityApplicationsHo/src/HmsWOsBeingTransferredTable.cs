@@ -54,10 +54,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["HMS_WOs_BeingTransferred"];
+                        this.wrappedTable = root.Dictionary.Tables["HMS_WOs_BeingTransferred"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["HMS_WOs_BeingTransferred"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_WOs_BeingTransferred"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	
 	
@@ -42,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return (global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Post_Production_Lines_Scrap"]);
+				return (root.Dictionary.Procedures["Post_Production_Lines_Scrap"]);
 			}
 		}
 		
@@ -108,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[16] = this.PrimitiveToArgument<bool>(NoWip);
 			arguments[17] = this.PrimitiveToArgument<System.DateTime>(IvDocDate);
 			arguments[18] = this.PrimitiveToArgument<decimal>(TrxTotal);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAllAttachments);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if ((TrxTotal.IsAnchored == false)) {
 				TrxTotal.Value = ((decimal)(arguments[18].Value));
 			}
@@ -376,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return (global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Calc_Error_Data_Removal"]);
+				return (root.Dictionary.Procedures["Calc_Error_Data_Removal"]);
 			}
 		}
 		
@@ -426,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public void Invoke() {
 			global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[0];
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAllAttachments);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 		/// <summary>
@@ -483,7 +484,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return (global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["ATP_BoM_Cpnt_Search_3"]);
+				return (root.Dictionary.Procedures["ATP_BoM_Cpnt_Search_3"]);
 			}
 		}
 		
@@ -541,7 +542,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[8] = this.PrimitiveToArgument<short>(DemandSource);
 			arguments[9] = this.PrimitiveToArgument<short>(Bts);
 			arguments[10] = this.PrimitiveToArgument<decimal>(SopQty);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeAllAttachments);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 		/// <summary>

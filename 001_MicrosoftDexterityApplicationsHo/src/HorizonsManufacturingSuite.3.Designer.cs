@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<string> NextNumber = (string)null;
 			args[0] = PrimitiveToArgument(NextNumber);
 			args[1] = PrimitiveToArgument(Prefix);
-			WrappedScript.Invoke(args, InvokeOptions.Void);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!((FieldReadOnly<string>)NextNumber).IsAnchored) {
 				NextNumber.Value = (string)args[0].Value;
 			}
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument(Exists);
 			args[1] = PrimitiveToArgument(DocNum);
 			args[2] = PrimitiveToArgument(AllocationId);
-			WrappedScript.Invoke(args, InvokeOptions.Void);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!((FieldReadOnly<bool>)Exists).IsAnchored) {
 				Exists.Value = (bool)args[0].Value;
 			}
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<short> Type = (short)0;
 			args[0] = PrimitiveToArgument(Type);
 			args[1] = PrimitiveToArgument(IvDocType);
-			WrappedScript.Invoke(args, InvokeOptions.Void);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!((FieldReadOnly<short>)Type).IsAnchored) {
 				Type.Value = (short)args[0].Value;
 			}
@@ -495,7 +495,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[2] = PrimitiveToArgument(Item);
 			args[3] = PrimitiveToArgument(DocType);
 			args[4] = PrimitiveToArgument(LotQty);
-			WrappedScript.Invoke(args, InvokeOptions.Void);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!((FieldReadOnly<string>)LotNumber).IsAnchored) {
 				LotNumber.Value = (string)args[0].Value;
 			}
@@ -620,7 +620,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument(RecordCount);
 			args[1] = PrimitiveToArgument(AllocId);
 			args[2] = PrimitiveToArgument(CalcAcctIndex);
-			WrappedScript.Invoke(args, InvokeOptions.Void);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!((FieldReadOnly<short>)RecordCount).IsAnchored) {
 				RecordCount.Value = (short)args[0].Value;
 			}
@@ -797,7 +797,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[4] = PrimitiveToArgument(DocFound);
 			args[5] = PrimitiveToArgument(FromDateFound);
 			args[6] = PrimitiveToArgument(ToDateFound);
-			WrappedScript.Invoke(args, InvokeOptions.Void);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!((FieldReadOnly<DateTime>)ToDateFound).IsAnchored) {
 				ToDateFound.Value = (DateTime)args[6].Value;
 			}

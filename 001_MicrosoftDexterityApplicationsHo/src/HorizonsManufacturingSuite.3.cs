@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public void Invoke() {
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // Build61 is called with no arguments.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // Build61b is called with no arguments.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             Argument[] args = new Argument[0];
             // Build62 is called with no arguments and no invoke options.
-            this.WrappedScript.Invoke(args, InvokeOptions.NONE);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

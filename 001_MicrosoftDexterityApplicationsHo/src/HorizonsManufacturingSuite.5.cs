@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dex = Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	/// <summary>
@@ -26,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -35,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -51,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["SQL_SerialLotPostLog"];
+				return root.Dictionary.Procedures["SQL_SerialLotPostLog"];
 			}
 		}
 		
@@ -174,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -183,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -195,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["Post_Production_WIP_2"];
+				return root.Dictionary.Procedures["Post_Production_WIP_2"];
 			}
 		}
 		
@@ -417,7 +418,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -426,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -438,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["Compile_Cpnt_Qtys_2_SetAccounts"];
+				return root.Dictionary.Procedures["Compile_Cpnt_Qtys_2_SetAccounts"];
 			}
 		}
 		

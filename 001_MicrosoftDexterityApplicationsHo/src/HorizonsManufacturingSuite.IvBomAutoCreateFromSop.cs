@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
   using System;
   using System.ComponentModel;
   using Microsoft.Dexterity.Bridge;
+  using Microsoft.Dexterity.Applications.DynamicsDictionary;
   
   [OriginalNameAttribute("IV_BOM_Auto_Create_From_SOP")]
   public class IvBomAutoCreateFromSopForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
@@ -33,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       if (Disposed_ == false) {
         // Removing the form from the Bridge dictionary's form collection detaches this proxy from
         // the underlying screen, so it happens only once, guarded by the disposed flag.
-        Microsoft.Dexterity.Bridge.Root.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"]);
+        root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"]);
         Disposed_ = true;
         // Clearing the shared instance makes the next read of Instance build a fresh proxy instead
         // of returning this disposed one.
@@ -75,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     /// lookup below.
     /// </summary>
     protected IvBomAutoCreateFromSopForm() :
-        base(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"]) {
+        base(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"]) {
     }
     
     /// <summary>
@@ -144,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       private SopScrollScrollingWindow _SopScroll;
       
       protected internal AutoCreateBuildsFromSopWindow() : 
-          base(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"]) {
+          base(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"]) {
       }
       
       /// <summary>
@@ -164,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("Sort By")]
       public Microsoft.Dexterity.Bridge.SingleSelectList<short> SortBy {
         get {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Sort By"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Sort By"]));
         }
       }
       
@@ -175,21 +176,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("Build Date")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> BuildDate {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Build Date"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Build Date"]));
         }
       }
       
       [OriginalNameAttribute("(L) Use the Requested Date from SOP")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalUseTheRequestedDateFromSop {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Use the Requested Date from SOP"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Use the Requested Date from SOP"]));
         }
       }
       
       [OriginalNameAttribute("(L) Deduct Allocated")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalDeductAllocated {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Deduct Allocated"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Deduct Allocated"]));
         }
       }
       
@@ -200,49 +201,49 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("(L) Which Batch GB")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalWhichBatchGb {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Which Batch GB"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Which Batch GB"]));
         }
       }
       
       [OriginalNameAttribute("Batch Number")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BatchNumber {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Batch Number"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Batch Number"]));
         }
       }
       
       [OriginalNameAttribute("(L) Use Sales Order # for WO")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalUseSalesOrderForWo {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Use Sales Order # for WO"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Use Sales Order # for WO"]));
         }
       }
       
       [OriginalNameAttribute("(L) Use Line Number")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalUseLineNumber {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Use Line Number"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Use Line Number"]));
         }
       }
       
       [OriginalNameAttribute("(L) Add Like Items to the Same Build")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalAddLikeItemsToTheSameBuild {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Add Like Items to the Same Build"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Add Like Items to the Same Build"]));
         }
       }
       
       [OriginalNameAttribute("(L) Print All Items on Order")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalPrintAllItemsOnOrder {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Print All Items on Order"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Print All Items on Order"]));
         }
       }
       
       [OriginalNameAttribute("(L) Recalculate MRP Result Quantities")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> LocalRecalculateMrpResultQuantities {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Recalculate MRP Result Quantities"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Recalculate MRP Result Quantities"]));
         }
       }
       
@@ -253,35 +254,35 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("(L) Select GB")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalSelectGb {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Select GB"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Select GB"]));
         }
       }
       
       [OriginalNameAttribute("(L) Edit List Button")]
       public Microsoft.Dexterity.Bridge.PushButton LocalEditListButton {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Edit List Button"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Edit List Button"]));
         }
       }
       
       [OriginalNameAttribute("Select Button")]
       public Microsoft.Dexterity.Bridge.PushButton SelectButton {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Select Button"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Select Button"]));
         }
       }
       
       [OriginalNameAttribute("Lookup Button 1")]
       public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Lookup Button 1"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Lookup Button 1"]));
         }
       }
       
       [OriginalNameAttribute("Note Present Button - Toolbar")]
       public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Note Present Button - Toolbar"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Note Present Button - Toolbar"]));
         }
       }
       
@@ -292,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("Note Absent Button - Toolbar ")]
       public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Note Absent Button - Toolbar "]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Note Absent Button - Toolbar "]));
         }
       }
       
@@ -303,63 +304,63 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("Dummy Note Show Hide")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<short> DummyNoteShowHide {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Dummy Note Show Hide"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Dummy Note Show Hide"]));
         }
       }
       
       [OriginalNameAttribute("(L) Batch Zoom")]
       public Microsoft.Dexterity.Bridge.PushButton LocalBatchZoom {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Batch Zoom"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) Batch Zoom"]));
         }
       }
       
       [OriginalNameAttribute("(L) History Report Button")]
       public Microsoft.Dexterity.Bridge.PushButton LocalHistoryReportButton {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) History Report Button"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) History Report Button"]));
         }
       }
       
       [OriginalNameAttribute("WindowHelp")]
       public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["WindowHelp"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["WindowHelp"]));
         }
       }
       
       [OriginalNameAttribute("Exit Button HZ")]
       public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Exit Button HZ"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Exit Button HZ"]));
         }
       }
       
       [OriginalNameAttribute("(L) CreateWOs")]
       public Microsoft.Dexterity.Bridge.PushButton LocalCreateWOs {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) CreateWOs"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["(L) CreateWOs"]));
         }
       }
       
       [OriginalNameAttribute("HZ_Set_ToolTips")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> HzSetToolTips {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["HZ_Set_ToolTips"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["HZ_Set_ToolTips"]));
         }
       }
       
       [OriginalNameAttribute("Use_SBF")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> UseSbf {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Use_SBF"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Use_SBF"]));
         }
       }
       
       [OriginalNameAttribute("Redisplay Button")]
       public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Redisplay Button"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].Fields["Redisplay Button"]));
         }
       }
     }
@@ -380,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       /// </summary>
       private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
         get {
-          return Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"];
+          return root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"];
         }
       }
       
@@ -513,7 +514,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("SOP Number")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<string> SopNumber {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["SOP Number"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["SOP Number"]));
         }
       }
       
@@ -524,21 +525,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("QTY")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<decimal> Qty {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["QTY"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["QTY"]));
         }
       }
       
       [OriginalNameAttribute("Location Code")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocationCode {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["Location Code"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["Location Code"]));
         }
       }
       
       [OriginalNameAttribute("Item Number")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["Item Number"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["Item Number"]));
         }
       }
       
@@ -549,7 +550,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       [OriginalNameAttribute("Decimal Places QTYS")]
       public Microsoft.Dexterity.Bridge.SingleSelectList<short> DecimalPlacesQtys {
         get {
-          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["Decimal Places QTYS"]));
+          return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["Auto-Create Builds From SOP"].ScrollingWindows["SOP_Scroll"].Fields["Decimal Places QTYS"]));
         }
       }
     }
@@ -562,48 +563,48 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     public class HistoryWindow : Microsoft.Dexterity.Bridge.WindowProxy {
       
       protected internal HistoryWindow() : 
-          base(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"]) {
+          base(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"]) {
       }
       
       [OriginalNameAttribute("(L) From Date")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalFromDate {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["(L) From Date"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["(L) From Date"]));
         }
       }
       
       [OriginalNameAttribute("(L) To Date")]
       public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalToDate {
         get {
-          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["(L) To Date"]));
+          return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["(L) To Date"]));
         }
       }
       
       [OriginalNameAttribute("Print Button")]
       public Microsoft.Dexterity.Bridge.PushButton PrintButton {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["Print Button"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["Print Button"]));
         }
       }
       
       [OriginalNameAttribute("(L) Inquiry Button")]
       public Microsoft.Dexterity.Bridge.PushButton LocalInquiryButton {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["(L) Inquiry Button"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["(L) Inquiry Button"]));
         }
       }
       
       [OriginalNameAttribute("WindowHelp")]
       public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["WindowHelp"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["WindowHelp"]));
         }
       }
       
       [OriginalNameAttribute("Exit Button HZ")]
       public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
         get {
-          return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Bridge.Root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["Exit Button HZ"]));
+          return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Auto_Create_From_SOP"].Windows["History"].Fields["Exit Button HZ"]));
         }
       }
     }

@@ -61,14 +61,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // rather than the shared one.
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_Component_Maintenance_Log_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_Component_Maintenance_Log_DUP"];
                     }
                     else
                     {
                         // Throws from the dictionary lookup if the form name does not match a form
                         // in this dictionary; the error surfaces on the first field access, not in
                         // the constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Component_Maintenance_Log_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Component_Maintenance_Log_DUP"];
                     }
                 }
 
@@ -227,11 +227,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // Same lazy, cached resolution as the other proxies, against the reverse
                         // bill of materials table.
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_FG_BOM_Reverse_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_FG_BOM_Reverse_DUP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_FG_BOM_Reverse_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_FG_BOM_Reverse_DUP"];
                     }
                 }
 
@@ -449,11 +449,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // Same lazy, cached resolution as the other proxies, against the time
                         // entry estimate detail table.
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_FG_TimeEntry_Est_Detail_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_FG_TimeEntry_Est_Detail_DUP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_FG_TimeEntry_Est_Detail_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_FG_TimeEntry_Est_Detail_DUP"];
                     }
                 }
 

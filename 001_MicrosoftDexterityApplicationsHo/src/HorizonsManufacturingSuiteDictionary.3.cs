@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Pre handlers run before the procedure body and can change inout arguments before
                 // it reads them.
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal does not take an attach type, so a handler is detached whichever event
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Post handlers run after the procedure body and see the values it produced.
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[0] = PrimitiveToArgument<short>(FgTag);
             // After the script returns, slot 0 holds the value the procedure left in its inout
             // parameter.
-            WrappedScript.Invoke(args, InvokeOptions.InAppThread);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is left alone because the procedure has already written to its
             // underlying storage.
             if ((FgTag.IsAnchored == false)) {
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args = new Argument[0];
             // There is nothing to read back; any effect is through the procedure's own side
             // effects.
-            WrappedScript.Invoke(args, InvokeOptions.InAppThread);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -359,7 +359,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Argument[] args;
             args = new Argument[0];
             // No parameters and no read-back; the call runs only for its side effects.
-            WrappedScript.Invoke(args, InvokeOptions.InAppThread);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -495,7 +495,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -677,7 +677,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The script runs on the application thread; the inout values are read back from the
             // same args array afterwards, so the array must not be rebuilt between the call and
             // the read-back.
-            WrappedScript.Invoke(args, InvokeOptions.InAppThread);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Anchored fields are bound directly to the procedure, so their value already reflects
             // the result and is not overwritten; only unanchored fields get the copied-back value.
             if ((SaNonLbLabor.IsAnchored == false)) {

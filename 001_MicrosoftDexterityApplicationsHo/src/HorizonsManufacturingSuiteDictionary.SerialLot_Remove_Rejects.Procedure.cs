@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using VersionAttribute = Microsoft.Dexterity.Bridge.VersionAttribute;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

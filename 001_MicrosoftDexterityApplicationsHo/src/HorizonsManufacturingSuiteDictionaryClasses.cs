@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // "IV_Production_Report_Options" through root no longer returns the object wrapped
                 // here. The Disposed_ flag makes a second Dispose call do nothing instead of
                 // removing again.
-                Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_Production_Report_Options"]);
                 this.Disposed_ = true;
                 // Clearing the static field makes the next read of Instance build a new proxy
                 // instead of handing back this disposed one.
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// OriginalName on the class exactly.
         /// </summary>
         protected IvProductionReportOptionsForm() : 
-                base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"]) {
+                base(root.Dictionary.Forms["IV_Production_Report_Options"]) {
         }
         
         internal static IvProductionReportOptionsForm Instance {
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public class ProductionReportOptionsWindow : Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal ProductionReportOptionsWindow() : 
-                    base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"]) {
+                    base(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"]) {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch Number")]
@@ -126,21 +126,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Each read looks the field up again by name through root instead of keeping a
                     // reference, so it always reflects the dictionary's current Forms collection.
                     // A renamed field or a wrong cast type fails here, when the property is read.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["Batch Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["Batch Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["Document Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["Item Number"]));
                 }
             }
             
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Build Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> BuildDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["Build Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["Build Date"]));
                 }
             }
             
@@ -162,35 +162,35 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) To Batch ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalToBatchId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["(L) To Batch ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["(L) To Batch ID"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) To Doc Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalToDocNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["(L) To Doc Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["(L) To Doc Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) To Item")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalToItem {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["(L) To Item"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["(L) To Item"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) To Build Date")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime> LocalToBuildDate {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["(L) To Build Date"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["(L) To Build Date"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionReportOptionsForm.root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Production_Report_Options"].Windows["Production Report Options"].Fields["WindowHelp"]));
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             if ((this.Disposed_ != true)) {
                 // Same disposal rule as the report options form: unregister by name, mark
                 // disposed, then drop the static instance so Instance builds a fresh one.
-                Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvComponentImportProgressForm.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvComponentImportProgressForm.root.Dictionary.Forms["IV_Component_Import_Progress"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_Component_Import_Progress"]);
                 this.Disposed_ = true;
                 Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvComponentImportProgressForm.instance = null;
             }
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private IvComponentImportProgressForm.FormCommands commands = new IvComponentImportProgressForm.FormCommands();
         
         protected IvComponentImportProgressForm() : 
-                base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvComponentImportProgressForm.root.Dictionary.Forms["IV_Component_Import_Progress"]) {
+                base(root.Dictionary.Forms["IV_Component_Import_Progress"]) {
         }
         
         internal static IvComponentImportProgressForm Instance {
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public class ComponentImportProgressWindow : Microsoft.Dexterity.Bridge.WindowProxy {
             
             protected internal ComponentImportProgressWindow() : 
-                    base(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvComponentImportProgressForm.root.Dictionary.Forms["IV_Component_Import_Progress"].Windows["Component Import Progress"]) {
+                    base(root.Dictionary.Forms["IV_Component_Import_Progress"].Windows["Component Import Progress"]) {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
@@ -350,21 +350,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The field is resolved by name on every read, so a name that differs from the
                     // dictionary fails at access time rather than at construction.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvComponentImportProgressForm.root.Dictionary.Forms["IV_Component_Import_Progress"].Windows["Component Import Progress"].Fields["Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Component_Import_Progress"].Windows["Component Import Progress"].Fields["Item Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ComponentItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvComponentImportProgressForm.root.Dictionary.Forms["IV_Component_Import_Progress"].Windows["Component Import Progress"].Fields["Component Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Component_Import_Progress"].Windows["Component Import Progress"].Fields["Component Item Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvComponentImportProgressForm.root.Dictionary.Forms["IV_Component_Import_Progress"].Windows["Component Import Progress"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Component_Import_Progress"].Windows["Component Import Progress"].Fields["WindowHelp"]));
                 }
             }
         }

@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.XmlTypeConverter;
 using System;
 using System.Collections.Generic;
 using System.Windows.Markup;

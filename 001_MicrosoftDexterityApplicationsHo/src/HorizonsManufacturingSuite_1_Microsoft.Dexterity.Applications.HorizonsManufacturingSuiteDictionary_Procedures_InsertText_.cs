@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Argument[] args = new Argument[1];
             // The single argument goes in slot 0, the position the event args read NoteId from.
             args[0] = PrimitiveToArgument(NoteId);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         /// <summary>
         /// Event arguments for Insert_TextProcedure applicable to <code>InvokeBeforeOriginal</code> and <code>InvokeAfterOriginal</code> event handlers.

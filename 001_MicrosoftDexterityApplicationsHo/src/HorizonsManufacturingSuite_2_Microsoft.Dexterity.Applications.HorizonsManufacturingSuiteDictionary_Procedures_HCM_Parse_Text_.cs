@@ -112,8 +112,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <param name="RemoveCr">A Dexterity <code>bool</code>.</param>
         /// <param name="RecordNum">A Dexterity <code>int</code>.</param>
         /// <param name="Seq">A Dexterity <code>int</code>.</param>
-        /// <param name="HlmTextTemp">A Dexterity <code>Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTextTempTable</code>.</param>
-        public void Invoke(FieldReadOnly<string> Activity, FieldReadOnly<string> ActDescr, FieldReadOnly<string> CustNum, FieldReadOnly<string> Contact, FieldReadOnly<string> AdSource, FieldReadOnly<string> Salesperson, FieldReadOnly<string> Name, FieldReadOnly<string> DearName, FieldReadOnly<string> Addr1, FieldReadOnly<string> Addr2, FieldReadOnly<string> Addr3, FieldReadOnly<string> City, FieldReadOnly<string> State, FieldReadOnly<string> Country, FieldReadOnly<string> Zip, FieldReadOnly<System.DateTime> StartTime, FieldReadOnly<System.DateTime> EndTime, FieldReadOnly<System.DateTime> DateDone, FieldReadOnly<string> LongText, FieldReadOnly<short> RptLgthIn, FieldReadOnly<bool> RemoveCr, FieldReadOnly<int> RecordNum, ref Field<int> Seq, HlmTextTempTable HlmTextTemp) {
+        /// <param name="HlmTextTemp">A Dexterity <code>Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTextTempTable</code>.</param>
+        public void Invoke(FieldReadOnly<string> Activity, FieldReadOnly<string> ActDescr, FieldReadOnly<string> CustNum, FieldReadOnly<string> Contact, FieldReadOnly<string> AdSource, FieldReadOnly<string> Salesperson, FieldReadOnly<string> Name, FieldReadOnly<string> DearName, FieldReadOnly<string> Addr1, FieldReadOnly<string> Addr2, FieldReadOnly<string> Addr3, FieldReadOnly<string> City, FieldReadOnly<string> State, FieldReadOnly<string> Country, FieldReadOnly<string> Zip, FieldReadOnly<System.DateTime> StartTime, FieldReadOnly<System.DateTime> EndTime, FieldReadOnly<System.DateTime> DateDone, FieldReadOnly<string> LongText, FieldReadOnly<short> RptLgthIn, FieldReadOnly<bool> RemoveCr, FieldReadOnly<int> RecordNum, ref Field<int> Seq, TaltetraTextTempTable HlmTextTemp) {
             // Slot order must match the dictionary procedure's parameter order and the indexes
             // InvokeEventArgs reads, 0 through 23.
             Argument[] args = new Argument[24];
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[22] = PrimitiveToArgument(Seq);
             // The table goes across as a table reference, not as a primitive value.
             args[23] = Table.ToArgument(HlmTextTemp);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is tied to a live Dexterity field, so the new value is already
             // there and is not copied back.
             if ((Seq.IsAnchored == false)) {
@@ -178,8 +178,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <param name="RemoveCr">A Dexterity <code>bool</code>.</param>
         /// <param name="RecordNum">A Dexterity <code>int</code>.</param>
         /// <param name="Seq">A Dexterity <code>int</code>.</param>
-        /// <param name="HlmTextTemp">A Dexterity <code>Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTextTempTable</code>.</param>
-        public void Invoke(string Activity, string ActDescr, string CustNum, string Contact, string AdSource, string Salesperson, string Name, string DearName, string Addr1, string Addr2, string Addr3, string City, string State, string Country, string Zip, System.DateTime StartTime, System.DateTime EndTime, System.DateTime DateDone, string LongText, short RptLgthIn, bool RemoveCr, int RecordNum, ref int Seq, HlmTextTempTable HlmTextTemp) {
+        /// <param name="HlmTextTemp">A Dexterity <code>Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTextTempTable</code>.</param>
+        public void Invoke(string Activity, string ActDescr, string CustNum, string Contact, string AdSource, string Salesperson, string Name, string DearName, string Addr1, string Addr2, string Addr3, string City, string State, string Country, string Zip, System.DateTime StartTime, System.DateTime EndTime, System.DateTime DateDone, string LongText, short RptLgthIn, bool RemoveCr, int RecordNum, ref int Seq, TaltetraTextTempTable HlmTextTemp) {
             // Plain values are wrapped in field objects so this overload can share the field-based
             // overload's logic.
             Microsoft.Dexterity.Bridge.FieldReadOnly<string> __Activity = Activity;
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Seq is wrapped in a writable Field so the other overload can return the updated
             // value through it.
             Microsoft.Dexterity.Bridge.Field<int> __Seq = Seq;
-            HlmTextTempTable __HlmTextTemp = HlmTextTemp;
+            TaltetraTextTempTable __HlmTextTemp = HlmTextTemp;
             this.Invoke(__Activity, __ActDescr, __CustNum, __Contact, __AdSource, __Salesperson, __Name, __DearName, __Addr1, __Addr2, __Addr3, __City, __State, __Country, __Zip, __StartTime, __EndTime, __DateDone, __LongText, __RptLgthIn, __RemoveCr, __RecordNum, ref __Seq, __HlmTextTemp);
             // The updated sequence is copied back into the caller's ref int after the call, and
             // only then.
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private int _Seq;
             
-            private HlmTextTempTable _HlmTextTemp;
+            private TaltetraTextTempTable _HlmTextTemp;
             
             /// <summary>
             /// Each value is converted by position; if the dictionary signature changes, these
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 this._Seq = ((int)(System.Convert.ChangeType(args[22].Value, typeof(int))));
                 // The handler gets a clone of the table wrapper bound to the passed reference, not
                 // the original wrapper object.
-                this._HlmTextTemp = HlmTextTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[23].Value)));
+                this._HlmTextTemp = TaltetraTextTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[23].Value)));
             }
             /// <summary>
             /// The input value of the parameter.
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// <summary>
             /// The input and output value of the parameter.
             /// </summary>
-            public virtual HlmTextTempTable inoutParam24 {
+            public virtual TaltetraTextTempTable inoutParam24 {
                 get {
                     return this._HlmTextTemp;
                 }

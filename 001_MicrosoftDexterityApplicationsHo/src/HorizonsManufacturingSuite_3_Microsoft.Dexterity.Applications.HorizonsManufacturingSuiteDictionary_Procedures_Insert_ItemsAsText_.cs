@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[0] = PrimitiveToArgument(WoNum);
             args[1] = PrimitiveToArgument(WhichItems);
             // Neither argument is read back, so handlers cannot change what the caller gets.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         /// <summary>
         /// Event arguments for Insert_ItemsAsTextProcedure applicable to <code>InvokeBeforeOriginal</code> and <code>InvokeAfterOriginal</code> event handlers.

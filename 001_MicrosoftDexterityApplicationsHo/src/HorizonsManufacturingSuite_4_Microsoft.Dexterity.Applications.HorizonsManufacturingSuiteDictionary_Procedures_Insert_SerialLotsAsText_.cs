@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[8] = PrimitiveToArgument(Return);
             // No argument is read back after the call, so any change made during it is not seen by
             // the caller.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         /// <summary>
         /// Event arguments for Insert_SerialLotsAsTextProcedure applicable to <code>InvokeBeforeOriginal</code> and <code>InvokeAfterOriginal</code> event handlers.

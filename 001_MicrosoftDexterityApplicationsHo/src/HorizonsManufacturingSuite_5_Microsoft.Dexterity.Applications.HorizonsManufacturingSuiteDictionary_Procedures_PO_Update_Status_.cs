@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[0] = PrimitiveToArgument(ReportName);
             args[1] = PrimitiveToArgument(ReportOption);
             // Both arguments are input only and nothing is copied back after the call.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         /// <summary>
         /// Event arguments for PO_Update_StatusProcedure applicable to <code>InvokeBeforeOriginal</code> and <code>InvokeAfterOriginal</code> event handlers.

@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Application.Dictionary.Tables["HZ_INTL"];
+                        this.wrappedTable = root.Dictionary.Tables["HZ_INTL"];
                     }
                     else {
-                        this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables["HZ_INTL"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HZ_INTL"];
                     }
                 }
                 return this.wrappedTable;

@@ -7,7 +7,6 @@ using Microsoft.VisualBasic;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>

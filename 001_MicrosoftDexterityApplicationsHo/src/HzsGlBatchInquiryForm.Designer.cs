@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -1791,7 +1792,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 args[1] = this.PrimitiveToArgument(FromDate);
                 args[2] = this.PrimitiveToArgument(ToDate);
                 args[3] = this.PrimitiveToArgument(BatchId);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZS_GLSeriesPost_Trx_Inquiry")]
@@ -521,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             public event HzsGlSeriesPostTrxInquiryForm.OpenProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -530,7 +531,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             public event HzsGlSeriesPostTrxInquiryForm.OpenProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

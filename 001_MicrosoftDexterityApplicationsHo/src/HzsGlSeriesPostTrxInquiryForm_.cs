@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     using System;
     using System.Collections.Generic;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     using OriginalNameAttribute = global::Microsoft.Dexterity.Bridge.OriginalNameAttribute;
 
@@ -131,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["From Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["From Date"];
                 }
             }
 
@@ -140,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["To Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["To Date"];
                 }
             }
 
@@ -149,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Batch Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Batch Number"];
                 }
             }
 
@@ -158,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Journal Entry"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Journal Entry"];
                 }
             }
 
@@ -167,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Reference"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Reference"];
                 }
             }
 
@@ -176,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Document Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Document Date"];
                 }
             }
 
@@ -185,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["GLPostDate_TrxDate"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["GLPostDate_TrxDate"];
                 }
             }
 
@@ -198,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["(L) Batch Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["(L) Batch Number"];
                 }
             }
 
@@ -207,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Originating Document Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Originating Document Number"];
                 }
             }
 
@@ -216,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Series"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Series"];
                 }
             }
 
@@ -225,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Redisplay Button"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Redisplay Button"];
                 }
             }
 
@@ -234,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Select Button"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Select Button"];
                 }
             }
 
@@ -243,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Scroll Shrink Switch"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Scroll Shrink Switch"];
                 }
             }
 
@@ -252,7 +253,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Scroll Expand Switch"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Scroll Expand Switch"];
                 }
             }
 
@@ -261,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["WindowHelp"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["WindowHelp"];
                 }
             }
 
@@ -270,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Comment 128"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Comment 128"];
                 }
             }
 
@@ -279,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["(L) Sort By"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["(L) Sort By"];
                 }
             }
 
@@ -288,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Exit Button HZ"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Exit Button HZ"];
                 }
             }
 
@@ -297,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Number of Records"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Number of Records"];
                 }
             }
 
@@ -306,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Lookup Button 1"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Lookup Button 1"];
                 }
             }
 
@@ -315,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Credit Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Credit Amount"];
                 }
             }
 
@@ -324,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Debit Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Debit Amount"];
                 }
             }
 
@@ -333,7 +334,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["HZ_Batch_Restriction"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["HZ_Batch_Restriction"];
                 }
             }
 
@@ -342,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["HZ_Document_Restriction"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["HZ_Document_Restriction"];
                 }
             }
 
@@ -351,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Zoom Button"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Zoom Button"];
                 }
             }
 
@@ -360,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Next Button - Window Area"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Next Button - Window Area"];
                 }
             }
 
@@ -369,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Previous Button - Window Area"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Previous Button - Window Area"];
                 }
             }
 
@@ -378,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Batch Source"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].Fields["Batch Source"];
                 }
             }
 
@@ -502,7 +503,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Decimal Places QTYS"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Decimal Places QTYS"];
                 }
             }
 
@@ -511,7 +512,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Journal Entry"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Journal Entry"];
                 }
             }
 
@@ -520,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Reference"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Reference"];
                 }
             }
 
@@ -529,7 +530,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["GLPostDate_TrxDate"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["GLPostDate_TrxDate"];
                 }
             }
 
@@ -538,7 +539,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Document Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Document Date"];
                 }
             }
 
@@ -547,7 +548,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Description"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Description"];
                 }
             }
 
@@ -556,7 +557,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating Document Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating Document Number"];
                 }
             }
 
@@ -565,7 +566,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating TRX Type"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating TRX Type"];
                 }
             }
 
@@ -574,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Batch Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Batch Number"];
                 }
             }
 
@@ -583,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating TRX Source"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating TRX Source"];
                 }
             }
 
@@ -605,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Credit Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Credit Amount"];
                 }
             }
 
@@ -614,7 +615,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Debit Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Debit Amount"];
                 }
             }
 
@@ -623,7 +624,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating Master ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating Master ID"];
                 }
             }
 
@@ -632,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating Master Name"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["HZS_GLSeriesPostTrx_Inquiry"].Windows["HZS_GL_Batch_Inquiry"].ScrollingWindows["Journal_Scroll"].Fields["Originating Master Name"];
                 }
             }
 
@@ -828,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 args[3] = base.PrimitiveToArgument(BatchId);
                 // Runs the procedure synchronously with default options; any handlers attached
                 // through InvokeBeforeOriginal or InvokeAfterOriginal fire around this call.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
         }

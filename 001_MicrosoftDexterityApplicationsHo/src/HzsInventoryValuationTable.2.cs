@@ -53,14 +53,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// changing formName later would have no effect.
 					if (this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables[@"HZS_Inventory_Valuation"];
+						this.wrappedTable = root.Dictionary.Tables[@"HZS_Inventory_Valuation"];
 					}
 					else
 					{
 						// Throws or fails if the form is not in the dictionary or does not contain
 						// this table; the error appears at the first field access, not at
 						// construction.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"HZS_Inventory_Valuation"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"HZS_Inventory_Valuation"];
 					}
 				}
 				return this.wrappedTable;

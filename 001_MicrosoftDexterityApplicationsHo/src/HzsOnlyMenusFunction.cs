@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             var _arguments = new Argument[1];
             Field<bool> _result = false;
             _arguments[0] = this.PrimitiveToArgument(_result);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.CopyFieldsNone);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
 
             // The result is copied back from the argument slot only when the field is not
             // anchored.

@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using dd = Microsoft.Dexterity.Bridge.DexDataTypes;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

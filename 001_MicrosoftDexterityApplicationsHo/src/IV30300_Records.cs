@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				}
 				else {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["Z71_IV_Production_Location_Dist_HIST_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_IV_Production_Location_Dist_HIST_DUPCS"];
 						return this.wrappedTable;
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_Location_Dist_HIST_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_Location_Dist_HIST_DUPCS"];
 						return this.wrappedTable;
 					}
 				}
@@ -142,11 +142,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				}
 				else {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["Z71_IV_Production_Location_Dist_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_IV_Production_Location_Dist_DUPCS"];
 						return this.wrappedTable;
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_Location_Dist_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_Location_Dist_DUPCS"];
 						return this.wrappedTable;
 					}
 				}

@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// Each field is looked up by its dictionary name on every read; the cast
 					// throws if the field's type does not match the generic argument.
-					return ((FieldWithEvents<String>)(this["Alternate Type"]));
+					return ((FieldWithEvents<String>)(this.Fields["Alternate Type"]));
 				}
 			}
 			
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Description")]
 			public FieldWithEvents<String> Description {
 				get {
-					return ((FieldWithEvents<String>)(this["Description"]));
+					return ((FieldWithEvents<String>)(this.Fields["Description"]));
 				}
 			}
 			
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("(L) Old Type")]
 			public FieldWithEvents<String> LocalOldType {
 				get {
-					return ((FieldWithEvents<String>)(this["(L) Old Type"]));
+					return ((FieldWithEvents<String>)(this.Fields["(L) Old Type"]));
 				}
 			}
 			
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Rolldown Button")]
 			public PushButton RolldownButton {
 				get {
-					return ((PushButton)(this["Rolldown Button"]));
+					return ((PushButton)(this.Fields["Rolldown Button"]));
 				}
 			}
 			
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Exit Button HZ")]
 			public PushButton ExitButtonHz {
 				get {
-					return ((PushButton)(this["Exit Button HZ"]));
+					return ((PushButton)(this.Fields["Exit Button HZ"]));
 				}
 			}
 			
@@ -195,28 +195,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Save Button")]
 			public PushButton SaveButton {
 				get {
-					return ((PushButton)(this["Save Button"]));
+					return ((PushButton)(this.Fields["Save Button"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Clear Button")]
 			public PushButton ClearButton {
 				get {
-					return ((PushButton)(this["Clear Button"]));
+					return ((PushButton)(this.Fields["Clear Button"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Delete Button")]
 			public PushButton DeleteButton {
 				get {
-					return ((PushButton)(this["Delete Button"]));
+					return ((PushButton)(this.Fields["Delete Button"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Note Present Button - Toolbar")]
 			public PushButton NotePresentButtonToolbar {
 				get {
-					return ((PushButton)(this["Note Present Button - Toolbar"]));
+					return ((PushButton)(this.Fields["Note Present Button - Toolbar"]));
 				}
 			}
 			
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Note Absent Button - Toolbar ")]
 			public PushButton NoteAbsentButtonToolbar {
 				get {
-					return ((PushButton)(this["Note Absent Button - Toolbar "]));
+					return ((PushButton)(this.Fields["Note Absent Button - Toolbar "]));
 				}
 			}
 			
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Dummy Note Show Hide")]
 			public FieldWithEvents<Int16> DummyNoteShowHide {
 				get {
-					return ((FieldWithEvents<Int16>)(this["Dummy Note Show Hide"]));
+					return ((FieldWithEvents<Int16>)(this.Fields["Dummy Note Show Hide"]));
 				}
 			}
 			
@@ -249,35 +249,35 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Save Record")]
 			public FieldWithEvents<Boolean> SaveRecord {
 				get {
-					return ((FieldWithEvents<Boolean>)(this["Save Record"]));
+					return ((FieldWithEvents<Boolean>)(this.Fields["Save Record"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Handle Changes")]
 			public FieldWithEvents<Boolean> HandleChanges {
 				get {
-					return ((FieldWithEvents<Boolean>)(this["Handle Changes"]));
+					return ((FieldWithEvents<Boolean>)(this.Fields["Handle Changes"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Display Existing Record")]
 			public FieldWithEvents<Boolean> DisplayExistingRecord {
 				get {
-					return ((FieldWithEvents<Boolean>)(this["Display Existing Record"]));
+					return ((FieldWithEvents<Boolean>)(this.Fields["Display Existing Record"]));
 				}
 			}
 			
 			[OriginalNameAttribute("(L) Changed")]
 			public FieldWithEvents<Boolean> LocalChanged {
 				get {
-					return ((FieldWithEvents<Boolean>)(this["(L) Changed"]));
+					return ((FieldWithEvents<Boolean>)(this.Fields["(L) Changed"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Lookup Button 1")]
 			public PushButton LookupButton1 {
 				get {
-					return ((PushButton)(this["Lookup Button 1"]));
+					return ((PushButton)(this.Fields["Lookup Button 1"]));
 				}
 			}
 			
@@ -287,42 +287,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("BrowseBox")]
 			public FieldWithEvents<String> BrowseBox {
 				get {
-					return ((FieldWithEvents<String>)(this["BrowseBox"]));
+					return ((FieldWithEvents<String>)(this.Fields["BrowseBox"]));
 				}
 			}
 			
 			[OriginalNameAttribute("End of File Button - Toolbar")]
 			public PushButton EndOfFileButtonToolbar {
 				get {
-					return ((PushButton)(this["End of File Button - Toolbar"]));
+					return ((PushButton)(this.Fields["End of File Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Next Button - Toolbar")]
 			public PushButton NextButtonToolbar {
 				get {
-					return ((PushButton)(this["Next Button - Toolbar"]));
+					return ((PushButton)(this.Fields["Next Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Previous Button - Toolbar")]
 			public PushButton PreviousButtonToolbar {
 				get {
-					return ((PushButton)(this["Previous Button - Toolbar"]));
+					return ((PushButton)(this.Fields["Previous Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalNameAttribute("Top of File Button - Toolbar")]
 			public PushButton TopOfFileButtonToolbar {
 				get {
-					return ((PushButton)(this["Top of File Button - Toolbar"]));
+					return ((PushButton)(this.Fields["Top of File Button - Toolbar"]));
 				}
 			}
 			
 			[OriginalNameAttribute("WindowHelp")]
 			public PushButton WindowHelp {
 				get {
-					return ((PushButton)(this["WindowHelp"]));
+					return ((PushButton)(this.Fields["WindowHelp"]));
 				}
 			}
 		}

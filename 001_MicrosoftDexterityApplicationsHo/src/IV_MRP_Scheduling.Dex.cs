@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	/// <summary>Represents the entrypoint for the IV_MRP_Scheduling form.</summary>

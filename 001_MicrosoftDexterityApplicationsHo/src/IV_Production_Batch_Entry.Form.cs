@@ -4,6 +4,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 	using System.ComponentModel;
 	using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	
 	/// <summary>

@@ -51,10 +51,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // A null form name selects the dictionary-level table, which is what the
                         // shared instance uses.
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_MSTR_Dist"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_MSTR_Dist"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR_Dist"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR_Dist"];
                     }
                 }
                 return this.wrappedTable;

@@ -49,10 +49,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // Null form name means the dictionary-level table, the one the shared
                         // instance wraps.
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_MSTR_Dist_HIST"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_MSTR_Dist_HIST"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR_Dist_HIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR_Dist_HIST"];
                     }
                 }
                 return this.wrappedTable;

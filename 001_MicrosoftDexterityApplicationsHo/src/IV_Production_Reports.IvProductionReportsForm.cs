@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	[OriginalName("IV_Production_Reports")]
 	public partial class IvProductionReportsForm : FormProxy, IDisposable {

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using _D = Microsoft.Dexterity.Bridge.DexDefinition;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Name must match the dictionary procedure exactly.
-                return this.root.Dictionary.Procedures["Increment_Document_Number"];
+                return root.Dictionary.Procedures["Increment_Document_Number"];
             }
         }
         

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				// The procedure is looked up by name on every access, so the string must match the
 				// dictionary exactly or the lookup fails at run time.
-				return this.root.Dictionary.Procedures["Indented_BoM_CostRollup"];
+				return root.Dictionary.Procedures["Indented_BoM_CostRollup"];
 			}
 		}
 
@@ -73,8 +73,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// Handlers attached here run before the procedure itself and can change the in/out values
 		/// it will receive.
 		/// </summary>
-		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, Bridge.AttachType.BeforeOriginal); } remove { this.RemoveEventHandler(value); } }
-		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, Bridge.AttachType.AfterOriginal); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, Bridge.AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+		public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, Bridge.AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
 		public class InvokeEventArgs : Bridge.ProcedureEventArgs {
 			private string _FromItemIn;
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[13] = this.PrimitiveToArgument<decimal>(Labor);
 			args[14] = this.PrimitiveToArgument<decimal>(Overhead);
 			args[15] = this.PrimitiveToArgument<decimal>(Material);
-			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.Standard);
+			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			// Anchored fields are bound to live values and are skipped; only unanchored fields get
 			// the results copied back into them.
 			if (!Material.IsAnchored)

@@ -67,13 +67,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+			add { this.AddEventHandler(value, AttachType.Before); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+			add { this.AddEventHandler(value, AttachType.After); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			arguments[14] = PrimitiveToArgument(NoCallProdIndBoM);
 			arguments[15] = PrimitiveToArgument(CloseProgress);
 			arguments[16] = PrimitiveToArgument(Factory);
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["Indented_BOM_Costs"];
+				return root.Dictionary.Procedures["Indented_BOM_Costs"];
 			}
 		}
 		

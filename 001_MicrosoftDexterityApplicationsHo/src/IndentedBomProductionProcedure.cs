@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary entry, including its underscore; it is only
                 // checked at run time.
-                return this.root.Dictionary.Procedures["IndentedBom_Production"];
+                return root.Dictionary.Procedures["IndentedBom_Production"];
             }
         }
         

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // The procedure is looked up by name on every access, so the name must match the
             // dictionary exactly.
-            get { return this.root.Dictionary.Procedures["Insert_SerialNumber"]; }
+            get { return root.Dictionary.Procedures["Insert_SerialNumber"]; }
         }
 
         [System.CLSCompliant(false)]
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[12] = Table.ToArgument (IvProductionCalcErrorsTemp);
             args[13] = PrimitiveToArgument (CriticalError);
             args[14] = PrimitiveToArgument (ErrorId);
-            this.WrappedScript.Invoke (args, InvokeOptions.Normal);
+            this.WrappedScript.Invoke (args, InvokeOptions.None);
             // Only unanchored fields need the result copied back; this dereferences CriticalError,
             // so the field form needs a non-null CriticalError.
             if (!CriticalError.IsAnchored)

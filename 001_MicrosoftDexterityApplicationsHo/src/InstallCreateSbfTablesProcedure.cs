@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Argument[] args = new Argument[0];
 			// The empty argument array matches a procedure with no parameters; the side-effects
 			// option lets its changes persist.
-			WrappedScript.Invoke(args, InvokeOptions.InvokeWithSideEffects);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// <value>The procedure this is wrapping.</value>
         protected override Script WrappedScript {
             // Resolved by exact name on each access. Nothing is cached.
-            get { return this.root.Dictionary.Procedures["Install_InitializeStdCosts"]; }
+            get { return root.Dictionary.Procedures["Install_InitializeStdCosts"]; }
         }
 
         /// <summary>

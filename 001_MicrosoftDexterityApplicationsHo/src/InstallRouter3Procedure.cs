@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // An empty array, not null, because the procedure has no parameters.
             Argument[] arguments_ = new Argument[0];
-            WrappedScript.Invoke(arguments_, InvokeOptions.Synchronous);
+            WrappedScript.Invoke(arguments_, InvokeOptions.None);
             
         }
         /// <summary>

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Script WrappedScript {
 			get {
-				return base.root.Dictionary.Procedures["Install_Table_Updates"];
+				return root.Dictionary.Procedures["Install_Table_Updates"];
 			}
 		}
 		

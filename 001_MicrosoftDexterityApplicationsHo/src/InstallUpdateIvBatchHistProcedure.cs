@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         protected override Script WrappedScript {
             get {
                 // Fails at lookup time if the dictionary has no procedure with this name.
-                return this.root.Dictionary.Procedures["Install_Update_IV_Batch_Hist"];
+                return root.Dictionary.Procedures["Install_Update_IV_Batch_Hist"];
             }
         }
         

@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Argument[] loc_args;
             // The procedure takes no parameters, so an empty array is passed rather than null.
             loc_args = new Argument[0];
-            this.WrappedScript.Invoke(loc_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(loc_args, InvokeOptions.None);
         }
         #endregion Invoke Method
         #region Invoke Event Definitions

@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The key must match the procedure name in the dictionary exactly.
-                return this.root.Dictionary.Procedures["Install_Update_SL_Item"];
+                return root.Dictionary.Procedures["Install_Update_SL_Item"];
             }
         }
         

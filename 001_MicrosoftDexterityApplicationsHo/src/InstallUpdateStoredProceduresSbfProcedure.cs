@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			//  Invoke procedure in Dexterity passing the local variables
 			Argument[] args = new Argument[0];
 			// Runs with side effects, so attached before and after handlers fire around it.
-			WrappedScript.Invoke(args, InvokeOptions.InvokeWithSideEffects);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.EvBefore);
+				AddEventHandler(value, AttachType.Before);
 			}
 			
 			remove
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				AddEventHandler(value, AttachType.EvAfter);
+				AddEventHandler(value, AttachType.After);
 			}
 			
 			remove

@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       Microsoft.Dexterity.Bridge.Field<bool> IsACpnt = false;
       args[0] = PrimitiveToArgument(((FieldReadOnly<bool>)(IsACpnt)));
       args[1] = PrimitiveToArgument(Item);
-      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.AllowStackRepin);
+      WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
       // Copies the flag back only when the field is not anchored, since an anchored field already
       // holds the function's value.
       if ((((FieldReadOnly<bool>)(IsACpnt)).IsAnchored == false))

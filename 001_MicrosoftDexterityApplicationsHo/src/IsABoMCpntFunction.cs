@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["Is_A_BoM_Cpnt"];
+                return root.Dictionary.Functions["Is_A_BoM_Cpnt"];
             }
         }
 
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Field<bool> mIsACpnt = false;
             args[0] = this.PrimitiveToArgument(mIsACpnt);
             args[1] = this.PrimitiveToArgument(Item);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy back only when the field is not anchored to the script's storage.
             if ((!mIsACpnt.IsAnchored)) {
                 mIsACpnt.Value = ((bool)(args[0].Value));

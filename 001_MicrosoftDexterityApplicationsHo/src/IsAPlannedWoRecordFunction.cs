@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["Is_A_Planned_WO_Record"];
+				return root.Dictionary.Functions["Is_A_Planned_WO_Record"];
 			}
 		}
 

@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The lookup is by script name on every access. A renamed dictionary function
                 // shows up here on first use, not at load.
-                return Dict::root.Dictionary.Functions["Is_A_ProdReverseItem"];
+                return root.Dictionary.Functions["Is_A_ProdReverseItem"];
             }
         }
         
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] = base.PrimitiveToArgument(Item);
             args[3] = base.PrimitiveToArgument(Location);
             args[4] = base.PrimitiveToArgument(WoSeqNum);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Only an unanchored field is refreshed from the argument array. An anchored one is
             // returned as the call left it.
             if ((Found.IsAnchored == false))

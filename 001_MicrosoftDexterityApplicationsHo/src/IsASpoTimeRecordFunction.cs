@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // An omitted optional flag arrives here as null and is still handed to
             // PrimitiveToArgument in slot 8.
             args[8] = this.PrimitiveToArgument(ValidatePoLink);
-            this.WrappedScript.Invoke(args, InvokeOptions.DefaultOptions);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Only DateDone and TimeDone are in/out, so only they and the result are read back,
             // and only when not anchored.
             if ((TimeDone.IsAnchored == false)) {

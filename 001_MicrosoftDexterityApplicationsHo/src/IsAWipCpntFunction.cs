@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			dexInArgs[0] = PrimitiveToArgument(result);
 			dexInArgs[1] = PrimitiveToArgument(DocNum);
 			dexInArgs[2] = PrimitiveToArgument(Item);
-			WrappedScript.Invoke(dexInArgs, InvokeOptions.Default);
+			WrappedScript.Invoke(dexInArgs, InvokeOptions.None);
 			// Slot 0 is copied into result only when the field is not anchored.
 			if (!result.IsAnchored)
 			{

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // The script is looked up by name on each access.
-                return Dict::root.Dictionary.Functions["Is_Item_Serial_Lot_Tracked"];
+                return root.Dictionary.Functions["Is_Item_Serial_Lot_Tracked"];
             }
         }
         
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Field<bool> Tracked = false;
             args[0] = base.PrimitiveToArgument(Tracked);
             args[1] = base.PrimitiveToArgument(ItemNumber);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy back only when the field is unanchored.
             if ((Tracked.IsAnchored == false))
             {

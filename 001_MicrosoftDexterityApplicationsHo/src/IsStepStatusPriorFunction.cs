@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["Is_StepStatus_Prior"];
+				return root.Dictionary.Functions["Is_StepStatus_Prior"];
 			}
 		}
 

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Must match the dictionary procedure name exactly. It is looked up on each call.
-                return this.root.Dictionary.Procedures["Issue_Each_Reconcile_2"];
+                return root.Dictionary.Procedures["Issue_Each_Reconcile_2"];
             }
         }
         
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[15] = this.PrimitiveToArgument<bool>(CriticalError);
             // The call is synchronous, so the argument slots hold the final values once it
             // returns, including any changes made by after-handlers.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Each in/out field is copied back only when it is not anchored, because an anchored
             // field already reflects the dictionary value. The order of these copies does not
             // matter, since each reads its own slot.

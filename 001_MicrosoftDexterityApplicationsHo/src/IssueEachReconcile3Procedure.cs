@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup key has to match the procedure name in the dictionary exactly. It is
                 // resolved on every access, not cached.
-                return this.root.Dictionary.Procedures["Issue_Each_Reconcile_3"];
+                return root.Dictionary.Procedures["Issue_Each_Reconcile_3"];
             }
         }
         
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // CriticalError is the only parameter the procedure can change, and it is passed at
             // index 14 so its result can be read from the same slot.
             _arguments[14] = this.PrimitiveToArgument<bool>(CriticalError);
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound directly to a dictionary field and already holds the
             // result. Only an unanchored field needs the value copied back from the argument.
             if ((CriticalError.IsAnchored == false)) {

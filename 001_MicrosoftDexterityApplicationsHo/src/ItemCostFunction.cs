@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 
@@ -101,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// The table goes through Table.ToArgument, not PrimitiveToArgument, so it is passed as
 			// a table reference rather than a field value.
 			inputArguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvItemMstr);
-			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if ((returnValue.IsAnchored == false))
 			{
 				returnValue.Value = ((decimal)(inputArguments[0].Value));

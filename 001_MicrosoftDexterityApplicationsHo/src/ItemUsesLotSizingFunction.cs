@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on every access, so the name must match the routine in the
                 // dictionary exactly.
-                return this.root.Dictionary.Functions["Item_Uses_LotSizing"];
+                return root.Dictionary.Functions["Item_Uses_LotSizing"];
             }
         }
         

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
 
-	using static DexterityDictionary;
 
 	/// <summary>
 	/// Wraps Item_Group_SAs, which takes a finished-good item and an item group ID, both read-only.

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
 
-	using static DexterityDictionary;
 
 	/// <summary>
 	/// Wraps Item_Group_SAs_2, which fills or changes the bill-of-material temporary table for an

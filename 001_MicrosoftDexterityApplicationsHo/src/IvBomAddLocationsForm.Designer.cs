@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 
 ///	<summary>

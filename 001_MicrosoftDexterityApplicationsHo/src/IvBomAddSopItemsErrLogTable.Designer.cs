@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_BOM_Add_SOP_Items_ErrLog"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_BOM_Add_SOP_Items_ErrLog"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_BOM_Add_SOP_Items_ErrLog"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_BOM_Add_SOP_Items_ErrLog"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Microsoft.Dexterity.Bridge.SourceCodeLibrary;
     
     
     public class IvBomAddSopItemsErrLogTempTable : TableProxy {

@@ -42,10 +42,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Application.Dictionary.Tables["IV_BOM_File_Maint_File_List"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_BOM_File_Maint_File_List"];
                     }
                     else {
-                        this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables["IV_BOM_File_Maint_File_List"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_BOM_File_Maint_File_List"];
                     }
                 }
                 return this.wrappedTable;

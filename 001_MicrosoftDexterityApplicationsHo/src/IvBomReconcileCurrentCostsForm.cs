@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The form is looked up by its dictionary name and removed from the dictionary's
                 // form collection. The name must match the one passed to the base constructor
                 // exactly, or a different entry would be looked up.
-                global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"]);
                 // The flag is set only after the removal, so the form is still marked live if the
                 // removal throws.
                 this.Disposed_ = true;
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Instance and gets the shared object.
         /// </summary>
         protected IvBomReconcileCurrentCostsForm() : 
-                base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"]) {
+                base(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"]) {
         }
         
         /// <summary>
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Costs" must match the dictionary's spelling for the lookup to find it.
             /// </summary>
             protected internal ReconcileCurrentCostsWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"]) {
+                    base(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"]) {
             }
             
             /// <summary>
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Field getters are not cached: each read looks up the form, window and field
                     // by name again and casts the result. A name or type mismatch shows up only
                     // when the property is read.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Dummy Note Show Hide"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The field is exposed as a short value. The meaning of each cost type number
                     // is set by the form's own definition.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["(L) Cost Type"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["(L) Cost Type"]));
                 }
             }
             
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Item Number"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Item Number"]));
                 }
             }
             
@@ -212,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Parent")]
             public global::Microsoft.Dexterity.Bridge.FieldWithEvents<string> ItemParent {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Item Parent"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Item Parent"]));
                 }
             }
             
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The field is exposed as a bool, so the cast fails if the dictionary field is
                     // not a boolean kind.
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["(L) SubAssemblies Only"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["(L) SubAssemblies Only"]));
                 }
             }
             
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Reconcile Button")]
             public global::Microsoft.Dexterity.Bridge.PushButton ReconcileButton {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Reconcile Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Reconcile Button"]));
                 }
             }
             
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The field name here ends with a trailing space, unlike the field of the same
                     // caption in the Reconcile Costs window. Trimming it would break the lookup.
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Note Absent Button - Toolbar "]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public global::Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Lookup Button 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["WindowHelp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["WindowHelp"]));
                 }
             }
             
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public global::Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Exit Button HZ"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Current Costs"].Fields["Exit Button HZ"]));
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// dictionary.
             /// </summary>
             protected internal ReconcileCostsWindow() : 
-                    base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"]) {
+                    base(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"]) {
             }
             
             /// <summary>
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Std Cost Rollup")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalStdCostRollup {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["(L) Std Cost Rollup"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["(L) Std Cost Rollup"]));
                 }
             }
             
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Current Cost Rollup")]
             public global::Microsoft.Dexterity.Bridge.PushButton LocalCurrentCostRollup {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["(L) Current Cost Rollup"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["(L) Current Cost Rollup"]));
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Every read wraps the composite field in a new
                     // NoteObjectCompositeWithFullEvents. Callers get a fresh wrapper each time, so
                     // handlers should be attached through one kept reference.
-                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["NoteObject"])));
+                    return new global::Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((global::Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["NoteObject"])));
                 }
             }
             
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public global::Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // This name has no trailing space, unlike the Reconcile Current Costs window's
                     // field of the same caption. The two must stay spelled as the dictionary has
                     // them.
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["Note Absent Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public global::Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["WindowHelp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["WindowHelp"]));
                 }
             }
             
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public global::Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["Exit Button HZ"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Reconcile_Current_Costs"].Windows["Reconcile Costs"].Fields["Exit Button HZ"]));
                 }
             }
         }

@@ -86,13 +86,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // The table name must match the dictionary entry exactly; the same literal
                         // is used in the form branch below, so a rename must change both.
-                        this.wrappedTable = this.root.Dictionary.Tables[@"IV_BOM_SETP"];
+                        this.wrappedTable = root.Dictionary.Tables[@"IV_BOM_SETP"];
                     }
                     else {
                         // Looks the form up by name and then the table within it. A form that does
                         // not exist or that lacks this table fails here on first field access, not
                         // in the constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"IV_BOM_SETP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"IV_BOM_SETP"];
                     }
                 }
                 return this.wrappedTable;

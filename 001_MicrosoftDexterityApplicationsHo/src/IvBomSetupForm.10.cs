@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -15,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Each read goes back to the dictionary through the form, window and field
                     // names, so a rename in the dictionary surfaces only as a failed lookup at run
                     // time, not when this builds.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["HZ_Use_Imported_Lot_Costs"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["HZ_Use_Imported_Lot_Costs"]));
                 }
             }
 
@@ -28,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The cast assumes the dictionary field is a boolean with events; if the
                     // field's type changes, this read throws an invalid cast.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["HZ_CB_Array[14]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["HZ_CB_Array[14]"]));
                 }
             }
             
@@ -41,21 +42,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Push buttons are cast to PushButton, not FieldWithEvents, so they offer
                     // button events but no typed value.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["(L) Lot Def Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["(L) Lot Def Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["Exit Button HZ"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["WindowHelp"]));
                 }
             }
             
@@ -66,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar ")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["Note Absent Button - Toolbar "]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -77,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -91,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The field is first cast to CompositeField and then wrapped, so it must be a
                     // composite in the dictionary or the cast throws before the wrapper is built.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["NoteObject"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["NoteObject"])));
                 }
             }
 
@@ -102,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Lots By Item Class")]
             public Microsoft.Dexterity.Bridge.PushButton LocalLotsByItemClass {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["(L) Lots By Item Class"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Serial_Lot_Setup"].Fields["(L) Lots By Item Class"]));
                 }
             }
         }

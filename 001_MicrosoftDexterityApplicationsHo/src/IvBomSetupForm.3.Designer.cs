@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public partial class WorkInProcessSetupWindow : WindowProxy {
             
             protected internal WorkInProcessSetupWindow() : 
-                    base(((FormProxy)(root.Dictionary.Forms["IV_BOM_Setup"])).Windows["Work In Process Setup"]) {
+                    base(((DictionaryForm)(root.Dictionary.Forms["IV_BOM_Setup"])).Windows["Work In Process Setup"]) {
             }
             
             [OriginalNameAttribute("Do Not Use Work In Process")]

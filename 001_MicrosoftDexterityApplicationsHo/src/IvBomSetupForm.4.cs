@@ -24,21 +24,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // in a loop repeat the lookup each time. If the dictionary holds the field
                     // under a different control type, the cast throws InvalidCastException rather
                     // than returning null.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_UseBoMSeqInWIP"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_UseBoMSeqInWIP"]));
                 }
             }
             
             [OriginalName("Edit_Planned_Scrap")]
             public FieldWithEvents<bool> EditPlannedScrap {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Edit_Planned_Scrap"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Edit_Planned_Scrap"]));
                 }
             }
             
             [OriginalName("HZ_NoTranferQty")]
             public FieldWithEvents<bool> HzNoTranferQty {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_NoTranferQty"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_NoTranferQty"]));
                 }
             }
             
@@ -50,14 +50,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("MRP Category To Use For SOP")]
             public SingleSelectList<short> MrpCategoryToUseForSop {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["MRP Category To Use For SOP"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["MRP Category To Use For SOP"]));
                 }
             }
             
             [OriginalName("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -68,14 +68,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Location Zoom")]
             public PushButton LocalLocationZoom {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["(L) Location Zoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["(L) Location Zoom"]));
                 }
             }
             
             [OriginalName("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["WindowHelp"]));
                 }
             }
             
@@ -86,28 +86,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Note Absent Button - Toolbar ")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Note Absent Button - Toolbar "]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
             [OriginalName("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalName("HZ_UseLocForSS")]
             public FieldWithEvents<bool> HzUseLocForSs {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_UseLocForSS"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_UseLocForSS"]));
                 }
             }
             
             [OriginalName("HZ_AutoApply")]
             public FieldWithEvents<bool> HzAutoApply {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_AutoApply"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_AutoApply"]));
                 }
             }
             
@@ -119,14 +119,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("HZ_CB_Array[12]")]
             public FieldWithEvents<bool> HzCbArray12 {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_CB_Array[12]"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_CB_Array[12]"]));
                 }
             }
             
             [OriginalName("HZ_AllowWIPTransferdEdit")]
             public FieldWithEvents<bool> HzAllowWipTransferdEdit {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_AllowWIPTransferdEdit"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_AllowWIPTransferdEdit"]));
                 }
             }
             
@@ -139,14 +139,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("NoteObject")]
             public NoteObjectCompositeWithFullEvents NoteObject {
                 get {
-                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["NoteObject"])));
+                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["NoteObject"])));
                 }
             }
             
             [OriginalName("HZ_Set_ToolTips")]
             public FieldWithEvents<bool> HzSetToolTips {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_Set_ToolTips"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_Set_ToolTips"]));
                 }
             }
             
@@ -158,21 +158,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("HZ_RevCostVariancePercent")]
             public FieldWithEvents<short> HzRevCostVariancePercent {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_RevCostVariancePercent"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_RevCostVariancePercent"]));
                 }
             }
             
             [OriginalName("Exit Button HZ")]
             public PushButton ExitButtonHz {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Exit Button HZ"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Exit Button HZ"]));
                 }
             }
             
             [OriginalName("Lookup Button 2")]
             public PushButton LookupButton2 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Lookup Button 2"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -183,14 +183,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("HZ_RepairDocID")]
             public FieldWithEvents<string> HzRepairDocId {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_RepairDocID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["HZ_RepairDocID"]));
                 }
             }
             
             [OriginalName("Lookup Button 3")]
             public PushButton LookupButton3 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Lookup Button 3"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["Work In Process Setup"].Fields["Lookup Button 3"]));
                 }
             }
         }
@@ -215,35 +215,35 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Which PO to use")]
             public FieldWithEvents<short> WhichPoToUse {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Which PO to use"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Which PO to use"]));
                 }
             }
             
             [OriginalName("Requirements ID")]
             public FieldWithEvents<string> RequirementsId {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Requirements ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Requirements ID"]));
                 }
             }
             
             [OriginalName("Location Default for Forecasts")]
             public FieldWithEvents<string> LocationDefaultForForecasts {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Location Default for Forecasts"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Location Default for Forecasts"]));
                 }
             }
             
             [OriginalName("MRP Confirm With Person")]
             public FieldWithEvents<string> MrpConfirmWithPerson {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP Confirm With Person"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP Confirm With Person"]));
                 }
             }
             
             [OriginalName("HZ_ServiceDocID")]
             public FieldWithEvents<string> HzServiceDocId {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["HZ_ServiceDocID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["HZ_ServiceDocID"]));
                 }
             }
             
@@ -254,14 +254,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Forecast_Period")]
             public SingleSelectList<short> ForecastPeriod {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_Period"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_Period"]));
                 }
             }
             
             [OriginalName("Forecast_Period_Definition")]
             public SingleSelectList<short> ForecastPeriodDefinition {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_Period_Definition"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_Period_Definition"]));
                 }
             }
             
@@ -272,28 +272,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Forecast_Days")]
             public FieldWithEvents<short> ForecastDays {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_Days"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_Days"]));
                 }
             }
             
             [OriginalName("Forecast_UsePriorPeriods")]
             public FieldWithEvents<bool> ForecastUsePriorPeriods {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_UsePriorPeriods"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_UsePriorPeriods"]));
                 }
             }
             
             [OriginalName("Forecast_NumPeriods")]
             public FieldWithEvents<short> ForecastNumPeriods {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_NumPeriods"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["Forecast_NumPeriods"]));
                 }
             }
             
             [OriginalName("HZ_MRPDeleteForecastsDays")]
             public FieldWithEvents<short> HzMrpDeleteForecastsDays {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["HZ_MRPDeleteForecastsDays"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["HZ_MRPDeleteForecastsDays"]));
                 }
             }
             
@@ -304,14 +304,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Future WO Time Fence")]
             public FieldWithEvents<short> LocalFutureWoTimeFence {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["(L) Future WO Time Fence"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["(L) Future WO Time Fence"]));
                 }
             }
             
             [OriginalName("(L) MRP Version RG")]
             public FieldWithEvents<short> LocalMrpVersionRg {
                 get {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["(L) MRP Version RG"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["(L) MRP Version RG"]));
                 }
             }
             
@@ -322,28 +322,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("MRP_NoNewWO")]
             public FieldWithEvents<bool> MrpNoNewWo {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP_NoNewWO"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP_NoNewWO"]));
                 }
             }
             
             [OriginalName("MRP_UseHMSDefaultPO_Loc")]
             public FieldWithEvents<bool> MrpUseHmsDefaultPoLoc {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP_UseHMSDefaultPO_Loc"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP_UseHMSDefaultPO_Loc"]));
                 }
             }
             
             [OriginalName("MRP_UseProdCpntLoc")]
             public FieldWithEvents<bool> MrpUseProdCpntLoc {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP_UseProdCpntLoc"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP_UseProdCpntLoc"]));
                 }
             }
             
             [OriginalName("MRP_IncludeForecastWO")]
             public FieldWithEvents<bool> MrpIncludeForecastWo {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP_IncludeForecastWO"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_BOM_Setup"].Windows["MRP Setup"].Fields["MRP_IncludeForecastWO"]));
                 }
             }
         }

@@ -76,11 +76,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary._Instance.Dictionary.Tables["IV_Component_Maintenance_Log_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Component_Maintenance_Log_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary._Instance.Dictionary.Forms[this.formName].Tables["IV_Component_Maintenance_Log_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Component_Maintenance_Log_TEMP"];
                     }
                 }
                 return this.wrappedTable;

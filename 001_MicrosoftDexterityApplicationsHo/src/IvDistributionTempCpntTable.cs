@@ -74,11 +74,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary._Instance.Dictionary.Tables["IV_Distribution_TEMP_CPNT"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Distribution_TEMP_CPNT"];
                     }
                     else
                     {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary._Instance.Dictionary.Forms[this.formName].Tables["IV_Distribution_TEMP_CPNT"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Distribution_TEMP_CPNT"];
                     }
                 }
                 return this.wrappedTable;

@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
 				// The lookup is by exact script name in the loaded dictionary.
-				return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Functions["IV_Doc_Used"]));
+				return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Functions["IV_Doc_Used"]));
 			}
 		}
 		

@@ -15,21 +15,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The cast to PushButton assumes the dictionary field is a button. A field of
                     // another type would throw InvalidCastException here.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 2"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 2"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 3")]
             public PushButton LookupButton3 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 3"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 3"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The key keeps its trailing space because lookup is by exact name. Trimming
                     // it here or in the attribute above would make the field lookup fail.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Note Absent Button - Toolbar "]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -55,28 +55,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The generic argument must match the field's storage type in the dictionary,
                     // or the cast throws.
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
             [OriginalNameAttribute("Expansion Button 2")]
             public PushButton ExpansionButton2 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Expansion Button 2"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Expansion Button 2"]));
                 }
             }
             
             [OriginalNameAttribute("Expansion Button 3")]
             public PushButton ExpansionButton3 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Expansion Button 3"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Expansion Button 3"]));
                 }
             }
             
             [OriginalNameAttribute("Display Existing Record")]
             public FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Display Existing Record"]));
                 }
             }
             
@@ -87,14 +87,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("IV Scrapped Index")]
             public FieldWithEvents<int> IvScrappedIndex {
                 get {
-                    return ((FieldWithEvents<int>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["IV Scrapped Index"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["IV Scrapped Index"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 4")]
             public PushButton LookupButton4 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 4"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 4"]));
                 }
             }
             
@@ -105,21 +105,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("(L) Account 4 Description")]
             public FieldWithEvents<string> LocalAccount4Description {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["(L) Account 4 Description"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["(L) Account 4 Description"]));
                 }
             }
             
             [OriginalNameAttribute("BoM Percent Method UofM")]
             public FieldWithEvents<string> BoMPercentMethodUofM {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["BoM Percent Method UofM"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["BoM Percent Method UofM"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 5")]
             public PushButton LookupButton5 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 5"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 5"]));
                 }
             }
             
@@ -132,42 +132,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The key includes the brackets, so "Zoom Buttons[1]" must be passed exactly
                     // as written.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[1]"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["WindowHelp"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 6")]
             public PushButton LookupButton6 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 6"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 6"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Clear Decimals")]
             public PushButton LocalClearDecimals {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["(L) Clear Decimals"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["(L) Clear Decimals"]));
                 }
             }
             
             [OriginalNameAttribute("Zoom Buttons[2]")]
             public PushButton ZoomButtons2 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[2]"]));
                 }
             }
             
             [OriginalNameAttribute("Zoom Buttons[3]")]
             public PushButton ZoomButtons3 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[3]"]));
                 }
             }
             
@@ -178,28 +178,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("SOP Number")]
             public FieldWithEvents<string> SopNumber {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["SOP Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["SOP Number"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 7")]
             public PushButton LookupButton7 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 7"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 7"]));
                 }
             }
             
             [OriginalNameAttribute("Component Item Number")]
             public FieldWithEvents<string> ComponentItemNumber {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Component Item Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Component Item Number"]));
                 }
             }
             
             [OriginalNameAttribute("Lookup Button 8")]
             public PushButton LookupButton8 {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 8"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 8"]));
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Drawing_ID_HZ")]
             public FieldWithEvents<string> DrawingIdHz {
                 get {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Drawing_ID_HZ"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Drawing_ID_HZ"]));
                 }
             }
             
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("TALTETRA_Make_Or_Buy")]
             public SingleSelectList<short> TaltetraMakeOrBuy {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["TALTETRA_Make_Or_Buy"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["TALTETRA_Make_Or_Buy"]));
                 }
             }
             
@@ -247,14 +247,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("QTY Default for Production")]
             public FieldWithEvents<decimal> QtyDefaultForProduction {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["QTY Default for Production"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["QTY Default for Production"]));
                 }
             }
             
             [OriginalNameAttribute("Always_Build_Std_Lot_Qty")]
             public FieldWithEvents<bool> AlwaysBuildStdLotQty {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Always_Build_Std_Lot_Qty"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Always_Build_Std_Lot_Qty"]));
                 }
             }
             
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Minimum Build Qty")]
             public FieldWithEvents<decimal> MinimumBuildQty {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Minimum Build Qty"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Minimum Build Qty"]));
                 }
             }
             
@@ -276,21 +276,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("HZ_NoMinLotSizeRestrict")]
             public FieldWithEvents<bool> HzNoMinLotSizeRestrict {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_NoMinLotSizeRestrict"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_NoMinLotSizeRestrict"]));
                 }
             }
             
             [OriginalNameAttribute("Maximum_Qty")]
             public FieldWithEvents<decimal> MaximumQty {
                 get {
-                    return ((FieldWithEvents<decimal>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Maximum_Qty"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Maximum_Qty"]));
                 }
             }
             
             [OriginalNameAttribute("HZ_Use_Batch_Calculation")]
             public FieldWithEvents<bool> HzUseBatchCalculation {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_Use_Batch_Calculation"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_Use_Batch_Calculation"]));
                 }
             }
             
@@ -301,28 +301,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Production Type")]
             public SingleSelectList<short> ProductionType {
                 get {
-                    return ((SingleSelectList<short>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Production Type"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["Production Type"]));
                 }
             }
             
             [OriginalNameAttribute("HZ_Print_On_SubPartsList")]
             public FieldWithEvents<bool> HzPrintOnSubPartsList {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_Print_On_SubPartsList"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_Print_On_SubPartsList"]));
                 }
             }
             
             [OriginalNameAttribute("HZ_Ask_SubOption")]
             public FieldWithEvents<bool> HzAskSubOption {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_Ask_SubOption"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_Ask_SubOption"]));
                 }
             }
             
             [OriginalNameAttribute("HZ_NoBoMCpntsForCustomWO")]
             public FieldWithEvents<bool> HzNoBoMCpntsForCustomWo {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_NoBoMCpntsForCustomWO"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_NoBoMCpntsForCustomWO"]));
                 }
             }
             
@@ -333,14 +333,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("HZ_AutoCreateWO_FromSOP")]
             public FieldWithEvents<bool> HzAutoCreateWoFromSop {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_AutoCreateWO_FromSOP"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_AutoCreateWO_FromSOP"]));
                 }
             }
             
             [OriginalNameAttribute("HZ_UseSalesOrderForWONum")]
             public FieldWithEvents<bool> HzUseSalesOrderForWoNum {
                 get {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_UseSalesOrderForWONum"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_ECO_BoM_Maintenance"].Windows["Finished Good Defaults"].Fields["HZ_UseSalesOrderForWONum"]));
                 }
             }
         }

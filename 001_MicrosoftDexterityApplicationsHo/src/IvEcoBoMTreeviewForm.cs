@@ -2,6 +2,7 @@
 #pragma warning disable 1591
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	/// <summary>
 	/// "IV ECO BoM Treeview" dictionary form.

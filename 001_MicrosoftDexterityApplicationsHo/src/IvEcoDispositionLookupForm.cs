@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // A new composite wrapper is built on every read, so two reads return
                     // different objects.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(root.Dictionary.Forms["IV_ECO_Disposition_Lookup"].Windows["ECO Disposition Lookup"].Fields["NoteObject"]);
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["IV_ECO_Disposition_Lookup"].Windows["ECO Disposition Lookup"].Fields["NoteObject"]);
                 }
             }
             

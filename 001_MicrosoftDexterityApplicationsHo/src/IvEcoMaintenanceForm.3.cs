@@ -39,17 +39,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 }
             }
             
-            public ApplyScrollingWindow Apply
-            {
-                get
-                {
-                    // Each read builds a new wrapper, so two reads of Apply are different objects.
-                    // Do not compare them by reference. Any per-instance state you add to this
-                    // class would be lost on the next read.
-                    return new ApplyScrollingWindow();
-                }
-            }
-            
             [OriginalNameAttribute("Lookup Button 5")]
             public PushButton LookupButton5
             {

@@ -1,8 +1,7 @@
 #pragma warning disable 0105
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DexScript;
-using Microsoft.Dexterity.Shared;
 using System;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     public partial class IvEcoMaintenanceForm : FormProxy, System.IDisposable {
         

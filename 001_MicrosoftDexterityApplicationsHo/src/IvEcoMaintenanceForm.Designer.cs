@@ -14,16 +14,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
       public partial class EcoMaintenanceWindow : Microsoft.Dexterity.Bridge.WindowProxy
       {
          /// <summary>
-         /// From the 'Apply' Scrolling Window Control.
-         /// </summary>
-         public ApplyScrollingWindow Apply
-         {
-            get
-            {
-               return new ApplyScrollingWindow(root);
-            }
-         }
-         /// <summary>
          /// Represents the Expansion_Button_1 field.
          /// </summary>
          [OriginalNameAttribute("Expansion Button 1")]

@@ -400,15 +400,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		protected internal FormTables()
 		{
 		}		
-		private HlmEcoPrioritiesTable _HlmEcoPriorities;
+		private TaltetraEcoPrioritiesTable _HlmEcoPriorities;
 		[OriginalName("HLM_ECO_Priorities")]
-		public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmEcoPrioritiesTable HlmEcoPriorities
+		public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraEcoPrioritiesTable HlmEcoPriorities
 		{
 			get 
 			{
 				if (_HlmEcoPriorities == null)
 				{
-					_HlmEcoPriorities = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmEcoPrioritiesTable("IV_ECO_Priority_Lookup");
+					_HlmEcoPriorities = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraEcoPrioritiesTable("IV_ECO_Priority_Lookup");
 				}
 				return _HlmEcoPriorities; 
 			}

@@ -372,9 +372,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		protected internal FormTables()
 		{
 		}		
-		private HlmEcoPrioritiesTable _HlmEcoPriorities;
+		private TaltetraEcoPrioritiesTable _HlmEcoPriorities;
 		[OriginalName("HLM_ECO_Priorities")]
-		public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmEcoPrioritiesTable HlmEcoPriorities
+		public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraEcoPrioritiesTable HlmEcoPriorities
 		{
 			get 
 			{
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// The table is bound by this form's name, so it is a separate instance from
 					// the one belonging to the lookup form.
-					_HlmEcoPriorities = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmEcoPrioritiesTable("IV_ECO_Priority_Setup");
+					_HlmEcoPriorities = new Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraEcoPrioritiesTable("IV_ECO_Priority_Setup");
 				}
 				return _HlmEcoPriorities; 
 			}

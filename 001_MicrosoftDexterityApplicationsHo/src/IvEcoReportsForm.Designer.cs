@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using BridgeValue = Microsoft.Dexterity.Bridge.Value;
     
     
     [OriginalName("IV_ECO_Reports")]

@@ -4,7 +4,7 @@ using System.CodeDom;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
-using DatabaseAccess = Microsoft.Dexterity.Bridge.SqlAccess.MsSqlServer.DatabaseAccess;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     #region Forms
@@ -586,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 args[3] = PrimitiveToArgument(Hide);
                 args[4] = PrimitiveToArgument(HistoryOnly);
 
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 if (!((FieldReadOnly<String>)Rev).IsAnchored)
                 {

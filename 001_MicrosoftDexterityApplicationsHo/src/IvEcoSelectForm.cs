@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System;
     using System.ComponentModel;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// Proxy over the dictionary form "IV_ECO_Select". Every window, field and table accessor below

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 #pragma warning disable 1591
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

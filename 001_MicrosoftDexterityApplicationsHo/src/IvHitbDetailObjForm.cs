@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.CoverBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -368,7 +368,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.CoverAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.CoverBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -487,7 +487,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.CoverAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.CoverBefore);
+                    AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -626,7 +626,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 add
                 {
-                    AddEventHandler(value, AttachType.CoverAfter);
+                    AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

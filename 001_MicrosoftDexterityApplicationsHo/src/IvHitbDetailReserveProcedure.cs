@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] localArgs = new Microsoft.Dexterity.Bridge.Argument[2];
             localArgs[0] = this.PrimitiveToArgument(SItem);
             localArgs[1] = this.PrimitiveToArgument<int>(NHitbSeq);
-            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.PublishOnly);
+            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live field and is presumed updated by the call
             // itself; only an unanchored one needs the returned value copied back.
             if ((NHitbSeq.IsAnchored == false))

@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             localArgs[1] = this.PrimitiveToArgument(NSopType);
             localArgs[2] = this.PrimitiveToArgument(NLineSeq);
             localArgs[3] = this.PrimitiveToArgument(NCompSeq);
-            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.PublishOnly);
+            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

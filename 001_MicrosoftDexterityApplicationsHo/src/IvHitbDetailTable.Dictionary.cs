@@ -68,10 +68,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					if ((this.formName == null)) {
 						// The table name must match the dictionary exactly. Both branches use the
 						// same name, so only the source (dictionary or form) differs.
-						this.wrappedTable = this.root.Dictionary.Tables["ivHITBDetail"];
+						this.wrappedTable = root.Dictionary.Tables["ivHITBDetail"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ivHITBDetail"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ivHITBDetail"];
 					}
 				}
 				return this.wrappedTable;

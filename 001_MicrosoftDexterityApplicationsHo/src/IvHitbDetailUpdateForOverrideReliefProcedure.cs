@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] localArgs = new Microsoft.Dexterity.Bridge.Argument[2];
             localArgs[0] = this.PrimitiveToArgument(SItem);
             localArgs[1] = this.PrimitiveToArgument(NRcptSeq);
-            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.PublishOnly);
+            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

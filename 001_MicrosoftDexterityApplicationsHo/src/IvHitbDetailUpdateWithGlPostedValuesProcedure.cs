@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             localArgs[0] = this.PrimitiveToArgument(DtPostToGlDate);
             localArgs[1] = this.PrimitiveToArgument(NJeNumber);
             localArgs[2] = this.PrimitiveToArgument(STrxSrc);
-            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.PublishOnly);
+            WrappedScript.Invoke(localArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

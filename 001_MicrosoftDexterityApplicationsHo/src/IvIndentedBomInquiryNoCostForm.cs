@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 	using Microsoft.Dexterity.Bridge;
 	using Microsoft.Dexterity.Applications;
 	using System.ComponentModel;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Dex = Microsoft.Dexterity.Bridge;
 
-using DexCollections = Microsoft.Dexterity.Bridge.Collections;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

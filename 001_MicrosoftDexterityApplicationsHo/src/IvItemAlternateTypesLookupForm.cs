@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // Removes the form entry from the dictionary's form collection before the flag is
                 // set. The Disposed_ check above makes a second Dispose call skip this, so the
                 // removal runs only once per proxy.
-                global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms.Remove(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"]);
                 this.Disposed_ = true;
 
                 // Clearing the shared field means later callers of Instance get a new proxy and
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// Initializes a new instance of the <see cref="IvItemAlternateTypesLookupForm"/> class.
         /// </summary>
         protected IvItemAlternateTypesLookupForm()
-            : base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"])
+            : base(root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"])
         {
         }
 
@@ -170,7 +170,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// Initializes a new instance of the <see cref="IvItemAlternateTypesLookupForm.AlternateTypesLookupWindow"/> class.
             /// </summary>
             protected internal AlternateTypesLookupWindow()
-                : base(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"].Windows["Alternate Types Lookup"])
+                : base(root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"].Windows["Alternate Types Lookup"])
             {
             }
             #endregion
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// </summary>
             private static global::Microsoft.Dexterity.Bridge.Window Source
             {
-                get { return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"].Windows["Alternate Types Lookup"]; }
+                get { return root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"].Windows["Alternate Types Lookup"]; }
             }
 
             /// <summary>
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"].Windows["Alternate Types Lookup"].ScrollingWindows["Types  Scroll"];
+                    return root.Dictionary.Forms["IV_Item_Alternate_Types_Lookup"].Windows["Alternate Types Lookup"].ScrollingWindows["Types  Scroll"];
                 }
             }
 

@@ -99,112 +99,112 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [OriginalName("(L) From Item")]
             public FieldWithEvents<String> LocalFromItem {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) From Item"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) From Item"];
                 }
             }
             
             [OriginalName("(L) To Item")]
             public FieldWithEvents<String> LocalToItem {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) To Item"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) To Item"];
                 }
             }
             
             [OriginalName("(L) From Cpnt")]
             public FieldWithEvents<String> LocalFromCpnt {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) From Cpnt"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) From Cpnt"];
                 }
             }
             
             [OriginalName("(L) To Cmpnt")]
             public FieldWithEvents<String> LocalToCmpnt {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) To Cmpnt"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) To Cmpnt"];
                 }
             }
             
             [OriginalName("(L) From Date")]
             public FieldWithEvents<DateTime> LocalFromDate {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) From Date"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) From Date"];
                 }
             }
             
             [OriginalName("(L) To Date")]
             public FieldWithEvents<DateTime> LocalToDate {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) To Date"];
+                    return (FieldWithEvents<System.DateTime>)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) To Date"];
                 }
             }
             
             [OriginalName("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Lookup Button 1"];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Lookup Button 1"];
                 }
             }
             
             [OriginalName("Lookup Button 2")]
             public PushButton LookupButton2 {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Lookup Button 2"];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Lookup Button 2"];
                 }
             }
             
             [OriginalName("Lookup Button 3")]
             public PushButton LookupButton3 {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Lookup Button 3"];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Lookup Button 3"];
                 }
             }
             
             [OriginalName("Lookup Button 4")]
             public PushButton LookupButton4 {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Lookup Button 4"];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Lookup Button 4"];
                 }
             }
             
             [OriginalName("(L) Run Report")]
             public PushButton LocalRunReport {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) Run Report"];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["(L) Run Report"];
                 }
             }
             
             [OriginalName("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Note Present Button - Toolbar"];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Note Present Button - Toolbar"];
                 }
             }
             
             [OriginalName("Note Absent Button - Toolbar ")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Note Absent Button - Toolbar "];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Note Absent Button - Toolbar "];
                 }
             }
             
             [OriginalName("Dummy Note Show Hide")]
             public FieldWithEvents<Int16> DummyNoteShowHide {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Dummy Note Show Hide"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Dummy Note Show Hide"];
                 }
             }
             
             [OriginalName("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["WindowHelp"];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["WindowHelp"];
                 }
             }
             
             [OriginalName("Exit Button HZ")]
             public PushButton ExitButtonHz {
                 get {
-                    return root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Exit Button HZ"];
+                    return (PushButton)root.Dictionary.Forms["IV_Item_Component_Change_Report"].Windows["Component Change Report"].Fields["Exit Button HZ"];
                 }
             }
         }

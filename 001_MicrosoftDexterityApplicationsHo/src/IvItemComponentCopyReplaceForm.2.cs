@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // spelling exactly, slashes and spaces included. The same form and window
                     // names are repeated in every getter below, so renaming either means changing
                     // every lookup.
-                    return ((FieldWithEvents<String>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Item Copy or Replace"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Item Copy or Replace"]));
                 }
             }
 
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The explicit cast is checked at run time. If the named field is not a push
                     // button, reading this property throws InvalidCastException rather than
                     // returning null.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Note Present Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Note Present Button - Window Area"]));
                 }
             }
 
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The note present and note absent buttons are separate fields. Code that
                     // reacts to a note click needs to handle both names, because they differ only
                     // by name.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Note Absent Button - Window Area"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Note Absent Button - Window Area"]));
                 }
             }
 
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // This is read as Boolean, so the cast fixes the type to
                     // FieldWithEvents<Boolean>. A field of another stored type under this name
                     // fails at the cast, not at compile time.
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Changed"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Changed"]));
                 }
             }
 
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The stored value is Int16, so any value written here must fit in the range
                     // -32768 to 32767.
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Dummy Record Note Show Hide"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Dummy Record Note Show Hide"]));
                 }
             }
 
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The note index is exposed as Decimal to carry the dictionary's numeric value
                     // without conversion to an integer type, so callers should compare it as
                     // Decimal.
-                    return ((FieldWithEvents<Decimal>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Note Index"]));
+                    return ((FieldWithEvents<Decimal>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Note Index"]));
                 }
             }
 
@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The name in the key, not the property name, decides which field is returned.
                     // The OriginalName attribute above repeats the key and has to be changed
                     // together with it.
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["No Warning Errors in Lookups"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["No Warning Errors in Lookups"]));
                 }
             }
 
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Like every button getter here, this returns the field object itself, so
                     // handlers attached to it act on the live window field.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Expansion Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Expansion Button 1"]));
                 }
             }
 
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The key is the field name as the window holds it. The property name alone
                     // does not reach the field.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Select Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Select Button"]));
                 }
             }
 
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The "(L)" prefix is part of the stored name and must stay in the key. The
                     // matching property drops it and uses "Local" instead.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Edit List Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Edit List Button"]));
                 }
             }
 
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The key string and the OriginalName attribute are kept identical. If one
                     // changes without the other, they point at different fields.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Component Maintenance Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Component Maintenance Button"]));
                 }
             }
 
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The three print return fields are separate Int16 fields numbered 1 to 3.
                     // Each number must be used with its matching To Screen, To Printer, Export
                     // Type and Export FileName fields.
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Print Return 1"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Print Return 1"]));
                 }
             }
 
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The screen and printer choices are separate Boolean fields, so both can hold
                     // true at once. This getter enforces no rule between them.
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Screen 1"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Screen 1"]));
                 }
             }
 
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) To Printer 1")]
             public FieldWithEvents<Boolean> LocalToPrinter1 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Printer 1"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Printer 1"]));
                 }
             }
 
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The suffix 2 ties this field to the second output set. Mixing suffixes
                     // across one set reads options from different destinations.
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Print Return 2"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Print Return 2"]));
                 }
             }
 
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The suffix 3 ties this field to the third output set, like the other fields
                     // ending in 3.
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Print Return 3"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Print Return 3"]));
                 }
             }
 
@@ -221,7 +221,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) To Screen 2")]
             public FieldWithEvents<Boolean> LocalToScreen2 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Screen 2"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Screen 2"]));
                 }
             }
 
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) To Printer 2")]
             public FieldWithEvents<Boolean> LocalToPrinter2 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Printer 2"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Printer 2"]));
                 }
             }
 
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) To Printer 3")]
             public FieldWithEvents<Boolean> LocalToPrinter3 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Printer 3"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Printer 3"]));
                 }
             }
 
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) To Screen 3")]
             public FieldWithEvents<Boolean> LocalToScreen3 {
                 get {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Screen 3"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) To Screen 3"]));
                 }
             }
 
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The export type is held as Int16. This getter gives the number only and does
                     // no mapping to a format.
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export Type 1"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export Type 1"]));
                 }
             }
 
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Export Type 2")]
             public FieldWithEvents<Int16> LocalExportType2 {
                 get {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export Type 2"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export Type 2"]));
                 }
             }
 
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Export Type 3")]
             public FieldWithEvents<Int16> LocalExportType3 {
                 get {
-                    return ((FieldWithEvents<Int16>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export Type 3"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export Type 3"]));
                 }
             }
 
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The export file name is a plain String. No path check happens here, so any
                     // value written passes straight through to the field.
-                    return ((FieldWithEvents<String>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export FileName 1"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export FileName 1"]));
                 }
             }
 
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Export FileName 2")]
             public FieldWithEvents<String> LocalExportFileName2 {
                 get {
-                    return ((FieldWithEvents<String>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export FileName 2"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export FileName 2"]));
                 }
             }
 
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Export FileName 3")]
             public FieldWithEvents<String> LocalExportFileName3 {
                 get {
-                    return ((FieldWithEvents<String>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export FileName 3"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Export FileName 3"]));
                 }
             }
 
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The item key is a String with no trimming or case change done here. The
                     // value is read and written exactly as given.
-                    return ((FieldWithEvents<String>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Item"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Item"]));
                 }
             }
 
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The effective date is typed DateTime. Writing a value of another type is
                     // rejected at compile time by the generic field type.
-                    return ((FieldWithEvents<DateTime>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Effective Date"]));
+                    return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Effective Date"]));
                 }
             }
 
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The copy or replace choice is a String field, separate from the "Item Copy
                     // or Replace" field above. Both exist under different names and are not the
                     // same field.
-                    return ((FieldWithEvents<String>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) CopyReplace"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) CopyReplace"]));
                 }
             }
 
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Date Done is a separate DateTime field from the effective date. Use the
                     // right key when reading either one.
-                    return ((FieldWithEvents<DateTime>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Date Done"]));
+                    return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Date Done"]));
                 }
             }
 
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public FieldWithEvents<Boolean> LocalEditList {
                 get {
                     // The question mark belongs to the stored name and must stay in the key.
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Edit List?"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Edit List?"]));
                 }
             }
 
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Current Record")]
             public FieldWithEvents<Boolean> LocalCurrentRecord {
                 get {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Current Record"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Current Record"]));
                 }
             }
 
@@ -397,7 +397,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // This Boolean has no number suffix. It is one flag for the window, not part
                     // of any of the three output sets.
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Copy Replace Send to Same"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["Copy Replace Send to Same"]));
                 }
             }
 
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Copies?")]
             public FieldWithEvents<Boolean> LocalCopies {
                 get {
-                    return ((FieldWithEvents<Boolean>)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Copies?"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Copies?"]));
                 }
             }
 
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The header and component inquiry buttons use different keys, so each button
                     // needs its own handler.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Item Inquiry Button Header"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Item Inquiry Button Header"]));
                 }
             }
 
@@ -429,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Item Inquiry Button Comp")]
             public PushButton LocalItemInquiryButtonComp {
                 get {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Item Inquiry Button Comp"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Item Inquiry Button Comp"]));
                 }
             }
 
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // "Comp Inquiry Button Comp" and "Item Inquiry Button Comp" differ only by the
                     // first word. Keep the two keys distinct when editing them.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Comp Inquiry Button Comp"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Copy/Replace"].Windows["Component Copy/Replace"].Fields["(L) Comp Inquiry Button Comp"]));
                 }
             }
         }

@@ -4,6 +4,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	public partial class IvItemComponentMaintenanceForm : FormProxy, IDisposable {
 		public partial class JobCostWindow : WindowProxy {

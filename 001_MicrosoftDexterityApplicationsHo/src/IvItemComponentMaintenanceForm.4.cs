@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The cast fixes the field's data type as seen from .NET; it must agree with
                     // the type the dictionary gives the field, or the cast fails at run time when
                     // the property is read.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Supplied By Vendor"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Supplied By Vendor"]));
                 }
             }
             
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_RoundTo_Decimals")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> HzRoundToDecimals {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["HZ_RoundTo_Decimals"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["HZ_RoundTo_Decimals"]));
                 }
             }
             
@@ -40,21 +40,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) WhichPercent GB")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> LocalWhichPercentGb {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) WhichPercent GB"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) WhichPercent GB"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ECO Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> EcoNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["ECO Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["ECO Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Factory_HMS")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> FactoryHms {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Factory_HMS"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Factory_HMS"]));
                 }
             }
             
@@ -65,21 +65,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Multiple Factory Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalMultipleFactoryButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Multiple Factory Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Multiple Factory Button"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing Seq Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> RoutingSeqNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Routing Seq Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Routing Seq Number"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Offset_Lead_Time")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> HzOffsetLeadTime {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["HZ_Offset_Lead_Time"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["HZ_Offset_Lead_Time"]));
                 }
             }
             
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_WSJC_PostMethod")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> HzWsjcPostMethod {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["HZ_WSJC_PostMethod"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["HZ_WSJC_PostMethod"]));
                 }
             }
             
@@ -103,14 +103,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cost Code Number")]
             public CpCostCodeCompositeWithEvents CostCodeNumber {
                 get {
-                    return new CpCostCodeCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Cost Code Number"])));
+                    return new CpCostCodeCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Cost Code Number"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Exit Button HZ"]));
                 }
             }
             
@@ -122,14 +122,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Account Number Array[2]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents AccountNumberArray2 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Account Number Array[2]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Account Number Array[2]"])));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Account Number Array[3]")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents AccountNumberArray3 {
                 get {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Account Number Array[3]"])));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Account Number Array[3]"])));
                 }
             }
             
@@ -140,28 +140,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV IV Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> IvIvIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["IV IV Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["IV IV Index"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV IV Offset Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> IvIvOffsetIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["IV IV Offset Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["IV IV Offset Index"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV Attrition Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> IvAttritionIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["IV Attrition Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["IV Attrition Index"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Account Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> AccountDescription {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Account Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Account Description"]));
                 }
             }
             
@@ -173,42 +173,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Account 2 Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalAccount2Description {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Account 2 Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Account 2 Description"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Account 3 Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalAccount3Description {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Account 3 Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Account 3 Description"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 1"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 2"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 3"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar ")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Note Absent Button - Toolbar "]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -230,21 +230,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Dummy Note Show Hide")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> DummyNoteShowHide {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Dummy Note Show Hide"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Expansion Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton ExpansionButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Expansion Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Expansion Button 2"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Expansion Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton ExpansionButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Expansion Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Expansion Button 3"]));
                 }
             }
             
@@ -254,28 +254,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<bool> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Display Existing Record"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV Scrapped Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<int> IvScrappedIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["IV Scrapped Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<int>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["IV Scrapped Index"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 4"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Account 4 Description")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalAccount4Description {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Account 4 Description"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Account 4 Description"]));
                 }
             }
             
@@ -286,14 +286,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("BoM Percent Method UofM")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BoMPercentMethodUofM {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["BoM Percent Method UofM"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["BoM Percent Method UofM"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 5")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton5 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 5"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 5"]));
                 }
             }
             
@@ -304,21 +304,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[1]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[1]"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["WindowHelp"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 6")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton6 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 6"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Lookup Button 6"]));
                 }
             }
             
@@ -329,14 +329,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Clear Decimals")]
             public Microsoft.Dexterity.Bridge.PushButton LocalClearDecimals {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Clear Decimals"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["(L) Clear Decimals"]));
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zoom Buttons[2]")]
             public Microsoft.Dexterity.Bridge.PushButton ZoomButtons2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[2]"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Component Accounts"].Fields["Zoom Buttons[2]"]));
                 }
             }
         }

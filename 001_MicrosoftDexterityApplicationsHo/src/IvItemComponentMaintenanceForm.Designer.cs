@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Top of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Previous Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Next Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Next Button - Toolbar"]));
                 }
             }
             
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["End of File Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Present Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Present Button - Window Area"]));
                 }
             }
             
@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Sort By"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Sort By"]));
                 }
             }
             
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Present Button - Toolbar"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Absent Button - Toolbar "]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Lookup Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Item Zoom Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Item Zoom Button"]));
                 }
             }
             
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Dummy Note Show Hide"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Name"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Name"]));
                 }
             }
             
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Save Record"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Save Record"]));
                 }
             }
             
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Changed"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Changed"]));
                 }
             }
             
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Dummy Record Note Show Hide"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Dummy Record Note Show Hide"]));
                 }
             }
             
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Absent Button - Window Area"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Absent Button - Window Area"]));
                 }
             }
             
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Comp Item Zoom Button"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Comp Item Zoom Button"]));
                 }
             }
             
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Index"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Note Index"]));
                 }
             }
             
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Scroll Shrink Switch"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Scroll Shrink Switch"]));
                 }
             }
             
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Scroll Expand Switch"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Scroll Expand Switch"]));
                 }
             }
             
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Approval"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Approval"]));
                 }
             }
             
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Approval Date"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.DateTime>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Approval Date"]));
                 }
             }
             
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Approval User ID"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Approval User ID"]));
                 }
             }
             
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Fill Line Item"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Fill Line Item"]));
                 }
             }
             
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Delete Line Item"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Delete Line Item"]));
                 }
             }
             
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Save Line Item"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Save Line Item"]));
                 }
             }
             
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Expansion Button 1"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Expansion Button 1"]));
                 }
             }
             
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Approved By Prompt"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Approved By Prompt"]));
                 }
             }
             
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Approved Date Prompt"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Approved Date Prompt"]));
                 }
             }
             
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) From Production"]));
+                    return ((global::Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) From Production"]));
                 }
             }
             
@@ -285,7 +285,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Comp Inquiry Button Comp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Comp Inquiry Button Comp"]));
                 }
             }
             
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Comp Inquiry Button Header"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Comp Inquiry Button Header"]));
                 }
             }
             
@@ -303,7 +303,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Item Inquiry Button Comp"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Item Inquiry Button Comp"]));
                 }
             }
             
@@ -312,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Item Inquiry Button Header"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["(L) Item Inquiry Button Header"]));
                 }
             }
             
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Expansion Button 2"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Expansion Button 2"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Decimal Places Currency"]));
+                    return ((global::Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Decimal Places Currency"]));
                 }
             }
             
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Lookup Button 5"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Lookup Button 5"]));
                 }
             }
             
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Lookup Button 6"]));
+                    return ((global::Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["BOM Maintenance"].Fields["Lookup Button 6"]));
                 }
             }
         }

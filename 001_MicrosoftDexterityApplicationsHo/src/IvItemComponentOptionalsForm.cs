@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     using System;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     [OriginalNameAttribute("IV_Item_Component_Optionals")]
     public class IvItemComponentOptionalsForm : FormProxy, IDisposable
@@ -31,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// and shares one proxy for the form.
         /// </summary>
         protected IvItemComponentOptionalsForm() : 
-                base(global::root.Dictionary.Forms["IV_Item_Component_Optionals"])
+                base(root.Dictionary.Forms["IV_Item_Component_Optionals"])
         {
         }
         
@@ -59,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // Disposing removes this form's entry from the shared dictionary's form
                 // collection, so any proxy or table wrapper that resolves the form by name
                 // afterwards looks it up again rather than reusing the removed one.
-                global::root.Dictionary.Forms.Remove(global::root.Dictionary.Forms["IV_Item_Component_Optionals"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_Item_Component_Optionals"]);
                 this.Disposed_ = true;
                 // Clearing the static field lets the next call to Instance build a fresh proxy
                 // instead of handing out one that is already disposed.
@@ -151,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             private OptionalScrollScrollingWindow _OptionalScroll;
             
             protected internal ComponentOptionalItemsWindow() : 
-                    base(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"])
+                    base(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"])
             {
             }
             
@@ -173,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -182,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["(L) Item Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["(L) Item Zoom Button"]));
                 }
             }
             
@@ -191,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["(L) Item Inquiry Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["(L) Item Inquiry Button"]));
                 }
             }
             
@@ -200,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["(L) Component Inquiry Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["(L) Component Inquiry Button"]));
                 }
             }
             
@@ -209,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["OK Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["OK Button"]));
                 }
             }
             
@@ -218,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -227,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Note Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Note Name"]));
                 }
             }
             
@@ -240,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Note Absent Button - Toolbar "]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -253,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
@@ -262,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Print Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Print Button"]));
                 }
             }
             
@@ -271,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Item Class Code"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Item Class Code"]));
                 }
             }
             
@@ -280,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Item Class Description"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Item Class Description"]));
                 }
             }
             
@@ -289,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Lookup Button 2"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Lookup Button 2"]));
                 }
             }
             
@@ -298,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Add Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Add Button"]));
                 }
             }
             
@@ -307,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["(L) Remove All Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["(L) Remove All Button"]));
                 }
             }
             
@@ -316,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["WindowHelp"]));
                 }
             }
             
@@ -328,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Use_SBF"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].Fields["Use_SBF"]));
                 }
             }
         }
@@ -348,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The scrolling window is looked up by name on every access rather than
                     // cached, so each event hookup and field read resolves against whatever form
                     // object the dictionary holds at that moment.
-                    return global::root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].ScrollingWindows["Optional Scroll"];
+                    return root.Dictionary.Forms["IV_Item_Component_Optionals"].Windows["Component Optional Items"].ScrollingWindows["Optional Scroll"];
                 }
             }
             

@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// <para>Gets information about the IV_Item_Cpnt_WorkCenters_BOM form.</para>

@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Bridge.Dex; 
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using DynamicsDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary;
 #endregion

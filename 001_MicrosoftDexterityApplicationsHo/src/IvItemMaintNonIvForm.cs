@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Dex = Microsoft.Dexterity.Bridge;
     
     [Dex.OriginalNameAttribute("IV_Item_Maint_Non_IV")]

@@ -86,12 +86,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // The table name must match the dictionary entry exactly. The same literal
                         // appears in the form branch below, so both must change together.
-                        this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Tables["IV_Item_MSTR_TALTETRA_Addon_82"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Item_MSTR_TALTETRA_Addon_82"];
                     }
                     else {
                         // Looks up the form first and then the table owned by that form. Both
                         // lookups happen only on this first access.
-                        this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["IV_Item_MSTR_TALTETRA_Addon_82"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Item_MSTR_TALTETRA_Addon_82"];
                     }
                 }
                 // Returns the cached table, or the table just resolved, on every call after the

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// cleared, so a later Instance call cannot return a proxy whose form is gone.
 			if (!this.Disposed_) {
 				// Remove this object's form from the Dictionary.
-				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms.Remove(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms["IV_Lookup_Item_Categories"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_Lookup_Item_Categories"]);
 				this.Disposed_ = true;
 				// Clearing the static field lets Instance rebuild the proxy; any caller still
 				// holding the old reference keeps a disposed object.

@@ -526,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       public void Invoke(ref Microsoft.Dexterity.Bridge.Field<string> Item) {
         Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
         arguments[0] = this.PrimitiveToArgument(Item);
-        this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+        this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         if ((Item.IsAnchored == false)) {
           Item.Value = ((string)(arguments[0].Value));
         }

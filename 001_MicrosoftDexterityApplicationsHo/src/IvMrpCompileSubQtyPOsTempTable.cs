@@ -82,12 +82,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null form name selects the global table, which is the case for the
                     // _Instance singleton and for clones.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_MRP_Compile_SubQtyPOs_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_MRP_Compile_SubQtyPOs_TEMP"];
                     }
                     else {
                         // With a form name, the table is read from that form's table collection,
                         // giving the form's own buffer rather than the global one.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_MRP_Compile_SubQtyPOs_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_MRP_Compile_SubQtyPOs_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -291,9 +291,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if (wrappedTable == null) {
                     if (this.formName == null)
-					    wrappedTable = this.root.Dictionary.Tables[@"IV_MRP_Compile_SubQtys_TEMP4"];
+					    wrappedTable = root.Dictionary.Tables[@"IV_MRP_Compile_SubQtys_TEMP4"];
                     else
-					    wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"IV_MRP_Compile_SubQtys_TEMP4"];
+					    wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"IV_MRP_Compile_SubQtys_TEMP4"];
 				}
 				return (wrappedTable);
 			}

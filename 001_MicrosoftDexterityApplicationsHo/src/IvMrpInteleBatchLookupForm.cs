@@ -4,6 +4,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.Collections.Generic;
     using System.ComponentModel;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// Typed wrapper over the dictionary form "IV_MRP_Intele_Batch_Lookup"; every member resolves

@@ -41,12 +41,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// Looks up the form by the same literal name that the constructor binds to. If
 				// that name changed in one place but not the other, Dispose would remove a
 				// different form or fail the lookup.
-				Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm> oForms = Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms;
+				Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm> oForms = root.Dictionary.Forms;
 				Microsoft.Dexterity.Bridge.DictionaryForm oForm = oForms["IV_MRP_ParentDemand"];
 				// Removes the form from the application's dictionary form collection. Any field or
 				// window proxy fetched earlier from this form should be treated as unusable after
 				// this point.
-				Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms.Remove(oForm);
+				root.Dictionary.Forms.Remove(oForm);
 				Disposed_ = true;
 				// Clearing the static reference here is what lets Instance build a new proxy
 				// later. If this line were dropped, Instance would keep returning the disposed
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// Initializes the form.
 		/// </summary>
 		protected IvMrpParentDemandForm() :
-				base(Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"])
+				base(root.Dictionary.Forms["IV_MRP_ParentDemand"])
 		{
 		}
 
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			/// Initializes the window.
 			protected internal MrpParentDemandWindow() :
-					base(Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"])
+					base(root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"])
 			{
 			}
 
@@ -200,7 +200,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// Each read casts a fresh lookup by form, window and field name. A field whose
 					// dictionary type does not match the cast type would throw
 					// InvalidCastException here rather than when the proxy is constructed.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Item Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Item Number"];
 				}
 			}
 
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Item Description"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Item Description"];
 				}
 			}
 
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Exit Button HZ"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Exit Button HZ"];
 				}
 			}
 
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Redisplay Button"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Redisplay Button"];
 				}
 			}
 
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// The list is typed as short. Its value is whatever the dictionary field
 					// holds, and the code does not map it to a named meaning.
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Scroll Shrink Switch"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Scroll Shrink Switch"];
 				}
 			}
 
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Scroll Expand Switch"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Scroll Expand Switch"];
 				}
 			}
 
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["WindowHelp"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["WindowHelp"];
 				}
 			}
 
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// Unlike the other members, this wraps the composite field in a new object on
 					// every read. Two reads therefore return distinct wrapper objects, which
 					// matters if a caller compares them or expects one shared wrapper.
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((Microsoft.Dexterity.Bridge.CompositeField)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["NoteObject"]);
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((Microsoft.Dexterity.Bridge.CompositeField)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["NoteObject"]);
 				}
 			}
 
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Note Present Button - Toolbar"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Note Present Button - Toolbar"];
 				}
 			}
 
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Note Absent Button - Toolbar"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Note Absent Button - Toolbar"];
 				}
 			}
 
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Zoom Button"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Zoom Button"];
 				}
 			}
 
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Requirements ID"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Requirements ID"];
 				}
 			}
 
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.PushButton)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Lookup Button 1"];
+					return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Lookup Button 1"];
 				}
 			}
 
@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Reorder Level"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Reorder Level"];
 				}
 			}
 
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Minimum Build Qty"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Minimum Build Qty"];
 				}
 			}
 
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Maximum_Qty"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Maximum_Qty"];
 				}
 			}
 
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["QTY Default for Production"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["QTY Default for Production"];
 				}
 			}
 
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// This is a single-select list whose value is a short. The header also exposes
 					// MpsBucketView as a short field, and the code keeps the two as separate
 					// fields with no link between them.
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["MPS_Bucket_BDDL"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["MPS_Bucket_BDDL"];
 				}
 			}
 
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Hour Day Week 1"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Hour Day Week 1"];
 				}
 			}
 
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["MPS_Bucket_View"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["MPS_Bucket_View"];
 				}
 			}
 
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// The range bounds MrpDateFrom and MrpDateTo are independent fields. No
 					// ordering between them is enforced here.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["MRP Date From"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["MRP Date From"];
 				}
 			}
 
@@ -399,7 +399,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["MRP Date To"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["MRP Date To"];
 				}
 			}
 
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["QTY On Hand"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["QTY On Hand"];
 				}
 			}
 
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Sort By Type"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Sort By Type"];
 				}
 			}
 
@@ -426,7 +426,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Demand Qty"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Demand Qty"];
 				}
 			}
 
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) On Hand Applied"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) On Hand Applied"];
 				}
 			}
 
@@ -444,7 +444,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Supply Qty"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Supply Qty"];
 				}
 			}
 
@@ -453,7 +453,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Final On Hand"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Final On Hand"];
 				}
 			}
 
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Decimal Places QTYS"];
+					return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["Decimal Places QTYS"];
 				}
 			}
 
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Hide Reorder"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Hide Reorder"];
 				}
 			}
 
@@ -480,7 +480,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Hide Parent Bucket"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].Fields["(L) Hide Parent Bucket"];
 				}
 			}
 		}
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// reach the scrolling window that is current in the dictionary at that moment.
 				get
 				{
-					return Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"];
+					return root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"];
 				}
 			}
 
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// The line fields are read from the scrolling window. Their values therefore
 					// refer to the line the screen currently has loaded, not to a fixed row.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Document Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Document Number"];
 				}
 			}
 
@@ -570,7 +570,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Production Date"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Production Date"];
 				}
 			}
 
@@ -579,7 +579,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Component Item QTY"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Component Item QTY"];
 				}
 			}
 
@@ -588,7 +588,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Work Order Number"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Work Order Number"];
 				}
 			}
 
@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Item Finished_Item"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Item Finished_Item"];
 				}
 			}
 
@@ -610,7 +610,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Item Description"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Item Description"];
 				}
 			}
 
@@ -619,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["QTY"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["QTY"];
 				}
 			}
 
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["QTY Selected"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["QTY Selected"];
 				}
 			}
 
@@ -637,7 +637,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Work Order Qty"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Work Order Qty"];
 				}
 			}
 
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)Microsoft.Dexterity.Bridge.StaticApplicationObject.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Requirements ID"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["IV_MRP_ParentDemand"].Windows["MRP Parent Demand"].ScrollingWindows["DemandScroll"].Fields["Requirements ID"];
 				}
 			}
 		}

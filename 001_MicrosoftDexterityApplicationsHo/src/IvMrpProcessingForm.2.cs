@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// name. Nothing is cached, so callers that touch a field many times in a loop
 					// pay for three named lookups each time. Holding the returned object in a
 					// local avoids that.
-					return ((FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Note Name"]));
+					return ((FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Note Name"]));
 				}
 			}
 			
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// Note Index is exposed as decimal rather than an integer type. Code that
 					// turns it into an int or long must handle the conversion itself and must not
 					// assume the value has no fractional part.
-					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Note Index"]));
+					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Note Index"]));
 				}
 			}
 			
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// Lookup buttons are cast to PushButton, not to a field with a value. They
 					// expose button events only, and they carry no data of their own.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Lookup Button 1"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Lookup Button 1"]));
 				}
 			}
 			
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Lookup Button 2")]
 			public PushButton LookupButton2 {
 				get {
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Lookup Button 2"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Lookup Button 2"]));
 				}
 			}
 			
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Lookup Button 3")]
 			public PushButton LookupButton3 {
 				get {
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Lookup Button 3"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Lookup Button 3"]));
 				}
 			}
 			
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// The dictionary name contains " - Window Area" with spaces around the hyphen.
 					// The property name drops that punctuation, but the string key must keep it
 					// character for character.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Note Present Button - Window Area"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Note Present Button - Window Area"]));
 				}
 			}
 			
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// This is the counterpart of NotePresentButtonWindowArea and is a separate
 					// dictionary object under its own name. Reading one property does not give
 					// access to the other.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Note Absent Button - Window Area"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Note Absent Button - Window Area"]));
 				}
 			}
 			
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// allocated, is computed outside this class. Nothing here keeps the three in
 					// step. For example, 120 on hand with 45 allocated gives 75, whatever
 					// QtyOnOrder holds.
-					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["QTY On Hand"]));
+					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["QTY On Hand"]));
 				}
 			}
 			
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("QTY Allocated")]
 			public FieldWithEvents<decimal> QtyAllocated {
 				get {
-					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["QTY Allocated"]));
+					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["QTY Allocated"]));
 				}
 			}
 			
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("QTY On Order")]
 			public FieldWithEvents<decimal> QtyOnOrder {
 				get {
-					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["QTY On Order"]));
+					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["QTY On Order"]));
 				}
 			}
 			
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// Like the other "(L)" objects, this button is a local field of the window,
 					// reached through the same form and window names as the stored fields.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Item To Zoom Button"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Item To Zoom Button"]));
 				}
 			}
 			
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// mapped to a "Local" property name. The key must stay exactly "(L) Force
 					// Save", with the space and parentheses, or the lookup no longer finds this
 					// field.
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Force Save"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Force Save"]));
 				}
 			}
 			
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// numeric field. Its value is a list position, not a count of decimal places,
 					// so it cannot be used directly as a rounding precision for QtyOnHand,
 					// QtyAllocated or QtyOnOrder.
-					return ((SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Decimal Places QTYS"]));
+					return ((SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Decimal Places QTYS"]));
 				}
 			}
 			
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// The zoom buttons are numbered "2" and "3" as in the dictionary. The
 					// numbering is only part of the name.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Qty Zoom 2"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Qty Zoom 2"]));
 				}
 			}
 			
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("(L) Qty Zoom 3")]
 			public PushButton LocalQtyZoom3 {
 				get {
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Qty Zoom 3"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Qty Zoom 3"]));
 				}
 			}
 			
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("(L) Comp Maint Zoom")]
 			public PushButton LocalCompMaintZoom {
 				get {
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Comp Maint Zoom"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Comp Maint Zoom"]));
 				}
 			}
 			
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// "(L) Comp Maint Zoom 2" is a different object from "(L) Comp Maint Zoom".
 					// The two keys differ only by the trailing " 2", so a mistyped string would
 					// quietly point to the other button.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Comp Maint Zoom 2"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Comp Maint Zoom 2"]));
 				}
 			}
 			
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// Use Marked Records Only is a boolean checkbox field. It is separate from the
 					// (L) Mark Button push button, and setting one does not set the other.
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Use Marked Records Only"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Use Marked Records Only"]));
 				}
 			}
 			
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("ECO Check")]
 			public FieldWithEvents<bool> EcoCheck {
 				get {
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["ECO Check"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["ECO Check"]));
 				}
 			}
 			
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// The slash in "Serial/Lot" is part of the dictionary name and has to stay in
 					// the key. The property name SerialLot is only the identifier form of that
 					// name.
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Serial/Lot"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Serial/Lot"]));
 				}
 			}
 			
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("MRP In Use")]
 			public FieldWithEvents<bool> MrpInUse {
 				get {
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["MRP In Use"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["MRP In Use"]));
 				}
 			}
 			
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Use WIP")]
 			public FieldWithEvents<bool> UseWip {
 				get {
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Use WIP"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Use WIP"]));
 				}
 			}
 			
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// (L) Last Cpnt is the only string field here besides Note Name. It is a plain
 					// FieldWithEvents<string>, with no list or lookup behaviour attached to it.
-					return ((FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Last Cpnt"]));
+					return ((FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Last Cpnt"]));
 				}
 			}
 			
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// (L) Compiled Qty is a decimal like the inventory quantities, but it is a
 					// separate local field. Writing to it does not change QtyOnHand, QtyAllocated
 					// or QtyOnOrder.
-					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Compiled Qty"]));
+					return ((FieldWithEvents<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Compiled Qty"]));
 				}
 			}
 			
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("(L) Mark Button")]
 			public PushButton LocalMarkButton {
 				get {
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Mark Button"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Mark Button"]));
 				}
 			}
 			
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("(L) Options Button")]
 			public PushButton LocalOptionsButton {
 				get {
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Options Button"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Options Button"]));
 				}
 			}
 			
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Expansion Button 1")]
 			public PushButton ExpansionButton1 {
 				get {
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Expansion Button 1"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Expansion Button 1"]));
 				}
 			}
 			
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// Recompile CB is cast to a boolean field. Each cast to FieldWithEvents<bool>
 					// assumes the dictionary object is a checkbox-style boolean, and any other
 					// type fails the cast.
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Recompile CB"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Recompile CB"]));
 				}
 			}
 			
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// Use MPS, Use Router, Use WIP and ECO Check are independent boolean fields.
 					// Nothing in this class enforces any rule between them.
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Use MPS"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Use MPS"]));
 				}
 			}
 			
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("Use Router")]
 			public FieldWithEvents<bool> UseRouter {
 				get {
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Use Router"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Use Router"]));
 				}
 			}
 			
@@ -367,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// This boolean is read straight from the window each time the property is
 					// read. A value stored in a variable goes stale after the window changes it.
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) There Are Lines"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) There Are Lines"]));
 				}
 			}
 			
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// Posted Date is typed as System.DateTime. The cast fails at run time if the
 					// dictionary field is not bridged as a date, so the generic argument must
 					// match the field's type.
-					return ((FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Posted Date"]));
+					return ((FieldWithEvents<System.DateTime>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Posted Date"]));
 				}
 			}
 			
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			[OriginalNameAttribute("(L) Parents")]
 			public PushButton LocalParents {
 				get {
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Parents"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) Parents"]));
 				}
 			}
 			
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// The numbering of the lookup buttons is taken from the dictionary names as
 					// they stand. A button's number does not give its position in the window.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Lookup Button 6"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Lookup Button 6"]));
 				}
 			}
 			
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// This key uses underscores, unlike most names in this window, and must be
 					// kept exactly as "MRP_UseMultipleLoc". The property name is the only place
 					// where the underscores are removed.
-					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["MRP_UseMultipleLoc"]));
+					return ((FieldWithEvents<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["MRP_UseMultipleLoc"]));
 				}
 			}
 			
@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// WindowHelp is reached by name like every other field. Its key has no spaces,
 					// and that exact form must be kept.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["WindowHelp"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["WindowHelp"]));
 				}
 			}
 
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// The key "HZ_MPS_Button" keeps its underscores and capitals. Renaming the
 					// property is harmless, but changing the string breaks the lookup.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["HZ_MPS_Button"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["HZ_MPS_Button"]));
 				}
 			}
 			
@@ -451,7 +451,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// The "(L) " prefix stays in the key here too, so the exact string "(L) MRP
 					// Schedule" must be used.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) MRP Schedule"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["(L) MRP Schedule"]));
 				}
 			}
 			
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				get {
 					// "Zoom Button" has no "(L)" prefix, so it is a separate object from every
 					// local zoom button above, even where the captions may look alike.
-					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Zoom Button"]));
+					return ((PushButton)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_MRP_Processing"].Windows))["MRP Processing"].Fields))["Zoom Button"]));
 				}
 			}
 		}

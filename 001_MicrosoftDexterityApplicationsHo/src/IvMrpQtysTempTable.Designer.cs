@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.root.Dictionary.Tables["IV_MRP_Qtys_Temp"];
+						this.wrappedTable = root.Dictionary.Tables["IV_MRP_Qtys_Temp"];
 					}
 					else
 					{
-						this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.root.Dictionary.Forms[formName].Tables["IV_MRP_Qtys_Temp"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["IV_MRP_Qtys_Temp"];
 					}
 				}
 				return this.wrappedTable;

@@ -57,11 +57,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Tables["IV_MRP_Quantity_Locations"];
+						this.wrappedTable = root.Dictionary.Tables["IV_MRP_Quantity_Locations"];
 					}
 					else
 					{
-						this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["IV_MRP_Quantity_Locations"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_MRP_Quantity_Locations"];
 					}
 				}
 				return this.wrappedTable;

@@ -54,11 +54,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["IV_MRP_Req_Calc_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["IV_MRP_Req_Calc_TEMP"];
 					}
 					else {
 						// A missing form name is only detected here, at first access.
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["IV_MRP_Req_Calc_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_MRP_Req_Calc_TEMP"];
 					}
 				}
 				return this.wrappedTable;

@@ -51,12 +51,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null form name means the global table; any other value looks the table up
                     // under that form, so the same proxy type can address either instance.
                     if (this.formName == null) {
-                        wrappedTable = this.root.Dictionary.Tables["IV_MRP_Req_Detail_DisplayTemp"];
+                        wrappedTable = root.Dictionary.Tables["IV_MRP_Req_Detail_DisplayTemp"];
                     }
                     else {
                         // Throws from the dictionary lookup if the form or its copy of the table
                         // is missing; nothing is cached then, so the next access tries again.
-                        wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_MRP_Req_Detail_DisplayTemp"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_MRP_Req_Detail_DisplayTemp"];
                     }
                 }
                 return wrappedTable;

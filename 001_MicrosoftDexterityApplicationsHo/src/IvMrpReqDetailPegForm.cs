@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     using System;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -184,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // one wrapper instance are not tied to the object returned by a later call.
                 get
                 {
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(root.Dictionary.Forms["IV_MRP_ReqDetail_Peg"].Windows["MRP Req Source Detail"].Fields["NoteObject"]);
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["IV_MRP_ReqDetail_Peg"].Windows["MRP Req Source Detail"].Fields["NoteObject"]);
                 }
             }
             

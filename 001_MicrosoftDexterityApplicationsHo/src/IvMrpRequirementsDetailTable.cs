@@ -62,12 +62,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // The table name is a fixed string that must match the dictionary exactly.
                         // A misspelling only fails on first access.
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_MRP_Requirements_Detail"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_MRP_Requirements_Detail"];
                     }
                     else {
                         // The named form must contain its own reference to this table, or the
                         // lookup fails here rather than at construction.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_MRP_Requirements_Detail"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_MRP_Requirements_Detail"];
                     }
                 }
                 return this.wrappedTable;

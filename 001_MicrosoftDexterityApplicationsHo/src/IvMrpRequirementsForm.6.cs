@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using Microsoft.Dexterity.Bridge;
 	using System;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	public partial class IvMrpRequirementsForm : FormProxy, IDisposable

@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	/// <summary>
@@ -37,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// The name looked up here must match the one passed to the base constructor, or a
 				// different form entry would be removed.
-				this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["IV_MRP_Requirements_Summary"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_MRP_Requirements_Summary"]);
 				this.Disposed_ = true;
 				// Clearing the static reference makes the next Instance call construct a new
 				// proxy, rather than hand back one whose form entry has been removed.

@@ -54,12 +54,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_MRP_Sales_Forecast_Restrict"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_MRP_Sales_Forecast_Restrict"];
                     }
                     else {
                         // The named form must reference IV_MRP_Sales_Forecast_Restrict, or the
                         // lookup fails on first access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_MRP_Sales_Forecast_Restrict"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_MRP_Sales_Forecast_Restrict"];
                     }
                 }
                 return this.wrappedTable;

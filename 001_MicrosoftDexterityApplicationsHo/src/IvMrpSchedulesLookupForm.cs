@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict = Dynamics.Constants;
-using Forms = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Forms;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // fixed for the life of this proxy.
                 if (((this.wrappedTable == null)
                             && (this.formName == null))) {
-                    this.wrappedTable = this.root
+                    this.wrappedTable = root
                     .Dictionary
                     .Tables["IV_MRP_Scheduling_Detail_Temp"];
                 }
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // and own a table of this name, or the lookup fails on first field access
                     // rather than at construction.
                     if ((this.wrappedTable == null)) {
-                        this.wrappedTable = this.root
+                        this.wrappedTable = root
                         .Dictionary
                         .Forms[this.formName]
                         .Tables["IV_MRP_Scheduling_Detail_Temp"];

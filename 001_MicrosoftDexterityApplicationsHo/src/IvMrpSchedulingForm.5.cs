@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 args[0] = this.PrimitiveToArgument<string>(Item);
                 // This runs the dictionary script with default options. Before and after handlers
                 // attached to the events fire around this call.
-                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             /// <summary>
@@ -460,26 +460,26 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpSchedulingDetailTempTable _IvMrpSchedulingDetailTemp;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpCompileSubQtysTable _IvMrpCompileSubQtys;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpSchedulingDetail2Table _IvMrpSchedulingDetail2;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmForecastHdrTable _HlmForecastHdr;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmForecastDetailTable _HlmForecastDetail;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMpsItemGoupsTable _HlmMpsItemGoups;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMpsItemGoupDtlTable _HlmMpsItemGoupDtl;
+            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraForecastHdrTable _HlmForecastHdr;
+            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraForecastDetailTable _HlmForecastDetail;
+            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMpsItemGoupsTable _HlmMpsItemGoups;
+            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMpsItemGoupDtlTable _HlmMpsItemGoupDtl;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsMrpSourcesTable _HmsMrpSources;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable _IvItemMstr;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable _IvItemMstrQtys;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable _IvItemMstr;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable _IvItemMstrQtys;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomUserActivityTable _IvBomUserActivity;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable _IvBomSetp;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvFinishedGoodsBomTable _IvFinishedGoodsBom;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable _IvProductionMstr;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrHistTable _IvProductionMstrHist;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionLocationDistTable _IvProductionLocationDist;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpDtlTable _IvUofMSetpDtl;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpHdrTable _IvUofMSetpHdr;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpDtlTable _IvUofMSetpDtl;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpHdrTable _IvUofMSetpHdr;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionStatusTable _IvProductionStatus;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpQuantitiesTable _IvMrpQuantities;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLocationSetpTable _IvLocationSetp;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable _IvLocationSetp;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpCategoriesTempTable _IvMrpCategoriesTemp;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSetpTable _IvSetp;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvSetpTable _IvSetp;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrDistTable _IvProductionMstrDist;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionTimeTable _IvProductionTime;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCpntIssueTable _IvProductionCpntIssue;
@@ -487,21 +487,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCustomerOrdersTable _IvProductionCustomerOrders;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionBatchesTable _IvProductionBatches;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpOrderCpntsTable _IvMrpOrderCpnts;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.RmSalesTerritoryMstrTable _RmSalesTerritoryMstr;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopHdrHistTable _SopHdrHist;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopHdrWorkTable _SopHdrWork;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.RmSalesTerritoryMstrTable _RmSalesTerritoryMstr;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.SopHdrHistTable _SopHdrHist;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.SopHdrWorkTable _SopHdrWork;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpRequirementsHdrTable _IvMrpRequirementsHdr;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineHistTable _SopLineHist;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable _SopLineWork;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineHistTable _SopLineHist;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable _SopLineWork;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpReqSchedulesTable _IvMrpReqSchedules;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPostingAccountMstrTable _SyPostingAccountMstr;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrHlmAddonTable _IvItemMstrHlmAddon;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.SyPostingAccountMstrTable _SyPostingAccountMstr;
+            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTaltetraAddonTable _IvItemMstrTaltetraAddon;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvFgBomReverseTable _IvFgBomReverse;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsFactoriesTable _HmsFactories;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpCreateWoTempTable _IvMrpCreateWoTemp;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsSeqTempTable _HmsSeqTemp;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable _IvProductionCalcErrorsTemp;
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmCompileTempTable _HlmCompileTemp;
+            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraCompileTempTable _TaltetraCompileTemp;
             private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsMultiSiteSetupTable _HmsMultiSiteSetup;
 
             /// <summary>
@@ -592,26 +592,26 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
 
             [OriginalName("HLM_Forecast_HDR")]
-            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmForecastHdrTable HlmForecastHdr
+            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraForecastHdrTable HlmForecastHdr
             {
                 get
                 {
                     if (object.ReferenceEquals(_HlmForecastHdr, null))
                     {
-                        this._HlmForecastHdr = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmForecastHdrTable("IV_MRP_Scheduling");
+                        this._HlmForecastHdr = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraForecastHdrTable("IV_MRP_Scheduling");
                     }
                     return this._HlmForecastHdr;
                 }
             }
 
             [OriginalName("HLM_Forecast_Detail")]
-            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmForecastDetailTable HlmForecastDetail
+            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraForecastDetailTable HlmForecastDetail
             {
                 get
                 {
                     if (object.ReferenceEquals(_HlmForecastDetail, null))
                     {
-                        this._HlmForecastDetail = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmForecastDetailTable("IV_MRP_Scheduling");
+                        this._HlmForecastDetail = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraForecastDetailTable("IV_MRP_Scheduling");
                     }
                     return this._HlmForecastDetail;
                 }
@@ -622,26 +622,26 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// string would break the match.
             /// </summary>
             [OriginalName("HLM_MPS_ItemGoups")]
-            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMpsItemGoupsTable HlmMpsItemGoups
+            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMpsItemGoupsTable HlmMpsItemGoups
             {
                 get
                 {
                     if (object.ReferenceEquals(_HlmMpsItemGoups, null))
                     {
-                        this._HlmMpsItemGoups = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMpsItemGoupsTable("IV_MRP_Scheduling");
+                        this._HlmMpsItemGoups = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMpsItemGoupsTable("IV_MRP_Scheduling");
                     }
                     return this._HlmMpsItemGoups;
                 }
             }
 
             [OriginalName("HLM_MPS_ItemGoupDtl")]
-            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMpsItemGoupDtlTable HlmMpsItemGoupDtl
+            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMpsItemGoupDtlTable HlmMpsItemGoupDtl
             {
                 get
                 {
                     if (object.ReferenceEquals(_HlmMpsItemGoupDtl, null))
                     {
-                        this._HlmMpsItemGoupDtl = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMpsItemGoupDtlTable("IV_MRP_Scheduling");
+                        this._HlmMpsItemGoupDtl = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMpsItemGoupDtlTable("IV_MRP_Scheduling");
                     }
                     return this._HlmMpsItemGoupDtl;
                 }
@@ -665,26 +665,26 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// to this form through the name passed to the constructor.
             /// </summary>
             [OriginalName("IV_Item_MSTR")]
-            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr
+            public global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr
             {
                 get
                 {
                     if (object.ReferenceEquals(_IvItemMstr, null))
                     {
-                        this._IvItemMstr = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable("IV_MRP_Scheduling");
+                        this._IvItemMstr = new global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable("IV_MRP_Scheduling");
                     }
                     return this._IvItemMstr;
                 }
             }
 
             [OriginalName("IV_Item_MSTR_QTYS")]
-            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable IvItemMstrQtys
+            public global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable IvItemMstrQtys
             {
                 get
                 {
                     if (object.ReferenceEquals(_IvItemMstrQtys, null))
                     {
-                        this._IvItemMstrQtys = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable("IV_MRP_Scheduling");
+                        this._IvItemMstrQtys = new global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable("IV_MRP_Scheduling");
                     }
                     return this._IvItemMstrQtys;
                 }
@@ -769,26 +769,26 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
 
             [OriginalName("IV_UofM_SETP_DTL")]
-            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpDtlTable IvUofMSetpDtl
+            public global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpDtlTable IvUofMSetpDtl
             {
                 get
                 {
                     if (object.ReferenceEquals(_IvUofMSetpDtl, null))
                     {
-                        this._IvUofMSetpDtl = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpDtlTable("IV_MRP_Scheduling");
+                        this._IvUofMSetpDtl = new global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpDtlTable("IV_MRP_Scheduling");
                     }
                     return this._IvUofMSetpDtl;
                 }
             }
 
             [OriginalName("IV_UofM_SETP_HDR")]
-            public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpHdrTable IvUofMSetpHdr
+            public global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpHdrTable IvUofMSetpHdr
             {
                 get
                 {
                     if (object.ReferenceEquals(_IvUofMSetpHdr, null))
                     {
-                        this._IvUofMSetpHdr = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpHdrTable("IV_MRP_Scheduling");
+                        this._IvUofMSetpHdr = new global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpHdrTable("IV_MRP_Scheduling");
                     }
                     return this._IvUofMSetpHdr;
                 }

@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // Removes the form from the dictionary's form collection, looking it up again by
                 // the same "IV_MRP_Scheduling" name the constructor bound to, so this name must
                 // stay in step with the one in the constructor.
-                _ = root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_MRP_Scheduling"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_MRP_Scheduling"]);
                 // Set before instance is cleared, so a second Dispose call on this object skips
                 // the removal and leaves the collection untouched.
                 Disposed_ = true;

@@ -72,10 +72,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // the global table once its table is set.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Prdctn_FF_Fix"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Prdctn_FF_Fix"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Prdctn_FF_Fix"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Prdctn_FF_Fix"];
                     }
                 }
                 return this.wrappedTable;

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The flag makes a second Dispose a no-op, so the form is removed from the dictionary
             // at most once per instance.
             if ((this.Disposed_ == false)) {
-                Microsoft.Dexterity.Bridge.Dictionary dictionary = Microsoft.Dexterity.Bridge.Library.Global.Dictionary;
+                Microsoft.Dexterity.Bridge.DictionaryRoot dictionary = root.Dictionary;
                 // The form is removed from the global dictionary's Forms collection by name, so
                 // after this call the proxy no longer maps to a live form and any further member
                 // access on it depends on the dictionary re-creating the entry.
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// is first read.
         /// </summary>
         protected IvProductionBatchLookupForm() : 
-                base(Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"]) {
+                base(root.Dictionary.Forms["IV_Production_Batch_Lookup"]) {
         }
         
         /// <summary>
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             private IvProductionBatchLookupForm.BatchScrollScrollingWindow _BatchScroll;
             
             protected internal ProductionBatchLookupWindow() : 
-                    base(Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"]) {
+                    base(root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"]) {
             }
             
             /// <summary>
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The window is looked up again here instead of reusing the base proxy, so
                     // this getter works even if the cached window proxy was built against an
                     // earlier form entry.
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((PushButton)(parent.Fields["Note Present Button - Toolbar"]));
                 }
             }
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Note Name")]
             public FieldWithEvents<string> NoteName {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((FieldWithEvents<string>)(parent.Fields["Note Name"]));
                 }
             }
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Note Absent Button - Toolbar ")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     // The lookup key must keep the trailing space to match the attribute above.
                     return ((PushButton)(parent.Fields["Note Absent Button - Toolbar "]));
                 }
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Select Button")]
             public PushButton SelectButton {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((PushButton)(parent.Fields["Select Button"]));
                 }
             }
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Sort By")]
             public SingleSelectList<short> SortBy {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((SingleSelectList<short>)(parent.Fields["Sort By"]));
                 }
             }
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Dummy Note Show Hide")]
             public FieldWithEvents<short> DummyNoteShowHide {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((FieldWithEvents<short>)(parent.Fields["Dummy Note Show Hide"]));
                 }
             }
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Zoom Button")]
             public PushButton ZoomButton {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((PushButton)(parent.Fields["Zoom Button"]));
                 }
             }
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Find Button")]
             public PushButton FindButton {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((PushButton)(parent.Fields["Find Button"]));
                 }
             }
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Batch Number")]
             public FieldWithEvents<string> BatchNumber {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((FieldWithEvents<string>)(parent.Fields["Batch Number"]));
                 }
             }
@@ -250,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Scroll Expand Switch")]
             public SingleSelectList<short> ScrollExpandSwitch {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((SingleSelectList<short>)(parent.Fields["Scroll Expand Switch"]));
                 }
             }
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Scroll Shrink Switch")]
             public SingleSelectList<short> ScrollShrinkSwitch {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((SingleSelectList<short>)(parent.Fields["Scroll Shrink Switch"]));
                 }
             }
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((PushButton)(parent.Fields["Cancel Button"]));
                 }
             }
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((PushButton)(parent.Fields["WindowHelp"]));
                 }
             }
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("HZ_Batch_Type")]
             public FieldWithEvents<short> HzBatchType {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((FieldWithEvents<short>)(parent.Fields["HZ_Batch_Type"]));
                 }
             }
@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Production Batch Lookup"];
                     return ((PushButton)(parent.Fields["Redisplay Button"]));
                 }
             }
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"];
                 }
             }
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Batch Comment")]
             public FieldWithEvents<string> BatchComment {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<string>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Batch Comment"]));
                 }
             }
@@ -465,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Batch Number")]
             public FieldWithEvents<string> BatchNumber {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<string>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Batch Number"]));
                 }
             }
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Batch Status")]
             public FieldWithEvents<short> BatchStatus {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<short>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Batch Status"]));
                 }
             }
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Created Date")]
             public FieldWithEvents<System.DateTime> CreatedDate {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<System.DateTime>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Created Date"]));
                 }
             }
@@ -489,7 +489,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("GL Posting Date")]
             public FieldWithEvents<System.DateTime> GlPostingDate {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<System.DateTime>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["GL Posting Date"]));
                 }
             }
@@ -497,7 +497,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Marked To Post")]
             public FieldWithEvents<bool> MarkedToPost {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<bool>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Marked To Post"]));
                 }
             }
@@ -505,7 +505,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Number Of TRX")]
             public FieldWithEvents<int> NumberOfTrx {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<int>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Number Of TRX"]));
                 }
             }
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Post To GL")]
             public FieldWithEvents<bool> PostToGl {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<bool>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Post To GL"]));
                 }
             }
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Modified Date")]
             public FieldWithEvents<System.DateTime> ModifiedDate {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<System.DateTime>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Modified Date"]));
                 }
             }
@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Modified User ID")]
             public FieldWithEvents<string> ModifiedUserId {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<string>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["Modified User ID"]));
                 }
             }
@@ -540,7 +540,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("(L) Batch Type")]
             public FieldWithEvents<string> LocalBatchType {
                 get {
-                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"];
+                    Microsoft.Dexterity.Bridge.DictionaryForm parentForm = root.Dictionary.Forms["IV_Production_Batch_Lookup"];
                     return ((FieldWithEvents<string>)(parentForm.Windows["Production Batch Lookup"].ScrollingWindows["Batch Scroll"].Fields["(L) Batch Type"]));
                 }
             }
@@ -554,13 +554,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public class FindWindow : WindowProxy {
             
             protected internal FindWindow() : 
-                    base(Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"]) {
+                    base(root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"]) {
             }
             
             [OriginalName("Batch Number")]
             public FieldWithEvents<string> BatchNumber {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
                     return ((FieldWithEvents<string>)(parent.Fields["Batch Number"]));
                 }
             }
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("User To Enter")]
             public FieldWithEvents<string> UserToEnter {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
                     return ((FieldWithEvents<string>)(parent.Fields["User To Enter"]));
                 }
             }
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Post To GL")]
             public FieldWithEvents<bool> PostToGl {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
                     return ((FieldWithEvents<bool>)(parent.Fields["Post To GL"]));
                 }
             }
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("GL Posting Date")]
             public FieldWithEvents<System.DateTime> GlPostingDate {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
                     return ((FieldWithEvents<System.DateTime>)(parent.Fields["GL Posting Date"]));
                 }
             }
@@ -596,7 +596,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Sort By 2")]
             public SingleSelectList<short> SortBy2 {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
                     return ((SingleSelectList<short>)(parent.Fields["Sort By 2"]));
                 }
             }
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Find Button")]
             public PushButton FindButton {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
                     return ((PushButton)(parent.Fields["Find Button"]));
                 }
             }
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    Microsoft.Dexterity.Bridge.Window parent = Microsoft.Dexterity.Bridge.Library.Global.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
+                    Microsoft.Dexterity.Bridge.Window parent = root.Dictionary.Forms["IV_Production_Batch_Lookup"].Windows["Find"];
                     return ((PushButton)(parent.Fields["WindowHelp"]));
                 }
             }

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // Unregisters the form from the bridge dictionary. This runs before instance is
                 // cleared, so a later Instance call constructs a new proxy against a fresh lookup
                 // rather than handing back this disposed one.
-                Bridge.Dictionary.Forms.Remove(Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_Production_Build_Inquiry"]);
                 Disposed_ = true;
                 // Clearing the static reference is what lets Instance recreate the proxy; without
                 // it Instance would keep returning a disposed object.
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// the one Dispose removes.
         /// </summary>
         protected IvProductionBuildInquiryForm() :
-            base(Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"])
+            base(root.Dictionary.Forms["IV_Production_Build_Inquiry"])
         {
         }
     
@@ -124,20 +124,20 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// property of the form.
             /// </summary>
             protected internal ProductionBuildInquiryWindow() :
-                base(Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"])
+                base(root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"])
             {
             }
             
             [Bridge.OriginalName("Note Present Button- Window Area")]
             public Bridge.PushButton NotePresentButtonWindowArea
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Present Button- Window Area"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Present Button- Window Area"]; }
             }
 
             [Bridge.OriginalName("Note Present Button - Toolbar")]
             public Bridge.PushButton NotePresentButtonToolbar
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Present Button - Toolbar"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Present Button - Toolbar"]; }
             }
 
             /// <summary>
@@ -149,43 +149,43 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Keep the trailing space inside the quoted field name; it must match the name
                 // stored in the dictionary character for character.
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Absent Button - Toolbar "]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Absent Button - Toolbar "]; }
             }
 
             [Bridge.OriginalName("Note Absent Button - Window Area")]
             public Bridge.PushButton NoteAbsentButtonWindowArea
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Absent Button - Window Area"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Absent Button - Window Area"]; }
             }
 
             [Bridge.OriginalName("BrowseBox")]
             public Bridge.FieldWithEvents<System.String> BrowseBox
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["BrowseBox"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["BrowseBox"]; }
             }
 
             [Bridge.OriginalName("End of File Button - Toolbar")]
             public Bridge.PushButton EndOfFileButtonToolbar
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["End of File Button - Toolbar"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["End of File Button - Toolbar"]; }
             }
 
             [Bridge.OriginalName("Next Button - Toolbar")]
             public Bridge.PushButton NextButtonToolbar
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Next Button - Toolbar"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Next Button - Toolbar"]; }
             }
 
             [Bridge.OriginalName("Previous Button - Toolbar")]
             public Bridge.PushButton PreviousButtonToolbar
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Previous Button - Toolbar"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Previous Button - Toolbar"]; }
             }
 
             [Bridge.OriginalName("Top of File Button - Toolbar")]
             public Bridge.PushButton TopOfFileButtonToolbar
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Top of File Button - Toolbar"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Top of File Button - Toolbar"]; }
             }
 
             /// <summary>
@@ -196,31 +196,31 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [Bridge.OriginalName("Dummy Note Show Hide")]
             public Bridge.FieldWithEvents<System.Int16> DummyNoteShowHide
             {
-                get { return (Bridge.FieldWithEvents<System.Int16>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Dummy Note Show Hide"]; }
+                get { return (Bridge.FieldWithEvents<System.Int16>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Dummy Note Show Hide"]; }
             }
 
             [Bridge.OriginalName("Dummy Record Note Show Hide")]
             public Bridge.FieldWithEvents<System.Int16> DummyRecordNoteShowHide
             {
-                get { return (Bridge.FieldWithEvents<System.Int16>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Dummy Record Note Show Hide"]; }
+                get { return (Bridge.FieldWithEvents<System.Int16>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Dummy Record Note Show Hide"]; }
             }
 
             [Bridge.OriginalName("Note Index")]
             public Bridge.FieldWithEvents<System.Decimal> NoteIndex
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Index"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Index"]; }
             }
 
             [Bridge.OriginalName("Note Name")]
             public Bridge.FieldWithEvents<System.String> NoteName
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Name"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Note Name"]; }
             }
             
             [Bridge.OriginalName("Display Existing Record")]
             public Bridge.FieldWithEvents<System.Boolean> DisplayExistingRecord
             {
-                get { return (Bridge.FieldWithEvents<System.Boolean>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Display Existing Record"]; }
+                get { return (Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Display Existing Record"]; }
             }
 
             /// <summary>
@@ -230,13 +230,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [Bridge.OriginalName("Sort By")]
             public Bridge.SingleSelectList<System.Int16> SortBy
             {
-                get { return (Bridge.SingleSelectList<System.Int16>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Sort By"]; }
+                get { return (Bridge.SingleSelectList<System.Int16>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Sort By"]; }
             }
 
             [Bridge.OriginalName("Document Number")]
             public Bridge.FieldWithEvents<System.String> DocumentNumber
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Document Number"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Document Number"]; }
             }
 
             /// <summary>
@@ -246,103 +246,103 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [Bridge.OriginalName("Sequence Number")]
             public Bridge.FieldWithEvents<System.Int32> SequenceNumber
             {
-                get { return (Bridge.FieldWithEvents<System.Int32>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Sequence Number"]; }
+                get { return (Bridge.FieldWithEvents<System.Int32>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Sequence Number"]; }
             }
 
             [Bridge.OriginalName("Purchase Receipt Cost Total")]
             public Bridge.FieldWithEvents<System.Decimal> PurchaseReceiptCostTotal
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Purchase Receipt Cost Total"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Purchase Receipt Cost Total"]; }
             }
 
             [Bridge.OriginalName("Production Status")]
             public Bridge.FieldWithEvents<System.String> ProductionStatus
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Production Status"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Production Status"]; }
             }
 
             [Bridge.OriginalName("Production Type")]
             public Bridge.SingleSelectList<System.Int16> ProductionType
             {
-                get { return (Bridge.SingleSelectList<System.Int16>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Production Type"]; }
+                get { return (Bridge.SingleSelectList<System.Int16>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Production Type"]; }
             }
 
             [Bridge.OriginalName("Produce All")]
             public Bridge.FieldWithEvents<System.Boolean> ProduceAll
             {
-                get { return (Bridge.FieldWithEvents<System.Boolean>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Produce All"]; }
+                get { return (Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Produce All"]; }
             }
 
             [Bridge.OriginalName("Overhead Amount")]
             public Bridge.FieldWithEvents<System.Decimal> OverheadAmount
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Overhead Amount"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Overhead Amount"]; }
             }
 
             [Bridge.OriginalName("Labor Amount")]
             public Bridge.FieldWithEvents<System.Decimal> LaborAmount
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Labor Amount"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Labor Amount"]; }
             }
 
             [Bridge.OriginalName("Issue All But Post Partials")]
             public Bridge.FieldWithEvents<System.Boolean> IssueAllButPostPartials
             {
-                get { return (Bridge.FieldWithEvents<System.Boolean>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Issue All But Post Partials"]; }
+                get { return (Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Issue All But Post Partials"]; }
             }
 
             [Bridge.OriginalName("FlatFee Labor")]
             public Bridge.FieldWithEvents<System.Decimal> FlatFeeLabor
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["FlatFee Labor"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["FlatFee Labor"]; }
             }
 
             [Bridge.OriginalName("FlatFee Overhead")]
             public Bridge.FieldWithEvents<System.Decimal> FlatFeeOverhead
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["FlatFee Overhead"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["FlatFee Overhead"]; }
             }
 
             [Bridge.OriginalName("Extended Cost")]
             public Bridge.FieldWithEvents<System.Decimal> ExtendedCost
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Extended Cost"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Extended Cost"]; }
             }
 
             [Bridge.OriginalName("Batch Number")]
             public Bridge.FieldWithEvents<System.String> BatchNumber
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Batch Number"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Batch Number"]; }
             }
 
             [Bridge.OriginalName("Calculated Cost")]
             public Bridge.FieldWithEvents<System.Decimal> CalculatedCost
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Calculated Cost"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Calculated Cost"]; }
             }
 
             [Bridge.OriginalName("Work Order Qty")]
             public Bridge.FieldWithEvents<System.Decimal> WorkOrderQty
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Work Order Qty"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Work Order Qty"]; }
             }
 
             [Bridge.OriginalName("Qty Posted")]
             public Bridge.FieldWithEvents<System.Decimal> QtyPosted
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Qty Posted"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Qty Posted"]; }
             }
 
             [Bridge.OriginalName("QTY Scrapped")]
             public Bridge.FieldWithEvents<System.Decimal> QtyScrapped
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["QTY Scrapped"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["QTY Scrapped"]; }
             }
 
             [Bridge.OriginalName("Qty to Post/Complete")]
             public Bridge.FieldWithEvents<System.Decimal> QtyToPostComplete
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Qty to Post/Complete"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Qty to Post/Complete"]; }
             }
 
             /// <summary>
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [Bridge.OriginalName("(L) Variance Amount")]
             public Bridge.FieldWithEvents<System.Decimal> LocalVarianceAmount
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["(L) Variance Amount"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["(L) Variance Amount"]; }
             }
 
             /// <summary>
@@ -362,13 +362,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [Bridge.OriginalName("Estimated Hours to Build")]
             public Bridge.FieldWithEvents<System.Int32> EstimatedHoursToBuild
             {
-                get { return (Bridge.FieldWithEvents<System.Int32>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Estimated Hours to Build"]; }
+                get { return (Bridge.FieldWithEvents<System.Int32>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Estimated Hours to Build"]; }
             }
 
             [Bridge.OriginalName("Estimated Labor")]
             public Bridge.FieldWithEvents<System.Decimal> EstimatedLabor
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Estimated Labor"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Estimated Labor"]; }
             }
 
             /// <summary>
@@ -378,31 +378,31 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [Bridge.OriginalName("Estimated Minutes to Build")]
             public Bridge.FieldWithEvents<System.Decimal> EstimatedMinutesToBuild
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Estimated Minutes to Build"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Estimated Minutes to Build"]; }
             }
 
             [Bridge.OriginalName("Estimated Overhead")]
             public Bridge.FieldWithEvents<System.Decimal> EstimatedOverhead
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Estimated Overhead"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Estimated Overhead"]; }
             }
 
             [Bridge.OriginalName("Hours to Build")]
             public Bridge.FieldWithEvents<System.Int32> HoursToBuild
             {
-                get { return (Bridge.FieldWithEvents<System.Int32>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Hours to Build"]; }
+                get { return (Bridge.FieldWithEvents<System.Int32>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Hours to Build"]; }
             }
 
             [Bridge.OriginalName("Item Number")]
             public Bridge.FieldWithEvents<System.String> ItemNumber
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Item Number"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Item Number"]; }
             }
 
             [Bridge.OriginalName("Item Revision Number")]
             public Bridge.FieldWithEvents<System.String> ItemRevisionNumber
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Item Revision Number"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Item Revision Number"]; }
             }
 
             /// <summary>
@@ -412,43 +412,43 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [Bridge.OriginalName("IV IV Index")]
             public Bridge.FieldWithEvents<System.Int32> IvIvIndex
             {
-                get { return (Bridge.FieldWithEvents<System.Int32>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["IV IV Index"]; }
+                get { return (Bridge.FieldWithEvents<System.Int32>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["IV IV Index"]; }
             }
 
             [Bridge.OriginalName("IV IV Offset Index")]
             public Bridge.FieldWithEvents<System.Int32> IvIvOffsetIndex
             {
-                get { return (Bridge.FieldWithEvents<System.Int32>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["IV IV Offset Index"]; }
+                get { return (Bridge.FieldWithEvents<System.Int32>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["IV IV Offset Index"]; }
             }
 
             [Bridge.OriginalName("IV Scrapped Index")]
             public Bridge.FieldWithEvents<System.Int32> IvScrappedIndex
             {
-                get { return (Bridge.FieldWithEvents<System.Int32>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["IV Scrapped Index"]; }
+                get { return (Bridge.FieldWithEvents<System.Int32>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["IV Scrapped Index"]; }
             }
 
             [Bridge.OriginalName("Lot Number")]
             public Bridge.FieldWithEvents<System.String> LotNumber
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Lot Number"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Lot Number"]; }
             }
 
             [Bridge.OriginalName("Minutes to Build")]
             public Bridge.FieldWithEvents<System.Decimal> MinutesToBuild
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Minutes to Build"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Minutes to Build"]; }
             }
 
             [Bridge.OriginalName("Rejected Location")]
             public Bridge.FieldWithEvents<System.String> RejectedLocation
             {
-                get { return (Bridge.FieldWithEvents<System.String>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Rejected Location"]; }
+                get { return (Bridge.FieldWithEvents<System.String>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Rejected Location"]; }
             }
 
             [Bridge.OriginalName("Standard Cost")]
             public Bridge.FieldWithEvents<System.Decimal> StandardCost
             {
-                get { return (Bridge.FieldWithEvents<System.Decimal>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Standard Cost"]; }
+                get { return (Bridge.FieldWithEvents<System.Decimal>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Standard Cost"]; }
             }
 
             /// <summary>
@@ -458,19 +458,19 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [Bridge.OriginalName("Use Reorder Level in Prod. Calc.")]
             public Bridge.FieldWithEvents<System.Boolean> UseReorderLevelInProdCalc
             {
-                get { return (Bridge.FieldWithEvents<System.Boolean>)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Use Reorder Level in Prod. Calc."]; }
+                get { return (Bridge.FieldWithEvents<System.Boolean>)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Use Reorder Level in Prod. Calc."]; }
             }
 
             [Bridge.OriginalName("WindowHelp")]
             public Bridge.PushButton WindowHelp
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["WindowHelp"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["WindowHelp"]; }
             }
 
             [Bridge.OriginalName("Exit Button HZ")]
             public Bridge.PushButton ExitButtonHz
             {
-                get { return (Bridge.PushButton)Bridge.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Exit Button HZ"]; }
+                get { return (Bridge.PushButton)root.Dictionary.Forms["IV_Production_Build_Inquiry"].Windows["Production Build Inquiry"].Fields["Exit Button HZ"]; }
             }
         }
         

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using DictionaryRoot = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     #region TABLE
@@ -78,11 +77,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (formName == null)
                     {
-                        wrappedTable = DictionaryRoot.Dictionary.Tables["IV_Production_Calc_Error_True_TEMP2"];
+                        wrappedTable = root.Dictionary.Tables["IV_Production_Calc_Error_True_TEMP2"];
                     }
                     else
                     {
-                        wrappedTable = DictionaryRoot.Dictionary.Forms[formName].Tables["IV_Production_Calc_Error_True_TEMP2"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["IV_Production_Calc_Error_True_TEMP2"];
                     }
                 }
                 return wrappedTable;

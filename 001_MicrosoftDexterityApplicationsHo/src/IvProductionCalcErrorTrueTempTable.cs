@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using DictionaryRoot = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuiteDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
     #region TABLE
@@ -80,13 +79,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (formName == null)
                     {
-                        wrappedTable = DictionaryRoot.Dictionary.Tables["IV_Production_Calc_Error_True_TEMP"];
+                        wrappedTable = root.Dictionary.Tables["IV_Production_Calc_Error_True_TEMP"];
                     }
                     else
                     {
                         // This throws or fails if the form is not present in the dictionary, and
                         // it fails only on the first field access, not at construction.
-                        wrappedTable = DictionaryRoot.Dictionary.Forms[formName].Tables["IV_Production_Calc_Error_True_TEMP"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["IV_Production_Calc_Error_True_TEMP"];
                     }
                 }
                 return wrappedTable;

@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_Calc_Purch_Rcpts_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_Calc_Purch_Rcpts_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_Calc_Purch_Rcpts_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_Calc_Purch_Rcpts_TEMP"];
                     }
                 }
                 return this.wrappedTable;

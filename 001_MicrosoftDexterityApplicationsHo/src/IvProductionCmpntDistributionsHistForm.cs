@@ -1,6 +1,7 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using System;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -52,12 +52,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if (this.formName == null) {
                         // The dictionary table name must match exactly. A wrong name is only
                         // detected when a field or clone first touches WrappedTable.
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_Compile_Cpnts_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_Compile_Cpnts_TEMP"];
                     }
                     else {
                         // Form-scoped lookup. If the form or its table is absent, the error
                         // appears on first access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_Compile_Cpnts_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_Compile_Cpnts_TEMP"];
                     }
                 }
                 return this.wrappedTable;

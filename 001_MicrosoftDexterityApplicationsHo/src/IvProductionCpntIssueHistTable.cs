@@ -69,13 +69,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// the table, which has its own buffer and position, separate from the global
 					// one.
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["IV_Production_Cpnt_Issue_HIST"];
+						this.wrappedTable = root.Dictionary.Tables["IV_Production_Cpnt_Issue_HIST"];
 					}
 					else {
 						// The form name must match a form in this dictionary, and that form must
 						// declare this table. The table name here matches the one used in the
 						// global branch, so both paths resolve the same table definition.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_Cpnt_Issue_HIST"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_Cpnt_Issue_HIST"];
 					}
 				}
 				return this.wrappedTable;

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.Dialogs;
-using Microsoft.Dexterity.Bridge.SmartList;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

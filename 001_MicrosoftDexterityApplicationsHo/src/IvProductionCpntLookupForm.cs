@@ -5,6 +5,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System;
     using System.ComponentModel;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -51,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The form is removed from the dictionary's form collection before the flag is set
                 // and the cached instance is cleared. After this, a later read of Instance builds
                 // a new proxy, and the new proxy looks the form up by name again.
-                HorizonsManufacturingSuite.Dictionary.Forms.Remove(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"]);
                 this.Disposed_ = true;
                 // Clearing the static field ties the singleton's lifetime to Dispose. Any code
                 // still holding the old reference keeps a proxy whose form entry has been removed.
@@ -112,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// through Instance, not by calling new.
         /// </summary>
         protected IvProductionCpntLookupForm() : 
-                base(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"]) {
+                base(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"]) {
         }
         
         /// <summary>
@@ -176,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Lookup". Both strings must match the dictionary entries exactly.
             /// </summary>
             protected internal ProductionComponentLookupWindow() : 
-                    base(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"]) {
+                    base(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"]) {
             }
             
             /// <summary>
@@ -206,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Each header field property indexes the dictionary again on every read and
                     // caches nothing. A caller that wants one object across several calls should
                     // keep the returned reference.
-                    return ((FieldWithEvents<String>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["BrowseBox"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["BrowseBox"]));
                 }
             }
             
@@ -218,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Document Number on the header window is a string field. The scroll row has
                     // its own Document Number field.
-                    return ((FieldWithEvents<String>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Document Number"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Document Number"]));
                 }
             }
             
@@ -231,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The Sequence Number field is exposed as Int32, while the list fields here
                     // are Int16. The generic argument must match the field's storage size for the
                     // cast to succeed.
-                    return ((FieldWithEvents<Int32>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Sequence Number"]));
+                    return ((FieldWithEvents<Int32>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Sequence Number"]));
                 }
             }
             
@@ -244,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The cast fixes the field's value type as Int16 in a single-select list. If
                     // the dictionary field were another control type or storage type, the cast
                     // would throw InvalidCastException on read.
-                    return ((SingleSelectList<Int16>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Sort By 2"]));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Sort By 2"]));
                 }
             }
             
@@ -256,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Push buttons are cast to PushButton. Their click events come from that
                     // bridge type, not from this class.
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Select Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Select Button"]));
                 }
             }
             
@@ -266,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Sort By")]
             public SingleSelectList<Int16> SortBy {
                 get {
-                    return ((SingleSelectList<Int16>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Sort By"]));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Sort By"]));
                 }
             }
             
@@ -276,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -289,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The field name ends with a trailing space, and the attribute above repeats
                     // it. The lookup key must keep that space, because the name without it is a
                     // different key.
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Note Absent Button - Toolbar "]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -301,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The expand and shrink switches are single-select lists stored as Int16, and
                     // their values are read through the list's Int16 value.
-                    return ((SingleSelectList<Int16>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Scroll Expand Switch"]));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Scroll Expand Switch"]));
                 }
             }
             
@@ -311,7 +312,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Scroll Shrink Switch")]
             public SingleSelectList<Int16> ScrollShrinkSwitch {
                 get {
-                    return ((SingleSelectList<Int16>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Scroll Shrink Switch"]));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Scroll Shrink Switch"]));
                 }
             }
             
@@ -321,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Dummy Note Show Hide")]
             public FieldWithEvents<Int16> DummyNoteShowHide {
                 get {
-                    return ((FieldWithEvents<Int16>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
@@ -331,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Note Name")]
             public FieldWithEvents<String> NoteName {
                 get {
-                    return ((FieldWithEvents<String>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Note Name"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Note Name"]));
                 }
             }
             
@@ -341,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("End of File Button - Toolbar")]
             public PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["End of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["End of File Button - Toolbar"]));
                 }
             }
             
@@ -351,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Next Button - Toolbar")]
             public PushButton NextButtonToolbar {
                 get {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Next Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Next Button - Toolbar"]));
                 }
             }
             
@@ -361,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Previous Button - Toolbar")]
             public PushButton PreviousButtonToolbar {
                 get {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Previous Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Previous Button - Toolbar"]));
                 }
             }
             
@@ -371,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Top of File Button - Toolbar")]
             public PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Top of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Top of File Button - Toolbar"]));
                 }
             }
             
@@ -381,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -393,7 +394,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // This field stores a Boolean, so the typed cast requires a two-state field in
                     // the dictionary.
-                    return ((FieldWithEvents<Boolean>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Display Existing Record"]));
                 }
             }
             
@@ -403,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Stick Pin")]
             public SingleSelectList<Int16> StickPin {
                 get {
-                    return ((SingleSelectList<Int16>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Stick Pin"]));
+                    return ((SingleSelectList<Int16>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Stick Pin"]));
                 }
             }
             
@@ -413,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Component Item Number")]
             public FieldWithEvents<String> ComponentItemNumber {
                 get {
-                    return ((FieldWithEvents<String>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Component Item Number"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Component Item Number"]));
                 }
             }
             
@@ -423,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Batch Number")]
             public FieldWithEvents<String> BatchNumber {
                 get {
-                    return ((FieldWithEvents<String>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Batch Number"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Batch Number"]));
                 }
             }
             
@@ -433,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Location Code")]
             public FieldWithEvents<String> LocationCode {
                 get {
-                    return ((FieldWithEvents<String>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Location Code"]));
+                    return ((FieldWithEvents<String>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Location Code"]));
                 }
             }
             
@@ -444,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public FieldWithEvents<DateTime> BuildDate {
                 get {
                     // Build Date is surfaced as DateTime through the bridge's typed field.
-                    return ((FieldWithEvents<DateTime>)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Build Date"]));
+                    return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Build Date"]));
                 }
             }
             
@@ -454,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["Cancel Button"]));
                 }
             }
             
@@ -464,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].Fields["WindowHelp"]));
                 }
             }
         }
@@ -489,7 +490,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private ScrollingWindow scroll {
                 get {
-                    return HorizonsManufacturingSuite.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].ScrollingWindows["Production Lookup Scroll"];
+                    return root.Dictionary.Forms["IV_Production_Cpnt_Lookup"].Windows["Production Component Lookup"].ScrollingWindows["Production Lookup Scroll"];
                 }
             }
             

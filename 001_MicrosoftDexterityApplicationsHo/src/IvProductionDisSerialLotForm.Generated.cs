@@ -4,8 +4,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System.ComponentModel;
 	using System.Collections.Generic;
 	using System;
-	using NoteIndex = Microsoft.Dexterity.Applications.DynamicsDictionary.NoteIndex;
-	using DirectionalArrowsState = Microsoft.Dexterity.Applications.DynamicsDictionary.DirectionalArrowsState;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	[OriginalName("IV_Production_Dis_SerialLot")]
 	public class IvProductionDisSerialLotForm : FormProxy, IDisposable

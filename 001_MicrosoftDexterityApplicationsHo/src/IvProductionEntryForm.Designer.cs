@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using Microsoft.Dexterity.Bridge;
 	using System;
-	using DictionaryUtilities;
 	
 	[OriginalNameAttribute("IV_Production_Entry")]
 	public partial class IvProductionEntryForm : FormProxy, IDisposable

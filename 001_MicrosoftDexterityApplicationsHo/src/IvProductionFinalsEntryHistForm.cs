@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	/// <summary>
@@ -1764,7 +1765,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				args[1] = base.PrimitiveToArgument<int>(SeqNum);
 				// Runs the script with default options. Any Before and After handlers registered
 				// through the events above are fired by the bridge around the original.
-				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

@@ -47,13 +47,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables[@"IV_Production_FinishedGoods_2"];
+						this.wrappedTable = root.Dictionary.Tables[@"IV_Production_FinishedGoods_2"];
 					}
 					else
 					{
 						// A form name not present in the dictionary, or a form without this table,
 						// fails here on first field access.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"IV_Production_FinishedGoods_2"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"IV_Production_FinishedGoods_2"];
 					}
 				}
 				return this.wrappedTable;

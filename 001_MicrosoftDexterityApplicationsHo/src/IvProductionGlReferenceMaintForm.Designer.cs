@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				Argument[] args = new Argument[1];
 				args[0] = PrimitiveToArgument(Ref);
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 		

@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Constants.root.Dictionary.Tables["IV_ProductionJC_Acct_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_ProductionJC_Acct_TEMP"];
                     }
                     else {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Constants.root.Dictionary.Forms[this.formName].Tables["IV_ProductionJC_Acct_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_ProductionJC_Acct_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,5 +1,6 @@
 using Microsoft.Dexterity.Bridge;
 using System;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	/// <summary>

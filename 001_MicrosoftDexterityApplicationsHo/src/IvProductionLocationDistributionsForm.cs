@@ -2,6 +2,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	/// <summary>

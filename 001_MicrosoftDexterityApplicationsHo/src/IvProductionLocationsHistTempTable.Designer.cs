@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_Locations_Hist_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_Locations_Hist_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_Locations_Hist_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_Locations_Hist_TEMP"];
                     }
                 }
                 return this.wrappedTable;

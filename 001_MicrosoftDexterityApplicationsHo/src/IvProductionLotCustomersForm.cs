@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

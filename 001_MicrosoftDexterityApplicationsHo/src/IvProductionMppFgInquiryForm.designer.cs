@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     [Microsoft.Dexterity.Bridge.OriginalNameAttribute(@"IV_Production_MPP_FG_Inquiry")]
@@ -1416,7 +1417,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public class FormTables {
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable _IvItemMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable _IvItemMstr;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionFinishedGoodsTable _IvProductionFinishedGoods;
             
@@ -1424,21 +1425,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvFinishedGoodsBomTable _IvFinishedGoodsBom;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAccountMstrTable _GlAccountMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable _GlAccountMstr;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPostingAccountMstrTable _SyPostingAccountMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.SyPostingAccountMstrTable _SyPostingAccountMstr;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpHdrTable _IvUofMSetpHdr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpHdrTable _IvUofMSetpHdr;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpDtlTable _IvUofMSetpDtl;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpDtlTable _IvUofMSetpDtl;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLocationSetpTable _IvLocationSetp;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable _IvLocationSetp;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable _IvBomSetp;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table _IvBomSetp2;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable _IvItemMstrQtys;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable _IvItemMstrQtys;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionSerialLotWorkTable _IvProductionSerialLotWork;
             
@@ -1448,21 +1449,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsBinPostTable _HmsBinPost;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemSiteBinMstrTable _IvItemSiteBinMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemSiteBinMstrTable _IvItemSiteBinMstr;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSiteBinMstrTable _IvSiteBinMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvSiteBinMstrTable _IvSiteBinMstr;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable _IvProductionCalcErrorsTemp;
             
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrHistTable _IvProductionMstrHist;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrHlmAddonTable _IvItemMstrHlmAddon;
+            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTaltetraAddonTable _IvItemMstrHlmAddon;
             
             protected internal FormTables() {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr {
                 get {
                     if ((this._IvItemMstr == null)) {
                         this._IvItemMstr = new IvItemMstrTable("IV_Production_MPP_FG_Inquiry");
@@ -1502,7 +1503,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_Account_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAccountMstrTable GlAccountMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable GlAccountMstr {
                 get {
                     if ((this._GlAccountMstr == null)) {
                         this._GlAccountMstr = new GlAccountMstrTable("IV_Production_MPP_FG_Inquiry");
@@ -1512,7 +1513,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Posting_Account_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPostingAccountMstrTable SyPostingAccountMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPostingAccountMstrTable SyPostingAccountMstr {
                 get {
                     if ((this._SyPostingAccountMstr == null)) {
                         this._SyPostingAccountMstr = new SyPostingAccountMstrTable("IV_Production_MPP_FG_Inquiry");
@@ -1522,7 +1523,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_UofM_SETP_HDR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpHdrTable IvUofMSetpHdr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpHdrTable IvUofMSetpHdr {
                 get {
                     if ((this._IvUofMSetpHdr == null)) {
                         this._IvUofMSetpHdr = new IvUofMSetpHdrTable("IV_Production_MPP_FG_Inquiry");
@@ -1532,7 +1533,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_UofM_SETP_DTL")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpDtlTable IvUofMSetpDtl {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpDtlTable IvUofMSetpDtl {
                 get {
                     if ((this._IvUofMSetpDtl == null)) {
                         this._IvUofMSetpDtl = new IvUofMSetpDtlTable("IV_Production_MPP_FG_Inquiry");
@@ -1542,7 +1543,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Location_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLocationSetpTable IvLocationSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable IvLocationSetp {
                 get {
                     if ((this._IvLocationSetp == null)) {
                         this._IvLocationSetp = new IvLocationSetpTable("IV_Production_MPP_FG_Inquiry");
@@ -1572,7 +1573,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_MSTR_QTYS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable IvItemMstrQtys {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable IvItemMstrQtys {
                 get {
                     if ((this._IvItemMstrQtys == null)) {
                         this._IvItemMstrQtys = new IvItemMstrQtysTable("IV_Production_MPP_FG_Inquiry");
@@ -1622,7 +1623,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ivItemSiteBinMstr")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemSiteBinMstrTable IvItemSiteBinMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemSiteBinMstrTable IvItemSiteBinMstr {
                 get {
                     if ((this._IvItemSiteBinMstr == null)) {
                         this._IvItemSiteBinMstr = new IvItemSiteBinMstrTable("IV_Production_MPP_FG_Inquiry");
@@ -1632,7 +1633,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ivSiteBinMstr")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSiteBinMstrTable IvSiteBinMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSiteBinMstrTable IvSiteBinMstr {
                 get {
                     if ((this._IvSiteBinMstr == null)) {
                         this._IvSiteBinMstr = new IvSiteBinMstrTable("IV_Production_MPP_FG_Inquiry");
@@ -1662,10 +1663,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_MSTR_HLM_Addon")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrHlmAddonTable IvItemMstrHlmAddon {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTaltetraAddonTable IvItemMstrHlmAddon {
                 get {
                     if ((this._IvItemMstrHlmAddon == null)) {
-                        this._IvItemMstrHlmAddon = new IvItemMstrHlmAddonTable("IV_Production_MPP_FG_Inquiry");
+                        this._IvItemMstrHlmAddon = new IvItemMstrTaltetraAddonTable("IV_Production_MPP_FG_Inquiry");
                     }
                     return this._IvItemMstrHlmAddon;
                 }

@@ -41,9 +41,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if (this.wrappedTable == null) {
                     if (formName == null) {
-                       this.wrappedTable = this.root.Dictionary.Tables["IV_Production_MSTR_CPNT_HIST_TEMP"];
+                       this.wrappedTable = root.Dictionary.Tables["IV_Production_MSTR_CPNT_HIST_TEMP"];
                     } else {
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["IV_Production_MSTR_CPNT_HIST_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["IV_Production_MSTR_CPNT_HIST_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -69,14 +69,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null form name means global binding. Only the private constructor leaves
                     // it null, and that constructor serves the shared instance and clones.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_MSTR_HIST"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_MSTR_HIST"];
                     }
                     else {
                         // A form-bound proxy reads the table from that form's own table
                         // collection, so its records and position are separate from the global
                         // table's. The form name must name a form in the dictionary that defines
                         // this table.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR_HIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR_HIST"];
                     }
                 }
                 return this.wrappedTable;

@@ -85,13 +85,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // The table name here and in the form branch must stay identical.
                         // Otherwise global and form proxies would wrap different tables while
                         // exposing the same typed fields.
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_MSTR_RptTEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_MSTR_RptTEMP"];
                     }
                     else {
                         // The form is looked up by the exact name passed to the internal
                         // constructor. The table name is the same here as in the global branch, so
                         // only the owning scope differs.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR_RptTEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR_RptTEMP"];
                     }
                 }
                 // On every call after the first, this returns the cached table without looking it

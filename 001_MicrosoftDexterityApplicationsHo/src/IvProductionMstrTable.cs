@@ -67,13 +67,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // form in the dictionary, or the Forms lookup fails on first access, not when
                     // the instance is built.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_MSTR"];
                     }
                     else {
                         // The table is looked up by its dictionary name "IV_Production_MSTR" on
                         // both branches. Both strings must stay identical to the names in the
                         // dictionary.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_MSTR"];
                     }
                 }
                 return this.wrappedTable;

@@ -72,10 +72,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null form name picks the global table; any other value is looked up
                     // through that form.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_Reconcile_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_Reconcile_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_Reconcile_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_Reconcile_TEMP"];
                     }
                 }
                 return this.wrappedTable;

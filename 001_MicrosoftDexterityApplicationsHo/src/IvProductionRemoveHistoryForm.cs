@@ -1,13 +1,5 @@
 using System;
 using Dex = Microsoft.Dexterity.Applications;
-using DexEvts = Microsoft.Dexterity.Applications.Events;
-using DexFlds = Microsoft.Dexterity.Applications.Fields;
-using DexTbls = Microsoft.Dexterity.Applications.Tables;
-using DexTrans = Microsoft.Dexterity.Applications.Transactions;
-using DexSql = Microsoft.Dexterity.Applications.SqlDictionary;
-using DexRites = Microsoft.Dexterity.Applications.SqlRites;
-using DexRow = Microsoft.Dexterity.Applications.DynamicsDictionary.DocumentDataSet;
-using DexCmpParam = Microsoft.Dexterity.Applications.DynamicsDictionary.CompanyDataSet;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	/// <summary>The IV Production Reports HIST dictionary form.</summary>
 	[OriginalNameAttribute("IV_Production_Reports_HIST")]

@@ -72,10 +72,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // name is null.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_Serial_Lot_Apply_WorkHist"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_Serial_Lot_Apply_WorkHist"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_Serial_Lot_Apply_WorkHist"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_Serial_Lot_Apply_WorkHist"];
                     }
                 }
                 return this.wrappedTable;

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     [OriginalNameAttribute("IV_Production_Serial_Lot_Edit")]

@@ -74,12 +74,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // The table name string must match the dictionary name exactly. It is the
                         // same literal used in the form branch, so both branches must change
                         // together.
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Runtime.Application.Dictionary.Tables["IV_Production_Serial_Lot_HIST_Temp"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_Serial_Lot_HIST_Temp"];
                     }
                     else {
                         // Form-scoped lookup: the form is found by the name passed to the internal
                         // constructor, and the table under that form by the fixed table name.
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Runtime.Application.Dictionary.Forms[this.formName].Tables["IV_Production_Serial_Lot_HIST_Temp"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_Serial_Lot_HIST_Temp"];
                     }
                 }
                 // May return a table set by Clone even when formName is null. The cached value

@@ -7,6 +7,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     public partial class IvProductionSerialLotNumberEntryForm : FormProxy, IDisposable {
         
         public partial class SerialMstrScrollScrollingWindow {
+            private ScrollingWindow scroll {
+                get {
+                    return ((ScrollingWindow)(root.Dictionary.Forms["IV_Production_SerialLot_Number_Entry"].Windows["Serial Number Entry"].ScrollingWindows["Serial MSTR Scroll"]));
+                }
+            }
 
             /// <summary>
             /// Handlers added here go straight onto the underlying scroll, so each add must be

@@ -367,15 +367,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					return this._IvProductionMstrCpnt;
 				}
 			}
-			global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable _IvItemMstr;
+			global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable _IvItemMstr;
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_Item_MSTR")]
-			public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr
+			public global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr
 			{
 				get
 				{
 					if (this._IvItemMstr == null)
 					{
-						this._IvItemMstr = new global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable("IV_Production_SerialLot_Postbacks");
+						this._IvItemMstr = new global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable("IV_Production_SerialLot_Postbacks");
 					} 
 					return this._IvItemMstr;
 				}

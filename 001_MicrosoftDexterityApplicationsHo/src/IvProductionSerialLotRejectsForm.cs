@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge.SqlTypes;
-using Dyn = Microsoft.Dexterity.Bridge.DexterityLibrary;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using SysMath = System.Math;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Global;
 
 
 

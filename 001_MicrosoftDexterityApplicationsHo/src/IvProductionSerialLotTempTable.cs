@@ -72,14 +72,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // Looked up by the dictionary's own table name, so renaming the string
                         // here breaks the binding at run time rather than at compile time.
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_SerialLot_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_SerialLot_TEMP"];
                     }
                     else
                     {
                         // Uses the form named at construction; if that form has no table by this
                         // name the indexer lookup fails on first field access, not in the
                         // constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["IV_Production_SerialLot_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["IV_Production_SerialLot_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -65,35 +66,35 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// </summary>
             [OriginalNameAttribute("Select Button")]
             public PushButton SelectButton
-            { get { return (PushButton)this[ "Select Button" ]; } }
+            { get { return (PushButton)this.Fields[ "Select Button" ]; } }
 
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton
-            { get { return (PushButton)this[ "Cancel Button" ]; } }
+            { get { return (PushButton)this.Fields[ "Cancel Button" ]; } }
 
             [OriginalNameAttribute("Scroll Shrink Switch")]
             public SingleSelectList<short> ScrollShrinkSwitch
-            { get { return (SingleSelectList<short>)this[ "Scroll Shrink Switch" ]; } }
+            { get { return (SingleSelectList<short>)this.Fields[ "Scroll Shrink Switch" ]; } }
 
             [OriginalNameAttribute("Scroll Expand Switch")]
             public SingleSelectList<short> ScrollExpandSwitch
-            { get { return (SingleSelectList<short>)this[ "Scroll Expand Switch" ]; } }
+            { get { return (SingleSelectList<short>)this.Fields[ "Scroll Expand Switch" ]; } }
 
             [OriginalNameAttribute("Document Number")]
             public FieldWithEvents<string> DocumentNumber
-            { get { return (FieldWithEvents<string>)this[ "Document Number" ]; } }
+            { get { return (FieldWithEvents<string>)this.Fields[ "Document Number" ]; } }
 
             [OriginalNameAttribute("(L) Lookup SerialLot")]
             public FieldWithEvents<bool> LocalLookupSerialLot
-            { get { return (FieldWithEvents<bool>)this[ "(L) Lookup SerialLot" ]; } }
+            { get { return (FieldWithEvents<bool>)this.Fields[ "(L) Lookup SerialLot" ]; } }
 
             [OriginalNameAttribute("Component Item Number")]
             public FieldWithEvents<string> ComponentItemNumber
-            { get { return (FieldWithEvents<string>)this[ "Component Item Number" ]; } }
+            { get { return (FieldWithEvents<string>)this.Fields[ "Component Item Number" ]; } }
 
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp
-            { get { return (PushButton)this[ "WindowHelp" ]; } }
+            { get { return (PushButton)this.Fields[ "WindowHelp" ]; } }
         }
 
         [OriginalNameAttribute("WIPLookup Scroll")]
@@ -145,15 +146,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             { get{ return scroll.IsChanged; } set{scroll.IsChanged=value;}}
             [OriginalNameAttribute("Item Parent")]
             public FieldWithEvents<string> ItemParent
-            { get { return (FieldWithEvents<string>)scroll[ "Item Parent" ]; } }
+            { get { return (FieldWithEvents<string>)scroll.Fields[ "Item Parent" ]; } }
 
             [OriginalNameAttribute("Item Description")]
             public FieldWithEvents<string> ItemDescription
-            { get { return (FieldWithEvents<string>)scroll[ "Item Description" ]; } }
+            { get { return (FieldWithEvents<string>)scroll.Fields[ "Item Description" ]; } }
 
             [OriginalNameAttribute("Item Number")]
             public FieldWithEvents<string> ItemNumber
-            { get { return (FieldWithEvents<string>)scroll[ "Item Number" ]; } }
+            { get { return (FieldWithEvents<string>)scroll.Fields[ "Item Number" ]; } }
 
             /// <summary>
             /// Read as Decimal. Precision on screen is governed by the Decimal Places QTYS field on
@@ -161,23 +162,23 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// </summary>
             [OriginalNameAttribute("WIPSeq_QtyUM")]
             public FieldWithEvents<Decimal> WipSeqQtyUm
-            { get { return (FieldWithEvents<Decimal>)scroll[ "WIPSeq_QtyUM" ]; } }
+            { get { return (FieldWithEvents<Decimal>)scroll.Fields[ "WIPSeq_QtyUM" ]; } }
 
             [OriginalNameAttribute("Location Code")]
             public FieldWithEvents<string> LocationCode
-            { get { return (FieldWithEvents<string>)scroll[ "Location Code" ]; } }
+            { get { return (FieldWithEvents<string>)scroll.Fields[ "Location Code" ]; } }
 
             [OriginalNameAttribute("QTY Allocated")]
             public FieldWithEvents<Decimal> QtyAllocated
-            { get { return (FieldWithEvents<Decimal>)scroll[ "QTY Allocated" ]; } }
+            { get { return (FieldWithEvents<Decimal>)scroll.Fields[ "QTY Allocated" ]; } }
 
             [OriginalNameAttribute("Serial or Lot Numbers Required")]
             public FieldWithEvents<string> SerialOrLotNumbersRequired
-            { get { return (FieldWithEvents<string>)scroll[ "Serial or Lot Numbers Required" ]; } }
+            { get { return (FieldWithEvents<string>)scroll.Fields[ "Serial or Lot Numbers Required" ]; } }
 
             [OriginalNameAttribute("QTY Scrapped")]
             public FieldWithEvents<Decimal> QtyScrapped
-            { get { return (FieldWithEvents<Decimal>)scroll[ "QTY Scrapped" ]; } }
+            { get { return (FieldWithEvents<Decimal>)scroll.Fields[ "QTY Scrapped" ]; } }
 
             /// <summary>
             /// A single-select list of short, not a numeric field. The stored value is a list index
@@ -185,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// </summary>
             [OriginalNameAttribute("Decimal Places QTYS")]
             public SingleSelectList<short> DecimalPlacesQtys
-            { get { return (SingleSelectList<short>)scroll[ "Decimal Places QTYS" ]; } }
+            { get { return (SingleSelectList<short>)scroll.Fields[ "Decimal Places QTYS" ]; } }
         }
 
         /// <summary>

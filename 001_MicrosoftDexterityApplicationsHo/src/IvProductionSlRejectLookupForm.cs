@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Dex = Microsoft.Dexterity.Applications;
 using DexBridge = Microsoft.Dexterity.Bridge;
-using DexLibBridge = Microsoft.Dexterity.Bridge.DexterityLibrary;
 using DynamicsDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
     /// Exposes the "IV_Production_SL_Reject_Lookup" form to .NET code as a single shared proxy;

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System;
 	using Microsoft.Dexterity.Bridge;
 	using Microsoft.Dexterity.Applications;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	/// <summary>
 	/// Proxy for one dictionary form. Add-on code reaches it only through Instance, because the

@@ -73,12 +73,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // form is closed and reopened.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_SL_WorkHist_Rejects"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_SL_WorkHist_Rejects"];
                     }
                     else {
                         // Requires the named form to be present in the dictionary and to contain
                         // this table.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_SL_WorkHist_Rejects"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_SL_WorkHist_Rejects"];
                     }
                 }
                 return this.wrappedTable;

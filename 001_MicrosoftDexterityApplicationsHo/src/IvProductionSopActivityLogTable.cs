@@ -49,10 +49,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // With a form name it comes from that form's own table buffer, so the two
                     // proxies read and write different records.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Production_SOP_Activity_Log"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_SOP_Activity_Log"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Production_SOP_Activity_Log"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_SOP_Activity_Log"];
                     }
                 }
                 return this.wrappedTable;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 
@@ -76,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		}
 
 		[OriginalName("Operation Note")]
-		public class OperationNoteWindow : WindowProxy
+		public partial class OperationNoteWindow : WindowProxy
 		{
 			/// <summary>
 			/// The window is bound to the Operation Note window of this form at construction. The

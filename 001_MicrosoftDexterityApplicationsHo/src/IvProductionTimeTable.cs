@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                         // With no form name, the proxy binds to the dictionary's own
                         // IV_Production_Time table. This is the path taken by the shared
                         // _Instance.
-                        this.wrappedTable = base.root.Dictionary.Tables["IV_Production_Time"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Production_Time"];
                     }
                     else
                     {
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                         // that form. Its buffer is separate from the main table's buffer, so
                         // values read or set here do not show up through _Instance. The form name
                         // is looked up only here, on first use.
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["IV_Production_Time"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Production_Time"];
                     }
                 }
                 return this.wrappedTable;

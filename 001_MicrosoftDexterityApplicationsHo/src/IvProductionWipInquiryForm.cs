@@ -5,6 +5,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Dict = Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     

@@ -7,7 +7,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using Microsoft.Dexterity.Bridge;
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Applications.DynamicsDictionary;
-	using StateOfCustomization = Microsoft.Dexterity.Bridge.StateOfCustomization;
 	
 	/// <summary>
 	/// Production WIP Location Edit Form

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using CodeType = System.Int16;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

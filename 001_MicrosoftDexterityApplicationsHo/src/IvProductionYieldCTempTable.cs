@@ -54,12 +54,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if (this.formName == null) {
                         // Null form name means the dictionary-level table shared across the
                         // application.
-                        this.wrappedTable = this.root.Dictionary.Tables[@"IV_Production_YieldC_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables[@"IV_Production_YieldC_TEMP"];
                     }
                     else {
                         // Throws if the named form or its table is absent from the dictionary, and
                         // only at this first access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"IV_Production_YieldC_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"IV_Production_YieldC_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     [OriginalNameAttribute("IV_Sales_Forecast_for_BOM")]

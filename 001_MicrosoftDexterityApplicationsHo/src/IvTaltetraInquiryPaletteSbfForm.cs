@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.SystemDictionary;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

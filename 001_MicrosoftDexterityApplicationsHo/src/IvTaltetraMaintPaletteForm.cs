@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using Microsoft.Dexterity.Bridge.DexDB;
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	

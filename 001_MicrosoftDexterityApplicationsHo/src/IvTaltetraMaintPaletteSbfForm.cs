@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

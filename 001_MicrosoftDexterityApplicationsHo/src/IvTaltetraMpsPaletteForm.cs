@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// Represents the IV_TALTETRA_MPS_Palette form.
@@ -207,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// Internal constructor for the TaltetraMpsPaletteWindow class.
             /// </summary>
             protected internal TaltetraMpsPaletteWindow() :
-                    base(((FormProxy)root.Dictionary.Forms["IV_TALTETRA_MPS_Palette"]).Windows["TALTETRA MPS Palette"])
+                    base(((DictionaryForm)root.Dictionary.Forms["IV_TALTETRA_MPS_Palette"]).Windows["TALTETRA MPS Palette"])
             {
             }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -717,7 +718,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 argValues[0] = PrimitiveToArgument(Item);
                 argValues[1] = PrimitiveToArgument(Location);
                 // Default options; the call goes through the script resolved by name above.
-                WrappedScript.Invoke(argValues, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(argValues, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             #endregion // Invoke

@@ -1,5 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	[OriginalNameAttribute("IV_TALTETRA_SOP_Lookup_History")]
@@ -250,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			#endregion
 			
 			protected internal TaltetraSopHistoryLookupWindow() : 
-					base(((WindowProxy)(root.Dictionary.Forms["IV_TALTETRA_SOP_Lookup_History"].Windows["TALTETRA SOP History Lookup"]))) {
+					base(((Window)(root.Dictionary.Forms["IV_TALTETRA_SOP_Lookup_History"].Windows["TALTETRA SOP History Lookup"]))) {
 			}
 		}
 		

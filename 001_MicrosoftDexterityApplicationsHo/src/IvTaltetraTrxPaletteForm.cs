@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
-using root = Microsoft.Dexterity.Bridge.Dictionary;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -47,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // The form is looked up by name in the dictionary's form collection and removed
                 // from it, so disposal depends on the name "IV_TALTETRA_Trx_Palette" matching the one
                 // passed to the base constructor.
-                Dict.Forms.Remove(Dict.Forms["IV_TALTETRA_Trx_Palette"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"]);
                 // Set only after the removal call returns, so if that call throws, the flag stays
                 // false and a later Dispose attempts the removal again.
                 Disposed_ = true;
@@ -118,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// Dispose later removes from the form cache.
         /// </summary>
         protected IvTaltetraTrxPaletteForm() : 
-                base(Dict.Forms["IV_TALTETRA_Trx_Palette"])
+                base(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"])
         {
         }
         
@@ -274,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             /// when the window proxy is first created.
             /// </summary>
             protected internal TaltetraTransactionsPaletteWindow() : 
-                    base(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"])
+                    base(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"])
             {
             }
             
@@ -291,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Unlike the tables, field accessors cache nothing, so every read looks the
                     // field up by form, window and field name again and casts the result.
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[20]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[20]"]));
                 }
             }
             
@@ -303,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[19]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[19]"]));
                 }
             }
             
@@ -315,7 +314,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[17]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[17]"]));
                 }
             }
             
@@ -327,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[18]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[18]"]));
                 }
             }
             
@@ -339,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[16]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[16]"]));
                 }
             }
             
@@ -351,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[15]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[15]"]));
                 }
             }
             
@@ -363,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[14]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[14]"]));
                 }
             }
             
@@ -375,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[13]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[13]"]));
                 }
             }
             
@@ -387,7 +386,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[12]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[12]"]));
                 }
             }
             
@@ -399,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[11]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[11]"]));
                 }
             }
             
@@ -411,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[10]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[10]"]));
                 }
             }
             
@@ -423,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[9]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[9]"]));
                 }
             }
             
@@ -435,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[8]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[8]"]));
                 }
             }
             
@@ -447,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[7]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[7]"]));
                 }
             }
             
@@ -459,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[6]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[6]"]));
                 }
             }
             
@@ -471,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[5]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[5]"]));
                 }
             }
             
@@ -483,7 +482,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[4]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[4]"]));
                 }
             }
             
@@ -495,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[3]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[3]"]));
                 }
             }
             
@@ -507,7 +506,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[2]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[2]"]));
                 }
             }
             
@@ -519,7 +518,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.String>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[1]"]));
+                    return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Array[1]"]));
                 }
             }
             
@@ -533,7 +532,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The value type is Int16, so the list's selection is read and written as a
                     // short.
-                    return ((SingleSelectList<System.Int16>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Stick Pin"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Stick Pin"]));
                 }
             }
             
@@ -548,7 +547,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // Each button number maps to an element of the "Palette Buttons" array field
                     // by the index inside the brackets, so PaletteButtons1 corresponds to element
                     // 1 and the array is numbered from 1.
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[1]"]));
                 }
             }
             
@@ -560,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[2]"]));
                 }
             }
             
@@ -572,7 +571,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[3]"]));
                 }
             }
             
@@ -584,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[4]"]));
                 }
             }
             
@@ -596,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[5]"]));
                 }
             }
             
@@ -608,7 +607,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[6]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[6]"]));
                 }
             }
             
@@ -620,7 +619,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[7]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[7]"]));
                 }
             }
             
@@ -632,7 +631,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[8]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[8]"]));
                 }
             }
             
@@ -644,7 +643,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[9]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[9]"]));
                 }
             }
             
@@ -656,7 +655,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[10]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[10]"]));
                 }
             }
             
@@ -668,7 +667,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[11]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[11]"]));
                 }
             }
             
@@ -680,7 +679,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[12]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[12]"]));
                 }
             }
             
@@ -692,7 +691,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[13]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[13]"]));
                 }
             }
             
@@ -704,7 +703,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[14]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[14]"]));
                 }
             }
             
@@ -716,7 +715,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[15]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[15]"]));
                 }
             }
             
@@ -728,7 +727,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[16]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[16]"]));
                 }
             }
             
@@ -740,7 +739,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[17]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[17]"]));
                 }
             }
             
@@ -752,7 +751,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[18]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[18]"]));
                 }
             }
             
@@ -764,7 +763,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[19]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[19]"]));
                 }
             }
             
@@ -776,7 +775,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[20]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Buttons[20]"]));
                 }
             }
             
@@ -790,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The prompt buttons are a separate array field from the palette buttons, and
                     // matching indexes in the two arrays do not share a field.
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[1]"]));
                 }
             }
             
@@ -802,7 +801,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[2]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[2]"]));
                 }
             }
             
@@ -814,7 +813,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[3]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[3]"]));
                 }
             }
             
@@ -826,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[4]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[4]"]));
                 }
             }
             
@@ -838,7 +837,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[5]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[5]"]));
                 }
             }
             
@@ -850,7 +849,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[6]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[6]"]));
                 }
             }
             
@@ -862,7 +861,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[7]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[7]"]));
                 }
             }
             
@@ -874,7 +873,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[8]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[8]"]));
                 }
             }
             
@@ -886,7 +885,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[9]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[9]"]));
                 }
             }
             
@@ -898,7 +897,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[10]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[10]"]));
                 }
             }
             
@@ -910,7 +909,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[11]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[11]"]));
                 }
             }
             
@@ -922,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[12]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[12]"]));
                 }
             }
             
@@ -934,7 +933,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[13]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[13]"]));
                 }
             }
             
@@ -946,7 +945,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[14]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[14]"]));
                 }
             }
             
@@ -958,7 +957,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[15]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[15]"]));
                 }
             }
             
@@ -970,7 +969,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[16]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[16]"]));
                 }
             }
             
@@ -982,7 +981,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[17]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[17]"]));
                 }
             }
             
@@ -994,7 +993,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[18]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[18]"]));
                 }
             }
             
@@ -1006,7 +1005,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[19]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[19]"]));
                 }
             }
             
@@ -1018,7 +1017,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[20]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Prompt Buttons[20]"]));
                 }
             }
             
@@ -1032,7 +1031,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Like Stick Pin, this list is typed on Int16, so its selection value has to
                     // fit in a 16-bit signed integer.
-                    return ((SingleSelectList<System.Int16>)(Dict.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Bottom"]));
+                    return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["IV_TALTETRA_Trx_Palette"].Windows["TALTETRA Transactions Palette"].Fields["Palette Bottom"]));
                 }
             }
         }

@@ -4,6 +4,7 @@
 
 using System;
 using System.Collections.Generic;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 using Dex = Microsoft.Dexterity.Bridge;
 

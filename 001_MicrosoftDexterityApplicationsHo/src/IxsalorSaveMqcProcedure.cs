@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[3] = PrimitiveToArgument<Boolean>(DeleteRecord);
             args[4] = PrimitiveToArgument<Boolean>(LotAdded);
             args[5] = PrimitiveToArgument<Decimal>(LotSqFt);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>Delegate type for handling InvokeBeforeOriginal and InvokeAfterOriginal events.</summary>

@@ -70,14 +70,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // The string "JC_Job_Detail_MSTR" must match the table name in the
                         // dictionary exactly. Both branches use it, so change them together.
-                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(this.root.Dictionary.Tables))["JC_Job_Detail_MSTR"];
+                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(root.Dictionary.Tables))["JC_Job_Detail_MSTR"];
                     }
                     else
                     {
                         // With a form name, the table comes from that form's own table collection.
                         // Two instances built with different form names are bound to separate
                         // table objects even though the table name is the same.
-                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(this.root.Dictionary.Forms))[this.formName].Tables))["JC_Job_Detail_MSTR"];
+                        this.wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))[this.formName].Tables))["JC_Job_Detail_MSTR"];
                     }
                 }
                 return this.wrappedTable;

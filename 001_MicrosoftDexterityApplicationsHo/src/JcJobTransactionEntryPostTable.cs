@@ -65,12 +65,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					if ((this.formName == null)) {
 						// Null formName means the dictionary-wide table, shared by every caller of
 						// _Instance.
-						this.wrappedTable = this.root.Dictionary.Tables["JC_Job_Transaction_Entry_POST"];
+						this.wrappedTable = root.Dictionary.Tables["JC_Job_Transaction_Entry_POST"];
 					}
 					else {
 						// Fails at this point, not at construction, if the named form does not
 						// exist or lacks this table.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["JC_Job_Transaction_Entry_POST"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["JC_Job_Transaction_Entry_POST"];
 					}
 				}
 				return this.wrappedTable;

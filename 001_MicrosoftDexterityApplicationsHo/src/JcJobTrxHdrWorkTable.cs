@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Constants.root.Dictionary.Tables["JC_Job_TRX_HDR_WORK"];
+                        this.wrappedTable = root.Dictionary.Tables["JC_Job_TRX_HDR_WORK"];
                     }
                     else {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.Constants.root.Dictionary.Forms[this.formName].Tables["JC_Job_TRX_HDR_WORK"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["JC_Job_TRX_HDR_WORK"];
                     }
                 }
                 return this.wrappedTable;

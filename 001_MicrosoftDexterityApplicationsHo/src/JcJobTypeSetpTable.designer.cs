@@ -30,10 +30,10 @@ this.formName = formName;
             get {
 if ((this.wrappedTable == null)) {
 if ((this.formName == null)) {
-this.wrappedTable = this.root.Dictionary.Tables["JC_Job_Type_SETP"];
+this.wrappedTable = root.Dictionary.Tables["JC_Job_Type_SETP"];
 }
 else {
-this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["JC_Job_Type_SETP"];
+this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["JC_Job_Type_SETP"];
 }
 }
 return this.wrappedTable;

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // computed yet.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Last_RtrSeqNum returned.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Result.
             parameters[0] = this.PrimitiveToArgument(LastSeqNum);
             parameters[1] = this.PrimitiveToArgument(WoNum);
-            WrappedScript.Invoke(parameters, InvokeOptions.FunctionCall);
+            WrappedScript.Invoke(parameters, InvokeOptions.None);
             // Copied back from slot 0 only when the field is not anchored to the script value.
             if ((LastSeqNum.IsAnchored == false)) {
                 LastSeqNum.Value = ((short)(parameters[0].Value));

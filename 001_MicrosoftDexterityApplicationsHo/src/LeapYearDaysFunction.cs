@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["Leap_Year_Days"];
+                return root.Dictionary.Functions["Leap_Year_Days"];
             }
         }
 
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Field<short> mLeapDays = ((short)(0));
             args[0] = this.PrimitiveToArgument(mLeapDays);
             args[1] = this.PrimitiveToArgument(Year);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to the script's storage; only an unanchored one needs the
             // returned value copied back from the argument.
             if ((!mLeapDays.IsAnchored)) {

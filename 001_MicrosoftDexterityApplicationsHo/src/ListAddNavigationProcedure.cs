@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers run before the procedure body and see the arguments exactly as the caller
             // passed them.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Handlers run once the procedure body has finished.
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[1] = PrimitiveToArgument(ParentFormId);
             arguments[2] = PrimitiveToArgument(ParentCmdId);
             arguments[3] = PrimitiveToArgument(LoadMode);
-            WrappedScript.Invoke(arguments, InvokeOptions.InvokeDefault);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// Handlers attached here are registered to run before the wrapped script.
 					// Handlers added through InvokeAfterOriginal run after it.
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.BeforeOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.Before);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.AfterOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.After);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -523,7 +523,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.BeforeOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.Before);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -537,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.AfterOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.After);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -697,7 +697,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.BeforeOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.Before);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.AfterOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.After);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -811,7 +811,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.BeforeOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.Before);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -825,7 +825,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.AfterOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.After);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -925,7 +925,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.BeforeOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.Before);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -939,7 +939,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.AfterOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.After);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -1068,7 +1068,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.BeforeOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.Before);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -1082,7 +1082,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.AfterOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.After);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -1248,7 +1248,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.BeforeOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.Before);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove
@@ -1262,7 +1262,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				add
 				{
-					this.AddEventHandler(((System.Delegate)(value)), AttachType.AfterOriginal);
+					this.AddEventHandler(((System.Delegate)(value)), AttachType.After);
 				}
 				[System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId="0", Justification="By design.")]
 				remove

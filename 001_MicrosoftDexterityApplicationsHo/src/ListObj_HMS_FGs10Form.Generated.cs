@@ -6,6 +6,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
     #pragma warning disable 1591  // Ignore "Missing XML Comment" warning

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				_ToLoc = (string)System.Convert.ChangeType(args[3].Value, typeof(string));
 				// Cloned from the fifth argument so handlers inspect a copy of the temporary table
 				// buffer.
-				_IvBomLocationTemp = IvBomLocationTempTable._Instance.Clone(args[4].Value);
+				_IvBomLocationTemp = IvBomLocationTempTable._Instance.Clone((TableReferenceValue)args[4].Value);
             }
 
             private string _FromItem;

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["Lot_Multiples"];
+                return root.Dictionary.Functions["Lot_Multiples"];
             }
         }
 
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[0] = this.PrimitiveToArgument(mOk);
             args[1] = this.PrimitiveToArgument(LotQty);
             args[2] = this.PrimitiveToArgument(Qty);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy back only when the field is not anchored to the script's storage.
             if ((!mOk.IsAnchored)) {
                 mOk.Value = ((bool)(args[0].Value));

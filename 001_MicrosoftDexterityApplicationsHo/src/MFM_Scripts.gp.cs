@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
 
-	using static DexterityDictionary;
 
 	/// <summary>
 	/// Wraps MFM_Scripts, which has no parameters. Handlers can still hook in before or after it

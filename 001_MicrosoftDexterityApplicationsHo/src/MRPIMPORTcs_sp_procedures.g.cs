@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] = this.PrimitiveToArgument(DelimiterIn);
             args[3] = this.PrimitiveToArgument(SkipFirstRecord);
             args[4] = this.PrimitiveToArgument(((Dex.FieldReadOnly<bool>)(Error)));
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             if ((Error.IsAnchored != true))
             {
                 Error.Value = ((bool)(args[4].Value));

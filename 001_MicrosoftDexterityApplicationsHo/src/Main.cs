@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				  // The routine is looked up by name on each access, so the name must match the
 				  // dictionary's routine exactly or the lookup fails when invoked.
-				  get { return this.root.Dictionary.Functions["WO_End_Date"]; }
+				  get { return root.Dictionary.Functions["WO_End_Date"]; }
 			}
 
 			/// <summary>
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			protected override Script WrappedScript
 			{
-				  get { return this.root.Dictionary.Functions["Get_Dynamics_Version"]; }
+				  get { return root.Dictionary.Functions["Get_Dynamics_Version"]; }
 			}
 
 			private static GetDynamicsVersionFunction instance;
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			protected override Script WrappedScript
 			{
-				  get { return this.root.Dictionary.Functions["MRP_Result_QtyOnHand_Factories"]; }
+				  get { return root.Dictionary.Functions["MRP_Result_QtyOnHand_Factories"]; }
 			}
 
 			private static MrpResultQtyOnHandFactoriesFunction instance;
@@ -534,7 +534,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			protected override Script WrappedScript
 			{
-				  get { return this.root.Dictionary.Functions["MRP_Offset_Lead_Time"]; }
+				  get { return root.Dictionary.Functions["MRP_Offset_Lead_Time"]; }
 			}
 
 			private static MrpOffsetLeadTimeFunction instance;
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			protected override Script WrappedScript
 			{
-				  get { return this.root.Dictionary.Functions["Router_SFC_Found"]; }
+				  get { return root.Dictionary.Functions["Router_SFC_Found"]; }
 			}
 
 			private static RouterSfcFoundFunction instance;
@@ -828,7 +828,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			protected override Script WrappedScript
 			{
-				  get { return this.root.Dictionary.Functions["WIP_Cpnt_Total_Transferred"]; }
+				  get { return root.Dictionary.Functions["WIP_Cpnt_Total_Transferred"]; }
 			}
 
 			private static WipCpntTotalTransferredFunction instance;

@@ -123,7 +123,7 @@ public class MakeBuySubFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceBefore); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
     }
 
@@ -132,7 +132,7 @@ public class MakeBuySubFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceAfter); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
     }
 

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
              get {
                  // The script is looked up by its dictionary name on each access. Renaming the
                  // string breaks every Invoke and hook on this class.
-                 return this.root.Dictionary.Functions["ProductionCpntCost"];
+                 return root.Dictionary.Functions["ProductionCpntCost"];
              }
          }
          /// <summary>
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
              args[0] = PrimitiveToArgument(UnitCost);
              args[1] = PrimitiveToArgument(WoNum);
              args[2] = PrimitiveToArgument(Cpnt);
-             this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+             this.WrappedScript.Invoke(args, InvokeOptions.None);
              // The result is copied back from slot 0 only for an unanchored field. An anchored
              // field is returned as it stands after the script runs.
              if (!UnitCost.IsAnchored)
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private SetDctIdFunction() {}
          protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
              get {
-                 return this.root.Dictionary.Functions["Set_Dct_ID"];
+                 return root.Dictionary.Functions["Set_Dct_ID"];
              }
          }
          public Dictionary<string, string> UserProperties {
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
              var args = new Argument[1];
              Field<short> DictionaryId = (short) 0;
              args[0] = PrimitiveToArgument(DictionaryId);
-             this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+             this.WrappedScript.Invoke(args, InvokeOptions.None);
              if (!DictionaryId.IsAnchored)
                  DictionaryId.Value = (short) args[0].Value;
              return DictionaryId;
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private TaltetraExplorerGetNextFieldIdFunction() {}
          protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
              get {
-                 return this.root.Dictionary.Functions["TALTETRA_Explorer_GetNextFieldID"];
+                 return root.Dictionary.Functions["TALTETRA_Explorer_GetNextFieldID"];
              }
          }
          public Dictionary<string, string> UserProperties {
@@ -309,7 +309,7 @@ and returns that value.
              var args = new Argument[1];
              Field<short> NextId = (short) 0;
              args[0] = PrimitiveToArgument(NextId);
-             this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+             this.WrappedScript.Invoke(args, InvokeOptions.None);
              if (!NextId.IsAnchored)
                  NextId.Value = (short) args[0].Value;
              return NextId;
@@ -377,7 +377,7 @@ and returns that value.
         private MrpCpntDemandFunction() {}
          protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
              get {
-                 return this.root.Dictionary.Functions["MRP_Cpnt_Demand"];
+                 return root.Dictionary.Functions["MRP_Cpnt_Demand"];
              }
          }
          public Dictionary<string, string> UserProperties {
@@ -413,7 +413,7 @@ and returns that value.
              args[0] = PrimitiveToArgument(TotalDemand);
              args[1] = PrimitiveToArgument(ReqId);
              args[2] = PrimitiveToArgument(Cpnt);
-             this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+             this.WrappedScript.Invoke(args, InvokeOptions.None);
              if (!TotalDemand.IsAnchored)
                  TotalDemand.Value = (decimal) args[0].Value;
              return TotalDemand;
@@ -484,7 +484,7 @@ and returns that value.
         private ValidSalesOrderFunction() {}
          protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
              get {
-                 return this.root.Dictionary.Functions["Valid_Sales_Order"];
+                 return root.Dictionary.Functions["Valid_Sales_Order"];
              }
          }
          public Dictionary<string, string> UserProperties {
@@ -521,7 +521,7 @@ and returns that value.
              args[0] = PrimitiveToArgument(IsValid);
              args[1] = PrimitiveToArgument(SopNumber);
              args[2] = PrimitiveToArgument(SopType);
-             this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+             this.WrappedScript.Invoke(args, InvokeOptions.None);
              if (!IsValid.IsAnchored)
                  IsValid.Value = (bool) args[0].Value;
              return IsValid;
@@ -596,7 +596,7 @@ and returns that value.
         private GetLinkedSoFunction() {}
          protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
              get {
-                 return this.root.Dictionary.Functions["Get_Linked_SO"];
+                 return root.Dictionary.Functions["Get_Linked_SO"];
              }
          }
          public Dictionary<string, string> UserProperties {
@@ -635,7 +635,7 @@ and returns that value.
              args[0] = PrimitiveToArgument(SopNumber);
              args[1] = PrimitiveToArgument(WoNum);
              args[2] = PrimitiveToArgument(LineSeq);
-             this.WrappedScript.Invoke(args, InvokeOptions.Normal);
+             this.WrappedScript.Invoke(args, InvokeOptions.None);
              // LineSeq is copied back before the return value. The two copies are independent, so
              // their order does not change the results.
              if (!LineSeq.IsAnchored)

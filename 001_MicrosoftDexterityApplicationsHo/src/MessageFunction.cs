@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Before-original handlers see the message id and length before any text is fetched.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // After-original handlers can replace the text returned to the caller through result.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             parameters[0] = this.PrimitiveToArgument(Message);
             parameters[1] = this.PrimitiveToArgument(MessageId);
             parameters[2] = this.PrimitiveToArgument(MessageLength);
-            WrappedScript.Invoke(parameters, InvokeOptions.FunctionCall);
+            WrappedScript.Invoke(parameters, InvokeOptions.None);
             // Copied back from slot 0 only when the field is not anchored to the script value.
             if ((Message.IsAnchored == false)) {
                 Message.Value = ((string)(parameters[0].Value));

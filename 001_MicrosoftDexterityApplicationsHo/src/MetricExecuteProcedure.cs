@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InvokeBeforeOriginal); }
+			add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		/// <summary>
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.InvokeAfterOriginal); }
+			add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				throw new System.ArgumentException(Microsoft.Dexterity.Bridge.Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "ISeries10Values", "12"), "ISeries10Values");
 			theArgs[18] = ArrayOfPrimitivesToArgument<System.Decimal>(ISeries10Values);
 
-			WrappedScript.Invoke(theArgs, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeDefault);
+			WrappedScript.Invoke(theArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy-back runs only after the script returns. An anchored field is bound directly to
 			// a Dexterity field, so it is skipped here. The wrapped script is expected to have
 			// updated it in place. An unanchored field holds only a local value, so the result has
@@ -262,20 +262,20 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			INumCategories = INumCategoriesField;
 			INumSeries = INumSeriesField;
 			SChartType = SChartTypeField;
-			SCategories = SCategoriesField;
-			SSeriesName = SSeriesNameField;
+			SCategories = (string[])SCategoriesField;
+			SSeriesName = (string[])SSeriesNameField;
 			SCategoryAxis = SCategoryAxisField;
 			SValueAxis = SValueAxisField;
-			ISeries1Values = ISeries1ValuesField;
-			ISeries2Values = ISeries2ValuesField;
-			ISeries3Values = ISeries3ValuesField;
-			ISeries4Values = ISeries4ValuesField;
-			ISeries5Values = ISeries5ValuesField;
-			ISeries6Values = ISeries6ValuesField;
-			ISeries7Values = ISeries7ValuesField;
-			ISeries8Values = ISeries8ValuesField;
-			ISeries9Values = ISeries9ValuesField;
-			ISeries10Values = ISeries10ValuesField;
+			ISeries1Values = (decimal[])ISeries1ValuesField;
+			ISeries2Values = (decimal[])ISeries2ValuesField;
+			ISeries3Values = (decimal[])ISeries3ValuesField;
+			ISeries4Values = (decimal[])ISeries4ValuesField;
+			ISeries5Values = (decimal[])ISeries5ValuesField;
+			ISeries6Values = (decimal[])ISeries6ValuesField;
+			ISeries7Values = (decimal[])ISeries7ValuesField;
+			ISeries8Values = (decimal[])ISeries8ValuesField;
+			ISeries9Values = (decimal[])ISeries9ValuesField;
+			ISeries10Values = (decimal[])ISeries10ValuesField;
 		}
 
 		#endregion

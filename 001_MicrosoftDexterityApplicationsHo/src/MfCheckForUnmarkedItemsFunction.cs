@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Argument[] dexInArgs = new Argument[1];
 			Field<bool> result = default(bool);
 			dexInArgs[0] = PrimitiveToArgument(result);
-			WrappedScript.Invoke(dexInArgs, InvokeOptions.Default);
+			WrappedScript.Invoke(dexInArgs, InvokeOptions.None);
 			// The script's result is copied from slot 0 only when result is not anchored.
 			if (!result.IsAnchored)
 			{

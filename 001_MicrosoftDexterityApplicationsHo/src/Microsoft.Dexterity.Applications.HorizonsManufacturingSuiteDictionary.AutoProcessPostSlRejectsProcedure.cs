@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[2] = IvProductionCalcErrorsTemp.ToArgument();
             args[3] = this.PrimitiveToArgument(ErrorId);
             args[4] = this.PrimitiveToArgument(SlError);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Write the procedure's fifth argument back to the caller only when the field is not
             // anchored; an anchored field is taken to track the Dexterity value itself, so
             // assigning it here would be redundant.

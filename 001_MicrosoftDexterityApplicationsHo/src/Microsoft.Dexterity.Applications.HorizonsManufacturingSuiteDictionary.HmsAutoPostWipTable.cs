@@ -71,12 +71,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // keeps the clone on the source's form context even though its form name is null.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables[@"HMS_Auto_Post_WIP"];
+                        this.wrappedTable = root.Dictionary.Tables[@"HMS_Auto_Post_WIP"];
                     } else {
                         // The form name is only looked up here, not in the constructor. An unknown
                         // form name therefore fails on the first column access, not when the proxy
                         // is created.
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables[@"HMS_Auto_Post_WIP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"HMS_Auto_Post_WIP"];
                     }
                 }
                 return this.wrappedTable;

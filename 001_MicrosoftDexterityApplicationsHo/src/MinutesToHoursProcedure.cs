@@ -106,13 +106,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler (value, AttachType.Pre); }
+			add { AddEventHandler (value, AttachType.Before); }
 			remove { RemoveEventHandler (value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler (value, AttachType.Post); }
+			add { AddEventHandler (value, AttachType.After); }
 			remove { RemoveEventHandler (value); }
 		}
 
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			invokeArgs [0] = PrimitiveToArgument (TotalMinutes);
 			invokeArgs [1] = PrimitiveToArgument (TotalHours);
 
-			WrappedScript.Invoke (invokeArgs, InvokeOptions.Default);
+			WrappedScript.Invoke (invokeArgs, InvokeOptions.None);
 
 			// Anchored fields are skipped because their binding already carries the result.
 			if (! TotalHours.IsAnchored)

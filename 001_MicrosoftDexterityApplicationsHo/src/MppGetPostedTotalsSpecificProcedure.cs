@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.EventBefore); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
 
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.EventAfter); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 

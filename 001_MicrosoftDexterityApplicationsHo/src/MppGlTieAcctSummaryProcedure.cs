@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary procedure exactly, because the lookup is by
                 // string on every call.
-                return this.root.Dictionary.Procedures["MPP_GL_Tie_Acct_Summary"];
+                return root.Dictionary.Procedures["MPP_GL_Tie_Acct_Summary"];
             }
         }
         [CLSCompliant(false)]

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[1] = this.PrimitiveToArgument(WoNum);
             _args[2] = this.PrimitiveToArgument(Item);
             _args[3] = this.PrimitiveToArgument(WoSeq);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // The result is copied back from slot 0 only when the field is not anchored.
             if ((_OtherItem.IsAnchored == false)) {
                 _OtherItem.Value = ((bool)(_args[0].Value));

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
-using root = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by exact procedure name, so renaming it in the dictionary breaks
                 // this wrapper at run time.
-                return this.root.Dictionary.Procedures["MPP_Update_PurchRcpt_Costs"];
+                return root.Dictionary.Procedures["MPP_Update_PurchRcpt_Costs"];
             }
         }
         [CLSCompliant(false)]

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument(Error);
 			args[1] = PrimitiveToArgument(FgItem);
 			args[2] = PrimitiveToArgument(ReverseValuationMethod);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The script's value is copied back from args[0] only when Error is not anchored.
 			if ((Error.IsAnchored == false)) {
 				Error.Value = ((bool)(args[0].Value));

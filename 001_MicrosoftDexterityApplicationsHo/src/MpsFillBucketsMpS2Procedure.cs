@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);

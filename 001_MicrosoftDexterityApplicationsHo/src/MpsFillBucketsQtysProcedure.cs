@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["MPS_Fill_Buckets_Qtys"];
+                return root.Dictionary.Procedures["MPS_Fill_Buckets_Qtys"];
             }
         }
         [System.CLSCompliant(false)]

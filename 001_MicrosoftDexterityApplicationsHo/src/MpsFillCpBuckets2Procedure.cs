@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Before-original handlers run ahead of the dictionary logic, so a change made through
             // a setter on the event arguments is what the procedure itself then sees.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             // Removal takes only the delegate, so the same handler is detached whichever attach
             // type it was added with.
             remove { RemoveEventHandler(value); }
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // After-original handlers see the values the procedure left in its arguments and can
             // still overwrite the in-out ones before control returns to the caller.
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         

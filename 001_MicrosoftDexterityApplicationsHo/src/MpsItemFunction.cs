@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["MPS_Item"];
+                return root.Dictionary.Functions["MPS_Item"];
             }
         }
 
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[0] = this.PrimitiveToArgument(mMpsItem);
             args[1] = this.PrimitiveToArgument(Item);
             args[2] = this.PrimitiveToArgument(Bpwo);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied back from the argument only when the field is not anchored to
             // the script.
             if ((!mMpsItem.IsAnchored)) {

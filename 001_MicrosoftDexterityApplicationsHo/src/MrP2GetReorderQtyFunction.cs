@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 #pragma warning disable 109, 114, 219, 429, 168, 162
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	/// <summary>
@@ -16,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);

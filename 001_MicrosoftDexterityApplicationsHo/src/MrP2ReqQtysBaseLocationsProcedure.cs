@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[15] = base.PrimitiveToArgument<int>(ErrorId);
             // The procedure may write back to the first eight quantities and to None; the rest go
             // in as read-only and are not copied back.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to live data and already reflects the change, so only
             // unanchored fields take the value back from the argument.
             if ((OnHand.IsAnchored == false)) {

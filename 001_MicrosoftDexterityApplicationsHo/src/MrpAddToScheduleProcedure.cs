@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     /// <summary>
     /// Procedure MrpAddToScheduleProcedure
@@ -57,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure is looked up by its dictionary name on every access. The string
                 // must match that name exactly, or no script is found to invoke or hook.
-                return this.root.Dictionary.Procedures["MRP_Add_To_Schedule"];
+                return root.Dictionary.Procedures["MRP_Add_To_Schedule"];
             }
         }
         

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // The lookup is by name and must match the dictionary function exactly.
-                return this.root.Dictionary.Functions["MRP_Any_Planned_Or_Purch"];
+                return root.Dictionary.Functions["MRP_Any_Planned_Or_Purch"];
             }
         }
 

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["MRP_CalcQtys_Remove_Locations"];
+				return root.Dictionary.Procedures["MRP_CalcQtys_Remove_Locations"];
 			}
 		}
 		

@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             loc_args[0] = this.PrimitiveToArgument<bool>(ThisItemOnly);
             loc_args[1] = this.PrimitiveToArgument<string>(ItemIn);
             // Before and after handlers run as part of this call, around the script.
-            this.WrappedScript.Invoke(loc_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(loc_args, InvokeOptions.None);
         }
         #endregion Invoke Method
         #region Invoke Event Definitions

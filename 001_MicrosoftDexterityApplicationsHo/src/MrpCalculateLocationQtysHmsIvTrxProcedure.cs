@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvMrpQuantities);
 			// The slot order is item, then location, then table, and it must match the procedure's
 			// parameter order.
-			this.WrappedScript.Invoke(args, InvokeOptions.InvokeOnly);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

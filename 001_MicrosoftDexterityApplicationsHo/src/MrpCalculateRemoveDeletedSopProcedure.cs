@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on every access, so the name must match the dictionary exactly
                 // or the lookup fails when the procedure is invoked or hooked.
-                return this.root.Dictionary.Procedures["MRP_Calculate_Remove_Deleted_SOP"];
+                return root.Dictionary.Procedures["MRP_Calculate_Remove_Deleted_SOP"];
             }
         }
         

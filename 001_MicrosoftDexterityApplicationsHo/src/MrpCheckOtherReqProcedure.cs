@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["MRP_Check_Other_Req"];
+                return root.Dictionary.Procedures["MRP_Check_Other_Req"];
             }
         }
         [System.CLSCompliant(false)]
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[4] = this.PrimitiveToArgument<decimal>(OnHand);
             arguments[5] = this.PrimitiveToArgument<bool>(UseMultiLocs);
             arguments[6] = this.PrimitiveToArgument<decimal>(RemainingOnHand);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if (!RemainingOnHand.IsAnchored) {
                 RemainingOnHand.Value = ((decimal) (arguments[6].Value));
             }

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by name on each access, not cached, so it always
                 // reflects the dictionary currently loaded in the root.
-                return this.root.Dictionary.Procedures[
+                return root.Dictionary.Procedures[
                         "MRP_Compile_1_3"];
             }
         }

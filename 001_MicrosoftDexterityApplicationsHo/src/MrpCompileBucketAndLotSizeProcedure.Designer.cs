@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["MRP_Compile_BucketAndLotSize"];
+                return root.Dictionary.Procedures["MRP_Compile_BucketAndLotSize"];
             }
         }
         
@@ -149,11 +149,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[32] = this.PrimitiveToArgument(Together);
             args[33] = this.PrimitiveToArgument(VendorMethod);
             args[34] = this.PrimitiveToArgument(MinRating);
-            args[35] = this.PrimitiveToArgument(false, CriticalError);
+            args[35] = this.PrimitiveToArgument(CriticalError);
             args[36] = this.PrimitiveToArgument(FromDate);
             args[37] = this.PrimitiveToArgument(ToDate);
             args[38] = this.PrimitiveToArgument(Plt);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.ReturnOrig);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((!CriticalError.IsAnchored)) {
                 CriticalError.Value = ((bool)(args[35].Value));
             }

@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public void Invoke()
 		{
 			Argument[] parameters = new Argument[0];
-			WrappedScript.Invoke(parameters, InvokeOptions.Default);
+			WrappedScript.Invoke(parameters, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs

@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
@@ -679,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// The procedure is looked up by its name on every access. The name has to match
 				// the dictionary procedure exactly, or the lookup will not find it.
-				return ProcedureBase.root.Dictionary.Procedures["MRP_Compile_Cpnts_Get_WO"];
+				return root.Dictionary.Procedures["MRP_Compile_Cpnts_Get_WO"];
 			}
 		}
 
@@ -857,7 +858,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// The call is made with InvokeOptions.Synchronous, so by the time it returns, args 7
 			// and 36 already hold the procedure's output values. The copy-back below depends on
 			// that.
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Only the two by-reference values, CriticalError at slot 36 and Level at slot 7, are
 			// copied back after the synchronous call returns. A field that is anchored to a live
 			// window or table field is skipped, and so is one not bound as InputOutput, so the

@@ -2,8 +2,6 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using dd = Microsoft.Dexterity.Bridge.DexDataTypes;
-using ff = Microsoft.Dexterity.Bridge.DexFieldFlags;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -66,13 +66,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+			add { this.AddEventHandler(value, AttachType.Before); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+			add { this.AddEventHandler(value, AttachType.After); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			arguments[5] = PrimitiveToArgument(FromDate);
 			arguments[6] = PrimitiveToArgument(ToDate);
 			arguments[7] = PrimitiveToArgument(Qty);
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// An anchored field is bound directly to the procedure's value, so copying back is
 			// only needed when it is not anchored.
 			if (!Qty.IsAnchored)

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure is found by exact name, so the string must match the dictionary or
                 // the lookup fails when the script is first used.
-                return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Procedures["MRP_Compile_MoreSubs"]));
+                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["MRP_Compile_MoreSubs"]));
             }
         }
         

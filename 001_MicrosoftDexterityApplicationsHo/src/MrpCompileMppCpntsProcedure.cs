@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The name lookup runs on every access, so the dictionary must define this
                 // procedure whenever Invoke or an event attach touches it.
-                return base.root.Dictionary.Procedures["MRP_Compile_MPP_Cpnts"];
+                return root.Dictionary.Procedures["MRP_Compile_MPP_Cpnts"];
             }
         }
 
@@ -85,13 +85,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             parms[32] = PrimitiveToArgument(ErrorId);
             parms[33] = PrimitiveToArgument(Plt);
             // After this call, parms[17] holds the flag as the procedure and any handlers left it.
-            this.WrappedScript.Invoke(parms, InvokeOptions.Default);
+            this.WrappedScript.Invoke(parms, InvokeOptions.None);
             // The copy back is skipped for an anchored field. The copy is done only for an
             // unanchored field, which would otherwise keep its old value. The cast to bool throws
             // if slot 17 comes back holding anything other than a boolean.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -78,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -86,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 

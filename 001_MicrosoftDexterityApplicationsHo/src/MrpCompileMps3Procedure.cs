@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOrInstead);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterSuccess);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures["MRP_Compile_MPS_3"];
+				return root.Dictionary.Procedures["MRP_Compile_MPS_3"];
 			}
 		}
 

@@ -66,13 +66,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+			add { this.AddEventHandler(value, AttachType.Before); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+			add { this.AddEventHandler(value, AttachType.After); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			arguments[2] = PrimitiveToArgument(ToItem);
 			arguments[3] = PrimitiveToArgument(UseWip);
 			arguments[4] = PrimitiveToArgument(UseMps);
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs

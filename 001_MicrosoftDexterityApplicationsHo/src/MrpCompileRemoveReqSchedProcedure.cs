@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			
 			// Handlers attached through the events below run around this call as well as around
 			// calls made from elsewhere in the application.
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public event InvokeEventHandler InvokeBeforeOriginal

@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[34] = this.PrimitiveToArgument(ErrorId);
             // InvokeOptions.AsIs runs the script under its current state; registered before and
             // after handlers fire around this call.
-            this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.AsIs);
+            this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The write-back is skipped when the caller's field is anchored, since an anchored
 			// field is bound to a window field in the running application; only a free-standing
 			// field takes the returned value.

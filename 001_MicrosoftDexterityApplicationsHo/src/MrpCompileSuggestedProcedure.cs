@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryScript.root.Dictionary.Procedures["MRP_Compile_Suggested"];
+                return root.Dictionary.Procedures["MRP_Compile_Suggested"];
             }
         }
 

@@ -72,13 +72,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+			add { this.AddEventHandler(value, AttachType.Before); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+			add { this.AddEventHandler(value, AttachType.After); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			arguments[2] = PrimitiveToArgument(QtyFore);
 			arguments[3] = PrimitiveToArgument(QtyBum);
 			arguments[4] = PrimitiveToArgument(Add);
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs

@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // IvProductionMstr is an in parameter, yet it goes by reference like any table
             // argument, so its buffer is shared with the script.
             _arguments[5] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionMstr);
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The three quantities are copied back in reverse slot order. Order does not matter
             // because each field reads its own slot.
             if ((SnglQty.IsAnchored == false))

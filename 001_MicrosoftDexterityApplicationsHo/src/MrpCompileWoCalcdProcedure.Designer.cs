@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			parameters[7] = PrimitiveToArgument(Valid);
 			parameters[8] = PrimitiveToArgument(Found);
 			parameters[9] = PrimitiveToArgument(FactoryValid);
-			WrappedScript.Invoke(parameters, InvokeOptions.Default);
+			WrappedScript.Invoke(parameters, InvokeOptions.None);
 			if (!FactoryValid.IsAnchored)
 			{
 				FactoryValid.Value = (bool)parameters[9].Value;

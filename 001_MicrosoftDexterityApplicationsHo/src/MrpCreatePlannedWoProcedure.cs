@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Looked up by name on every access, so the name must match the procedure in the
                 // dictionary exactly or the lookup fails at call time.
-                return this.root.Dictionary.Procedures["MRP_Create_Planned_WO"];
+                return root.Dictionary.Procedures["MRP_Create_Planned_WO"];
             }
         }
         
@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event MrpCreatePlannedWoProcedure.InvokeEventHandler InvokeBeforeOriginal
         {
             add {
-                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.Before);
                     }
             remove {
                         base.RemoveEventHandler(((System.Delegate)(value)));
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event MrpCreatePlannedWoProcedure.InvokeEventHandler InvokeAfterOriginal
         {
             add {
-                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                        base.AddEventHandler(((System.Delegate)(value)), Microsoft.Dexterity.Bridge.AttachType.After);
                     }
             remove {
                         base.RemoveEventHandler(((System.Delegate)(value)));
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[26] = base.PrimitiveToArgument<int>(ErrorId);
             // The procedure runs synchronously; the three ref fields are copied back only after it
             // returns.
-            base.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live dictionary field that the call already updated,
             // so only unanchored fields need the value copied back from the argument array.
             if ((ReorderQtyOut.IsAnchored == false))

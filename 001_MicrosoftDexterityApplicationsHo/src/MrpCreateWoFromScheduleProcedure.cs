@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[13] = Microsoft.Dexterity.Bridge.Table.ToArgument(((Microsoft.Dexterity.Bridge.TableProxy)(IvMrpSchedulingDetailTemp)));
             // The call returns nothing; any results are only visible through the table passed at
             // slot 13.
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

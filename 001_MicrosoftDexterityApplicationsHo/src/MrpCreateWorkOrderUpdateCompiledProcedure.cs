@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             parameters[0] = PrimitiveToArgument(WoNum);
             parameters[1] = PrimitiveToArgument(ReqId);
             parameters[2] = Table.ToArgument(HmsMrpWoTemp);
-            WrappedScript.Invoke(parameters, InvokeOptions.Default);
+            WrappedScript.Invoke(parameters, InvokeOptions.None);
         }
 
     }

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The flag starts false, so an untouched slot yields false.
             Microsoft.Dexterity.Bridge.Field<bool> _Done = false;
             args[0] = this.PrimitiveToArgument(_Done);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is unanchored.
             if ((_Done.IsAnchored == false)) {
                 _Done.Value = ((bool)(args[0].Value));

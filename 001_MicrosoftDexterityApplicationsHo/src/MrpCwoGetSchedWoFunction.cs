@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Field<string> _WoNum = null;
             args[0] = this.PrimitiveToArgument(_WoNum);
             args[1] = this.PrimitiveToArgument(DocNum);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field reads its value back from slot 0.
             if ((_WoNum.IsAnchored == false)) {
                 _WoNum.Value = ((string)(args[0].Value));

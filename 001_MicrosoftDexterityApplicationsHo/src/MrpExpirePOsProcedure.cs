@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -416,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // before it reads them.
             add
             {
-                AddEventHandler(value, AttachType.Pre);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -432,7 +433,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // arguments.
             add
             {
-                AddEventHandler(value, AttachType.Post);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

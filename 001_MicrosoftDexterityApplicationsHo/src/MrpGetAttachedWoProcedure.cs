@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeBeforeOriginal {
             // Handlers attached here run before the dictionary script; AttachType picks the order,
             // and the same handler type serves both events.
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             // Removal does not name a before or after position, so ProcedureBase decides which
             // registration of the delegate is dropped.
             remove { RemoveEventHandler(value); }
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Event handler that is invoked after the original script. <seealso cref="InvokeEventHandler">Signature of the handler</seealso>.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
     

@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Precedent handlers run before the procedure and may adjust QtyFound, the only
             // argument that can be written.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Precedent); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Subsequent handlers run after the procedure and read or replace the QtyFound it
             // produced.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Subsequent); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by name each time the script is read, so the name must match the
                 // procedure in the dictionary exactly.
-                return this.root.Dictionary.Procedures["MRP_Get_Builds_2"];
+                return root.Dictionary.Procedures["MRP_Get_Builds_2"];
             }
         }
         

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     /// <summary>
@@ -70,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 // The script is looked up by its Dexterity name on each access, so it must be
                 // present in the loaded dictionary under exactly this name.
-                return base.root.Dictionary.Procedures["MRP_Get_Category"];
+                return root.Dictionary.Procedures["MRP_Get_Category"];
             }
         }
 
@@ -156,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <remarks>
         /// MRP_Get_Category
         /// </remarks>
-        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable SopLineWork, ref Microsoft.Dexterity.Bridge.Field<string> Category) {
+        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr, Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable SopLineWork, ref Microsoft.Dexterity.Bridge.Field<string> Category) {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[4];
             // The three tables come first and Category last, matching the procedure's parameter
             // order; Category's index of 3 is reused in the copy-back and by InvokeEventArgs.
@@ -191,10 +192,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <remarks>
         /// MRP_Get_Category
         /// </remarks>
-        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable SopLineWork, ref string Category) {
+        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr, Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable SopLineWork, ref string Category) {
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable pIvBomSetp = IvBomSetp;
-            Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable pIvItemMstr = IvItemMstr;
-            Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable pSopLineWork = SopLineWork;
+            Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable pIvItemMstr = IvItemMstr;
+            Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable pSopLineWork = SopLineWork;
             // The plain string is wrapped in an unanchored field so that the result is copied back
             // through the argument array, then unwrapped into the caller's ref variable below.
             Microsoft.Dexterity.Bridge.Field<string> pCategory = Category;
@@ -233,9 +234,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
             private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable _IvBomSetp;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable _IvItemMstr;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable _IvItemMstr;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable _SopLineWork;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable _SopLineWork;
             
             private string _Category;
 
@@ -245,13 +246,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 }
             }
             
-            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable inParam2 {
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable inParam2 {
                 get {
                     return this._IvItemMstr;
                 }
             }
             
-            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable inParam3 {
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable inParam3 {
                 get {
                     return this._SopLineWork;
                 }

@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["MRP_GetExpiredOnHandPOs"]; }
+            get { return root.Dictionary.Procedures["MRP_GetExpiredOnHandPOs"]; }
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[6] = this.PrimitiveToArgument<decimal>(ExpiredOnHandQty);
             args[7] = this.PrimitiveToArgument<decimal>(ExpiredPOs);
             args[8] = this.PrimitiveToArgument<decimal>(SuggestedPOs);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Read back in reverse slot order, 8 then 7 then 6; each field is updated only if
             // unanchored, and the order has no effect because the slots are independent.
             if(!SuggestedPOs.IsAnchored)

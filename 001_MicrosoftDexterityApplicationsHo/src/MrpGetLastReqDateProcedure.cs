@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             parameters[16] = PrimitiveToArgument(WhichBucket);
             // The procedure runs synchronously, so the parameters array holds its results once
             // this call returns.
-            WrappedScript.Invoke(parameters, InvokeOptions.Default);
+            WrappedScript.Invoke(parameters, InvokeOptions.None);
             // Results are copied back in reverse index order, from 13 down to 6. Each one is
             // copied only when the caller's field is not anchored. An anchored field is left
             // untouched here.

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // is found.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // After-original handlers can replace the earliest date through result.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             parameters[1] = this.PrimitiveToArgument(ReqId);
             parameters[2] = this.PrimitiveToArgument(InItem);
             parameters[3] = this.PrimitiveToArgument(LineSeq);
-            WrappedScript.Invoke(parameters, InvokeOptions.FunctionCall);
+            WrappedScript.Invoke(parameters, InvokeOptions.None);
             // Copied back from slot 0 only when the field is not anchored to the script value.
             if ((FirstDate.IsAnchored == false)) {
                 FirstDate.Value = ((System.DateTime)(parameters[0].Value));

@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The key must match the procedure name in the dictionary exactly.
-                return this.root.Dictionary.Procedures["MRP_GetProd_IV_2"];
+                return root.Dictionary.Procedures["MRP_GetProd_IV_2"];
             }
         }
         

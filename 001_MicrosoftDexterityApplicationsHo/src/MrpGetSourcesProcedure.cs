@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[2] = this.PrimitiveToArgument<System.Int32>(LineSeq);
             arguments[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvMrpCompileSubQtyPOsTemp);
             arguments[4] = this.PrimitiveToArgument<System.DateTime>(RequiredDate);
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.All);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Shell;
-    using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
     
     /// <summary>
     /// Represents the VIP Procedure MRP_Late_Bucket.
@@ -98,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -117,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -147,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[0] = this.PrimitiveToArgument(DateField);
             arguments[1] = this.PrimitiveToArgument(WhichBucket);
             arguments[2] = this.PrimitiveToArgument(UseNewRoutine);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Anchored fields are already bound to Dexterity storage; only a free-standing field
             // gets the result copied from slot 0.
             if ((DateField.IsAnchored == false))

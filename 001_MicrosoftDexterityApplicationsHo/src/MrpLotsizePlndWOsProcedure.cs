@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[9u] = this.PrimitiveToArgument<System.DateTime>(MarkDate);
             // Before and after handlers attached to this singleton run around this call as well as
             // around calls made from elsewhere in the application.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
     }
 }

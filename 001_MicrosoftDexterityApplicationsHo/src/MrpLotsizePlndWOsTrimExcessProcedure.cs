@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// <value>The procedure this is wrapping.</value>
         protected override Script WrappedScript {
             // Resolved by exact name on each access to WrappedScript.
-            get { return this.root.Dictionary.Procedures["MRP_Lotsize_PlndWOs_TrimExcess"]; }
+            get { return root.Dictionary.Procedures["MRP_Lotsize_PlndWOs_TrimExcess"]; }
         }
 
         /// <summary>

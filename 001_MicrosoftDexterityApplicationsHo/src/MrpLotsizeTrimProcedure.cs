@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <summary>Gets the script wrapped by this object.</summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["MRP_LotsizeTrim"];
+                return root.Dictionary.Procedures["MRP_LotsizeTrim"];
             }
         }
         

@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] =                               PrimitiveToArgument(CurLineSeq);
             args[3] =                               PrimitiveToArgument(UseReorder);
 
-            base.WrappedScript.Invoke(args);
+            this.WrappedScript.Invoke(args);
 
         }
         #region Optional Argument Helpers

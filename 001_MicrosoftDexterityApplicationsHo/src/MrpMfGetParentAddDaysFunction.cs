@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[7] = PrimitiveToArgument<short>(Level);
 			
 			// Before and after handlers run inside this call and may change slot 0.
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			
 			// An anchored return field is left alone; an unanchored one is given the value read
 			// back from slot 0.

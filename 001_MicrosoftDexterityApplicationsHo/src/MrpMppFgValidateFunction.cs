@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Looked up by name on each read, so the function must exist under exactly this
                 // name in the dictionary the root points at.
-                return this.root.Dictionary.Functions["MRP_MPP_FG_Validate"];
+                return root.Dictionary.Functions["MRP_MPP_FG_Validate"];
             }
         }
         

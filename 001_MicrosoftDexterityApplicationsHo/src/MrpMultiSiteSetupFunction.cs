@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name each time; the name must match the dictionary function
                 // exactly.
-                return this.root.Dictionary.Functions[@"MRP_MultiSite_Setup"];
+                return root.Dictionary.Functions[@"MRP_MultiSite_Setup"];
             }
         }
         
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Field<bool> _Use = false;
             _arguments[0] = PrimitiveToArgument<bool>(_Use);
             // DisplayErrors lets the script's own error dialogs appear.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DisplayErrors);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back only when unanchored; an anchored field already holds the script's
             // value.
             if ((_Use.IsAnchored == false)) {

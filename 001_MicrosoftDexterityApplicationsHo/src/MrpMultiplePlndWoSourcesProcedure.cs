@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         {
             // The procedure is looked up by its Dexterity name on every access, so the string must
             // match the dictionary exactly or the lookup fails at call time.
-            get { return this.root.Dictionary.Procedures["MRP_MultiplePlndWOSources"]; }
+            get { return root.Dictionary.Procedures["MRP_MultiplePlndWOSources"]; }
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[7] = this.PrimitiveToArgument<short>(SopType);
             args[8] = this.PrimitiveToArgument<short>(Bucket);
             args[9] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvMrpRequirementsDetail);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name is resolved on every access and must match the dictionary procedure
                 // exactly.
-                return this.root.Dictionary.Procedures[@"MRP_Pegging"];
+                return root.Dictionary.Procedures[@"MRP_Pegging"];
             }
         }
 

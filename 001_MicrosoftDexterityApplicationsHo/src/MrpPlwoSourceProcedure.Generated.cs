@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[4] = IvMrpCompileSubQtysTemP4.ToArgument();
             args[5] = PrimitiveToArgument(NumRecords);
             args[6] = PrimitiveToArgument(Zooming);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied back only when the field is not anchored; an anchored field is
             // left to the bridge to update.
             if ((NumRecords.IsAnchored == false)) {

@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             loc_args[2] = this.PrimitiveToArgument<int>(LineSeq);
             loc_args[3] = this.PrimitiveToArgument<bool>(Remove);
             // Before and after handlers run as part of this call, around the script itself.
-            this.WrappedScript.Invoke(loc_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(loc_args, InvokeOptions.None);
             // An anchored field is already bound to the application's own storage, so only a loose
             // field needs the result copied back by hand.
             if (!Remove.IsAnchored) { Remove.Value = (bool)loc_args[3].Value; }

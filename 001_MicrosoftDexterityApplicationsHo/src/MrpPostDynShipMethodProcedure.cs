@@ -1,7 +1,7 @@
 using System;
 using System.Security.Permissions;
 using Microsoft.Dexterity.Bridge;
-using DictionaryEventAttribute = Microsoft.Dexterity.Bridge.DictionaryEventAttribute;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	{
@@ -72,13 +72,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		// event definitions
 		public event InvokeEventHandler InvokeBeforeOriginal
 			{
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 			}
 		
 		public event InvokeEventHandler InvokeAfterOriginal
 			{
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 			}
 		

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[4] = PrimitiveToArgument(PoNum);
             args[5] = PrimitiveToArgument(PostedUser);
             args[6] = PrimitiveToArgument(PostedDate);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

@@ -12,12 +12,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 public class MrpPostDynamicsProcedure : ProcedureBase
 {
   public event InvokeEventHandler InvokeBeforeOriginal {
-     add {AddEventHandler(value, AttachType.Prefix);}
+     add {AddEventHandler(value, AttachType.Before);}
      remove {RemoveEventHandler(value);}
   }
 
   public event InvokeEventHandler InvokeAfterOriginal {
-     add {AddEventHandler(value, AttachType.Postfix);}
+     add {AddEventHandler(value, AttachType.After);}
      remove {RemoveEventHandler(value);}
   }
 

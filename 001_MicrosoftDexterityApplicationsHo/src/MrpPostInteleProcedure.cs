@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         protected override Script WrappedScript
         {
             // Looked up by name on every access; the string must match the dictionary entry.
-            get { return this.root.Dictionary.Procedures["MRP_Post_Intele"]; }
+            get { return root.Dictionary.Procedures["MRP_Post_Intele"]; }
         }
 
         [CLSCompliant(false)]
@@ -75,13 +75,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         } // InvokeBeforeOriginal()
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         } // InvokeAfterOriginal()
 

@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.Collections.Generic;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
      
     /// <summary>
@@ -112,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[4] =                               Table.ToArgument(IvItemMstr);
             args[5] =                               PrimitiveToArgument((FieldReadOnly<decimal>)QtyOut);
 
-            base.WrappedScript.Invoke(args);
+            this.WrappedScript.Invoke(args);
 
             // A field anchored to a host field is updated by the host procedure itself; only an
             // unanchored one takes the value from slot 5.

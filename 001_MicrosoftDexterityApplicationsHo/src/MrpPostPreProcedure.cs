@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["MRP_Post_Pre"]; }
+            get { return root.Dictionary.Procedures["MRP_Post_Pre"]; }
         }
 
         [CLSCompliant(false)]
@@ -87,14 +87,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // The handler runs before the wrapped procedure's own code.
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         } // InvokeBeforeOriginal()
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // The handler runs after the wrapped procedure's own code.
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         } // InvokeAfterOriginal()
 

@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[16] =                              PrimitiveToArgument(UseMps);
 
             // No values are copied back, because no parameter is passed by reference.
-            base.WrappedScript.Invoke(args);
+            this.WrappedScript.Invoke(args);
 
         }
         #region Optional Argument Helpers

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // Each read looks the field up again by form, window and field name, so
                     // nothing is cached and a renamed field in the dictionary fails only at run
                     // time, when the lookup or the cast runs.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Item From Zoom Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Item From Zoom Button"]));
                 }
             }
             
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Starting Qty Zoom"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Starting Qty Zoom"]));
                 }
             }
             
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Req Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Req Button"]));
                 }
             }
             
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The cast fixes the value type as bool; if the dictionary field holds another
                     // type, the cast fails on every read rather than once at load.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["Use Reorder Level in Prod. Calc."]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["Use Reorder Level in Prod. Calc."]));
                 }
             }
             
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["HZ_Set_ToolTips"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["HZ_Set_ToolTips"]));
                 }
             }
             
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["MRP_PostByMinOrderLvl"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["MRP_PostByMinOrderLvl"]));
                 }
             }
             
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Vendor Selection Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Vendor Selection Button"]));
                 }
             }
             
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The "(L)" prefix is kept in the lookup string exactly as the dictionary
                     // names it; the property drops it and uses a Local prefix instead, so the two
                     // names differ on purpose.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) LevelUpdate"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) LevelUpdate"]));
                 }
             }
             
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["MRP_UseVersion2"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["MRP_UseVersion2"]));
                 }
             }
             
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // Date and time are exposed as two separate DateTime fields, so a caller
                     // wanting one moment has to combine the date part of this one with the time
                     // part of Time.
-                    return ((FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["Last Recalc Date"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["Last Recalc Date"]));
                 }
             }
             
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["Time"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["Time"]));
                 }
             }
             
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The "[1]" is part of the dictionary field name and is matched as plain text,
                     // not used as an index, so only that single element is reachable through this
                     // property.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["Zoom Buttons[1]"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["Zoom Buttons[1]"]));
                 }
             }
             
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Exposed as a bool field with events, so an extension can read or watch this
                     // flag as well as set it.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Abort MRP Run"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Abort MRP Run"]));
                 }
             }
             
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Error Inquiry Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["MRP Processing"].Fields["(L) Error Inquiry Button"]));
                 }
             }
         }

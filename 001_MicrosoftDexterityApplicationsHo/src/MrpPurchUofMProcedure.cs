@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System;
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	// This class represents a wrapper for Dexterity procedure MRP_PurchUofM. It can be registered to handle events that occur before and/or after this procedure is invoked.
 	public class MrpPurchUofMProcedure : ProcedureBase
@@ -15,13 +16,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// Before handlers run ahead of the original procedure and can still change its inout
 			// arguments.
-			add { this.AddEventHandler(value, AttachType.Before | AttachType.Original); }
+			add { this.AddEventHandler(value, AttachType.Before | AttachType.Before); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.After | AttachType.Original); }
+			add { this.AddEventHandler(value, AttachType.After | AttachType.After); }
 			remove { this.RemoveEventHandler(value); }
 		}
 

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.Collections.Generic;
-    using euv = Microsoft.Dexterity.Bridge.EnumUtilities;
     
     
     /// <summary>
@@ -58,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Looked up by name on every access, so the string must match the procedure name
                 // in the dictionary exactly or the lookup fails at call time.
-                return this.root.Dictionary.Procedures["MRP_Recheck_LotSize_AddSA"];
+                return root.Dictionary.Procedures["MRP_Recheck_LotSize_AddSA"];
             }
         }
         [CLSCompliant(false)]

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.Collections.Generic;
-    using euv = Microsoft.Dexterity.Bridge.EnumUtilities;
     
     
     /// <summary>
@@ -49,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // Name lookup on each access; it must match the dictionary procedure name exactly.
-                return this.root.Dictionary.Procedures["MRP_Recheck_LotSizes_GetSAs"];
+                return root.Dictionary.Procedures["MRP_Recheck_LotSizes_GetSAs"];
             }
         }
         [CLSCompliant(false)]

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			Argument[] args = new Argument[] {Table.ToArgument(IvMrpSchedulingDetail)};
 			
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public event InvokeEventHandler InvokeBeforeOriginal

@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(FieldReadOnly<string> Item) {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(Item);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         public class InvokeEventArgs : ProcedureEventArgs {
             private string _Item;

@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Convert.ChangeType.
             arguments[4] = base.PrimitiveToArgument(ProdDate);
             arguments[5] = base.PrimitiveToArgument(SeqNum);
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

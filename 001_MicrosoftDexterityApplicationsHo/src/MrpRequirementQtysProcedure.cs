@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				// The script is looked up by name on every access. The name must match the
 				// procedure in the dictionary exactly, or no script is found.
-				return DictionaryBase.root.Dictionary.Procedures["MRP_Requirement_Qtys"];
+				return root.Dictionary.Procedures["MRP_Requirement_Qtys"];
 			}
 		}
 		

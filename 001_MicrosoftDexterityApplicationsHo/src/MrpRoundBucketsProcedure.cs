@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         protected override Script WrappedScript {
             // The name is looked up in the dictionary on every access. It must match the procedure
             // name there exactly, or no script is found.
-            get { return this.root.Dictionary.Procedures["MRP_Round_Buckets"]; }
+            get { return root.Dictionary.Procedures["MRP_Round_Buckets"]; }
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
 				// Runs before MRP_Run_Reports' own script, with the same ReqId the caller passed.
-				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove {
 				base.RemoveEventHandler(value);
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+				base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				base.RemoveEventHandler(value);

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOrInstead);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterSuccess);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures["MRP_Save_Source"];
+				return root.Dictionary.Procedures["MRP_Save_Source"];
 			}
 		}
 

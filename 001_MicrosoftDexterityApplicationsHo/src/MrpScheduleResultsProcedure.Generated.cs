@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[8] = PrimitiveToArgument(UseMultiLocations);
             // No argument is read back after the call, so nothing the procedure changes is
             // returned through these parameters.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         public class InvokeEventArgs : ProcedureEventArgs {
             private string _ReqId;

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Shell;
-    using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
     
     /// <summary>
     /// Represents the VIP Procedure MRP_Schedule_Summary_MRPSched.
@@ -105,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Pre handlers run before the Dexterity code, so they see the arguments as the
                 // caller passed them.
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -128,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Post handlers run after the Dexterity code and see the arguments in whatever
                 // state the procedure left them.
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -176,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[14] = this.PrimitiveToArgument(MultiLocs);
             // Every scalar here is read-only, so nothing is copied back after the call; only the
             // table buffer can carry results out.
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

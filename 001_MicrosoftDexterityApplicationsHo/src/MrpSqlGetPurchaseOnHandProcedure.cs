@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure is looked up by name on every access, so the name must match the
                 // dictionary exactly or the lookup fails when the script is first needed.
-                return this.root.Dictionary.Procedures[@"MRP_SQL_Get_Purchase_OnHand"];
+                return root.Dictionary.Procedures[@"MRP_SQL_Get_Purchase_OnHand"];
             }
         }
 

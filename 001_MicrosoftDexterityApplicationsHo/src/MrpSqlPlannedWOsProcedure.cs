@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[8] = PrimitiveToArgument(ToProdDate);
             arguments[9] = PrimitiveToArgument(MarkHow);
             // Every parameter is an input, so no value is copied back after the call.
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["MRP_Sub_OnHand"];
+                return root.Dictionary.Functions["MRP_Sub_OnHand"];
             }
         }
         
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             Microsoft.Dexterity.Bridge.Field<decimal> @return = ((Microsoft.Dexterity.Bridge.Field<decimal>)(new decimal(0)));
             arguments[0] = PrimitiveToArgument<decimal>(@return);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((false == @return.IsAnchored)) {
                 @return.Value = ((decimal)(arguments[0].Value));
             }

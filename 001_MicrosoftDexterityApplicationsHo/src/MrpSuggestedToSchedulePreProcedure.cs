@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["MRP_SuggestedToSchedulePre"];
+                return root.Dictionary.Procedures["MRP_SuggestedToSchedulePre"];
             }
         }
         

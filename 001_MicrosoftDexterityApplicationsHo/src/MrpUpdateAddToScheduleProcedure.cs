@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[12] = base.PrimitiveToArgument(ResultQty);
             // Nothing is copied back after the call. Any result the procedure produces is only
             // visible through the tables.
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
-using libSY=Microsoft.Dexterity.Applications.SystemManagerDictionary.libSystemManager;
-using libGP=Microsoft.Dexterity.Applications.DynamicsDictionary.libGlobal;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>

@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[6] = base.PrimitiveToArgument(DoNotMarkPlWOs);
             arguments[7] = base.PrimitiveToArgument(MarkDate);
             // The call has no return value and no argument is copied back.
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

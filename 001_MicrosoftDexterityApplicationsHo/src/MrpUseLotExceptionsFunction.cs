@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			add {
 				// After handlers attach with AfterSuccess, so they run only when the original
 				// completed without failure.
-				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterSuccess);
+				AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);

@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Pre handlers run before the script and receive the arguments it is about to use.
             add
             {
-                AddEventHandler(value, AttachType.Pre);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Post handlers run after the script has completed.
             add
             {
-                AddEventHandler(value, AttachType.Post);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name string must match the dictionary entry exactly, since it is resolved on
                 // every access to the wrapped script.
-                return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Procedures["MRP_WO_Creation_AdvPO"]));
+                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["MRP_WO_Creation_AdvPO"]));
             }
         }
         

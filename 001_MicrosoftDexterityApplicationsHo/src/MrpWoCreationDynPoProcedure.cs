@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Resolved by exact name on every access, so a mismatch with the dictionary
                 // surfaces only when the script is used.
-                return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Procedures["MRP_WO_Creation_DynPO"]));
+                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["MRP_WO_Creation_DynPO"]));
             }
         }
         

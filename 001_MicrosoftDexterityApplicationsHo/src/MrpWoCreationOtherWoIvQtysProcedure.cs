@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure is looked up by name on every access, so the string must match the
                 // dictionary exactly or the lookup fails at run time.
-                return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Procedures["MRP_WO_Creation_Other_WO_IV_Qtys"]));
+                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["MRP_WO_Creation_Other_WO_IV_Qtys"]));
             }
         }
         

@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Pre handlers run before the original procedure and see the arguments it is about
                 // to receive.
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 // Removal does not name Pre or Post, so this drops the handler whichever event
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Post handlers run after the original procedure.
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

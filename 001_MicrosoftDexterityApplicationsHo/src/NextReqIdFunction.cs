@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// holds.
 			Microsoft.Dexterity.Bridge.Field<string> returnValue = ((string)(null));
 			inputArguments[0] = PrimitiveToArgument(returnValue);
-			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			if ((returnValue.IsAnchored == false))
 			{
 				returnValue.Value = ((string)(inputArguments[0].Value));

@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using System.Collections.Generic;
 	using Microsoft.Dexterity.Bridge;
 
-	using static DexterityDictionary;
 
 	/// <summary>
 	/// Wraps Next_CWO_TEMPSeqNum. SeqNum is an output, filled in by the procedure for the given

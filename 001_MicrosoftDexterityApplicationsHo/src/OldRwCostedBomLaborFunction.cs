@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// Tables go through Table.ToArgument rather than PrimitiveToArgument.
 			args[1] = Table.ToArgument(IvFinishedGoodsBom);
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// Unanchored results are copied back from slot 0 after the call.
 			if (!resultVariable.IsAnchored)

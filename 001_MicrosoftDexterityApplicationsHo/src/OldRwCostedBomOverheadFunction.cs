@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			args[3] = PrimitiveToArgument(Material);
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// The value the function left in slot 0 is copied back only when the result field is
 			// unanchored.

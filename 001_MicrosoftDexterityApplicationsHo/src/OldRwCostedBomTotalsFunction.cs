@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			args[1] = PrimitiveToArgument(FgItem);
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// When the result field is not anchored, the value the function left in slot 0 must be
 			// copied back, or the caller would still see the seeded zero.

@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			
 			args[4] = PrimitiveToArgument(ExpandLines);
 			
-			WrappedScript.Invoke(args, InvokeOptions.InvokeWithSideEffects);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An unanchored Item is refreshed from slot 0 so the caller sees any item the
 			// procedure or a handler chose.
 			if (!Item.IsAnchored)

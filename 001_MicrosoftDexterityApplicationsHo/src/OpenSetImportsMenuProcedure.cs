@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Handlers attached here run before the dictionary procedure and can change Status
                 // and SeqNum through the event args before the original sees them.
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal takes no attach type, so the same handler is found whether it was added
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         // Event raised after the original procedure runs
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);

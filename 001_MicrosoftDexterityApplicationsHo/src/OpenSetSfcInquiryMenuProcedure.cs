@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Before-original handlers run ahead of the procedure and can change Status and
                 // SeqNum through the event arguments before it sees them.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the procedure in the dictionary exactly, or the lookup fails
                 // when the script is first used.
-                return this.root.Dictionary.Procedures["Open_Set_SFC_Inquiry_Menu"];
+                return root.Dictionary.Procedures["Open_Set_SFC_Inquiry_Menu"];
             }
         }
         

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // The lookup is by name and must match the dictionary function exactly.
-                return this.root.Dictionary.Functions["Parent_WO_Found"];
+                return root.Dictionary.Functions["Parent_WO_Found"];
             }
         }
 

@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[1] = PrimitiveToArgument(Item);
 			args[2] = PrimitiveToArgument(Type);
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Anchored fields are bound to live storage, so only unanchored copies need the value
             // pulled back from the argument.

@@ -8,7 +8,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 get
                 {
-                    return this.root.Dictionary.Procedures["PO_Get_OnOrder"];
+                    return root.Dictionary.Procedures["PO_Get_OnOrder"];
                 }
             }
 

@@ -57,12 +57,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = global::root.Dictionary.Tables["PO_HIST_HDR_File"];
+						this.wrappedTable = root.Dictionary.Tables["PO_HIST_HDR_File"];
 					}
 					else {
 						// Looks up the form by the name given at construction; an unknown form
 						// name fails here, on first field access, not in the constructor.
-						this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["PO_HIST_HDR_File"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["PO_HIST_HDR_File"];
 					}
 				}
 				return this.wrappedTable;

@@ -4,7 +4,6 @@ using Microsoft.Dexterity.Bridge;
 
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
-using Microsoft.Dexterity.Bridge.DictionaryDefinitions;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

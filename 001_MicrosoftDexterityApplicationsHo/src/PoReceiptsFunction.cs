@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Field<decimal> result = new decimal(0);
 			dexInArgs[0] = PrimitiveToArgument(result);
 			dexInArgs[1] = PrimitiveToArgument(Item);
-			WrappedScript.Invoke(dexInArgs, InvokeOptions.Default);
+			WrappedScript.Invoke(dexInArgs, InvokeOptions.None);
 			// The decimal result is copied from slot 0 unless result is anchored.
 			if (!result.IsAnchored)
 			{

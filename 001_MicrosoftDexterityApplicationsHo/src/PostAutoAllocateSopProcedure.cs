@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Pre handlers run before the original procedure.
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 // Removal does not name Pre or Post and drops the handler whichever event added
@@ -178,7 +178,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Post handlers run after the original procedure.
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

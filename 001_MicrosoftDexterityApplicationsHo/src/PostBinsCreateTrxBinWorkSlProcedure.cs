@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Runs before the original procedure with the arguments as passed in.
-            add { this.AddEventHandler(value, AttachType._Before); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Runs after the original procedure; the scalar parameters are input only and are not
             // copied back.
-            add { this.AddEventHandler(value, AttachType._After); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 		    add {
-		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeInvokeOriginal);
+		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 		    }
 		    remove {
 		        RemoveEventHandler(value);
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 		    add {
-		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterInvokeOriginal);
+		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 		    }
 		    remove {
 		        RemoveEventHandler(value);
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// The table goes in by reference, so the procedure can read and change the caller's
 			// table buffer.
 			args[4] = IvProductionSerialLotWipSelect.ToArgument();
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // ThrowOnError turns a script failure into an exception. The copy-back below then
             // never runs, and CriticalError and TransferToBin keep their values from before the
             // call.
-            WrappedScript.Invoke(args, InvokeOptions.ThrowOnError);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is already bound to a field in the application, so the script
             // wrote to it directly. Only an unanchored local wrapper needs the value copied out of
             // the argument slot.

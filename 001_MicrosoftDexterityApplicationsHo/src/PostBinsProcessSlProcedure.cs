@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 		    add {
-		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeInvokeOriginal);
+		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 		    }
 		    remove {
 		        RemoveEventHandler(value);
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 		    add {
-		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterInvokeOriginal);
+		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 		    }
 		    remove {
 		        RemoveEventHandler(value);
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[12] = PrimitiveToArgument(PostBack);
 			// If the caller omits NoTransfer, the default field value is converted and passed.
 			args[13] = PrimitiveToArgument(NoTransfer);
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 #pragma warning disable 1591
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
@@ -19,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 		    add {
-		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeInvokeOriginal);
+		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 		    }
 		    remove {
 		        RemoveEventHandler(value);
@@ -30,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 		    add {
-		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterInvokeOriginal);
+		        AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 		    }
 		    remove {
 		        RemoveEventHandler(value);
@@ -95,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[2] = PrimitiveToArgument(IvDocNum);
 			args[3] = PrimitiveToArgument(LinSeqNum);
 			args[4] = PrimitiveToArgument(NextSeqNum);
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NoOptions);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to a live field, so the procedure updates it in place;
 			// only an unanchored field needs the value copied back from the argument array.
 			if (!NextSeqNum.IsAnchored) {

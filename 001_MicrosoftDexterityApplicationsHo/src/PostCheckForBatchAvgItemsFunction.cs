@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<bool> _AnyAvgItems = false;
             _args[0] = this.PrimitiveToArgument(_AnyAvgItems);
             _args[1] = this.PrimitiveToArgument(BatchId);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // The result is read back from slot 0 only when the field is not anchored.
             if ((_AnyAvgItems.IsAnchored == false)) {
                 _AnyAvgItems.Value = ((bool)(_args[0].Value));

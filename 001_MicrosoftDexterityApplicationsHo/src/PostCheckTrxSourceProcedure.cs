@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                                     Prefix);
             args[1] = PrimitiveToArgument<System.String>(
                                     Number);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Number is in-out, so its returned value is copied back unless the field is anchored.
             if (!Number.IsAnchored)

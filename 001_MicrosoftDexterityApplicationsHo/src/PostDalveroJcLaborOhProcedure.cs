@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by script name on every access, so this string must match the
                 // script's name in the dictionary exactly.
-                return this.root.Dictionary.Procedures["Post_Dalvero_JC_LaborOH"];
+                return root.Dictionary.Procedures["Post_Dalvero_JC_LaborOH"];
             }
         }
         

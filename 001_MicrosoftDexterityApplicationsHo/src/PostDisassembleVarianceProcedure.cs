@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Post_Disassemble_Variance"];
+                return root.Dictionary.Procedures["Post_Disassemble_Variance"];
             }
         }
 

@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			dexInArgs[1] = PrimitiveToArgument(DocNum);
 			dexInArgs[2] = PrimitiveToArgument(Item);
 			dexInArgs[3] = PrimitiveToArgument(SerialLot);
-			WrappedScript.Invoke(dexInArgs, InvokeOptions.Default);
+			WrappedScript.Invoke(dexInArgs, InvokeOptions.None);
 			// If the result field is not anchored, the value the script left in slot 0 is copied
 			// back here.
 			if (!result.IsAnchored)

@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                                     OutOk);
             args[4] = PrimitiveToArgument<System.String>(
                                     WoNumber);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Anchored fields are skipped, and only unanchored ones get the returned values copied
             // back.

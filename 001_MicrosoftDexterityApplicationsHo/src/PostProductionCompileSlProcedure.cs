@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Post_Production_Compile_SL"];
+                return root.Dictionary.Procedures["Post_Production_Compile_SL"];
             }
         }
 

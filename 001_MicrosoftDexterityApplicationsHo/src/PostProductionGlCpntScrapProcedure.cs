@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	
@@ -64,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			get
 			{
 				// The name must match the dictionary procedure exactly.
-				return this.root.Dictionary.Procedures["Post_Production_GL_CpntScrap"];
+				return root.Dictionary.Procedures["Post_Production_GL_CpntScrap"];
 			}
 		}
 		

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -178,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             // The procedure's return value is discarded, and no argument is copied back because
             // none of the scalars is in/out.
-            WrappedScript.Invoke(args, InvokeOptions.IgnoreReturnValue);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 }

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			private bool _FromDp;
 			private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable _IvProductionCalcErrorsTemp;
 			private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionTimeAcctTempTable _IvProductionTimeAcctTemp;
-			private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionTempTable _IvDistributionTemp;
+			private Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionTempTable _IvDistributionTemp;
 			private bool _Done;
 			private bool _NoDirectPost;
 			private int _TaltetraJournalEntry;
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// empty copies.
 				_IvProductionCalcErrorsTemp = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[11].Value)));
 				_IvProductionTimeAcctTemp = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionTimeAcctTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[12].Value)));
-				_IvDistributionTemp = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[13].Value)));
+				_IvDistributionTemp = Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[13].Value)));
 				_Done = ((bool)(System.Convert.ChangeType(args[14].Value, typeof(bool))));
 				_NoDirectPost = ((bool)(System.Convert.ChangeType(args[15].Value, typeof(bool))));
 				_TaltetraJournalEntry = ((int)(System.Convert.ChangeType(args[16].Value, typeof(int))));
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				}
 			}
 			
-			public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionTempTable inoutParam14
+			public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionTempTable inoutParam14
 			{
 				get
 				{
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return base.root.Dictionary.Procedures["Post_Production_GL"];
+				return root.Dictionary.Procedures["Post_Production_GL"];
 			}
 		}
 		
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				Microsoft.Dexterity.Bridge.FieldReadOnly<bool> FromDp, 
 				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, 
 				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionTimeAcctTempTable IvProductionTimeAcctTemp, 
-				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionTempTable IvDistributionTemp, 
+				Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionTempTable IvDistributionTemp, 
 				[System.Runtime.InteropServices.OptionalAttribute()] ref Microsoft.Dexterity.Bridge.Field<bool> Done, 
 				[System.Runtime.InteropServices.OptionalAttribute()] Microsoft.Dexterity.Bridge.FieldReadOnly<bool> NoDirectPost, 
 				[System.Runtime.InteropServices.OptionalAttribute()] Microsoft.Dexterity.Bridge.FieldReadOnly<int> TaltetraJournalEntry)
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				bool FromDp, 
 				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, 
 				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionTimeAcctTempTable IvProductionTimeAcctTemp, 
-				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionTempTable IvDistributionTemp, 
+				Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionTempTable IvDistributionTemp, 
 				[System.Runtime.InteropServices.OptionalAttribute()] ref System.Nullable<bool> Done, 
 				[System.Runtime.InteropServices.OptionalAttribute()] System.Nullable<bool> NoDirectPost, 
 				[System.Runtime.InteropServices.OptionalAttribute()] System.Nullable<int> TaltetraJournalEntry)
@@ -407,7 +407,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Microsoft.Dexterity.Bridge.FieldReadOnly<bool> TFromDp = FromDp;
 			Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionCalcErrorsTempTable TIvProductionCalcErrorsTemp = IvProductionCalcErrorsTemp;
 			Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionTimeAcctTempTable TIvProductionTimeAcctTemp = IvProductionTimeAcctTemp;
-			Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionTempTable TIvDistributionTemp = IvDistributionTemp;
+			Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionTempTable TIvDistributionTemp = IvDistributionTemp;
 			// An optional argument with no value becomes null so the procedure sees it as not
 			// supplied; a value is wrapped so it can be passed.
 			Microsoft.Dexterity.Bridge.Field<bool> TDone = (Done.HasValue ? ((Microsoft.Dexterity.Bridge.Field<bool>)(Done.GetValueOrDefault())) : null);

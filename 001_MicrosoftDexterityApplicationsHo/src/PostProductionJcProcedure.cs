@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[1] = PrimitiveToArgument(StopAtIv);
 			
 			args[2] = PrimitiveToArgument(PostToGl);
-			WrappedScript.Invoke(args, InvokeOptions.InvokeWithSideEffects);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 	}
 }

@@ -5,6 +5,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -25,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // AttachType.First registers the handler to run before the procedure's own script,
                 // so it sees and may change the incoming arguments.
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.First);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 // Removal goes through the same base call for both events, so the attach type is
@@ -42,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // AttachType.Last registers the handler to run after the procedure's own script,
                 // so it sees the results and may change IN/OUT values before they return to the
                 // caller.
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Last);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
@@ -403,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 _Done = ((bool)(System.Convert.ChangeType(args[14].Value, typeof(bool))));
                 _IvBomSetp = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[15].Value)));
                 _IvBomSetp2 = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetp2Table._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[16].Value)));
-                _IvSetp = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSetpTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[17].Value)));
+                _IvSetp = Microsoft.Dexterity.Applications.DynamicsDictionary.IvSetpTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[17].Value)));
                 _IvProductionMstr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[18].Value)));
                 _Counter = ((int)(System.Convert.ChangeType(args[19].Value, typeof(int))));
                 _OldSeqNum = ((int)(System.Convert.ChangeType(args[20].Value, typeof(int))));

@@ -1,8 +1,5 @@
 using System;
 using Dex = Microsoft.Dexterity.Bridge;
-using DexUtility = Microsoft.Dexterity.Shell.DexUtility;
-using DexDataTypeUtility = Microsoft.Dexterity.Shell.DexDataTypeUtility;
-using RibbonButton = Microsoft.Dexterity.Applications.DynamicsDictionary.RibbonButton;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event PostProductionSerialLotExistProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                base.AddEventHandler(value, AttachType.BeforeOriginal);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal does not name an attach type, so the same handler is detached whichever
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public event PostProductionSerialLotExistProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, AttachType.AfterOriginal);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by this exact procedure name; renaming the string breaks the
                 // binding at run time, not at compile time.
-                return this.root.Dictionary.Procedures["Post_Production_SerialLot_Exist"];
+                return root.Dictionary.Procedures["Post_Production_SerialLot_Exist"];
             }
         }
         

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name must match the dictionary exactly; it is resolved on every access.
-                return this.root.Dictionary.Procedures["Post_Production_SerialLots_To_MSTRFiles"];
+                return root.Dictionary.Procedures["Post_Production_SerialLots_To_MSTRFiles"];
             }
         }
         

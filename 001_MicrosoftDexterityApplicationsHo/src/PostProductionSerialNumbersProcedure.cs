@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 #pragma warning disable 1591
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
@@ -100,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             private short _WhichLocation;
             
-            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkLineTable _IvTrxWorkLine;
+            private Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkLineTable _IvTrxWorkLine;
             
             private bool _PostAttrition;
             
@@ -148,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 _WhichLocation = ((short)(System.Convert.ChangeType(args[26].Value, typeof(short))));
                 // The fourth table argument is the optional work line table at index 27, cloned
                 // the same way as the temp tables at 20 to 22.
-                _IvTrxWorkLine = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkLineTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[27].Value));
+                _IvTrxWorkLine = Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkLineTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[27].Value));
                 _PostAttrition = ((bool)(System.Convert.ChangeType(args[28].Value, typeof(bool))));
             }
             
@@ -402,7 +403,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// <summary>
             /// Acccess to the Dexterity optional inputting parameter 28 value.
             /// </summary>
-            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkLineTable inOptionalParam28 {
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkLineTable inOptionalParam28 {
                 get {
                     return _IvTrxWorkLine;
                 }

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Post_Production_SL_Get_ReceiptSeq"];
+                return root.Dictionary.Procedures["Post_Production_SL_Get_ReceiptSeq"];
             }
         }
 

@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return base.root.Dictionary.Procedures["Post_Production_Unallocate_UnPosted"];
+				return root.Dictionary.Procedures["Post_Production_Unallocate_UnPosted"];
 			}
 		}
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Shell;
-    using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     /// <summary>
     /// Represents the VIP Procedure Post_Production_UpdateBatch.
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[2] = this.PrimitiveToArgument(BatchTotal);
             arguments[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(BatchHeaders);
             arguments[4] = this.PrimitiveToArgument(Quit);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Only unanchored fields receive the returned Quit value; anchored ones are already
             // updated by Dexterity.
             if ((Quit.IsAnchored == false))

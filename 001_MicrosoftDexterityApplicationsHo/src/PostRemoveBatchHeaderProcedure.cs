@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             loc_args[0] = this.PrimitiveToArgument<string>(PostedBatch);
             loc_args[1] = this.PrimitiveToArgument<string>(BatchSource);
             // Both arguments are in only, so nothing comes back to the caller.
-            this.WrappedScript.Invoke(loc_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(loc_args, InvokeOptions.None);
         }
         #endregion Invoke Method
         #region Invoke Event Definitions

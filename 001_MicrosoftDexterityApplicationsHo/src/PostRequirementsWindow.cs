@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // This and the next field are separate bool fields; nothing in this class
                     // keeps them from being set at the same time, so any rule between them is
                     // enforced by the screen.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Create New POs"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Create New POs"]));
                 }
             }
             
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Assign to New POs"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Assign to New POs"]));
                 }
             }
             
@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Strings written here go to the dictionary field as they are; this property
                     // adds no length or format check, so the field's own limits apply.
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Batch Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Batch Number"]));
                 }
             }
             
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<System.DateTime>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["GL Posting Date"]));
+                    return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["GL Posting Date"]));
                 }
             }
             
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Batch Comment"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Batch Comment"]));
                 }
             }
             
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Cancel Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Cancel Button"]));
                 }
             }
             
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["(L) Save Batch"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["(L) Save Batch"]));
                 }
             }
             
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The lookup name uses "ReqID", while the property is LocalReqId in .NET
                     // casing; the string must stay exactly as the dictionary spells it.
-                    return ((FieldWithEvents<string>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["(L) ReqID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["(L) ReqID"]));
                 }
             }
             
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["(L) Force Save"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["(L) Force Save"]));
                 }
             }
             
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["(L) Found"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["(L) Found"]));
                 }
             }
             
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The name suggests a quantity, but the field is typed bool, so it holds a
                     // yes/no setting rather than a number.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_PostResultQty"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_PostResultQty"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The main window has a field with the same name; each property reads only its
                     // own window's copy, so setting one does not change the other through this
                     // code.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_PostByMinOrderLvl"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_PostByMinOrderLvl"]));
                 }
             }
             
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // This and the neighbouring MRP_ fields are kept in their raw dictionary
                     // names, so each lookup string has to match that name character for character.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_PostEaches"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_PostEaches"]));
                 }
             }
             
@@ -213,7 +213,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_UpdatePromisedWithReqDate"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_UpdatePromisedWithReqDate"]));
                 }
             }
             
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Like every property here, the getter builds a new lookup chain on each call;
                     // callers that read it often may want to keep the returned field object.
-                    return ((FieldWithEvents<bool>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_PostItemPurchUofM"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Post Requirements"].Fields["MRP_PostItemPurchUofM"]));
                 }
             }
         }

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Looked up by the Dexterity procedure name on each access; the string has to
                 // match the dictionary name exactly or the lookup fails when the procedure is
                 // invoked or hooked.
-                return this.root.Dictionary.Procedures["Post_Std_Cost_By_Item"];
+                return root.Dictionary.Procedures["Post_Std_Cost_By_Item"];
             }
         }
 

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return base.root.Dictionary.Procedures["Post_Std_Cost_HITB"];
+                return root.Dictionary.Procedures["Post_Std_Cost_HITB"];
             }
         }
 
@@ -88,13 +88,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.Pre); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.Post); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             parms[8] = PrimitiveToArgument(IvDrCr);
             parms[9] = PrimitiveToArgument(TrxSource);
             // Nothing is copied back after the call because every scalar parameter is read-only.
-            this.WrappedScript.Invoke(parms, InvokeOptions.Default);
+            this.WrappedScript.Invoke(parms, InvokeOptions.None);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             {
                 get
                 {
-                    return this.root.Dictionary.Procedures["Post_Std_Costs_2"];
+                    return root.Dictionary.Procedures["Post_Std_Costs_2"];
                 }
             }
 

@@ -4,6 +4,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// The procedure class.
@@ -53,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// <value>The procedure this is wrapping.</value>
         protected override Script WrappedScript {
             // Resolved by exact name on each access to WrappedScript.
-            get { return this.root.Dictionary.Procedures["Post_Std_Costs_StdFG"]; }
+            get { return root.Dictionary.Procedures["Post_Std_Costs_StdFG"]; }
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run before the original procedure and see its arguments as they
             // were passed in.
-            add { this.AddEventHandler(value, AttachType._Before); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run after the original procedure, so they see any values the
             // script wrote back, such as PBsFound.
-            add { this.AddEventHandler(value, AttachType._After); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // flag.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // After-original handlers can replace the posted-back quantity through result.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             parameters[1] = Table.ToArgument(IvProductionCpntIssue);
             parameters[2] = Table.ToArgument(IvProductionMstr);
             parameters[3] = this.PrimitiveToArgument(IssueOnly);
-            WrappedScript.Invoke(parameters, InvokeOptions.FunctionCall);
+            WrappedScript.Invoke(parameters, InvokeOptions.None);
             // Copied back from slot 0 only when the field is not anchored to the script value.
             if ((PostBackQty.IsAnchored == false)) {
                 PostBackQty.Value = ((decimal)(parameters[0].Value));

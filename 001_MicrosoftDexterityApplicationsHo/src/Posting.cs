@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The procedure is found by its exact name on every access. If no procedure with
                 // this name exists in the dictionary, the lookup fails when Invoke is called or a
                 // handler is attached.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Trigger_Save_UserCat6Pre_In_ClassWin"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Trigger_Save_UserCat6Pre_In_ClassWin"];
             }
         }
 
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by exact name each time. The string must match the procedure name in
                 // the dictionary character for character.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Trigger_Save_GenDescrPre_In_ItemWin"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Trigger_Save_GenDescrPre_In_ItemWin"];
             }
         }
 
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by exact name each time. The string must match the procedure name in
                 // the dictionary.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Trigger_Save_UserCat1Pre_In_ItemWin"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Trigger_Save_UserCat1Pre_In_ItemWin"];
             }
         }
 
@@ -338,7 +338,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by exact name each time. The string must match the procedure name in
                 // the dictionary.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Trigger_Save_UserCat2Pre_In_ItemWin"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Trigger_Save_UserCat2Pre_In_ItemWin"];
             }
         }
 
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by exact name each time. The string must match the procedure name in
                 // the dictionary.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Trigger_Save_UserCat3Pre_In_ItemWin"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Trigger_Save_UserCat3Pre_In_ItemWin"];
             }
         }
 
@@ -538,7 +538,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by exact name each time. The string must match the procedure name in
                 // the dictionary.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Trigger_Save_UserCat4Pre_In_ItemWin"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Trigger_Save_UserCat4Pre_In_ItemWin"];
             }
         }
 
@@ -638,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by exact name each time. The string must match the procedure name in
                 // the dictionary.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Trigger_Save_UserCat5Pre_In_ItemWin"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Trigger_Save_UserCat5Pre_In_ItemWin"];
             }
         }
 
@@ -738,7 +738,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by exact name each time. The string must match the procedure name in
                 // the dictionary.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Trigger_Save_UserCat6Pre_In_ItemWin"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Trigger_Save_UserCat6Pre_In_ItemWin"];
             }
         }
 
@@ -842,7 +842,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by exact name each time. The string must match the procedure name in
                 // the dictionary.
-                return ((BaseNamedCollection<Script>)this.root.Dictionary.Procedures)["Production_Reports_Variance_Rpt"];
+                return ((BaseNamedCollection<Script>)root.Dictionary.Procedures)["Production_Reports_Variance_Rpt"];
             }
         }
 

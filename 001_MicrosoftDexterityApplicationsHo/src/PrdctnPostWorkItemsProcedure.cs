@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looks up the routine by its name in the dictionary each time. The name has to
                 // match the routine's name in the dictionary or the lookup fails.
-                return this.root.Dictionary.Procedures["Prdctn_Post_Work_Items"];
+                return root.Dictionary.Procedures["Prdctn_Post_Work_Items"];
             }
         }
         
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Blocks until the routine returns. Any before and after handlers attached through the
             // events run as part of this call, so a handler that changes an in/out value changes
             // what is read back below.
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Resynchronize returned value: TransBatch
             if (!TransBatch.IsAnchored) {
                 // Slot 22 holds TransBatch. The cast assumes the routine leaves a string there,

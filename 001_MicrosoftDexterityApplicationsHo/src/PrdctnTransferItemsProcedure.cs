@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The script is looked up by name each time the property is read. The name must
                 // match the procedure in the dictionary exactly, or the lookup will not find it.
-                return this.root.Dictionary.Procedures["Prdctn_Transfer_Items"];
+                return root.Dictionary.Procedures["Prdctn_Transfer_Items"];
             }
         }
         
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // A handler attached here runs before the procedure. It sees the input values and
                 // can change the in/out slots before the procedure reads them.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // A handler attached here runs after the procedure. It sees the results, and
                 // anything it sets in the in/out slots is what Invoke copies back.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {

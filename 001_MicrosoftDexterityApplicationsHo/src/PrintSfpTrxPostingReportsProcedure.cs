@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, AttachType.Monitor);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, AttachType.Attach);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

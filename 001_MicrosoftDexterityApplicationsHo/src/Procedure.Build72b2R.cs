@@ -10,15 +10,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private static Build72b2RProcedure instance;
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Pre); } remove { this.RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.Post); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
         private Build72b2RProcedure() {}
         /// <summary>
         /// This string must match the dictionary name exactly, underscore included, or the lookup
         /// fails at call time.
         /// </summary>
-        protected override Script WrappedScript { get { return this.root.Dictionary.Procedures["Build72b_2R"]; } }
+        protected override Script WrappedScript { get { return root.Dictionary.Procedures["Build72b_2R"]; } }
 
         [System.CLSCompliant(false)]
         public static Build72b2RProcedure _Instance { get { if (instance == null) { instance = new Build72b2RProcedure(); } return instance; } }

@@ -10,15 +10,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private static Build72mbProcedure instance;
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Pre); } remove { this.RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.Post); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
         private Build72mbProcedure() {}
         /// <summary>
         /// The lookup by script name runs on every access, so a renamed procedure in the dictionary
         /// fails only when first invoked or hooked.
         /// </summary>
-        protected override Script WrappedScript { get { return this.root.Dictionary.Procedures["Build72mb"]; } }
+        protected override Script WrappedScript { get { return root.Dictionary.Procedures["Build72mb"]; } }
 
         [System.CLSCompliant(false)]
         public static Build72mbProcedure _Instance { get { if (instance == null) { instance = new Build72mbProcedure(); } return instance; } }

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Looked up by name on every access, so a renamed procedure fails at call time,
 				// not at load time.
-				return root.Dictionary.Procedures[(object) "Convert_6_WIPTransLog"];
+				return root.Dictionary.Procedures["Convert_6_WIPTransLog"];
 			}
 		}
 		

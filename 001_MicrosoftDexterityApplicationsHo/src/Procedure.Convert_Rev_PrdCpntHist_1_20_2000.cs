@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Looked up by name on every access, so a renamed procedure fails at call time,
 				// not at load time.
-				return root.Dictionary.Procedures[(object) "Convert_Rev_PrdCpntHist_1_20_2000"];
+				return root.Dictionary.Procedures["Convert_Rev_PrdCpntHist_1_20_2000"];
 			}
 		}
 		

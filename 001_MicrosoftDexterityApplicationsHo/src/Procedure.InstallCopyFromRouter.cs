@@ -9,15 +9,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private static InstallCopyFromRouterProcedure instance;
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Pre); } remove { this.RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.Post); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
         private InstallCopyFromRouterProcedure() {}
         /// <summary>
         /// Resolved by name each time; the C# name differs from the script name, so search by the
         /// string when tracing calls.
         /// </summary>
-        protected override Script WrappedScript { get { return this.root.Dictionary.Procedures["Install_CopyFromRouter"]; } }
+        protected override Script WrappedScript { get { return root.Dictionary.Procedures["Install_CopyFromRouter"]; } }
 
         [System.CLSCompliant(false)]
         public static InstallCopyFromRouterProcedure _Instance { get { if (instance == null) { instance = new InstallCopyFromRouterProcedure(); } return instance; } }

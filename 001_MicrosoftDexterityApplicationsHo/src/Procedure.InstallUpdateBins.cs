@@ -14,14 +14,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Pre handlers run before the original procedure body, so they see the state it starts
         /// from.
         /// </summary>
-        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Pre); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { this.AddEventHandler(value, AttachType.Before); } remove { this.RemoveEventHandler(value); } }
         /// <summary>
         /// Post handlers run after the original finishes, so they see whatever it changed.
         /// </summary>
-        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.Post); } remove { this.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { this.AddEventHandler(value, AttachType.After); } remove { this.RemoveEventHandler(value); } }
 
         private InstallUpdateBinsProcedure() {}
-        protected override Script WrappedScript { get { return this.root.Dictionary.Procedures["Install_Update_Bins"]; } }
+        protected override Script WrappedScript { get { return root.Dictionary.Procedures["Install_Update_Bins"]; } }
 
         [System.CLSCompliant(false)]
         public static InstallUpdateBinsProcedure _Instance { get { if (instance == null) { instance = new InstallUpdateBinsProcedure(); } return instance; } }

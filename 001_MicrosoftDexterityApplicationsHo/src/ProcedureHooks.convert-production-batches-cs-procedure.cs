@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             Microsoft.Dexterity.Bridge.Argument[] tempArgs = new Microsoft.Dexterity.Bridge.Argument[1];
             tempArgs[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Anchored fields already reflect the script's write, so only unanchored fields are
             // copied back.
             if ((LConverted.IsAnchored == false))

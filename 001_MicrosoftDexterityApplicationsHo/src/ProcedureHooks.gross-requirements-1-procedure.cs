@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             tempArgs[9] = PrimitiveToArgument(Recalc);
             tempArgs[10] = PrimitiveToArgument(Sort);
             tempArgs[11] = PrimitiveToArgument(Qty);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Done comes from slot 4 and TotalComp from slot 1; both are copied back only when the
             // field is unanchored.
             if ((Done.IsAnchored == false))

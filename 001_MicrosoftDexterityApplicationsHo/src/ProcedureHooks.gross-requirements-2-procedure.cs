@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             tempArgs[6] = PrimitiveToArgument(ShowMakeBuy);
             tempArgs[7] = PrimitiveToArgument(FgItem);
             tempArgs[8] = PrimitiveToArgument(ParentDescr);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only the two scalar in-out arguments are read back; the table contents change
             // through the table references themselves.
             if ((Level.IsAnchored == false))

@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             tempArgs[2] = PrimitiveToArgument(Available);
             tempArgs[3] = PrimitiveToArgument(UseWip);
             tempArgs[4] = PrimitiveToArgument(UseMps);
-            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(tempArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound directly to a Dexterity field and is updated in place, so
             // the value is copied back only into unanchored fields.
             if ((Available.IsAnchored == false))

@@ -16,14 +16,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// Pre-attached handlers run before the original procedure, so they see the arguments
 			// as the caller supplied them.
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
 			// Post-attached handlers run after the original procedure has finished.
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[0] = PrimitiveToArgument<string>(FileNameIn);
 			args[1] = PrimitiveToArgument<short>(Delimit);
 			args[2] = PrimitiveToArgument<bool>(TwoDigit);
-			this.WrappedScript.Invoke(args, InvokeOptions.Direct);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs
@@ -166,13 +166,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		// Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[0] = PrimitiveToArgument<string>(Text);
 			args[1] = PrimitiveToArgument<string>(Quote);
 			args[2] = PrimitiveToArgument<bool>(Upper);
-			this.WrappedScript.Invoke(args, InvokeOptions.Direct);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only an unanchored Text field receives the script's result. An anchored field is
 			// left as it is, so its value after the call is the one it had going in.
 			if (!Text.IsAnchored)
@@ -331,13 +331,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		// Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			Argument[] args = new Argument[1];
 			args[0] = PrimitiveToArgument<string>(Value);
-			this.WrappedScript.Invoke(args, InvokeOptions.Direct);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// As in the other wrappers, the result is copied back only when the field is not
 			// anchored.
 			if (!Value.IsAnchored)
@@ -469,13 +469,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		// Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[0] = PrimitiveToArgument<string>(FileNameIn);
 			args[1] = PrimitiveToArgument<short>(Delimit);
 			args[2] = PrimitiveToArgument<bool>(TwoDigit);
-			this.WrappedScript.Invoke(args, InvokeOptions.Direct);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs
@@ -607,13 +607,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		// Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -693,7 +693,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[0] = PrimitiveToArgument<short>(Percent);
 			args[1] = PrimitiveToArgument<short>(SoFar);
 			args[2] = PrimitiveToArgument<short>(Total);
-			this.WrappedScript.Invoke(args, InvokeOptions.Direct);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!Total.IsAnchored)
 			{
 				// The direct unboxing cast requires the slot to still hold a short, so a handler
@@ -794,13 +794,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		// Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -880,7 +880,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[1] = PrimitiveToArgument<DateTime>(DateIn);
 			args[2] = PrimitiveToArgument<bool>(WithQuotes);
 			args[3] = PrimitiveToArgument<bool>(TwoDigitYear);
-			this.WrappedScript.Invoke(args, InvokeOptions.Direct);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!DateIn.IsAnchored)
 			{
 				// The unboxing cast needs slot 1 to hold a DateTime when the script returns.
@@ -970,13 +970,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		// Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 
@@ -1052,7 +1052,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Argument[] args = new Argument[2];
 			args[0] = PrimitiveToArgument<string>(DateIn);
 			args[1] = PrimitiveToArgument<bool>(Valid);
-			this.WrappedScript.Invoke(args, InvokeOptions.Direct);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The value of Valid after the call is the script's result when the field is
 			// unanchored. When it is anchored, Valid keeps the value it had going in.
 			if (!Valid.IsAnchored)

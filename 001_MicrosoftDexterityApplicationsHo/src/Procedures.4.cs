@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -78,13 +79,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 
@@ -277,13 +278,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 

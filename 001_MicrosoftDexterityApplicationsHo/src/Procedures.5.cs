@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Handlers added here run before the wrapped script, so a change they make to an
 				// in/out value is seen by the script.
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Beginning);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Handlers added here run after the wrapped script, so they see the values the
 				// script has written.
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -263,7 +263,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Beginning);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Beginning);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -611,7 +611,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Beginning);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -782,7 +782,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Beginning);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -794,7 +794,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{
@@ -955,7 +955,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Beginning);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 			}
 			remove
 			{
@@ -967,7 +967,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End);
+				this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 			}
 			remove
 			{

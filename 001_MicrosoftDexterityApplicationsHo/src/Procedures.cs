@@ -290,7 +290,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			// This goes through the same wrapped script that before and after handlers are
 			// attached to, so calling Invoke also raises those events.
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 	}
@@ -526,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[6] = PrimitiveToArgument<decimal>(QtyRemaining);
             args[7] = PrimitiveToArgument<decimal>(TotalCost);
 
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 	}
@@ -756,7 +756,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[6] = PrimitiveToArgument<decimal>(QtyRemaining);
             args[7] = PrimitiveToArgument<decimal>(TotalCost);
 
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 	}
@@ -1024,7 +1024,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // ShowPlndWOs must stay last, because the event arguments read it from slot 10.
             args[10] = PrimitiveToArgument<bool>(ShowPlndWOs);
 
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		#endregion
 	}

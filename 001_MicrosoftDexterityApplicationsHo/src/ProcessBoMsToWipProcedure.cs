@@ -147,8 +147,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 this._WoSeqNum = ((int)(System.Convert.ChangeType(args[1].Value, typeof(int))));
                 // The table argument is cloned through the table's own singleton, so handlers work
                 // on a separate table object.
-                this._HmsMppBoMTemp = HmsMppBoMTempTable._Instance.Clone(args[2].Value);
-                this._IvProductionMstr = IvProductionMstrTable._Instance.Clone(args[3].Value);
+                this._HmsMppBoMTemp = HmsMppBoMTempTable._Instance.Clone((TableReferenceValue)args[2].Value);
+                this._IvProductionMstr = IvProductionMstrTable._Instance.Clone((TableReferenceValue)args[3].Value);
                 this._Initialize = ((bool)(System.Convert.ChangeType(args[4].Value, typeof(bool))));
             }
             public virtual string inParam1 {

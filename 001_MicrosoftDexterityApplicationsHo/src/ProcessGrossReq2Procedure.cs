@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Before-handlers can see the arguments, but with no setters available they cannot
             // alter them.
-            add { AddEventHandler(value, AttachType.InvokeBefore); }
+            add { AddEventHandler(value, AttachType.Before); }
             // Removal must be given the same delegate instance that was added.
             remove { RemoveEventHandler(value); }
         }
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.InvokeAfter); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

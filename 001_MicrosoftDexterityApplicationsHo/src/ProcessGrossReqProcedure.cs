@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup uses the procedure name as it stands in the dictionary; a rename
                 // there makes this lookup fail at run time, not at compile time.
-                return this.root.Dictionary.Procedures["Process_GrossReq"];
+                return root.Dictionary.Procedures["Process_GrossReq"];
             }
         }
         

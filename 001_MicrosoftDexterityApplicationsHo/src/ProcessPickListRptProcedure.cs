@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary entry exactly; a mismatch only shows up when
                 // the script is first used.
-                return this.root.Dictionary.Procedures["Process_Pick_List_Rpt"];
+                return root.Dictionary.Procedures["Process_Pick_List_Rpt"];
             }
         }
         

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name must match the dictionary entry; it is only checked at run time.
-                return this.root.Dictionary.Procedures["Process_Prod_Dist_Rpt"];
+                return root.Dictionary.Procedures["Process_Prod_Dist_Rpt"];
             }
         }
         

@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is case and spelling sensitive against the Dexterity dictionary; a
                 // mismatch fails at invoke or hook time.
-                return this.root.Dictionary.Procedures["Process_StockStatus_HITB"];
+                return root.Dictionary.Procedures["Process_StockStatus_HITB"];
             }
         }
 

@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name must match the dictionary entry; a mismatch only fails at run time.
-                return this.root.Dictionary.Procedures["Process_WO_Master_Rpt"];
+                return root.Dictionary.Procedures["Process_WO_Master_Rpt"];
             }
         }
         

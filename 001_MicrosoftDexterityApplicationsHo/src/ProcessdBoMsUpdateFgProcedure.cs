@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 this._WoSeqNum = ((int)(System.Convert.ChangeType(args[1].Value, typeof(int))));
                 // The BoM table is cloned through its singleton, so the event carries a separate
                 // table object.
-                this._HmsMppBoMTemp = HmsMppBoMTempTable._Instance.Clone(args[2].Value);
+                this._HmsMppBoMTemp = HmsMppBoMTempTable._Instance.Clone((TableReferenceValue)args[2].Value);
             }
             public virtual string inParam1 {
                 get {

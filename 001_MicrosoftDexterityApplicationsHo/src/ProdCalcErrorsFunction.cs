@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict=global::Dictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -70,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		protected override Script WrappedScript
 		{
-			get { return Dict.Functions["Prod_Calc_Errors"]; }
+			get { return root.Dictionary.Functions["Prod_Calc_Errors"]; }
 		}
 
 		[CLSCompliant(false)]

@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // slot 1 as the event arguments expect.
             args[1] = Table.ToArgument(IvProductionMstr);
             args[2] = PrimitiveToArgument(PostMpp);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         #endregion
         #region Protected Methods

@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(WoNum);
 			arguments[2] = PrimitiveToArgument(Cpnt);
-			WrappedScript.Invoke(arguments, InvokeOptions.Exact);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Read back only when unanchored; an anchored field already carries the routine's
 			// value.
 			if (!returnValue.IsAnchored) {

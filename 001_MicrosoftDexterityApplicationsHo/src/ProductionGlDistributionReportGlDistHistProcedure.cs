@@ -139,8 +139,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		    /// </summary>
 		    internal InvokeEventArgs(Argument[] args) : base(args)
 		    {
-			    _IvProductionGlDistTemp = IvProductionGlDistTempTable._Instance.Clone(args[0].Value);
-			    _IvProductionMstrHist = IvProductionMstrHistTable._Instance.Clone(args[1].Value);
+			    _IvProductionGlDistTemp = IvProductionGlDistTempTable._Instance.Clone((TableReferenceValue)args[0].Value);
+			    _IvProductionMstrHist = IvProductionMstrHistTable._Instance.Clone((TableReferenceValue)args[1].Value);
 		    }
 
             /// <summary>

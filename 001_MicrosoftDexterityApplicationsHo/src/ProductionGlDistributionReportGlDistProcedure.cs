@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name must match the dictionary procedure exactly.
-                return this.root.Dictionary.Procedures["Production_GL_Distribution_Report_GL_Dist"];
+                return root.Dictionary.Procedures["Production_GL_Distribution_Report_GL_Dist"];
             }
         }
         
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument[2];
             _arguments[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionGlDistTemp);
             _arguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionMstr);
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

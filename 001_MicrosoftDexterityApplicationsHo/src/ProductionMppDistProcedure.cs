@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures["Production_MPP_Dist"];
+				return root.Dictionary.Procedures["Production_MPP_Dist"];
 			}
 		}
 		
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[0] = this.PrimitiveToArgument<string>(WoNum);
 			args[1] = this.PrimitiveToArgument<int>(SeqNum);
 			args[2] = this.PrimitiveToArgument<int>(OffsetAcct);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs

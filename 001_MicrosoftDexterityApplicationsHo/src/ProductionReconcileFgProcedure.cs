@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run before the procedure body and may change RedoOh through
             // inoutParam9 before the procedure reads it.
-            add { AddEventHandler(value, AttachType.before); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run after the procedure body and see the RedoOh value it
             // produced.
-            add { AddEventHandler(value, AttachType.after); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[6] = this.PrimitiveToArgument(UseRtr);
             arguments[7] = this.PrimitiveToArgument(UseSfc);
             arguments[8] = this.PrimitiveToArgument((FieldReadOnly<bool>)RedoOh);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field already reflects the procedure's result, so the value is written
             // back only when the field is not anchored.
             if (!(((FieldReadOnly<bool>)RedoOh).IsAnchored))

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run before the procedure body and may change Reference through
             // inoutParam4 before the procedure reads it.
-            add { AddEventHandler(value, AttachType.before); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run after the procedure body and see the Reference value it
             // produced.
-            add { AddEventHandler(value, AttachType.after); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // through the caller's table object with no copy-back.
             arguments[7] = Table.ToArgument(IvProductionMstrDist);
             arguments[8] = this.PrimitiveToArgument(DebitOrCredit);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is bound directly to the procedure's storage and already holds the
             // result, so the value is written back only when the field is not anchored.
             if (!(((FieldReadOnly<string>)Reference).IsAnchored))

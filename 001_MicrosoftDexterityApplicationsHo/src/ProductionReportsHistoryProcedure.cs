@@ -427,7 +427,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             // No argument is copied back after the call because every parameter is passed by
             // value.
-            WrappedScript.Invoke(args, InvokeOptions.IgnoreReturnValue);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 }

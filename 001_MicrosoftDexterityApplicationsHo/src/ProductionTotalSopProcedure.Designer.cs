@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			parameters[6] = PrimitiveToArgument(ActualQty);
 			parameters[7] = PrimitiveToArgument(NotFound);
 			parameters[8] = PrimitiveToArgument(Count);
-			WrappedScript.Invoke(parameters, InvokeOptions.Default);
+			WrappedScript.Invoke(parameters, InvokeOptions.None);
 			if (!Count.IsAnchored)
 			{
 				Count.Value = (short)parameters[8].Value;

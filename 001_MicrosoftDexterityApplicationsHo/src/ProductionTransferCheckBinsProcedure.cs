@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Looked up by name on every access, so the name must match the procedure in the
 				// dictionary exactly or the lookup fails at call time.
-				return this.root.Dictionary.Procedures["Production_Transfer_Check_Bins"];
+				return root.Dictionary.Procedures["Production_Transfer_Check_Bins"];
 			}
 		}
 		

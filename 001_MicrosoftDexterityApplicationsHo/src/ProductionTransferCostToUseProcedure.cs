@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.BusinessConnect;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.DynamicsDictionary.ExtensionFunctions;
-using Microsoft.Dexterity.Applications.GPConstantsDictionary;
-using Microsoft.Dexterity.Applications.StringResourcesDictionary;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
@@ -102,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				AddEventHandler(value, AttachType.BeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				RemoveEventHandler(value);
@@ -111,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				AddEventHandler(value, AttachType.AfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				RemoveEventHandler(value);

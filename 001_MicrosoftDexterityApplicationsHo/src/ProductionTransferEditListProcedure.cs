@@ -311,7 +311,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[12] = PrimitiveToArgument(ExportFile);
             args[13] = PrimitiveToArgument(PostMpp);
             // Before handlers, the script and after handlers all run inside this call.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         #endregion
         #region Protected Methods

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // The script is looked up by name on each access.
-                return Dict::root.Dictionary.Functions["Production_Transfer_Lines_Get_Trans_Num"];
+                return root.Dictionary.Functions["Production_Transfer_Lines_Get_Trans_Num"];
             }
         }
         
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // is what is returned.
             Field<string> TransNum = null;
             args[0] = base.PrimitiveToArgument(TransNum);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             if ((TransNum.IsAnchored == false))
             {
                 TransNum.Value = ((string)(args[0].Value));

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The procedure name must match the dictionary entry exactly.
-                return this.root.Dictionary.Procedures["Production_Transfer_Lines_Save_Old"];
+                return root.Dictionary.Procedures["Production_Transfer_Lines_Save_Old"];
             }
         }
         
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // here would not match its signature.
             global::Microsoft.Dexterity.Bridge.Argument[] invokeParams = new global::Microsoft.Dexterity.Bridge.Argument[] {
                     };
-            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

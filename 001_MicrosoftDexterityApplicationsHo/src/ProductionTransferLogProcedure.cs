@@ -7,6 +7,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Runtime.InteropServices;
 
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using System;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	/// <summary>
@@ -58,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures["Production_Transfer_MPP"];
+				return root.Dictionary.Procedures["Production_Transfer_MPP"];
 			}
 		}
 		
@@ -121,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[4] = Table.ToArgument(IvProductionCpntIssue);
 			args[5] = this.PrimitiveToArgument<System.DateTime>(GlPostDate);
 			args[6] = this.PrimitiveToArgument<bool>(TrueUp);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs

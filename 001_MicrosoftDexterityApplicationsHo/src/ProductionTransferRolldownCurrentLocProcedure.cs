@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			add {
 				// Before and after handlers share one InvokeEventHandler type; only the AttachType
 				// passed to the base class decides when each fires.
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				// Removal passes no AttachType, so the base class must find the handler by
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		// <summary>If attached, fires after the original procedure. Not intended to be called by user code.</summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);

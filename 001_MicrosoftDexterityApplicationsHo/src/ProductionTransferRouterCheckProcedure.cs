@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // UseRouter is an out parameter, yet it is still placed in the array so the script can
             // write to that slot.
             _arguments[3] = PrimitiveToArgument(UseRouter);
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only TransferTo and UseRouter come back. The two input strings are never written.
             if ((UseRouter.IsAnchored == false))
             {

@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // caller's IvProductionCpntIssue buffer without any copy-back.
             _arguments[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionCpntIssue);
             // No field copy-back follows because every scalar is input only.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

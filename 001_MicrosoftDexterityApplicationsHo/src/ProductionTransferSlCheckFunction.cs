@@ -1,6 +1,7 @@
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return base.root.Dictionary.Procedures["Production_WIP_ChangePostLocation"];
+				return root.Dictionary.Procedures["Production_WIP_ChangePostLocation"];
 			}
 		}
 		[System.CLSCompliant(false)]

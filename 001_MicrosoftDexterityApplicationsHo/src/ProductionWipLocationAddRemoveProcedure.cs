@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The table goes in as a table reference, not as a primitive, so the procedure works
             // against the caller's buffer.
             args[16] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionMstrCpnt);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[8] = PrimitiveToArgument(OldActual);
             args[9] = PrimitiveToArgument(Post);
             args[10] = PrimitiveToArgument(SeqNum);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs {

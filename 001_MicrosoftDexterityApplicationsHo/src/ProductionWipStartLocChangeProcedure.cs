@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return base.root.Dictionary.Procedures["Production_WIP_StartLocChange"];
+				return root.Dictionary.Procedures["Production_WIP_StartLocChange"];
 			}
 		}
 		/// <summary>

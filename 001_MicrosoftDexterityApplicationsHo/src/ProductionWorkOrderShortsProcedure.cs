@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Script WrappedScript {
             get {
                 // Looked up by exact name in the dictionary each time it is used.
-                return this.root.Dictionary.Procedures["Production_WorkOrder_Shorts"];
+                return root.Dictionary.Procedures["Production_WorkOrder_Shorts"];
             }
         }
         

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Functions["Qty_Decimals"];
+				return root.Dictionary.Functions["Qty_Decimals"];
 			}
 		}
 

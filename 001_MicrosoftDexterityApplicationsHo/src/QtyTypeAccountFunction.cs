@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
 				// The lookup is by exact name in the loaded dictionary.
-				return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Functions["Qty_Type_Account"]));
+				return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Functions["Qty_Type_Account"]));
 			}
 		}
 		

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by exact name on every access.
-                return this.root.Dictionary.Functions["Qty_Within_Range"];
+                return root.Dictionary.Functions["Qty_Within_Range"];
             }
         }
         

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.VisualBasic;
-using Microsoft.Dexterity.Dynamics;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Application = Microsoft.Dexterity.Applications.DexterityDictionary.Application;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using DD = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // list.
             Argument[]                              args =  new Argument[0];
 
-            base.WrappedScript.Invoke(args);
+            this.WrappedScript.Invoke(args);
         }
         #region Optional Argument Helpers
         #endregion 

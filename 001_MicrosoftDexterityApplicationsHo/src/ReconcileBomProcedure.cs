@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
 				// Only the AttachType differs between the before and after events.
-				this.AddEventHandler(value, AttachType.BeforeOriginal);
+				this.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				this.RemoveEventHandler(value);
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		// <summary>If attached, fires after the original procedure. Not intended to be called by user code.</summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				this.AddEventHandler(value, AttachType.AfterOriginal);
+				this.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				this.RemoveEventHandler(value);

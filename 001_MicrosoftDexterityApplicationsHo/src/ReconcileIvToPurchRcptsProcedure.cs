@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using DexRuntime = Microsoft.Dexterity.Applications.Runtime;
 	using DexDB = Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
@@ -25,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
 				// Looked up by exact procedure name on each access.
-				return ((Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HorizonsManufacturingSuite.UserClass)(root)).Dictionary.Procedures[@"Reconcile_IV_To_PurchRcpts"];
+				return root.Dictionary.Procedures[@"Reconcile_IV_To_PurchRcpts"];
 			}
 		}
 		

@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[2] = PrimitiveToArgument(Location);
             args[3] = PrimitiveToArgument(ReconcileDyn);
             args[4] = PrimitiveToArgument(OnHand);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a window or table field and gets the result there, so
             // only unanchored fields are updated by hand.
             if (!OnHand.IsAnchored) {

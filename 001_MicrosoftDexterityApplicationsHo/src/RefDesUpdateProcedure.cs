@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Precedent handlers run before the procedure; with no parameters they can only react
             // to the call.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Precedent); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Subsequent handlers run after the procedure completes.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Subsequent); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[0] = this.PrimitiveToArgument(_Registered);
             // The host call may overwrite slot 0 with the function's result, so it has to run
             // before that slot is read back.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is tied to a host field that the call updates directly, so only an
             // unanchored local copies its result out of the argument slot.
             if ((_Registered.IsAnchored == false)) {

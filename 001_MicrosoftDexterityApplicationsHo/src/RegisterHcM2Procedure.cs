@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[6] = PrimitiveToArgument(R3);
             args[7] = PrimitiveToArgument(R4);
             args[8] = PrimitiveToArgument(ProdNumOut);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to procedure storage and gets its value through the call
             // itself; only unanchored fields need the result copied back from the argument array.
             if ((ProdNumOut.IsAnchored == false)) {

@@ -16,14 +16,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Event handler that is invoked before the original script. <seealso cref="InvokeEventHandler">Signature of the handler</seealso>.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add { AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
         /// Event handler that is invoked after the original script. <seealso cref="InvokeEventHandler">Signature of the handler</seealso>.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { AddEventHandler(value, AttachType.AfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
     

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on every access, so the name must match the routine in the
                 // dictionary exactly.
-                return this.root.Dictionary.Functions["RejectQtyToAllocate"];
+                return root.Dictionary.Functions["RejectQtyToAllocate"];
             }
         }
         

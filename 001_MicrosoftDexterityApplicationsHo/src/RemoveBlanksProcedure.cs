@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 PrimitiveToArgument(In),
                 PrimitiveToArgument(Out)};
 
-            WrappedScript.Invoke(args, InvokeOptions.IgnoreReturnValue);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // An anchored field is bound directly to the procedure's storage, so its value is
             // already current and copying args[1] back would be redundant.

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return this.root.Dictionary.Procedures["Reorder_Level_And_Qtys"];
+				return root.Dictionary.Procedures["Reorder_Level_And_Qtys"];
 			}
 		}
 		

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// The input is a table, not a field, so the script reads the record currently held in that
 		/// table buffer.
 		/// </summary>
-		public decimal Invoke(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable IvItemMstrQtys) {
+		public decimal Invoke(global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable IvItemMstrQtys) {
 			global::Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
 			// The quantity starts at zero, so zero comes back when the script sets nothing.
 			global::Microsoft.Dexterity.Bridge.Field<decimal> varQtyToUse = 0m;
@@ -102,14 +102,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			
 			private decimal _QtyToUse;
 			
-			private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable _IvItemMstrQtys;
+			private global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable _IvItemMstrQtys;
 			
 			internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue) : 
 					base(args, returnValue) {
 				this._QtyToUse = ((decimal)(System.Convert.ChangeType(returnValue.Value, typeof(decimal))));
 				// Handlers get a table object built by Clone from the passed reference, not the
 				// caller's own instance.
-				this._IvItemMstrQtys = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable._Instance.Clone(((global::Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+				this._IvItemMstrQtys = global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable._Instance.Clone(((global::Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
 			}
 			
 			public virtual decimal result {
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				}
 			}
 			
-			public virtual global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable inParam1 {
+			public virtual global::Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable inParam1 {
 				get {
 					return this._IvItemMstrQtys;
 				}

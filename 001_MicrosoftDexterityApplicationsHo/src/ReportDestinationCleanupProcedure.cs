@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // This resolves the procedure by its dictionary name each time it is read.
-                return this.root.Dictionary.Procedures["Report_Destination_Cleanup"];
+                return root.Dictionary.Procedures["Report_Destination_Cleanup"];
             }
         }
         
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The procedure takes no parameters, so the script gets an empty argument array and
             // nothing is copied back afterwards.
             Microsoft.Dexterity.Bridge.Argument[] _Arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Local);
+            this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>Provides data for the invoke event of the Report_Destination_Cleanup procedure.</summary>

@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 arguments[1] = PrimitiveToArgument<string>(OptionId);
                 arguments[2] = PrimitiveToArgument<string>(ReportName);
                 arguments[3] = PrimitiveToArgument<string>(ParameterName);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // totalCount is a fresh local, so this branch always copies the script's result
                 // from slot 0 before returning.
                 if ((totalCount.IsAnchored == false)) {
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 arguments[9] = PrimitiveToArgument<string>(Field2);
                 arguments[10] = PrimitiveToArgument<string>(Field3);
                 arguments[11] = PrimitiveToArgument<bool>(PrintSl);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // summaryCreated is a local default(bool), so its value always comes from slot 0
                 // after the script runs.
                 if ((summaryCreated.IsAnchored == false)) {
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 arguments[20] = PrimitiveToArgument<string>(OsTable2);
                 arguments[21] = PrimitiveToArgument<DateTime>(InvBegin);
                 arguments[22] = PrimitiveToArgument<string>(Field1str);
-                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Out values are copied back only for fields that are not anchored; an anchored
                 // field is left as it is here.
                 if ((OsTable2.IsAnchored == false)) {

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Before-original handlers see the requisition id before the existence check runs.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // After-original handlers can overrule the existence answer through result.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             remove {
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Slot 0 must be the output so that it lines up with the Exists parameter.
             parameters[0] = this.PrimitiveToArgument(Exists);
             parameters[1] = this.PrimitiveToArgument(ReqId);
-            WrappedScript.Invoke(parameters, InvokeOptions.FunctionCall);
+            WrappedScript.Invoke(parameters, InvokeOptions.None);
             // Copied back from slot 0 only when the field is not anchored to the script value.
             if ((Exists.IsAnchored == false)) {
                 Exists.Value = ((bool)(parameters[0].Value));

@@ -51,9 +51,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if (wrappedTable == null) {
                     if (this.formName == null)
-					    wrappedTable = this.root.Dictionary.Tables[@"ResExpWs_HDR"];
+					    wrappedTable = root.Dictionary.Tables[@"ResExpWs_HDR"];
                     else
-					    wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"ResExpWs_HDR"];
+					    wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"ResExpWs_HDR"];
 				}
 				return (wrappedTable);
 			}

@@ -56,9 +56,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if (wrappedTable == null) {
                     if (this.formName == null)
-					    wrappedTable = this.root.Dictionary.Tables[@"ResExpWs_MSTR"];
+					    wrappedTable = root.Dictionary.Tables[@"ResExpWs_MSTR"];
                     else
-					    wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"ResExpWs_MSTR"];
+					    wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"ResExpWs_MSTR"];
 				}
 				return (wrappedTable);
 			}

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			inputArguments[1] = PrimitiveToArgument(WoNum);
 			inputArguments[2] = PrimitiveToArgument(SeqNum);
 			inputArguments[3] = PrimitiveToArgument(Acct);
-			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the result out of slot 0 unless the return field is anchored.
 			if ((returnValue.IsAnchored == false))
 			{

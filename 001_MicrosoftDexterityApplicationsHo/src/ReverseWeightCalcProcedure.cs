@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.Prefix);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.Postfix);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

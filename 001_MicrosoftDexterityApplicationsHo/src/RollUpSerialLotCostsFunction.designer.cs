@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["RollUp_SerialLot_Costs"];
+                return root.Dictionary.Functions["RollUp_SerialLot_Costs"];
             }
         }
         
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[1] = PrimitiveToArgument(DocNum);
             arguments[2] = PrimitiveToArgument(Item);
             arguments[3] = PrimitiveToArgument(QtyPost2);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((false == @return.IsAnchored)) {
                 @return.Value = ((decimal)(arguments[0].Value));
             }

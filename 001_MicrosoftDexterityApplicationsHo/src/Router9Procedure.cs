@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // An empty argument list, not null, to match the procedure's lack of parameters.
             Argument[] arguments_ = new Argument[0];
-            WrappedScript.Invoke(arguments_, InvokeOptions.Synchronous);
+            WrappedScript.Invoke(arguments_, InvokeOptions.None);
             
         }
         /// <summary>

@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			invokeArgs[0] = PrimitiveToArgument(WorkHours);
 			invokeArgs[1] = AddTime.ToArgument();
 			invokeArgs[2] = NewTime.ToArgument();
-			WrappedScript.Invoke(invokeArgs, InvokeOptions.Passthrough);
+			WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			// The result is copied back into NewTime only when it is not anchored to a dictionary
 			// field.
 			if (!NewTime.IsAnchored) {

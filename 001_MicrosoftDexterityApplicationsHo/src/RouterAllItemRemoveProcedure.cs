@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[2] = PrimitiveToArgument<short>(SeqNum);
 			arguments[3] = PrimitiveToArgument<short>(Type);
 
-			WrappedScript.Invoke(arguments, InvokeOptions.Default);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs {

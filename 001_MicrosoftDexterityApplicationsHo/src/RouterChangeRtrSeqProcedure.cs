@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[1] = PrimitiveToArgument(RtrSeq);
 			args[2] = PrimitiveToArgument(NewRtrSeq);
 			// All three values are inputs, so nothing is copied back.
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeSingle);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			inputs[1] = base.PrimitiveToArgument(MachineId);
 			
 			// Call the script
-			WrappedScript.Invoke(inputs, InvokeOptions.ClientAndUp);
+			WrappedScript.Invoke(inputs, InvokeOptions.None);
 			
 			// Pick up output parameters
 			if(!CantRemove.IsAnchored) {

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			inputs[1] = base.PrimitiveToArgument(OperationId);
 			
 			// Call the script
-			WrappedScript.Invoke(inputs, InvokeOptions.ClientAndUp);
+			WrappedScript.Invoke(inputs, InvokeOptions.None);
 			
 			// Pick up output parameters
 			if(!CantRemove.IsAnchored) {

@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["Router_CompileText"];
+                return root.Dictionary.Procedures["Router_CompileText"];
             }
         }
 

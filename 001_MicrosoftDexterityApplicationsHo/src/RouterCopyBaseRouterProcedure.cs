@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is resolved by name each time, so a missing procedure fails only when
                 // invoked or hooked.
-                return this.root.Dictionary.Procedures["Router_Copy_BaseRouter"];
+                return root.Dictionary.Procedures["Router_Copy_BaseRouter"];
             }
         }
 

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // This is looked up by name on each access. The name must match the dictionary
                 // procedure exactly.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Router_Copy_Costs_Prd"];
+                return root.Dictionary.Procedures["Router_Copy_Costs_Prd"];
             }
         }
         

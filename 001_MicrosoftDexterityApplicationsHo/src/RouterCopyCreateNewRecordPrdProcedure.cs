@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary procedure exactly. It is resolved on each
                 // access.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Router_Copy_Create_NewRecord_Prd"];
+                return root.Dictionary.Procedures["Router_Copy_Create_NewRecord_Prd"];
             }
         }
         

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The name must match the procedure in the host dictionary exactly, or the lookup
                 // fails when the script is first needed.
-                return (this.root.Dictionary.Procedures)["Router_Copy_Create_NewRecord"];
+                return (root.Dictionary.Procedures)["Router_Copy_Create_NewRecord"];
             }
         }
 

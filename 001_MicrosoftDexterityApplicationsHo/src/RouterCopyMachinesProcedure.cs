@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[3] = PrimitiveToArgument(NewRtrSeq);
 			// InvokeSingle runs the procedure once with these four values; nothing is read back
 			// because every parameter is input only.
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeSingle);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

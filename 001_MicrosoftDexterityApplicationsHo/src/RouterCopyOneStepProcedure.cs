@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Script WrappedScript
         {
-            get { return this.root.Dictionary.Procedures["Router_Copy_OneStep"]; }
+            get { return root.Dictionary.Procedures["Router_Copy_OneStep"]; }
         }
 
         /// <summary>

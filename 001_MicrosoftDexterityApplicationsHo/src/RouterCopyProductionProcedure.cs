@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary procedure exactly. It is resolved on each
                 // access to WrappedScript.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Router_Copy_Production"];
+                return root.Dictionary.Procedures["Router_Copy_Production"];
             }
         }
         

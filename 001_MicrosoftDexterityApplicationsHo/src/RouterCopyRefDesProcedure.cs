@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[3] = PrimitiveToArgument(RtrSeq);
 			args[4] = PrimitiveToArgument(NewRtrSeq);
 			// Only inputs are passed, so the caller's fields are unchanged after the call.
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeSingle);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

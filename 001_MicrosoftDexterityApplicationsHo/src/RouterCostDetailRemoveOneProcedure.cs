@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Nothing is copied back because there are no out or inout parameters. There is no
             // plain-value overload, so callers pass the values as fields directly or rely on
             // conversion.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[2] = PrimitiveToArgument(Item);
 			args[3] = PrimitiveToArgument(Type);
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
             // The value is copied back only when the field is not anchored to live storage.
             if (!Inactive.IsAnchored)

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary function exactly; it is resolved on every
                 // access.
-                return this.root.Dictionary.Functions["Router_Item_Exists"];
+                return root.Dictionary.Functions["Router_Item_Exists"];
             }
         }
         

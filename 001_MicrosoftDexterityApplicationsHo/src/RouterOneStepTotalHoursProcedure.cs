@@ -131,12 +131,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 

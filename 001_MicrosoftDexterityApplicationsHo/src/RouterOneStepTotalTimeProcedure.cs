@@ -137,12 +137,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		{
 			// Before-original handlers see the inputs and the total as passed in by the caller,
 			// ahead of the script's own calculation.
-			add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 

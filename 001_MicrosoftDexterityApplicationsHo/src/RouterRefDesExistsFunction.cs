@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Fetched by exact name on every access; a mismatch with the dictionary breaks
                 // every call.
-                return this.root.Dictionary.Functions["Router_RefDes_Exists"];
+                return root.Dictionary.Functions["Router_RefDes_Exists"];
             }
         }
         

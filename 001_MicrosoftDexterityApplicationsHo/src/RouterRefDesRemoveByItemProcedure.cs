@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[3] = PrimitiveToArgument(SeqNum);
 			args[4] = PrimitiveToArgument(Type);
 			// The procedure runs once; no argument is read back to the caller.
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeSingle);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Argument[] invokeArgs = new Argument[2];
 			invokeArgs[0] = SubtractTime.ToArgument();
 			invokeArgs[1] = NewTime.ToArgument();
-			WrappedScript.Invoke(invokeArgs, InvokeOptions.Passthrough);
+			WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			if (!NewTime.IsAnchored) {
 				// Index 1 must stay in step with the array built above; an anchored NewTime is
 				// left untouched.

@@ -207,13 +207,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler (value, AttachType.Pre); }
+			add { AddEventHandler (value, AttachType.Before); }
 			remove { RemoveEventHandler (value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler (value, AttachType.Post); }
+			add { AddEventHandler (value, AttachType.After); }
 			remove { RemoveEventHandler (value); }
 		}
 
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			invokeArgs [11] = PrimitiveToArgument (TotalOh);
 			invokeArgs [12] = PrimitiveToArgument (TotalLb);
 
-			WrappedScript.Invoke (invokeArgs, InvokeOptions.Default);
+			WrappedScript.Invoke (invokeArgs, InvokeOptions.None);
 
 			// Results are copied only into unanchored fields; an anchored field is left to its own
 			// binding.

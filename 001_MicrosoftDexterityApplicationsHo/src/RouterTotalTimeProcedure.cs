@@ -212,13 +212,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler (value, AttachType.Pre); }
+			add { AddEventHandler (value, AttachType.Before); }
 			remove { RemoveEventHandler (value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler (value, AttachType.Post); }
+			add { AddEventHandler (value, AttachType.After); }
 			remove { RemoveEventHandler (value); }
 		}
 
@@ -252,7 +252,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
 			// The procedure may overwrite slots 8 to 14; the loop below copies them back into the
 			// caller's composites.
-			WrappedScript.Invoke (invokeArgs, InvokeOptions.Default);
+			WrappedScript.Invoke (invokeArgs, InvokeOptions.None);
 
 			// Anchored composites are already bound to a live window or table field and take the
 			// result through that binding, so they are skipped here.

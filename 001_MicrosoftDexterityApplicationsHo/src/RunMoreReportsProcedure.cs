@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // The script takes no parameters, so an empty argument array is passed.
             Argument[] invokeArgs = new Argument[0];
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
         }
         
         /// <summary>

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Script WrappedScript {
             get {
                 // Looked up by name on every access; a missing script fails at run time.
-                return this.root.Dictionary.Procedures["Run_Table_Conversions"];
+                return root.Dictionary.Procedures["Run_Table_Conversions"];
             }
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict=global::Dictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -71,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		protected override Script WrappedScript
 		{
-			get { return Dict.Functions["RW_BoM_Security"]; }
+			get { return root.Dictionary.Functions["RW_BoM_Security"]; }
 		}
 
 		[CLSCompliant(false)]

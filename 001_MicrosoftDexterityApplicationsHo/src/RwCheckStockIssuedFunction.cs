@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(WoNum);
 			arguments[2] = PrimitiveToArgument(CurrentStep);
-			WrappedScript.Invoke(arguments, InvokeOptions.Exact);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Copied back only when not anchored, since an anchored field already holds the
 			// routine's value.
 			if (!returnValue.IsAnchored) {

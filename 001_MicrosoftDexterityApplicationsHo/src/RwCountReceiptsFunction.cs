@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["RW_Count_Receipts"];
+                return root.Dictionary.Functions["RW_Count_Receipts"];
             }
         }
 
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Field<decimal> mQty = ((decimal)(0));
             args[0] = this.PrimitiveToArgument(mQty);
             args[1] = this.PrimitiveToArgument(Item);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Only an unanchored field needs the script's value copied back from the argument.
             if ((!mQty.IsAnchored)) {
                 mQty.Value = ((decimal)(args[0].Value));

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["RW_ECO_Cpnt_Qty"];
+                return root.Dictionary.Functions["RW_ECO_Cpnt_Qty"];
             }
         }
         

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["RW_ECONumber_From_Addon"];
+                return root.Dictionary.Functions["RW_ECONumber_From_Addon"];
             }
         }
         

@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			dexInArgs[1] = PrimitiveToArgument(Factory);
 			dexInArgs[2] = PrimitiveToArgument(Item);
 			dexInArgs[3] = PrimitiveToArgument(Cpnt);
-			WrappedScript.Invoke(dexInArgs, InvokeOptions.Default);
+			WrappedScript.Invoke(dexInArgs, InvokeOptions.None);
 			// The value is read back from slot 0 only if result is not anchored. The cast to short
 			// requires the script to return a short value.
 			if (!result.IsAnchored)

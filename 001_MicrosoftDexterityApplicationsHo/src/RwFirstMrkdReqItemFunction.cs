@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by name on every access, so a missing
                 // RW_First_Mrkd_Req_Item fails when it is used.
-                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(this.root.Dictionary.Functions))["RW_First_Mrkd_Req_Item"];
+                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Functions))["RW_First_Mrkd_Req_Item"];
             }
         }
         
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[1] = this.PrimitiveToArgument<string>(ReqId);
             args[2] = this.PrimitiveToArgument<string>(Item);
             args[3] = this.PrimitiveToArgument<int>(LineSeq);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field needs its value copied back from the argument slot after
             // the call.
             if ((_FirstSeq.IsAnchored == false)) {

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by name on every access, so a renamed or missing
                 // RW_First_Req_Item fails here, not when the proxy is created.
-                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(this.root.Dictionary.Functions))["RW_First_Req_Item"];
+                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Functions))["RW_First_Req_Item"];
             }
         }
         
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[1] = this.PrimitiveToArgument<string>(ReqId);
             args[2] = this.PrimitiveToArgument<string>(Item);
             args[3] = this.PrimitiveToArgument<int>(LineSeq);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is already tied to live data and takes the script's result
             // directly, so only an unanchored one is copied back from args[0].
             if ((_Yes.IsAnchored == false)) {

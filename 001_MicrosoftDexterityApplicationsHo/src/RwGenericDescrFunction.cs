@@ -11,7 +11,6 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
-	using root = Microsoft.Dexterity.Applications.DexterityFramework ;
 
 	#region Function wrapper structure: RwGenericDescrFunction
 	/// <summary>Macro function: RW_Generic_Descr</summary>

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[0] = this.PrimitiveToArgument(_Location);
             _args[1] = this.PrimitiveToArgument(Fg);
             _args[2] = this.PrimitiveToArgument(Item);
-            this.WrappedScript.Invoke(_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
             // When the field is not anchored the result is copied back from slot 0; an anchored
             // field keeps what the script wrote.
             if ((!_Location.IsAnchored)) {

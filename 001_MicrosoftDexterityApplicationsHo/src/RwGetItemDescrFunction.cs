@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by exact name on each access.
-                return this.root.Dictionary.Functions["RW_Get_Item_Descr"];
+                return root.Dictionary.Functions["RW_Get_Item_Descr"];
             }
         }
         

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[0] = this.PrimitiveToArgument(_LeadTime);
             _args[1] = this.PrimitiveToArgument(Item);
             _args[2] = this.PrimitiveToArgument(Vendor);
-            this.WrappedScript.Invoke(_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
             // When the field is not anchored the short is copied back from slot 0; an anchored
             // field keeps what the script wrote.
             if ((!_LeadTime.IsAnchored)) {

@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			args[9] = PrimitiveToArgument(ReqDate);
 
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// An anchored field is already written through by the function; only an unanchored one
 			// needs the value copied back from slot 0.

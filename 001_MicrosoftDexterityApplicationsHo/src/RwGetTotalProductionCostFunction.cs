@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[0] = this.PrimitiveToArgument(_TotalCost);
             _args[1] = this.PrimitiveToArgument(WoNum);
             _args[2] = this.PrimitiveToArgument(SeqNum);
-            this.WrappedScript.Invoke(_args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
             // When the field is not anchored the decimal is copied back from slot 0; an anchored
             // field keeps what the script wrote.
             if ((!_TotalCost.IsAnchored)) {

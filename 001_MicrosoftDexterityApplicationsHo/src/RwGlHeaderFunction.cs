@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Pre handlers see BatchNumber and Source before the script runs.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Pre);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Post handlers can read and replace the Missing value the script computed.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Post);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by name each access; the name must match the dictionary.
-                return this.root.Dictionary.Functions["RW_GL_Header"];
+                return root.Dictionary.Functions["RW_GL_Header"];
             }
         }
         
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             ARGUMENTS[0] = PrimitiveToArgument(Missing);
             ARGUMENTS[1] = PrimitiveToArgument(BatchNumber);
             ARGUMENTS[2] = PrimitiveToArgument(Source);
-            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(ARGUMENTS, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored Missing needs the value copied back from slot 0.
             if ((Missing.IsAnchored == false)) {
                 ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(Missing)).Value = ((short)(ARGUMENTS[0].Value));

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     
     using System;
     using System.Collections.Generic;
-    using Dynamics = Microsoft.Dexterity.Applications.Dynamics.Procedures;
     using Microsoft.Dexterity.Bridge;
     
     

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by exact name every time.
-                return this.root.Dictionary.Functions["RW_IsAFG_MessageBoMListed"];
+                return root.Dictionary.Functions["RW_IsAFG_MessageBoMListed"];
             }
         }
         

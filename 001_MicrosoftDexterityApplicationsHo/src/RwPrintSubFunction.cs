@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[0] = PrimitiveToArgument(Print);
 			args[1] = PrimitiveToArgument(Item);
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Only unanchored fields need the return slot copied back.
             if (!Print.IsAnchored)

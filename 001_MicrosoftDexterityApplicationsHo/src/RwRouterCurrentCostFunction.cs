@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by name on every access, so a missing
                 // RW_Router_Current_Cost fails when it is used.
-                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(this.root.Dictionary.Functions))["RW_Router_Current_Cost"];
+                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Functions))["RW_Router_Current_Cost"];
             }
         }
         
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[2] = this.PrimitiveToArgument<string>(Cpnt);
             args[3] = this.PrimitiveToArgument<bool>(WoCalcd);
             args[4] = this.PrimitiveToArgument<decimal>(CurrentCost);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field needs its value copied back from the argument slot after
             // the call.
             if ((_Cost.IsAnchored == false)) {

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["RW_StdVarAcctFromSetup"];
+                return root.Dictionary.Functions["RW_StdVarAcctFromSetup"];
             }
         }
 
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // not set the slot.
             Field<string> mAccount = ((string)(null));
             args[0] = this.PrimitiveToArgument(mAccount);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The account is copied back from the argument only when the field is not anchored to
             // the script.
             if ((!mAccount.IsAnchored)) {

@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[1] = this.PrimitiveToArgument(WoNum);
             arguments[2] = this.PrimitiveToArgument(RtrSeqNum);
             arguments[3] = this.PrimitiveToArgument(WoSeq);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is already bound to script storage; only an unanchored one needs
             // the value copied back from the argument.
             if ((Complete.IsAnchored == false)) {

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["RW_TotalCpntQtys"];
+                return root.Dictionary.Functions["RW_TotalCpntQtys"];
             }
         }
         
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Field<decimal> @return = ((Microsoft.Dexterity.Bridge.Field<decimal>)(new decimal(0)));
             arguments[0] = PrimitiveToArgument<decimal>(@return);
             arguments[1] = PrimitiveToArgument(FgItem);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((false == @return.IsAnchored)) {
                 @return.Value = ((decimal)(arguments[0].Value));
             }

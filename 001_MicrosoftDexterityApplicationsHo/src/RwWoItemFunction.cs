@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(WoNum);
 			arguments[2] = PrimitiveToArgument(SeqNum);
-			WrappedScript.Invoke(arguments, InvokeOptions.Exact);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// An anchored field is bound to a live package field and gets its value from the
 			// routine directly, so only an unanchored one is copied back.
 			if (!returnValue.IsAnchored) {

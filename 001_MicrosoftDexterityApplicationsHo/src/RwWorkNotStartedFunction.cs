@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             get
             {
                 // The script is looked up by name on each access.
-                return Dict::root.Dictionary.Functions["RW_WorkNotStarted"];
+                return root.Dictionary.Functions["RW_WorkNotStarted"];
             }
         }
         
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[0] = base.PrimitiveToArgument(WorkNotStarted);
             args[1] = base.PrimitiveToArgument(WoNum);
             args[2] = base.PrimitiveToArgument(WoSeqNum);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Copy back only when the field is unanchored.
             if ((WorkNotStarted.IsAnchored == false))
             {

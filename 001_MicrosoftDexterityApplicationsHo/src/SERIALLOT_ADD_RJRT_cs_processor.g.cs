@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[6] = this.PrimitiveToArgument(DateSeq);
             args[7] = this.PrimitiveToArgument(QtyRejected);
             args[8] = this.PrimitiveToArgument(WipSeq);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             typedHandler(this, new InvokeEventArgs(args));
         }
         
-        public void Invoke(Microsoft.Dexterity.Applications.HmsAutoPostWipTable HmsAutoPostWip, Microsoft.Dexterity.Applications.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.IvProductionMstrTable IvProductionMstr, Dex.FieldReadOnly<int> ErrorId, Dex.FieldReadOnly<int> WoSeqNum)
+        public void Invoke(Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoPostWipTable HmsAutoPostWip, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable IvProductionMstr, Dex.FieldReadOnly<int> ErrorId, Dex.FieldReadOnly<int> WoSeqNum)
         {
             Dex.Argument[] args = new Dex.Argument[5];
             args[0] = Dex.Table.ToArgument(HmsAutoPostWip);
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] = Dex.Table.ToArgument(IvProductionMstr);
             args[3] = this.PrimitiveToArgument(ErrorId);
             args[4] = this.PrimitiveToArgument(WoSeqNum);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -110,11 +110,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public class InvokeEventArgs : Dex.ProcedureEventArgs
         {
             
-            private Microsoft.Dexterity.Applications.HmsAutoPostWipTable _HmsAutoPostWip;
+            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoPostWipTable _HmsAutoPostWip;
             
-            private Microsoft.Dexterity.Applications.IvBomSetpTable _IvBomSetp;
+            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable _IvBomSetp;
             
-            private Microsoft.Dexterity.Applications.IvProductionMstrTable _IvProductionMstr;
+            private Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable _IvProductionMstr;
             
             private int _ErrorId;
             
@@ -123,14 +123,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             internal InvokeEventArgs(Dex.Argument[] args) : 
                     base(args)
             {
-                this._HmsAutoPostWip = Microsoft.Dexterity.Applications.HmsAutoPostWipTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
-                this._IvBomSetp = Microsoft.Dexterity.Applications.IvBomSetpTable._Instance.Clone(((Dex.TableReferenceValue)(args[1].Value)));
-                this._IvProductionMstr = Microsoft.Dexterity.Applications.IvProductionMstrTable._Instance.Clone(((Dex.TableReferenceValue)(args[2].Value)));
+                this._HmsAutoPostWip = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoPostWipTable._Instance.Clone(((Dex.TableReferenceValue)(args[0].Value)));
+                this._IvBomSetp = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable._Instance.Clone(((Dex.TableReferenceValue)(args[1].Value)));
+                this._IvProductionMstr = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable._Instance.Clone(((Dex.TableReferenceValue)(args[2].Value)));
                 this._ErrorId = ((int)(Convert.ChangeType(args[3].Value, typeof(int))));
                 this._WoSeqNum = ((int)(Convert.ChangeType(args[4].Value, typeof(int))));
             }
             
-            public virtual Microsoft.Dexterity.Applications.HmsAutoPostWipTable inoutParam1
+            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoPostWipTable inoutParam1
             {
                 get
                 {
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 }
             }
             
-            public virtual Microsoft.Dexterity.Applications.IvBomSetpTable inoutParam2
+            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable inoutParam2
             {
                 get
                 {
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 }
             }
             
-            public virtual Microsoft.Dexterity.Applications.IvProductionMstrTable inoutParam3
+            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable inoutParam3
             {
                 get
                 {

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Dex.Argument[] args = new Dex.Argument[2];
             args[0] = this.PrimitiveToArgument(DocNum);
             args[1] = this.PrimitiveToArgument(FgItem);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
@@ -229,7 +229,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public void Invoke()
         {
             Dex.Argument[] args = new Dex.Argument[0];
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The function has no return value and no parameters, so no slot is reserved for a
             // result.
             Argument[] args = new Argument[0];
-            this.WrappedScript.Invoke(args, InvokeOptions.DefaultOptions);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
          add {
             // Handlers added here run before the script. The event's summary says this is where
             // the call can be cancelled.
-            base.AddEventHandler(value, AttachType.BeforeOriginal);
+            base.AddEventHandler(value, AttachType.Before);
          }
          remove {
             // Removal does not take an attach type, so it works the same way for both events.
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       /// </summary>
       public event InvokeEventHandler InvokeAfterOriginal {
          add {
-            base.AddEventHandler(value, AttachType.AfterOriginal);
+            base.AddEventHandler(value, AttachType.After);
          }
          remove {
             base.RemoveEventHandler(value);

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["Schedule_Calc_SaveMore"];
+                return root.Dictionary.Procedures["Schedule_Calc_SaveMore"];
             }
         }
 

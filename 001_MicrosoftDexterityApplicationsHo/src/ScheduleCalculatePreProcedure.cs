@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The lookup is by exact procedure name, resolved on each access.
-                return this.root.Dictionary.Procedures["Schedule_Calculate_Pre"];
+                return root.Dictionary.Procedures["Schedule_Calculate_Pre"];
             }
         }
         

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name each time; the name must match the dictionary function
                 // exactly.
-                return this.root.Dictionary.Functions[@"ScheduleFactory"];
+                return root.Dictionary.Functions[@"ScheduleFactory"];
             }
         }
         
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[3] = PrimitiveToArgument<int>(CpntSeq);
             _arguments[4] = PrimitiveToArgument<int>(LineSeq);
             // DisplayErrors lets the script's own error dialogs appear.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DisplayErrors);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back only when unanchored; an anchored field already holds the script's
             // value.
             if ((_Factory.IsAnchored == false)) {

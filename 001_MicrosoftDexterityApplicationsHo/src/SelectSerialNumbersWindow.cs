@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// entry screen.
 		/// </summary>
 		[OriginalNameAttribute("Select_Serial_Numbers")]
-		public class SelectSerialNumbersWindow : WindowProxy {
+		public partial class SelectSerialNumbersWindow : WindowProxy {
 			
 			/// <summary>
 			/// The base constructor takes the dictionary window by name, so a renamed window fails

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         override protected Script WrappedScript{
             get {
-                return HostApplication.Dictionary.Procedures["Send_Email"];
+                return root.Dictionary.Procedures["Send_Email"];
             }
         }
         

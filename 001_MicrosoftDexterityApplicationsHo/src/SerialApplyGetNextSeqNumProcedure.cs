@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		
 		private SerialApplyGetNextSeqNumProcedure() { }
-		protected override Script WrappedScript { get { return root.Dictionary.Procedures.Item("Serial_Apply_Get_Next_SeqNum"); } }
+		protected override Script WrappedScript { get { return root.Dictionary.Procedures["Serial_Apply_Get_Next_SeqNum"]; } }
 		/// <summary>
 		/// The instance is created lazily without locking, as in the other wrapper.
 		/// </summary>

@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The wrapped script is looked up by its Dexterity name on each access, not
                 // cached. The string has to match the procedure name in the dictionary exactly.
-                return this.root.Dictionary.Procedures["Serial_Gen_SL"];
+                return root.Dictionary.Procedures["Serial_Gen_SL"];
             }
         }
         

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// The script is looked up by name on every access, so the name must match the dictionary
 		/// procedure exactly.
 		/// </summary>
-		protected override Script WrappedScript { get { return root.Dictionary.Procedures.Item("Serial_Import_Serial_Numbers"); } }
+		protected override Script WrappedScript { get { return root.Dictionary.Procedures["Serial_Import_Serial_Numbers"]; } }
 		/// <summary>
 		/// The single instance is created lazily on first access without locking, so two threads
 		/// that both see null may each build one.

@@ -1,4 +1,3 @@
-using Microsoft.Dexterity.Applications.GpsCsgDictionary;
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.CodeDom.Compiler;
@@ -57,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by the procedure's name in the dictionary. If that name is missing
                 // there, the lookup fails when the wrapper is used, not when the class loads.
-                return this.root.Dictionary.Procedures["SerialLot_Apply_UpdateApplied"];
+                return root.Dictionary.Procedures["SerialLot_Apply_UpdateApplied"];
             }
         }
         

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             procedureArguments[2] = this.PrimitiveToArgument(FromWipLocations);
 
             // Nothing is read back after the call, because every parameter is read-only.
-            this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Original);
+            this.WrappedScript.Invoke(procedureArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         #endregion
 

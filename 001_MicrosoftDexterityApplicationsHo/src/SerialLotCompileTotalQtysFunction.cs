@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			inputArguments[8] = PrimitiveToArgument(QtyActuallyUsed);
 			inputArguments[9] = PrimitiveToArgument(Tracking);
 			inputArguments[10] = PrimitiveToArgument(Iabpp);
-			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is already bound to the script's value; only an unanchored one
 			// needs the result copied out of slot 0.
 			if ((returnValue.IsAnchored == false))

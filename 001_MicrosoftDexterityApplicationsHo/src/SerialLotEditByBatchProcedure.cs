@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[1] = PrimitiveToArgument(Item);
 			arguments[2] = PrimitiveToArgument(Location);
 			// Only the table can carry results back; Item and Location are read-only.
-			WrappedScript.Invoke(arguments, InvokeOptions.Original);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 
 

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return base.root.Dictionary.Functions["SerialLot_Hist_In_Work"];
+                return root.Dictionary.Functions["SerialLot_Hist_In_Work"];
             }
         }
         
@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             funcArgs[5] = this.PrimitiveToArgument(WipSeq);
             funcArgs[6] = this.PrimitiveToArgument(TotalQty);
             funcArgs[7] = this.PrimitiveToArgument(Qty);
-            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((Qty.IsAnchored == false)) {
                 Qty.Value = ((decimal)(funcArgs[7].Value));
             }

@@ -5,7 +5,6 @@ using System.Resources;
 using System.Linq.Expressions;
 using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
-using CS = Microsoft.Dexterity.Bridge.CodeSecurity;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	/// <summary>

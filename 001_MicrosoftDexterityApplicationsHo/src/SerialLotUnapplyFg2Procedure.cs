@@ -1,4 +1,3 @@
-using Microsoft.Dexterity.Applications.GpsCsgDictionary;
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.CodeDom.Compiler;
@@ -54,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The wrapper is bound to this procedure by name.
-                return this.root.Dictionary.Procedures["SerialLot_Unapply_FG_2"];
+                return root.Dictionary.Procedures["SerialLot_Unapply_FG_2"];
             }
         }
         

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["SerialLot_Update_TALTETRA_History"];
+                return root.Dictionary.Procedures["SerialLot_Update_TALTETRA_History"];
             }
         }
 

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["SerialLots_Selected"];
+                return root.Dictionary.Functions["SerialLots_Selected"];
             }
         }
         
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[3] = PrimitiveToArgument(Location);
             arguments[4] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionCpntIssue);
             arguments[5] = PrimitiveToArgument(UseWip);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((false == @return.IsAnchored)) {
                 @return.Value = ((decimal)(arguments[0].Value));
             }

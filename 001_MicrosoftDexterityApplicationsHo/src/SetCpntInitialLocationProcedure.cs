@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // The procedure is looked up by its script name on every access, never cached. If
                 // the name does not match the dictionary, the lookup happens on each Invoke and on
                 // each handler attach.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Set_Cpnt_Initial_Location"];
+                return root.Dictionary.Procedures["Set_Cpnt_Initial_Location"];
             }
         }
         
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[6] = this.PrimitiveToArgument(ErrorId);
             // The call runs synchronously. Any before and after handlers fire around it, and
             // handler changes to inoutParam5 land in arguments[4].
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is copied out of the argument only when the field is not anchored. An
             // anchored field is not written here.
             if ((LocationToUse.IsAnchored != true))

@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is looked up by script name on every access. The name must match
                 // the dictionary exactly.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Set_FG_Location"];
+                return root.Dictionary.Procedures["Set_FG_Location"];
             }
         }
         
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[7] = this.PrimitiveToArgument(Factory);
             arguments[8] = this.PrimitiveToArgument(ErrorId);
             // The call runs synchronously, with any before and after handlers firing around it.
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is copied out only for a non-anchored field. An anchored field is not
             // written here.
             if ((LocationToUse.IsAnchored != true))

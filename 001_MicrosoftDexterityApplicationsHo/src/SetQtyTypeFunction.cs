@@ -4,6 +4,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 	using System.Runtime.InteropServices;
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	
 	
@@ -18,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 		
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				base.RemoveEventHandler(value);
@@ -27,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 		
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				base.RemoveEventHandler(value);

@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is looked up by script name on every access. The name must match
                 // the dictionary exactly.
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Procedures["Set_Reject_Location"];
+                return root.Dictionary.Procedures["Set_Reject_Location"];
             }
         }
         
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[6] = this.PrimitiveToArgument(ErrorId);
             // The optional table is always given a slot, whether or not the caller supplied one.
             arguments[7] = Dex.Table.ToArgument(IvProductionCalcErrorsTemp);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is copied out only for a non-anchored field.
             if ((LocationToUse.IsAnchored != true))
             {

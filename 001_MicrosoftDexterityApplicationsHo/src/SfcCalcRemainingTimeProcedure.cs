@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by the procedure's exact name in the dictionary; renaming the
                 // string breaks invocation and hooking alike.
-                return this.root.Dictionary.Procedures["SFC_CalcRemainingTime"];
+                return root.Dictionary.Procedures["SFC_CalcRemainingTime"];
             }
         }
         

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// <summary>Gets the script wrapped by this object.</summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["SFC_CalcStepPercentComplete"];
+                return root.Dictionary.Procedures["SFC_CalcStepPercentComplete"];
             }
         }
         

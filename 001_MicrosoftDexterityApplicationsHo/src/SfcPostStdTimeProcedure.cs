@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// <value>The procedure this is wrapping.</value>
         protected override Script WrappedScript {
             // Must match the dictionary's procedure name exactly. It is resolved on each call.
-            get { return this.root.Dictionary.Procedures["SFC_Post_Std_Time"]; }
+            get { return root.Dictionary.Procedures["SFC_Post_Std_Time"]; }
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[8] = this.PrimitiveToArgument<System.Int32>(FlatHrs);
             _args[9] = this.PrimitiveToArgument<System.Int32>(FlatMins);
             _args[10] = this.PrimitiveToArgument<System.Boolean>(StepFound);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((StepFound.IsAnchored == false)) {
                 StepFound.Value = ((System.Boolean)(_args[10].Value));
             }

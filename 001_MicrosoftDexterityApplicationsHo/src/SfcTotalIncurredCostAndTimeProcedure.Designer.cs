@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[5] = this.PrimitiveToArgument<System.Int32>(Days);
             _args[6] = this.PrimitiveToArgument<System.Int32>(Hours);
             _args[7] = this.PrimitiveToArgument<System.Int32>(Minutes);
-            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((Minutes.IsAnchored == false)) {
                 Minutes.Value = ((System.Int32)(_args[7].Value));
             }

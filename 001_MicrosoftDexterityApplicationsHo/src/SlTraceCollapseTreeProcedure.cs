@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument<int>(ParentNode);
 
-            this.WrappedScript.Invoke(args, InvokeOptions.SynchronousCall);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

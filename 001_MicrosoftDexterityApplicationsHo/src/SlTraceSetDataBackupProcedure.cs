@@ -597,7 +597,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             argList[30] = Table.ToArgument(HmsRcptTemp);
             // Runs synchronously; the copy-back below relies on argList holding the procedure's
             // final values once this returns.
-            this.WrappedScript.Invoke(argList, InvokeOptions.Default);
+            this.WrappedScript.Invoke(argList, InvokeOptions.None);
             // The copy-back runs from the last slot to the first. Each cast assumes the slot still
             // holds its declared type after the call, and a mismatch throws partway, leaving later
             // fields without their new values.

@@ -501,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["SL_Trace_Update_TraceTemp"];
+                return root.Dictionary.Functions["SL_Trace_Update_TraceTemp"];
             }
         }
         

@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Handlers added here run before the script body, so they see the caller's input
                 // values before the script changes them.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove {
                 // Removal does not name an attach type, so one call detaches the handler whether
@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             add {
                 // Handlers added here run after the script body; changes they make through the
                 // event arguments are copied back into the caller's ref parameters.
-                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);

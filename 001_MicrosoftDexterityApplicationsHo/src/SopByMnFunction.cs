@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     public class SopByMnFunction:FunctionBase{
@@ -62,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             inv(this, new InvokeEventArgs(args, returnValue));
         }
 
-        public Boolean Invoke( Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopHdrWorkTable SopHdrWork, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable SopLineWork ) {
+        public Boolean Invoke( Microsoft.Dexterity.Applications.DynamicsDictionary.SopHdrWorkTable SopHdrWork, Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable SopLineWork ) {
             // The Boolean return field starts false and is handed to the script through slot 0.
             Field<Boolean> returnValueTyped = false;
             // Three slots: the return value, then the header and line work tables as table
@@ -105,11 +106,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 }
             }
 
-            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopHdrWorkTable inParam1 {
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SopHdrWorkTable inParam1 {
                 get { return _SopHdrWork; }
             }
 
-            public virtual Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable inParam2 {
+            public virtual Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable inParam2 {
                 get { return _SopLineWork; }
             }
         }

@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Looked up by name on each read, so the dictionary must contain a function with
                 // exactly this name.
-                return this.root.Dictionary.Functions["SOP_Hold_Exists"];
+                return root.Dictionary.Functions["SOP_Hold_Exists"];
             }
         }
         

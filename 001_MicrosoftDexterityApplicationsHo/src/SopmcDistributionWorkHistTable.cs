@@ -53,11 +53,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Tables["SOPMC_Distribution_WORK_HIST"];
+						this.wrappedTable = root.Dictionary.Tables["SOPMC_Distribution_WORK_HIST"];
 					}
 					else
 					{
-						this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["SOPMC_Distribution_WORK_HIST"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SOPMC_Distribution_WORK_HIST"];
 					}
 				}
 				return this.wrappedTable;

@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             invokeArgs[0] = this.PrimitiveToArgument(Return);
             invokeArgs[1] = this.PrimitiveToArgument(ErrorCode);
             invokeArgs[2] = this.PrimitiveToArgument(ErrorString);
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // Anchored fields are left alone after the call; only unanchored ones are updated from
             // the script's output. The direct casts throw if the script leaves a value of another
             // type.

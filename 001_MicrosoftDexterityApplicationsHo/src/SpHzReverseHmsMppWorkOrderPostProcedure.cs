@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure is looked up by its exact dictionary name on every access, so the
                 // name must match the dictionary, including case and underscores.
-                return this.root.Dictionary.Procedures["spHZ_Reverse_HMS_MPP_Work_Order_Post"];
+                return root.Dictionary.Procedures["spHZ_Reverse_HMS_MPP_Work_Order_Post"];
             }
         }
         [CLSCompliant(false)]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using VersionAttribute = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.VersionAttribute;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary

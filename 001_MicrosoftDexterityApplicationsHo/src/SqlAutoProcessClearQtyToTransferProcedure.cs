@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name is resolved on each access through the current host dictionary; if it
                 // is missing, the error appears only when the procedure is called.
-                return HostApplication.Dictionary.Procedures["SQL_Auto_Process_ClearQtyToTransfer"];
+                return root.Dictionary.Procedures["SQL_Auto_Process_ClearQtyToTransfer"];
             }
         }
         

@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures["SQL_CheckBatchForMPP"];
+				return root.Dictionary.Procedures["SQL_CheckBatchForMPP"];
 			}
 		}
 		
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[6] = this.PrimitiveToArgument<string>(ToWo);
 			// Flags are copied back only into fields that are not anchored, because an anchored
 			// field is already bound to the value the procedure changed.
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if ((CslsFound.IsAnchored == false))
 			{
 				CslsFound.Value = ((bool)(args[3].Value));

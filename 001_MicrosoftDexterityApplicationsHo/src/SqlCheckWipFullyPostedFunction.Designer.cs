@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return base.root.Dictionary.Functions["SQL_Check_WIP_Fully_Posted"];
+                return root.Dictionary.Functions["SQL_Check_WIP_Fully_Posted"];
             }
         }
         
@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             funcArgs[0] = this.PrimitiveToArgument(NotAllPosted);
             funcArgs[1] = this.PrimitiveToArgument(DocNum);
             funcArgs[2] = this.PrimitiveToArgument(CheckQtyTransferred);
-            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((NotAllPosted.IsAnchored == false)) {
                 NotAllPosted.Value = ((bool)(funcArgs[0].Value));
             }

@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = this.PrimitiveToArgument(AlterSp);
 			args[1] = this.PrimitiveToArgument(FormulatorDatabaseName);
 			// Both arguments are read-only, so nothing is copied back after the call.
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeInForeground);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

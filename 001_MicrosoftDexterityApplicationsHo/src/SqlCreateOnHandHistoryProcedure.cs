@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // AlterSp is passed by value, so nothing is copied back after the call.
             Argument[] invokeArgs = new Argument[1];
             invokeArgs[0] = this.PrimitiveToArgument(AlterSp);
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
         }
         
         /// <summary>

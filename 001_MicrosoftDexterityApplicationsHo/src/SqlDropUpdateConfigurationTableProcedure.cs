@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get
             {
                 // Exact-name lookup on every access.
-                return this.root.Dictionary.Procedures["SQL_Drop_UpdateConfigurationTable"];
+                return root.Dictionary.Procedures["SQL_Drop_UpdateConfigurationTable"];
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Set up method arguments
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
             // Invoke the script
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -1,7 +1,6 @@
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	/// <summary>

@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			get
 			{
-				return this.root.Dictionary.Procedures["SQL_Get_GL_WIP"];
+				return root.Dictionary.Procedures["SQL_Get_GL_WIP"];
 			}
 		}
 		
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[9] = this.PrimitiveToArgument<decimal>(LineItemOh);
 			// The amounts are copied back only into unanchored fields. Anchored fields are updated
 			// by the bridge itself, and writing them again here would be redundant.
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if ((LineItemOh.IsAnchored == false))
 			{
 				LineItemOh.Value = ((decimal)(args[9].Value));

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public void Invoke() {
             Argument[] _args = new Argument[0];
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             // Results arrive only through the table argument; no arguments are copied back after
             // the call.
-            this.WrappedScript.Invoke(args, InvokeOptions.SynchronousCall);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["SQL_Get_Table_Fields"];
+                return root.Dictionary.Functions["SQL_Get_Table_Fields"];
             }
         }
         

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             // Results come back through the table rather than through arguments, so nothing is
             // copied back after the call.
-            this.WrappedScript.Invoke(args, InvokeOptions.SynchronousCall);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				_CalcWipClearing = (bool)Convert.ChangeType(args[6].Value, typeof(bool));
 				// The distribution temp table is cloned from the argument and has no setter, so
 				// handlers work with its contents rather than replacing it.
-				_IvDistributionTempHz = IvDistributionTempHzTable._Instance.Clone(args[7].Value);
+				_IvDistributionTempHz = IvDistributionTempHzTable._Instance.Clone((TableReferenceValue)args[7].Value);
 				_Summary = (short)Convert.ChangeType(args[8].Value, typeof(short));
 			}
 			private string _WoNumber;

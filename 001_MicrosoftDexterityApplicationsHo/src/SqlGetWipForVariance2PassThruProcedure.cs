@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 args[6] = PrimitiveToArgument<bool>(CalcWipClearing);
                 args[7] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(IvDistributionTempHz);
                 args[8] = PrimitiveToArgument<short>(Summary);
-                this.WrappedScript.Invoke(args, InvokeOptions.AutoCommit);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Anchored fields are skipped when copying back, and their value is left as it is.
                 if ((!((FieldReadOnly<decimal>)(Material)).IsAnchored)) {
                     ((FieldReadWrite<decimal>)(Material)).Value = ((decimal)(args[2].Value));

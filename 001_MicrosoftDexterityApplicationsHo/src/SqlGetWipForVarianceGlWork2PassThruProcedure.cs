@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 args[8] = PrimitiveToArgument<short>(Summary);
                 // A null Journal is passed on as an unset optional argument.
                 args[9] = PrimitiveToArgument<int>(Journal);
-                this.WrappedScript.Invoke(args, InvokeOptions.AutoCommit);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // Anchored fields do not take the returned value.
                 if ((!((FieldReadOnly<decimal>)(Material)).IsAnchored)) {
                     ((FieldReadWrite<decimal>)(Material)).Value = ((decimal)(args[2].Value));

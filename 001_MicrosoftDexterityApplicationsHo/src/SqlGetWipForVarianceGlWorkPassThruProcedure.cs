@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 args[5] = PrimitiveToArgument<int>(Journal);
                 args[6] = PrimitiveToArgument<int>(LoJournal);
                 // The call runs with InvokeOptions.AutoCommit.
-                this.WrappedScript.Invoke(args, InvokeOptions.AutoCommit);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The three outputs are copied back from slots 3, 2 and 1. Any field that is
                 // anchored is left unchanged.
                 if ((!((FieldReadOnly<decimal>)(LineItemOh)).IsAnchored)) {

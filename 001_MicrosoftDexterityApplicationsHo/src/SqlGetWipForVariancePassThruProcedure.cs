@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Bridge.Script WrappedScript {
             get {
                 // The lookup is by exact procedure name on every call.
-                return this.root.Dictionary.Procedures["SQL_Get_WIP_For_Variance_PassThru"];
+                return root.Dictionary.Procedures["SQL_Get_WIP_For_Variance_PassThru"];
             }
         }
         [CLSCompliant(false)]

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Exact host procedure name, resolved on every use.
-                return this.root.Dictionary.Procedures["SQL_Grant_Permissions_2"];
+                return root.Dictionary.Procedures["SQL_Grant_Permissions_2"];
             }
         }
         

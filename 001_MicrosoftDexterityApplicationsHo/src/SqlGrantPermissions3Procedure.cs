@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Precedent handlers run before the Dexterity procedure body, so a handler can change
             // the arguments it will receive.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Precedent); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Subsequent handlers run after the procedure body, so they see the values the
             // procedure wrote to its output parameter.
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Subsequent); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

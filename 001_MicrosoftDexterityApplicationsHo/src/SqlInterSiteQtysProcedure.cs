@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[10] = PrimitiveToArgument(LocationQty);
             // The call is made non-anchored, so output values come back only through args and are
             // not written straight into the caller's fields.
-            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.NonAnchored);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is tied to a live Dexterity field, so it is left alone here. Only
             // a non-anchored field gets the output copied into it from slot 10.
             if ((LocationQty.IsAnchored == false)) {

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[0] = this.PrimitiveToArgument(_Disassembled);
             _args[1] = this.PrimitiveToArgument(DocNum);
             _args[2] = this.PrimitiveToArgument(WoSeq);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // The result is read back from slot 0 only when the field is not anchored.
             if ((_Disassembled.IsAnchored == false)) {
                 _Disassembled.Value = ((bool)(_args[0].Value));

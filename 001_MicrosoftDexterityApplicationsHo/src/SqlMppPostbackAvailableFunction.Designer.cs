@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return base.root.Dictionary.Functions["SQL_MPP_PostbackAvailable"];
+                return root.Dictionary.Functions["SQL_MPP_PostbackAvailable"];
             }
         }
         
@@ -77,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             funcArgs[1] = this.PrimitiveToArgument(DocNum);
             funcArgs[2] = this.PrimitiveToArgument(DocSeqNum);
             funcArgs[3] = this.PrimitiveToArgument(Item);
-            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((MppTotal.IsAnchored == false)) {
                 MppTotal.Value = ((decimal)(funcArgs[0].Value));
             }

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the host dictionary exactly; a mismatch fails at call time,
                 // not at compile time.
-                return HostApplication.Dictionary.Procedures["SQL_MRP_CopySummary"];
+                return root.Dictionary.Procedures["SQL_MRP_CopySummary"];
             }
         }
         

@@ -218,8 +218,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				_UseNewRoutine = (bool) System.Convert.ChangeType (args [13].Value, typeof (bool));
 				// Tables are wrapped through each table's shared instance by cloning from the
 				// argument value.
-				_IvBomSetp = IvBomSetpTable._Instance.Clone (args [14].Value);
-				_IvProductionCalcErrorsTemp = IvProductionCalcErrorsTempTable._Instance.Clone (args [15].Value);
+				_IvBomSetp = IvBomSetpTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[14].Value);
+				_IvProductionCalcErrorsTemp = IvProductionCalcErrorsTempTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[15].Value);
 				_CriticalError = (bool) System.Convert.ChangeType (args [16].Value, typeof (bool));
 				_ErrorId = (int) System.Convert.ChangeType (args [17].Value, typeof (int));
 			}

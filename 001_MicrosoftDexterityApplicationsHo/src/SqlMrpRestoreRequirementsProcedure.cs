@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by name on every access; renaming the host procedure
                 // breaks every call and every attached handler.
-                return HostApplication.Dictionary.Procedures["SQL_MRP_RestoreRequirements"];
+                return root.Dictionary.Procedures["SQL_MRP_RestoreRequirements"];
             }
         }
         

@@ -76,7 +76,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = this.ArrayOfPrimitivesToArgument(TextArray);
 			args[2] = this.PrimitiveToArgument(Counter);
 			args[3] = this.PrimitiveToArgument(NoParams);
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeInForeground);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Only a detached field needs the returned text copied in; an anchored field is
 			// already the procedure's own storage.
 			if (!WhereText.IsAnchored) {

@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
-using CS = Microsoft.Dexterity.Bridge.CodeSecurity;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	/// <summary>

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[1] = this.PrimitiveToArgument(TableName);
             _args[2] = this.PrimitiveToArgument(FieldName);
             _args[3] = this.PrimitiveToArgument(UseDynamics);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // The value is copied back only when the result field is not anchored.
             if ((_Updated.IsAnchored == false)) {
                 _Updated.Value = ((bool)(_args[0].Value));

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["SQL_Table_Creation_2"];
+                return root.Dictionary.Procedures["SQL_Table_Creation_2"];
             }
         }
         [System.CLSCompliant(false)]
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[0] = this.PrimitiveToArgument<short>(Percent);
             arguments[1] = this.PrimitiveToArgument<short>(SoFar);
             arguments[2] = this.PrimitiveToArgument<short>(Total);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The write-back order Total, SoFar, Percent does not matter, because each value is
             // read from its own argument slot.
             if (!Total.IsAnchored) {

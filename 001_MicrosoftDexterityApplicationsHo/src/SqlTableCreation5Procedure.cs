@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.DictionaryScript.root.Dictionary.Procedures["SQL_Table_Creation_5"];
+                return root.Dictionary.Procedures["SQL_Table_Creation_5"];
             }
         }
 

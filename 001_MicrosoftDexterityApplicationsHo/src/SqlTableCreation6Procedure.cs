@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using ApplicationTables = System.Collections.Generic.Dictionary<string, Microsoft.Dexterity.Applications.Dynamics.Table>;
-using BridgeApplication = Microsoft.Dexterity.Bridge.Application;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
@@ -113,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = PrimitiveToArgument<Int16>(SoFar);
 			args[2] = PrimitiveToArgument<Int16>(Total);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultInvokeOptions);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			
 			// An anchored field is bound to a live dictionary field and is skipped here; only
 			// unanchored fields take the returned value.

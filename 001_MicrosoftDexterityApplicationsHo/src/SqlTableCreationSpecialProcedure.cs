@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             invokeArgs[0] = this.PrimitiveToArgument(Percent);
             invokeArgs[1] = this.PrimitiveToArgument(SoFar);
             invokeArgs[2] = this.PrimitiveToArgument(Total);
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Default);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // Anchored fields are left alone after the call; only unanchored ones are updated. The
             // direct casts throw if the script returns something other than a boxed short.
             if ((Total.IsAnchored == false))

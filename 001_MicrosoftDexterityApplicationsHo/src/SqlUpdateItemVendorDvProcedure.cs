@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[2] = PrimitiveToArgument(DesVendor);
             args[3] = PrimitiveToArgument(ClearDv);
             args[4] = PrimitiveToArgument(CreateDv);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

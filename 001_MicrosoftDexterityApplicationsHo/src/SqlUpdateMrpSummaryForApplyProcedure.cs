@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by name on every access, so a rename in the dictionary breaks this
                 // at run time rather than at compile time.
-                return this.root.Dictionary.Procedures["SQL_Update_MRPSummaryForApply"];
+                return root.Dictionary.Procedures["SQL_Update_MRPSummaryForApply"];
             }
         }
 

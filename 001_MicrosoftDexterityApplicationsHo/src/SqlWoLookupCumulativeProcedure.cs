@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Resolved by name on each access; a mismatch with the dictionary shows up only at
                 // run time.
-                return this.root.Dictionary.Procedures["SQL_WO_Lookup_Cumulative"];
+                return root.Dictionary.Procedures["SQL_WO_Lookup_Cumulative"];
             }
         }
 

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Resolved by name each time it is read; the name must match the dictionary
                 // procedure.
-                return this.root.Dictionary.Procedures["Standard_Costs_Update_Compile"];
+                return root.Dictionary.Procedures["Standard_Costs_Update_Compile"];
             }
         }
         

@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name on each call; the string must match the procedure name in the
                 // dictionary exactly.
-                return this.root.Dictionary.Procedures["Standard_Costs_Update_Stage_2"];
+                return root.Dictionary.Procedures["Standard_Costs_Update_Stage_2"];
             }
         }
         

@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The key must match the procedure name in the dictionary exactly.
-                return this.root.Dictionary.Procedures["Startup_Lists"];
+                return root.Dictionary.Procedures["Startup_Lists"];
             }
         }
         

@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = Table.ToArgument(IvProductionTime);
 			args[2] = Table.ToArgument(IvProductionMstr);
 			args[3] = PrimitiveToArgument(InitialCalc);
-			this.WrappedScript.Invoke(args, InvokeOptions.Default);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// The script's value is copied back from args[0] only when QtyToUse is not anchored.
 			if ((QtyToUse.IsAnchored == false)) {
 				QtyToUse.Value = ((decimal)(args[0].Value));

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using ApplicationTables = System.Collections.Generic.Dictionary<string, Microsoft.Dexterity.Applications.Dynamics.Table>;
-using BridgeApplication = Microsoft.Dexterity.Bridge.Application;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
@@ -126,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[3] = Table.ToArgument(IvProductionCalcErrorsTemp);
 			args[4] = PrimitiveToArgument<Int32>(ErrorId);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultInvokeOptions);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			
 			// Unanchored fields receive the returned value; anchored ones are left as they are.
 			if(!Total.IsAnchored) {

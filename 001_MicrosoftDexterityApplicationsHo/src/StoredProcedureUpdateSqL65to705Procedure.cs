@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             _arguments[4] = PrimitiveToArgument(ErrorId);
             // Runs synchronously. Before and After handlers fire around the script, inside this
             // call.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only the three inout integers are copied back. An anchored field is left untouched
             // and keeps whatever the host holds for it.
             if ((Total.IsAnchored == false))

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get
             {
                 // Resolved by exact name on each access; a mismatch means no script is found.
-                return this.root.Dictionary.Procedures["Stored_Procedure_Update_SQL65to70_6"];
+                return root.Dictionary.Procedures["Stored_Procedure_Update_SQL65to70_6"];
             }
         }
         
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[3] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionCalcErrorsTemp);
             arguments[4] = this.PrimitiveToArgument<int>(ErrorId);
             // Invoke the script
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Handle any [inout] or [out] arguments.
             if ((Total.IsAnchored == false)) {
                 // Only unanchored fields receive results; anchored ones are left to their binding.

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Argument[] args = new Argument[0];
 			
 			// The empty argument array matches the procedure's empty parameter list.
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public event InvokeEventHandler InvokeBeforeOriginal

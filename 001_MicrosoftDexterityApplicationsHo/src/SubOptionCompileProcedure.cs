@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove
             {
                 RemoveEventHandler(value);
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove
             {
                 RemoveEventHandler(value);

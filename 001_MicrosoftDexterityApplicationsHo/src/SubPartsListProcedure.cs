@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// event args expose it as inout.
 			Argument[] args = new Argument[] {PrimitiveToArgument(FromItem), PrimitiveToArgument(ToItem), PrimitiveToArgument(PrintAll), Table.ToArgument(TaltetraSubPartsListTemp)};
 			
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public event InvokeEventHandler InvokeBeforeOriginal

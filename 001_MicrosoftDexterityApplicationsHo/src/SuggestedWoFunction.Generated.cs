@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The lookup is by name, so the string must match the function name in the
                 // dictionary exactly.
-                return this.root.Dictionary.Functions["Suggested_WO"];
+                return root.Dictionary.Functions["Suggested_WO"];
             }
         }
 

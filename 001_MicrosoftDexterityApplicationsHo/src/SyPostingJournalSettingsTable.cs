@@ -75,12 +75,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // The global buffer is shared with every caller of _Instance, so record
                         // position and field values set here are visible to them too.
-                        this.wrappedTable = this.root.Dictionary.Tables["SY_Posting_Journal_Settings"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_Posting_Journal_Settings"];
                     }
                     else {
                         // A form's table buffer keeps its own current record apart from the global
                         // one, so changes made here do not move the global buffer.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SY_Posting_Journal_Settings"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Posting_Journal_Settings"];
                     }
                 }
                 return this.wrappedTable;

@@ -31,13 +31,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// constructors and both Clone methods leave the form name null.
 					if (this.formName == null)
 					{
-						this.wrappedTable = base.root.Dictionary.Tables["HMS_LocationsToNotUse"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_LocationsToNotUse"];
 					}
 					else
 					{
 						// This indexer lookup depends on the form name given to the internal
 						// constructor matching a form in the dictionary.
-						this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["HMS_LocationsToNotUse"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_LocationsToNotUse"];
 					}
 				}
 				return this.wrappedTable;
@@ -176,11 +176,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = base.root.Dictionary.Tables["HMS_Lot_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_Lot_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["HMS_Lot_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Lot_TEMP"];
 					}
 				}
 				return this.wrappedTable;
@@ -301,11 +301,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = base.root.Dictionary.Tables["HMS_Lot_Dtl_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_Lot_Dtl_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["HMS_Lot_Dtl_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Lot_Dtl_TEMP"];
 					}
 				}
 				return this.wrappedTable;
@@ -436,11 +436,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = base.root.Dictionary.Tables["HMS_COG_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["HMS_COG_TEMP"];
 					}
 					else
 					{
-						this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["HMS_COG_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_COG_TEMP"];
 					}
 				}
 				return this.wrappedTable;

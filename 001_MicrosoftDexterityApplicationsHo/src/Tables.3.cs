@@ -59,13 +59,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // With no form name, the proxy binds to the dictionary-level table; this
                         // is the path taken by _Instance and by clones before their table is
                         // assigned.
-                        this.wrappedTable = this.root.Dictionary.Tables[ "IV_MRP_Req_Summary_DisplayTemp"];
+                        this.wrappedTable = root.Dictionary.Tables[ "IV_MRP_Req_Summary_DisplayTemp"];
                     }
                     else {
                         // With a form name, the proxy binds to the form's own copy of the table,
                         // so rows written here are kept apart from the dictionary-level buffer and
                         // from other forms.
-                        this.wrappedTable = this.root.Dictionary.Forms[ this.formName].Tables[ "IV_MRP_Req_Summary_DisplayTemp"];
+                        this.wrappedTable = root.Dictionary.Forms[ this.formName].Tables[ "IV_MRP_Req_Summary_DisplayTemp"];
                     }
                 }
                 return this.wrappedTable;
@@ -503,10 +503,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables[ "HMS_WO_Lookup_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables[ "HMS_WO_Lookup_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[ this.formName].Tables[ "HMS_WO_Lookup_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[ this.formName].Tables[ "HMS_WO_Lookup_TEMP"];
                     }
                 }
                 return this.wrappedTable;

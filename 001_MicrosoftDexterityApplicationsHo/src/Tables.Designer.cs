@@ -28,10 +28,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["ZIV_Production_Location_Dist_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_Production_Location_Dist_RtrDUPCS"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_Location_Dist_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_Location_Dist_RtrDUPCS"];
 					}
 				}
 				return this.wrappedTable;
@@ -120,10 +120,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["ZIV_Production_Location_Dist_HIST_RtrDUP"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_Production_Location_Dist_HIST_RtrDUP"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_Location_Dist_HIST_RtrDUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_Location_Dist_HIST_RtrDUP"];
 					}
 				}
 				return this.wrappedTable;
@@ -212,10 +212,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["ZIV_Production_Location_Dist_HIST_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_Production_Location_Dist_HIST_RtrDUPCS"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_Location_Dist_HIST_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_Location_Dist_HIST_RtrDUPCS"];
 					}
 				}
 				return this.wrappedTable;
@@ -304,10 +304,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["TALTETRA_Router_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["TALTETRA_Router_TEMP"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["TALTETRA_Router_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_Router_TEMP"];
 					}
 				}
 				return this.wrappedTable;
@@ -424,10 +424,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["TALTETRA_Concurrent_Groups"];
+						this.wrappedTable = root.Dictionary.Tables["TALTETRA_Concurrent_Groups"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["TALTETRA_Concurrent_Groups"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_Concurrent_Groups"];
 					}
 				}
 				return this.wrappedTable;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 
 using Microsoft.Dexterity.Bridge;
-using dynamics = Microsoft.Dexterity.Bridge.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>
@@ -67,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         protected override Script WrappedScript {
             get { 
-                return this.root.Dictionary.Procedures["TALTETRA_Add_GoTo"];
+                return root.Dictionary.Procedures["TALTETRA_Add_GoTo"];
             }
         }
         

@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_Calc_By_Level"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_Calc_By_Level"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_Calc_By_Level"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_Calc_By_Level"];
                     }
                 }
                 return this.wrappedTable;

@@ -49,10 +49,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_Compile_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_Compile_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_Compile_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_Compile_TEMP"];
                     }
                 }
                 return this.wrappedTable;

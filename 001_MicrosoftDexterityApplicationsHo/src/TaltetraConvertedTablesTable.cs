@@ -48,10 +48,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_Converted_Tables"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_Converted_Tables"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_Converted_Tables"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_Converted_Tables"];
                     }
                 }
                 return this.wrappedTable;

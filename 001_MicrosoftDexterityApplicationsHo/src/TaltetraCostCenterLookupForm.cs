@@ -2,10 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
+    using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 [OriginalName("TALTETRA_Cost_Center_Lookup")]
 public class TaltetraCostCenterLookupForm : FormProxy, IDisposable

@@ -58,13 +58,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (formName == null)
                     {
-                        wrappedTable = this.root.Dictionary.Tables["TALTETRA_Cost_Work"];
+                        wrappedTable = root.Dictionary.Tables["TALTETRA_Cost_Work"];
                     } 
                     else
                     {
                         // Fails through the lookup if the form or its table of this name is
                         // absent; no fallback to the global table is attempted.
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["TALTETRA_Cost_Work"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["TALTETRA_Cost_Work"];
                     }
                 }
 

@@ -85,12 +85,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // The table name string must match the dictionary exactly, including case
                         // and underscores, or resolution fails on first use rather than at
                         // construction.
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_CPBucketWODetail_WhatIf"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_CPBucketWODetail_WhatIf"];
                     }
                     else {
                         // formName is only checked for null here; an unknown form name surfaces as
                         // a failure from the Forms indexer.
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["TALTETRA_CPBucketWODetail_WhatIf"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["TALTETRA_CPBucketWODetail_WhatIf"];
                     }
                 }
                 return this.wrappedTable;

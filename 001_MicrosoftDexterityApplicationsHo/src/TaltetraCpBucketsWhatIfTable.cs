@@ -46,12 +46,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_CP_Buckets_WhatIf"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_CP_Buckets_WhatIf"];
                     }
                     else {
                         // Fails on first access if the named form is missing or has no table by
                         // this name.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_CP_Buckets_WhatIf"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_CP_Buckets_WhatIf"];
                     }
                 }
                 return this.wrappedTable;

@@ -39,10 +39,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
                         // A null form name uses the dictionary-level table, shared with _Instance.
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_CP_WC_OC_WhatIf"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_CP_WC_OC_WhatIf"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_CP_WC_OC_WhatIf"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_CP_WC_OC_WhatIf"];
                     }
                 }
                 return this.wrappedTable;

@@ -51,11 +51,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_ECO_DTL"];
+						this.wrappedTable = root.Dictionary.Tables["TALTETRA_ECO_DTL"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_ECO_DTL"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_ECO_DTL"];
 					}
 				}
 				return this.wrappedTable;

@@ -63,11 +63,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_ECO_Select_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_ECO_Select_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_ECO_Select_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_ECO_Select_TEMP"];
                     }
                 }
 

@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     
     
@@ -697,7 +698,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 args[1] = this.PrimitiveToArgument<string>(Item);
                 args[2] = this.PrimitiveToArgument<string>(Parent);
                 args[3] = this.PrimitiveToArgument<int>(WipSeq);
-                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         
             /// <summary>

@@ -52,11 +52,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
        // string, is looked up as a form and must exist there.
        if (this.formName == null)
        {
-         this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_Field_Info"];
+         this.wrappedTable = root.Dictionary.Tables["TALTETRA_Field_Info"];
        }
        else
        {
-         this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_Field_Info"];
+         this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_Field_Info"];
        }
      }
      return this.wrappedTable;

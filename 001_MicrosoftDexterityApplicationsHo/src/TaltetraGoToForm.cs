@@ -331,10 +331,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// Typed representation of the TALTETRA_GoTo_Info table
             /// </summary>
             [OriginalNameAttribute("TALTETRA_GoTo_Info")]
-            public TaltetraGoToInfoTable TaltetraGoToInfo {
+            public HlmGoToInfoTable TaltetraGoToInfo {
                 get {
                     if ((this._TaltetraGoToInfo == null)) {
-                        this._TaltetraGoToInfo = new TaltetraGoToInfoTable("TALTETRA_GoTo");
+                        this._TaltetraGoToInfo = new HlmGoToInfoTable("TALTETRA_GoTo");
                     }
                     return this._TaltetraGoToInfo;
                 }
@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             private TaltetraTableSetupTable _TaltetraTableSetup;
             
-            private TaltetraGoToInfoTable _TaltetraGoToInfo;
+            private HlmGoToInfoTable _TaltetraGoToInfo;
         }
         
         public class FormCommands {

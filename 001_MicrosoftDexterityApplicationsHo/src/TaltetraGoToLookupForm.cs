@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public class FormTables {
             
-            private TaltetraGoToInfoTable _TaltetraGoToInfo;
+            private HlmGoToInfoTable _TaltetraGoToInfo;
             
             protected internal FormTables() : 
                     base() {
@@ -358,12 +358,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// constructor.
             /// </summary>
             [OriginalNameAttribute("TALTETRA_GoTo_Info")]
-            public TaltetraGoToInfoTable TaltetraGoToInfo {
+            public HlmGoToInfoTable TaltetraGoToInfo {
                 get {
                     if ((this._TaltetraGoToInfo == null)) {
                         // The argument must match the form name used elsewhere in this class so
                         // the table is opened in this form's context.
-                        this._TaltetraGoToInfo = new TaltetraGoToInfoTable(@"TALTETRA_GoTo_Lookup");
+                        this._TaltetraGoToInfo = new HlmGoToInfoTable(@"TALTETRA_GoTo_Lookup");
                     }
                     return this._TaltetraGoToInfo;
                 }

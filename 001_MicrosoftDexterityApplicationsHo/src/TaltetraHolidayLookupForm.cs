@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// Removing the form from the dictionary's form collection drops the bridge's
 					// registration, and clearing the static instance lets the next Instance call
 					// build a fresh proxy instead of returning this disposed one.
-					FormProxy.root.Dictionary.Forms.Remove(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"]);
 					this.Disposed_ = true;
 					instance = null;
 				}
@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		private FormCommands commands = new FormCommands();
 		
 		protected TaltetraHolidayLookupForm() : 
-				base(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"])
+				base(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"])
 		{
 		}
 		
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			
 			protected internal TaltetraHolidayLookupWindow() : 
-					base(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"])
+					base(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"])
 			{
 			}
 			
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// Each button and field is fetched from the dictionary on every access instead
 					// of being cached; the cast fails if the field's type in the dictionary
 					// differs.
-					return ((PushButton)(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["HZ_Select_Button"]));
+					return ((PushButton)(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["HZ_Select_Button"]));
 				}
 			}
 			
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["Cancel Button"]));
+					return ((PushButton)(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["Cancel Button"]));
 				}
 			}
 			
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["Redisplay Button"]));
+					return ((PushButton)(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["Redisplay Button"]));
 				}
 			}
 			
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<string>)(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["HZ_Holiday"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["HZ_Holiday"]));
 				}
 			}
 			
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((PushButton)(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["WindowHelp"]));
+					return ((PushButton)(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].Fields["WindowHelp"]));
 				}
 			}
 		}
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].ScrollingWindows["HolidayLkupScroll"];
+					return root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].ScrollingWindows["HolidayLkupScroll"];
 				}
 			}
 			
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// This is the holiday field inside the scrolling lines, separate from the
 					// window-level field of the same name.
-					return ((FieldWithEvents<string>)(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].ScrollingWindows["HolidayLkupScroll"].Fields["HZ_Holiday"]));
+					return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].ScrollingWindows["HolidayLkupScroll"].Fields["HZ_Holiday"]));
 				}
 			}
 			
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return ((FieldWithEvents<System.DateTime>)(FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].ScrollingWindows["HolidayLkupScroll"].Fields["Date"]));
+					return ((FieldWithEvents<System.DateTime>)(root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Windows["TALTETRA Holiday Lookup"].ScrollingWindows["HolidayLkupScroll"].Fields["Date"]));
 				}
 			}
 		}
@@ -440,7 +440,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return FormProxy.root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Procedures["OPEN"];
+					return root.Dictionary.Forms["TALTETRA_Holiday_Lookup"].Procedures["OPEN"];
 				}
 			}
 			

@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_MPS_ItemGoupDtl"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_MPS_ItemGoupDtl"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_MPS_ItemGoupDtl"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_MPS_ItemGoupDtl"];
                     }
                 }
                 return this.wrappedTable;

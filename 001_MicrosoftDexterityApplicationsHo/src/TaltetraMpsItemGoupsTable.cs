@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_MPS_ItemGoups"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_MPS_ItemGoups"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_MPS_ItemGoups"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_MPS_ItemGoups"];
                     }
                 }
                 return this.wrappedTable;

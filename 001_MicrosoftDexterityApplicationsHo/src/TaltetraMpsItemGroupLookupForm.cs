@@ -434,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public event InvokeEventHandler InvokeBeforeOriginal {
                 // The handler is registered to run before the dictionary script. Handlers attached
                 // here see the group ID before the OPEN procedure runs.
-                add { AddEventHandler(value, Dex.AttachType.BeforeOriginal); }
+                add { AddEventHandler(value, Dex.AttachType.Before); }
                 // Removal does not take the attach type, so the same handler is detached the same
                 // way whether it was added before or after the original.
                 remove { RemoveEventHandler(value); }
@@ -446,7 +446,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public event InvokeEventHandler InvokeAfterOriginal {
                 // The handler is registered to run after the dictionary script. Through the event
                 // arguments, it can read or change the group ID that the script produced.
-                add { AddEventHandler(value, Dex.AttachType.AfterOriginal); }
+                add { AddEventHandler(value, Dex.AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

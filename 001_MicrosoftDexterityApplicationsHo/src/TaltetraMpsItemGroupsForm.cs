@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					// Removal does not say which attach type it belongs to, so the same delegate
@@ -510,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);

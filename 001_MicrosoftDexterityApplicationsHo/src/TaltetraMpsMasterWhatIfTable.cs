@@ -52,12 +52,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // With no form name the table comes from the dictionary-level collection,
                         // the global buffer.
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_MPS_Master_WhatIf"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_MPS_Master_WhatIf"];
                     }
                     else {
                         // Throws or fails here if the form is not in the dictionary or does not
                         // hold this table; the name is only checked on first access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_MPS_Master_WhatIf"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_MPS_Master_WhatIf"];
                     }
                 }
                 return this.wrappedTable;

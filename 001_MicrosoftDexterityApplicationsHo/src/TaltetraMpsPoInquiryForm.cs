@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
     /// <summary>
     /// Dictionary istance to be used in code
@@ -34,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             if (!Disposed_) {
                 // Removing the form from the dictionary's form collection detaches this proxy.
                 // Resetting instance below lets Instance create a fresh one later.
-                Microsoft.Dexterity.Bridge.Dictionary.Forms.Remove(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"]);
                 Disposed_ = true;
                 instance = null;
             }
@@ -76,7 +77,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// The form is looked up by its dictionary name; if no form with this name is loaded, the
         /// lookup fails here at construction.
         /// </summary>
-        protected TaltetraMpsPoInquiryForm() : base(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"]) {
+        protected TaltetraMpsPoInquiryForm() : base(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"]) {
         }
 
         /// <summary>
@@ -128,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             WoLinksScrollScrollingWindow _WoLinksScroll;
 
             protected internal MpsPoInquiryWindow() : 
-                    base(((Window)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"]))) {
+                    base(((Window)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"]))) {
             }
             
             [OriginalName("WOLinksScroll")]
@@ -147,35 +148,35 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Field getters return a fresh lookup by name each time rather than a cached
                     // object; the names must match the dictionary exactly, including case and
                     // spacing.
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Exit Button HZ"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Exit Button HZ"]));
                 }
             }
             
             [OriginalName("Work Order Number")]
             public FieldWithEvents<string> WorkOrderNumber {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Work Order Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Work Order Number"]));
                 }
             }
             
             [OriginalName("Scroll Shrink Switch")]
             public SingleSelectList<short> ScrollShrinkSwitch {
                 get {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Scroll Shrink Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Scroll Shrink Switch"]));
                 }
             }
             
             [OriginalName("Scroll Expand Switch")]
             public SingleSelectList<short> ScrollExpandSwitch {
                 get {
-                    return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Scroll Expand Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Scroll Expand Switch"]));
                 }
             }
             
             [OriginalName("Lookup Button 1")]
             public PushButton LookupButton1 {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Lookup Button 1"]));
                 }
             }
             
@@ -185,28 +186,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A new composite wrapper is built on every access, so handlers attached
                     // through one returned wrapper are not tied to the object a later access
                     // returns.
-                    return (new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["NoteObject"]))));
+                    return (new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["NoteObject"]))));
                 }
             }
             
             [OriginalName("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalName("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Note Absent Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalName("Redisplay Button")]
             public PushButton RedisplayButton {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -217,14 +218,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Sequence Number")]
             public FieldWithEvents<int> SequenceNumber {
                 get {
-                    return ((FieldWithEvents<int>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Sequence Number"]));
+                    return ((FieldWithEvents<int>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["Sequence Number"]));
                 }
             }
             
             [OriginalName("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].Fields["WindowHelp"]));
                 }
             }
         }
@@ -240,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// add and remove always reach the current dictionary object.
             /// </summary>
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
-                get { return Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"]; }
+                get { return root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"]; }
             }
 
             protected internal WoLinksScrollScrollingWindow() {
@@ -322,21 +323,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("Item Number")]
             public FieldWithEvents<string> ItemNumber {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["Item Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["Item Number"]));
                 }
             }
             
             [OriginalName("PO Number")]
             public FieldWithEvents<string> PoNumber {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["PO Number"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["PO Number"]));
                 }
             }
             
             [OriginalName("Vendor ID")]
             public FieldWithEvents<string> VendorId {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["Vendor ID"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["Vendor ID"]));
                 }
             }
             
@@ -346,21 +347,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalName("QTY")]
             public FieldWithEvents<decimal> Qty {
                 get {
-                    return ((FieldWithEvents<decimal>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["QTY"]));
+                    return ((FieldWithEvents<decimal>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["QTY"]));
                 }
             }
             
             [OriginalName("(L) Status")]
             public FieldWithEvents<string> LocalStatus {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["(L) Status"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["(L) Status"]));
                 }
             }
             
             [OriginalName("Item Description")]
             public FieldWithEvents<string> ItemDescription {
                 get {
-                    return ((FieldWithEvents<string>)(Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["Item Description"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Windows["MPS PO Inquiry"].ScrollingWindows["WOLinksScroll"].Fields["Item Description"]));
                 }
             }
         }
@@ -409,7 +410,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             protected override Script WrappedScript { 
                 get {
-                    return Microsoft.Dexterity.Bridge.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Procedures["OPEN"];
+                    return root.Dictionary.Forms["TALTETRA_MPS_PO_Inquiry"].Procedures["OPEN"];
                 }
             }
 
@@ -504,7 +505,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Both arguments are passed to the OPEN script in one call; any Before or After
                 // handlers attached to this procedure see these same values through inParam1 and
                 // inParam2.
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
         }
 

@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// Removes this form from the bridge's form collection, so any later lookup by the
 				// name "TALTETRA_Operations_Setup" goes back to the dictionary rather than reusing this
 				// registration.
-				ApplicationBridge.Current.Dictionary.Forms.Remove(ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["TALTETRA_Operations_Setup"]);
 				this.Disposed_ = true;
 				// Clearing the static singleton makes the next read of Instance build a new proxy
 				// instead of returning this disposed one.
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// the dictionary entry, or the lookup fails when the proxy is constructed.
 		/// </summary>
 		protected TaltetraOperationsSetupForm() : 
-				base(ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"])
+				base(root.Dictionary.Forms["TALTETRA_Operations_Setup"])
 		{
 		}
 		internal static TaltetraOperationsSetupForm Instance
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// below repeats that same form and window path.
 			/// </summary>
 			protected internal OperationsSetupWindow() : 
-					base(ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"])
+					base(root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"])
 			{
 			}
 			
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// Each read looks up the field again by its dictionary name and casts it. The
 					// generic type must match the field's stored type, or the cast throws.
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["(L) Flat Time CB Prompt"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["(L) Flat Time CB Prompt"];
 				}
 			}	
 			[OriginalNameAttribute("Operation ID")]
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Operation ID"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Operation ID"];
 				}
 			}	
 			[OriginalNameAttribute("Required_TALTETRA")]
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Required_TALTETRA"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Required_TALTETRA"];
 				}
 			}	
 			[OriginalNameAttribute("Operation Description")]
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Operation Description"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Operation Description"];
 				}
 			}	
 			[OriginalNameAttribute("Number of Employees")]
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				get
 				{
 					// Exposed as Int16, so values are limited to -32768..32767.
-					return (FieldWithEvents<Int16>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Number of Employees"];
+					return (FieldWithEvents<Int16>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Number of Employees"];
 				}
 			}	
 			[OriginalNameAttribute("Work Center ID")]
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Work Center ID"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Work Center ID"];
 				}
 			}	
 			[OriginalNameAttribute("Cost Center ID")]
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Cost Center ID"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Cost Center ID"];
 				}
 			}	
 			[OriginalNameAttribute("Production Status")]
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Production Status"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Production Status"];
 				}
 			}	
 			[OriginalNameAttribute("Setup_Flat_Time")]
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// Each read wraps the composite field in a new object, so two reads never
 					// return the same reference. Hold on to one instance if event handlers must be
 					// removed from the same object they were added to.
-					return new TimeHzCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Setup_Flat_Time"]); 
+					return new TimeHzCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Setup_Flat_Time"]); 
 				}
 			}
 			[OriginalNameAttribute("Run Time")]
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return new TimeHzCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Run Time"]); 
+					return new TimeHzCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Run Time"]); 
 				}
 			}
 			[OriginalNameAttribute("Flat_Time_CB")]
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Flat_Time_CB"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Flat_Time_CB"];
 				}
 			}	
 			[OriginalNameAttribute("Router Operation Note")]
@@ -190,7 +190,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Router Operation Note"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Router Operation Note"];
 				}
 			}	
 			[OriginalNameAttribute("Queue Time HZ")]
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return new TimeHzCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Queue Time HZ"]); 
+					return new TimeHzCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Queue Time HZ"]); 
 				}
 			}
 			[OriginalNameAttribute("Wait Time")]
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return new TimeHzCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Wait Time"]); 
+					return new TimeHzCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Wait Time"]); 
 				}
 			}
 			[OriginalNameAttribute("Move Time")]
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return new TimeHzCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Move Time"]); 
+					return new TimeHzCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Move Time"]); 
 				}
 			}
 			[OriginalNameAttribute("(L) Total Lead Time")]
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return new TimeHzCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["(L) Total Lead Time"]); 
+					return new TimeHzCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["(L) Total Lead Time"]); 
 				}
 			}
 			[OriginalNameAttribute("Lookup Button 1")]
@@ -230,7 +230,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Lookup Button 1"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Lookup Button 1"];
 				}
 			}	
 			[OriginalNameAttribute("Redisplay Button")]
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Redisplay Button"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Redisplay Button"];
 				}
 			}	
 			[OriginalNameAttribute("Delete Button")]
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Delete Button"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Delete Button"];
 				}
 			}	
 			[OriginalNameAttribute("Clear Button")]
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Clear Button"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Clear Button"];
 				}
 			}	
 			[OriginalNameAttribute("Save Button")]
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Save Button"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Save Button"];
 				}
 			}	
 			[OriginalNameAttribute("BrowseBox")]
@@ -270,7 +270,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["BrowseBox"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["BrowseBox"];
 				}
 			}	
 			[OriginalNameAttribute("End of File Button - Toolbar")]
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["End of File Button - Toolbar"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["End of File Button - Toolbar"];
 				}
 			}	
 			[OriginalNameAttribute("Next Button - Toolbar")]
@@ -286,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Next Button - Toolbar"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Next Button - Toolbar"];
 				}
 			}	
 			[OriginalNameAttribute("Previous Button - Toolbar")]
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Previous Button - Toolbar"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Previous Button - Toolbar"];
 				}
 			}	
 			[OriginalNameAttribute("Top of File Button - Toolbar")]
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Top of File Button - Toolbar"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Top of File Button - Toolbar"];
 				}
 			}	
 			[OriginalNameAttribute("NoteObject")]
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// NoteObjectCompositeWithFullEvents comes from the core Dynamics dictionary,
 					// not this add-on's dictionary. This is the only cross-dictionary type used in
 					// this window.
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["NoteObject"]); 
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["NoteObject"]); 
 				}
 			}
 			[OriginalNameAttribute("Note Present - Toolbar")]
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Present - Toolbar"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Present - Toolbar"];
 				}
 			}	
 			[OriginalNameAttribute("Note Absent Button - Toolbar")]
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Absent Button - Toolbar"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Absent Button - Toolbar"];
 				}
 			}	
 			[OriginalNameAttribute("Note Present Button - Window Area")]
@@ -337,7 +337,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Present Button - Window Area"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Present Button - Window Area"];
 				}
 			}	
 			[OriginalNameAttribute("Note Absent Button - Window Area")]
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Absent Button - Window Area"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Absent Button - Window Area"];
 				}
 			}	
 			[OriginalNameAttribute("Note_Object2")]
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note_Object2"]); 
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note_Object2"]); 
 				}
 			}
 			[OriginalNameAttribute("Note_Object3")]
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note_Object3"]); 
+					return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note_Object3"]); 
 				}
 			}
 			[OriginalNameAttribute("Save Line")]
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Save Line"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Save Line"];
 				}
 			}	
 			[OriginalNameAttribute("Save Record")]
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Save Record"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Save Record"];
 				}
 			}	
 			[OriginalNameAttribute("Display Existing Record")]
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Display Existing Record"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Display Existing Record"];
 				}
 			}	
 			[OriginalNameAttribute("Handle Changes")]
@@ -393,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Handle Changes"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Handle Changes"];
 				}
 			}	
 			[OriginalNameAttribute("Which View")]
@@ -401,7 +401,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Which View"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Which View"];
 				}
 			}	
 			[OriginalNameAttribute("WindowHelp")]
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["WindowHelp"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["WindowHelp"];
 				}
 			}	
 			[OriginalNameAttribute("WindowPrint")]
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["WindowPrint"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["WindowPrint"];
 				}
 			}	
 			[OriginalNameAttribute("Lookup Button 2")]
@@ -425,7 +425,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Lookup Button 2"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Lookup Button 2"];
 				}
 			}	
 			[OriginalNameAttribute("Lookup Button 3")]
@@ -433,7 +433,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Lookup Button 3"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Lookup Button 3"];
 				}
 			}	
 			[OriginalNameAttribute("Zoom Buttons[1]")]
@@ -441,7 +441,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Zoom Buttons[1]"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Zoom Buttons[1]"];
 				}
 			}	
 			[OriginalNameAttribute("Zoom Buttons[2]")]
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Zoom Buttons[2]"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Zoom Buttons[2]"];
 				}
 			}	
 			[OriginalNameAttribute("(L) Flat Time Prompt")]
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<String>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["(L) Flat Time Prompt"];
+					return (FieldWithEvents<String>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["(L) Flat Time Prompt"];
 				}
 			}	
 			[OriginalNameAttribute("Use Router")]
@@ -465,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Use Router"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Use Router"];
 				}
 			}	
 			[OriginalNameAttribute("Use SFC")]
@@ -473,7 +473,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Use SFC"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Use SFC"];
 				}
 			}	
 			[OriginalNameAttribute("HZ_Set_ToolTips")]
@@ -481,7 +481,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["HZ_Set_ToolTips"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["HZ_Set_ToolTips"];
 				}
 			}	
 			[OriginalNameAttribute("Note Index")]
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// Held as Decimal rather than an integer type, so note index comparisons go
 					// through decimal values.
-					return (FieldWithEvents<Decimal>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Index"];
+					return (FieldWithEvents<Decimal>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Note Index"];
 				}
 			}	
 			[OriginalNameAttribute("Changed")]
@@ -499,7 +499,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (FieldWithEvents<Boolean>)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Changed"];
+					return (FieldWithEvents<Boolean>)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Changed"];
 				}
 			}	
 			[OriginalNameAttribute("Lookup Button 4")]
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Lookup Button 4"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Lookup Button 4"];
 				}
 			}	
 			[OriginalNameAttribute("Zoom Buttons[3]")]
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				get
 				{
-					return (PushButton)ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Zoom Buttons[3]"];
+					return (PushButton)root.Dictionary.Forms["TALTETRA_Operations_Setup"].Windows["Operations Setup"].Fields["Zoom Buttons[3]"];
 				}
 			}	
 		}
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					// Resolved by name on every access, so it always targets whichever form entry
 					// the bridge currently holds under this name.
-					return ApplicationBridge.Current.Dictionary.Forms["TALTETRA_Operations_Setup"].Procedures["OPEN"];
+					return root.Dictionary.Forms["TALTETRA_Operations_Setup"].Procedures["OPEN"];
 				}
 			}
 			[CLSCompliant(false)]
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				add
 				{
 					// Handlers added here run before the dictionary's own OPEN script.
-					base.AddEventHandler(value, AttachType.InvokeBefore);
+					base.AddEventHandler(value, AttachType.Before);
 				}
 				remove
 				{
@@ -615,7 +615,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				add
 				{
 					// Handlers added here run after the dictionary's own OPEN script has finished.
-					base.AddEventHandler(value, AttachType.InvokeAfter);
+					base.AddEventHandler(value, AttachType.After);
 				}
 				remove
 				{

@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// <summary>
 		/// Invokes the <b>TALTETRA_Parse_ECO_Comment</b> procedure.
 		/// </summary>
-		public void Invoke(FieldReadOnly<string> LongText, FieldReadOnly<short> RptLgthIn, FieldReadOnly<bool> RemoveCr, ref Field<short> Count, TaltetraEcOsTempTable TaltetraEcOsTemp)
+		public void Invoke(FieldReadOnly<string> LongText, FieldReadOnly<short> RptLgthIn, FieldReadOnly<bool> RemoveCr, ref Field<short> Count, HlmEcOsTempTable TaltetraEcOsTemp)
 		{
 			// The order matches the procedure's parameter list: three inputs, Count as in/out at
 			// index 3, and the table at index 4.
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// <summary>
 		/// Invokes the <b>TALTETRA_Parse_ECO_Comment</b> procedure.
 		/// </summary>
-		public void Invoke(string LongText, short RptLgthIn, bool RemoveCr, ref short Count, TaltetraEcOsTempTable TaltetraEcOsTemp)
+		public void Invoke(string LongText, short RptLgthIn, bool RemoveCr, ref short Count, HlmEcOsTempTable TaltetraEcOsTemp)
 		{
 			var longTextField = (FieldReadOnly<string>)LongText;
 			var rptLgthInField = (FieldReadOnly<short>)RptLgthIn;
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			private readonly short _RptLgthIn;
 			private readonly bool _RemoveCr;
 			private short _Count;
-			private readonly TaltetraEcOsTempTable _TaltetraEcOsTemp;
+			private readonly HlmEcOsTempTable _TaltetraEcOsTemp;
 			
 			internal InvokeEventArgs(Argument[] args) : base(args)
 			{
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				_RemoveCr = (bool)Convert.ChangeType(args[2].Value, typeof(bool));
 				_Count = (short)Convert.ChangeType(args[3].Value, typeof(short));
 				// This wraps the same table buffer the procedure uses, so handlers see its rows.
-				_TaltetraEcOsTemp = TaltetraEcOsTempTable._Instance.Clone((TableReferenceValue)args[4].Value);
+				_TaltetraEcOsTemp = HlmEcOsTempTable._Instance.Clone((TableReferenceValue)args[4].Value);
 			}
 			
 			/// <summary>
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// The value of the parameter INOUTPARAM5 of the INVOKE script function.
 			/// </summary>
-			public virtual TaltetraEcOsTempTable inoutParam5
+			public virtual HlmEcOsTempTable inoutParam5
 			{
 				get { return _TaltetraEcOsTemp; }
 			}

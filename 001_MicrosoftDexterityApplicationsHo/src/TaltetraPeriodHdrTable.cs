@@ -70,12 +70,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // the dictionary lookup.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_Period_HDR"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_Period_HDR"];
                     }
                     else {
                         // An unknown form name fails at this lookup, on first field access rather
                         // than in the constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["TALTETRA_Period_HDR"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["TALTETRA_Period_HDR"];
                     }
                 }
                 return this.wrappedTable;

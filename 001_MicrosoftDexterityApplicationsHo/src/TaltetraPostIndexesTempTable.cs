@@ -42,10 +42,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_Post_Indexes_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_Post_Indexes_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_Post_Indexes_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_Post_Indexes_TEMP"];
                     }
                 }
                 return this.wrappedTable;

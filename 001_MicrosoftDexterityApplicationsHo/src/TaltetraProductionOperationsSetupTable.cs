@@ -55,12 +55,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null form name selects the dictionary-wide table; any other value must
                     // name a form that owns this table.
                     if (this.formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables[@"TALTETRA_Production_Operations_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables[@"TALTETRA_Production_Operations_Setup"];
                     }
                     else {
                         // Lookup by name fails at first access, not at construction, if the form
                         // or table name does not exist.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"TALTETRA_Production_Operations_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"TALTETRA_Production_Operations_Setup"];
                     }
                 }
                 return this.wrappedTable;

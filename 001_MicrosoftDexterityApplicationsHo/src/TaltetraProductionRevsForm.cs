@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 	using System;
 	using System.ComponentModel;
 	using Microsoft.Dexterity.Bridge;
+	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	
 	/// <summary>
 	/// Proxy for the TALTETRA_Production_Revs form. Code outside this class gets it through the static
@@ -464,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// which binds it to this form's table buffers rather than to buffers opened elsewhere.
 		/// </summary>
 		public class FormTables {
-			private TaltetraProdRevsTable _TaltetraProdRevs;
+			private HlmProdRevsTable _TaltetraProdRevs;
 			private IvProductionMstrCpntTable _IvProductionMstrCpnt;
 			private IvItemMstrTable _IvItemMstr;
 			private IvItemMstrQtysTable _IvItemMstrQtys;
@@ -474,12 +475,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			}
 			
 			[OriginalNameAttribute("TALTETRA_Prod_Revs")]
-			public TaltetraProdRevsTable TaltetraProdRevs {
+			public HlmProdRevsTable TaltetraProdRevs {
 				get {
 					if ((this._TaltetraProdRevs == null)) {
 						// The argument is the owning form's name, not the table's, and it is the
 						// same string for every table below.
-						this._TaltetraProdRevs = new TaltetraProdRevsTable("TALTETRA_Production_Revs");
+						this._TaltetraProdRevs = new HlmProdRevsTable("TALTETRA_Production_Revs");
 					}
 					return this._TaltetraProdRevs;
 				}

@@ -3,7 +3,6 @@
 
 using System;
 using Dex = Microsoft.Dexterity.Bridge;
-using Runtime = Microsoft.Dexterity.Applications.Runtime;
 using System.Dynamic;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // dictionary's Forms collection only once.
             if ((Disposed_ == false)) {
                 // Remove form from dictionary.
-                this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["TALTETRA_Router_Items"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["TALTETRA_Router_Items"]);
                 this.Disposed_ = true;
                 // Clearing the static reference makes the next read of Instance build a new proxy
                 // instead of handing back this disposed one.
@@ -1059,7 +1059,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The script is resolved by its procedure name "OPEN" on this form every time
                     // it is read.
-                    return this.root.Dictionary.Forms["TALTETRA_Router_Items"].Procedures["OPEN"];
+                    return root.Dictionary.Forms["TALTETRA_Router_Items"].Procedures["OPEN"];
                 }
             }
             /// <summary>
@@ -1106,7 +1106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public event TaltetraRouterItemsForm.OpenProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
                     // Pre handlers run before the dictionary procedure body.
-                    this.AddEventHandler(value, AttachType.Pre);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove {
                     // Removal takes only the delegate, with no attach type, for both the before
@@ -1120,7 +1120,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public event TaltetraRouterItemsForm.OpenProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
                     // Post handlers run after the dictionary procedure body.
-                    this.AddEventHandler(value, AttachType.Post);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1155,7 +1155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 invokeArgs[4] = PrimitiveToArgument(SeqNum);
                 // The call runs with InvokeOptions.Normal, and any Pre and Post handlers attached
                 // above fire around it.
-                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Normal);
+                this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             }
             /// <summary>
             /// Provides access to the parameters of events for this script.

@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					PrimitiveToArgument<bool>(Range),
 					PrimitiveToArgument<short>(Sort)};
 
-				WrappedScript.Invoke(arguments, InvokeOptions.CalledFromDictionary);
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 
 				// Map output parameters.
 				if (!Router.IsAnchored) Router.Value = (string) arguments[1].Value;

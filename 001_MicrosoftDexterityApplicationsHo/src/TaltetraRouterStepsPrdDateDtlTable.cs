@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // No form name means the global table; a form name selects that form's own
                     // copy of the table, which holds a separate current record.
                     if (this.formName == null) {
-                        this.wrappedTable = ((Table)(this.root.Dictionary.Tables["TALTETRA_RouterStepsPrd_DateDtl"]));
+                        this.wrappedTable = ((Table)(root.Dictionary.Tables["TALTETRA_RouterStepsPrd_DateDtl"]));
                     }
                     else {
-                        this.wrappedTable = ((Table)(this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_RouterStepsPrd_DateDtl"]));
+                        this.wrappedTable = ((Table)(root.Dictionary.Forms[this.formName].Tables["TALTETRA_RouterStepsPrd_DateDtl"]));
                     }
                 }
                 return this.wrappedTable;

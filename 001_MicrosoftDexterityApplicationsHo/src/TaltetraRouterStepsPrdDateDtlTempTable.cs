@@ -52,10 +52,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_RouterStepsPrd_DateDtlTEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_RouterStepsPrd_DateDtlTEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_RouterStepsPrd_DateDtlTEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_RouterStepsPrd_DateDtlTEMP"];
                     }
                 }
                 return this.wrappedTable;

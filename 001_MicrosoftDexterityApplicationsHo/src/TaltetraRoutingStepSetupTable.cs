@@ -55,12 +55,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // same Table even if the form or dictionary state changes afterwards.
                 if (this.wrappedTable == null) {
                     if (this.formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_Routing_Step_Setup"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_Routing_Step_Setup"];
                     }
                     else {
                         // If the form name is not found, or the form has no table by this name,
                         // the lookup fails on first field access rather than at construction.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_Routing_Step_Setup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_Routing_Step_Setup"];
                     }
                 }
                 return this.wrappedTable;

@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// Forward attachment runs the handler before the procedure's own script. Reverse
 			// attachment, used for InvokeAfterOriginal, runs it afterwards.
-			add { base.AddEventHandler(value, AttachType.Forward); }
+			add { base.AddEventHandler(value, AttachType.Before); }
 			// Removal does not take the attach type, so the same method can be removed from either
 			// event.
 			remove { base.RemoveEventHandler(value); }
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// A handler attached here runs after the script. A value it sets through an out
 			// property is written after the script has produced its own.
-			add { base.AddEventHandler(value, AttachType.Reverse); }
+			add { base.AddEventHandler(value, AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 

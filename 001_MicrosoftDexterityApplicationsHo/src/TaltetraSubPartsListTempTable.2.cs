@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Dex = Microsoft.Dexterity.Bridge;
-using Runtime = Microsoft.Dexterity.Applications.Runtime;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -33,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // Removing the form from the dictionary's form collection and clearing the static
                 // instance lets the next Instance call build a fresh proxy. The guard runs this
                 // only once, so a second Dispose never looks the form up again.
-                HorizonsManufacturingSuite.Dictionary.Forms.Remove(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["TALTETRA_Table_Maintenance"]);
                 this.Disposed_ = true;
                 // Instance is cleared only after the flag is set, so a Dispose call on a stale
                 // reference leaves the fresh proxy built by a later Instance call alone.
@@ -92,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// dictionary or the lookup fails here.
         /// </summary>
         protected TaltetraTableMaintenanceForm() : 
-                base(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"])
+                base(root.Dictionary.Forms["TALTETRA_Table_Maintenance"])
         {
         }
         
@@ -151,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public class TaltetraTableInfoWindow : WindowProxy
         {
             protected internal TaltetraTableInfoWindow() : 
-                    base(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"])
+                    base(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"])
             {
             }
             
@@ -178,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // Each field getter looks up the form, window and field by name on every read
                     // and casts the result. A renamed field or a changed type shows up only when
                     // the property is read, as a lookup failure or an InvalidCastException.
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Table_Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Table_Name"]));
                 }
             }
 
@@ -187,7 +188,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Table_Display_Name"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Table_Display_Name"]));
                 }
             }
 
@@ -196,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Record_Label"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Record_Label"]));
                 }
             }
 
@@ -209,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Table_Dictionary"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Table_Dictionary"]));
                 }
             }
 
@@ -222,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field1_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field1_DDL"]));
                 }
             }
 
@@ -231,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field2_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field2_DDL"]));
                 }
             }
 
@@ -240,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field3_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field3_DDL"]));
                 }
             }
 
@@ -249,7 +250,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field4_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field4_DDL"]));
                 }
             }
 
@@ -258,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field5_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field5_DDL"]));
                 }
             }
 
@@ -267,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field6_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field6_DDL"]));
                 }
             }
 
@@ -276,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field7_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field7_DDL"]));
                 }
             }
 
@@ -285,7 +286,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field8_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field8_DDL"]));
                 }
             }
 
@@ -294,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field9_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field9_DDL"]));
                 }
             }
 
@@ -303,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field10_DDL"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Key_Field10_DDL"]));
                 }
             }
 
@@ -316,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Top of File Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Top of File Button"]));
                 }
             }
 
@@ -325,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Previous Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Previous Button - Toolbar"]));
                 }
             }
 
@@ -334,7 +335,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Next Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Next Button - Toolbar"]));
                 }
             }
 
@@ -343,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["End of File Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["End of File Button - Toolbar"]));
                 }
             }
 
@@ -352,7 +353,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) GoTo_Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) GoTo_Button"]));
                 }
             }
 
@@ -361,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Save Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Save Button"]));
                 }
             }
 
@@ -370,7 +371,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Clear Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Clear Button"]));
                 }
             }
 
@@ -379,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Delete Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Delete Button"]));
                 }
             }
 
@@ -392,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Save Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Save Record"]));
                 }
             }
 
@@ -401,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Display Existing Record"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Display Existing Record"]));
                 }
             }
 
@@ -410,7 +411,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Handle Changes"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Handle Changes"]));
                 }
             }
 
@@ -419,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Changed"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Changed"]));
                 }
             }
 
@@ -428,7 +429,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Table_ID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Table_ID"]));
                 }
             }
 
@@ -437,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Fill_Field_Scroll"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Fill_Field_Scroll"]));
                 }
             }
 
@@ -446,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<string>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["BrowseBox"]));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["BrowseBox"]));
                 }
             }
 
@@ -455,7 +456,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Lookup Button 1"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Lookup Button 1"]));
                 }
             }
 
@@ -464,7 +465,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Process Button P"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Process Button P"]));
                 }
             }
 
@@ -473,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Scroll Shrink Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Scroll Shrink Switch"]));
                 }
             }
 
@@ -482,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((SingleSelectList<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Scroll Expand Switch"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Scroll Expand Switch"]));
                 }
             }
 
@@ -491,7 +492,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Scroll Shrink Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Scroll Shrink Button"]));
                 }
             }
 
@@ -500,7 +501,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Scroll Expand Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Scroll Expand Button"]));
                 }
             }
 
@@ -509,7 +510,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Add Tables Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Add Tables Button"]));
                 }
             }
 
@@ -518,7 +519,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Initialize Table Info"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Initialize Table Info"]));
                 }
             }
 
@@ -527,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<bool>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Include_CB"]));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["TALTETRA_Include_CB"]));
                 }
             }
 
@@ -536,7 +537,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Redisplay Button"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["Redisplay Button"]));
                 }
             }
 
@@ -545,7 +546,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Add Fields"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Add Fields"]));
                 }
             }
 
@@ -558,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Next ID"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["(L) Next ID"]));
                 }
             }
 
@@ -567,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows["TALTETRA_Table_Info"].Fields["WindowHelp"]));
                 }
             }
         }
@@ -592,7 +593,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return HorizonsManufacturingSuite.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows[
+                    return root.Dictionary.Forms["TALTETRA_Table_Maintenance"].Windows[
                             "TALTETRA_Table_Info"].ScrollingWindows[
                             "Field_Info_Scroll"];
                 }
@@ -908,16 +909,16 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 }
             }
             
-            private TaltetraGoToInfoTable _TaltetraGoToInfo;
+            private HlmGoToInfoTable _TaltetraGoToInfo;
 
             [OriginalName("TALTETRA_GoTo_Info")]
-            public TaltetraGoToInfoTable TaltetraGoToInfo
+            public HlmGoToInfoTable TaltetraGoToInfo
             {
                 get
                 {
                     if ((this._TaltetraGoToInfo == null))
                     {
-                        this._TaltetraGoToInfo = new TaltetraGoToInfoTable("TALTETRA_Table_Maintenance");
+                        this._TaltetraGoToInfo = new HlmGoToInfoTable("TALTETRA_Table_Maintenance");
                     }
                     return this._TaltetraGoToInfo;
                 }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.SystemDictionary;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
@@ -438,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // change it in place because the parameter is in-out; arguments[0].Value is read
                 // afterwards for the result.
                 arguments[0] = PrimitiveToArgument<string>(Dept);
-                WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                WrappedScript.Invoke(arguments, InvokeOptions.None);
                 if ((Dept.IsAnchored == false)) {
                     Dept.Value = ((string)(arguments[0].Value));
                 }

@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_WO_RefDes_ELM"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_WO_RefDes_ELM"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_WO_RefDes_ELM"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_WO_RefDes_ELM"];
                     }
                 }
                 return this.wrappedTable;

@@ -48,10 +48,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["TALTETRA_WO_RefDes_LM"];
+                        this.wrappedTable = root.Dictionary.Tables["TALTETRA_WO_RefDes_LM"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["TALTETRA_WO_RefDes_LM"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["TALTETRA_WO_RefDes_LM"];
                     }
                 }
                 return this.wrappedTable;

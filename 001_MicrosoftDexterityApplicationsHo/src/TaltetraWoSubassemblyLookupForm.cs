@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// Removing the form from the dictionary's collection detaches this proxy from the
 				// live form; after this, the cached window, scroll and table proxies still point
 				// at a removed form, so they must not be used.
-				Microsoft.Dexterity.Bridge.DictionaryForm removedObject_ = root.Dictionary.Forms.Remove(root.Dictionary.Forms["TALTETRA_WO_Subassembly_Lookup"]);
+				root.Dictionary.Forms.Remove(root.Dictionary.Forms["TALTETRA_WO_Subassembly_Lookup"]);
 				// The flag is set only after removal succeeds, so an exception from Remove leaves
 				// the object undisposed and a later Dispose call will try again.
 				Disposed_ = true;

@@ -540,7 +540,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		    {
 		        // Before handlers run ahead of the script and can change the input/output machine
 		        // ID through the event arguments.
-		        add { AddEventHandler(value, AttachType.AttachBefore); }
+		        add { AddEventHandler(value, AttachType.Before); }
 		        // Removal does not take the attach type, so one call removes the handler whether
 		        // it was added before or after.
 		        remove { RemoveEventHandler(value); }
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		    /// </summary>
 		    public event InvokeEventHandler InvokeAfterOriginal
 		    {
-		        add { AddEventHandler(value, AttachType.AttachAfter); }
+		        add { AddEventHandler(value, AttachType.After); }
 		        remove { RemoveEventHandler(value); }
 		    }
 

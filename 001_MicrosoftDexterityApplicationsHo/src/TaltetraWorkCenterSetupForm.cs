@@ -4,7 +4,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dict = Microsoft.Dexterity.Bridge.Dictionary;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     [OriginalName("TALTETRA_WorkCenter_Setup")]

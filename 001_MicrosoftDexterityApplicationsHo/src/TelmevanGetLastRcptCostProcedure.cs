@@ -102,12 +102,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         /// <summary>Invoke this procedure and execute any associated event handlers.</summary>
         /// <param name="IvTrxWorkLine">parameter "IvTrxWorkLine".</param>
-        public void Invoke(Dict.IvTrxWorkLineTable IvTrxWorkLine)
+        public void Invoke(DynamicsDictionary.IvTrxWorkLineTable IvTrxWorkLine)
         {
             Argument[] args = new Argument[1];
             // The work line table is the only argument and is passed as a table reference.
-            args[0] = Dict.IvTrxWorkLineTable.ToArgument(IvTrxWorkLine);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            args[0] = DynamicsDictionary.IvTrxWorkLineTable.ToArgument(IvTrxWorkLine);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>Delegate type for handling InvokeBeforeOriginal and InvokeAfterOriginal events.</summary>
@@ -120,12 +120,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The work line is an input-output parameter, so handlers that run after the
                 // procedure can see any values it wrote back.
-                _IvTrxWorkLine = Dict.IvTrxWorkLineTable._Instance.Clone((TableReferenceValue)args[0].Value);
+                _IvTrxWorkLine = DynamicsDictionary.IvTrxWorkLineTable._Instance.Clone((TableReferenceValue)args[0].Value);
             }
-            private Dict.IvTrxWorkLineTable _IvTrxWorkLine;
+            private DynamicsDictionary.IvTrxWorkLineTable _IvTrxWorkLine;
 
             /// <summary>IvTrxWorkLine Input-Output Parameter.</summary>
-            virtual public Dict.IvTrxWorkLineTable inoutParam1
+            virtual public DynamicsDictionary.IvTrxWorkLineTable inoutParam1
             {
                 get
                 {

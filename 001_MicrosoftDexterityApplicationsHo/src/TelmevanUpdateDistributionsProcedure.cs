@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // copied field value.
             args[8] = DynamicsDictionary.PopReceiptLineTempTable.ToArgument(PopReceiptLineTemp);
             args[9] = DynamicsDictionary.PopReceiptTable.ToArgument(PopReceipt_);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>Delegate type for handling InvokeBeforeOriginal and InvokeAfterOriginal events.</summary>

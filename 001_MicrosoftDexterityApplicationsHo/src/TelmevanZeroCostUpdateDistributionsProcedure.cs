@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // The parameter is named PopReciptNumber to match the procedure's own spelling; keep
             // that spelling so the names stay aligned.
             args[2] = PrimitiveToArgument<String>(PopReciptNumber);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>Delegate type for handling InvokeBeforeOriginal and InvokeAfterOriginal events.</summary>

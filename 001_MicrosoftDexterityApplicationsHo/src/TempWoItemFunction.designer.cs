@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Functions["Temp_WO_Item"];
+                return root.Dictionary.Functions["Temp_WO_Item"];
             }
         }
         
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[0] = PrimitiveToArgument<string>(@return);
             arguments[1] = PrimitiveToArgument(TempWoNum);
             arguments[2] = PrimitiveToArgument(ReqId);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((false == @return.IsAnchored)) {
                 @return.Value = ((string)(arguments[0].Value));
             }

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Bridge.Script WrappedScript {
             get {
                 // The lookup is by exact procedure name on every call.
-                return this.root.Dictionary.Procedures["Test_RangeWhere"];
+                return root.Dictionary.Procedures["Test_RangeWhere"];
             }
         }
         [CLSCompliant(false)]

@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<bool> TimeEmpty = false;
             arguments[0] = this.PrimitiveToArgument(TimeEmpty);
             arguments[1] = this.PrimitiveToArgument(TimeToCheck);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is already bound to script storage; only an unanchored one needs
             // the value copied back from the argument.
             if ((TimeEmpty.IsAnchored == false)) {

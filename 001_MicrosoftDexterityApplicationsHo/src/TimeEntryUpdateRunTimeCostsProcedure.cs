@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return this.root.Dictionary.Procedures["TimeEntry_UpdateRunTimeCosts"];
+                return root.Dictionary.Procedures["TimeEntry_UpdateRunTimeCosts"];
             }
         }
 

@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[2] = this.PrimitiveToArgument(CostCenter);
             args[3] = this.PrimitiveToArgument(DateDone);
             args[4] = this.PrimitiveToArgument(TimeDone);
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The value is copied back from slot 0 only when the field is not anchored.
             if ((ReturnValue.IsAnchored == false))
             {

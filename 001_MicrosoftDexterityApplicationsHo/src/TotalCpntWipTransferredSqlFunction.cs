@@ -95,13 +95,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// Five slots: the return value at 0, then DocNum, Cpnt, Parent and WipSeq.
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[5];
 			// The result starts at 0m. That value is returned only if nothing replaces it.
-			Microsoft.Dexterity.Bridge.Field<decimal> __Result = Microsoft.Dexterity.Bridge.Field.Create(0m);
+			Microsoft.Dexterity.Bridge.Field<decimal> __Result = new Microsoft.Dexterity.Bridge.Field<decimal>(0m);
 			args[0] = PrimitiveToArgument(__Result);
 			args[1] = PrimitiveToArgument(DocNum);
 			args[2] = PrimitiveToArgument(Cpnt);
 			args[3] = PrimitiveToArgument(Parent);
 			args[4] = PrimitiveToArgument(WipSeq);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The total is copied from slot 0 only when the result field is detached.
 			if ((__Result.IsAnchored == false)) {
 				__Result.Value = ((decimal)(args[0].Value));

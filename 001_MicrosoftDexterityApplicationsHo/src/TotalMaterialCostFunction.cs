@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The script is looked up by name on every access, so a missing Total_MaterialCost
                 // fails when it is used.
-                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(this.root.Dictionary.Functions))["Total_MaterialCost"];
+                return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<global::Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Functions))["Total_MaterialCost"];
             }
         }
         
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[4] = this.PrimitiveToArgument<short>(Type);
             args[5] = this.PrimitiveToArgument<decimal>(TotalMaterialCost);
             args[6] = this.PrimitiveToArgument<bool>(WoCalcd);
-            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field needs its value copied back from the argument slot after
             // the call.
             if ((_Total.IsAnchored == false)) {

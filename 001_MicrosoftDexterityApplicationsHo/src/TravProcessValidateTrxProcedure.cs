@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
-using ApplicationTables = System.Collections.Generic.Dictionary<string, Microsoft.Dexterity.Applications.Dynamics.Table>;
-using BridgeApplication = Microsoft.Dexterity.Bridge.Application;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
@@ -105,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = PrimitiveToArgument<bool>(PostOrphans);
 			args[2] = PrimitiveToArgument<bool>(NoMarkedRecordsError);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultInvokeOptions);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The procedure name must match the dictionary entry exactly.
-                return this.root.Dictionary.Procedures["Trigger_Add_Item_Substitutes"];
+                return root.Dictionary.Procedures["Trigger_Add_Item_Substitutes"];
             }
         }
         
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The argument array is empty because the procedure takes no parameters.
             global::Microsoft.Dexterity.Bridge.Argument[] invokeParams = new global::Microsoft.Dexterity.Bridge.Argument[] {
                     };
-            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Utilities;
 using Microsoft.Dexterity.Shell;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>

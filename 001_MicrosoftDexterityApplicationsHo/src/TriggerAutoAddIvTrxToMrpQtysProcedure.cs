@@ -3,7 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Applications;
-    using DexUI = Microsoft.Dexterity.Bridge.SimpleUI;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>

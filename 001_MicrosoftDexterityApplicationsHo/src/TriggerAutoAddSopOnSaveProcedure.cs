@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The procedure is looked up by name on every call. If the dictionary lacks it,
                 // the failure shows up at invoke time.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Add_SOP_On_Save"];
+                return root.Dictionary.Procedures["Trigger_Auto_Add_SOP_On_Save"];
             }
         }
 

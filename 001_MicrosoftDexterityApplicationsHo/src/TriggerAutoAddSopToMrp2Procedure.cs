@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using Microsoft.Dexterity.Bridge;
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -45,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Name must match the dictionary's procedure name exactly; it is resolved again on
                 // each access.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Add_SOP_To_MRP_2"];
+                return root.Dictionary.Procedures["Trigger_Auto_Add_SOP_To_MRP_2"];
             }
         }
         

@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using Microsoft.Dexterity.Bridge;
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -45,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The dictionary procedure name must match exactly, including the mixed-case
                 // segments; it is looked up on every access.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Delete_DynPO_From_MRPQtys_2"];
+                return root.Dictionary.Procedures["Trigger_Auto_Delete_DynPO_From_MRPQtys_2"];
             }
         }
         

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary exactly; a wrong name fails only when the
                 // procedure is invoked or hooked.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Delete_IntOPO_From_MRPQtys_2"];
+                return root.Dictionary.Procedures["Trigger_Auto_Delete_IntOPO_From_MRPQtys_2"];
             }
         }
         

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The lookup is by exact procedure name, so this string must match the dictionary
                 // entry.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Delete_IntReq_From_MRPQtys"];
+                return root.Dictionary.Procedures["Trigger_Auto_Delete_IntReq_From_MRPQtys"];
             }
         }
         
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             global::Microsoft.Dexterity.Bridge.Argument[] invokeParams = new global::Microsoft.Dexterity.Bridge.Argument[] {
                     global::Microsoft.Dexterity.Bridge.Table.ToArgument(ReqWorkLineFile)};
             // The procedure runs non-interactively, and the table buffer is passed by reference.
-            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

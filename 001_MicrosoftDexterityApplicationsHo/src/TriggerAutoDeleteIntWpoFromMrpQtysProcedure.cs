@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Looked up by name on every access; the string must match the dictionary entry
             // exactly.
-            get { return this.root.Dictionary.Procedures["Trigger_Auto_Delete_IntWPO_From_MRPQtys"]; }
+            get { return root.Dictionary.Procedures["Trigger_Auto_Delete_IntWPO_From_MRPQtys"]; }
         }
 
         [CLSCompliant(false)]
@@ -76,13 +76,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         } // InvokeBeforeOriginal()
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         } // InvokeAfterOriginal()
 

@@ -1,6 +1,7 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using Microsoft.Dexterity.Bridge;
     using System;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -43,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure name must match the dictionary exactly and is resolved on every
                 // access.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Delete_Orders_From_MRP_2"];
+                return root.Dictionary.Procedures["Trigger_Auto_Delete_Orders_From_MRP_2"];
             }
         }
         

@@ -2,6 +2,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     /// <summary>
     /// Procedure TriggerAutoUpdateDynPoToMrpQtys2Procedure
@@ -48,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Script WrappedScript {
             get {
                 // The dictionary name must match exactly, or there is no script to call or hook.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Update_DynPO_To_MRPQtys_2"];
+                return root.Dictionary.Procedures["Trigger_Auto_Update_DynPO_To_MRPQtys_2"];
             }
         }
         

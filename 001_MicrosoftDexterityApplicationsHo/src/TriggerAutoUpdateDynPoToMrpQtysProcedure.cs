@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The procedure name must match the dictionary entry exactly, or the lookup fails.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Update_DynPO_To_MRPQtys"];
+                return root.Dictionary.Procedures["Trigger_Auto_Update_DynPO_To_MRPQtys"];
             }
         }
         
@@ -81,28 +81,28 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             eventHandler(this, new InvokeEventArgs(args));
         }
         
-        public void Invoke(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PopPoLineTable PopPoLine) {
+        public void Invoke(global::Microsoft.Dexterity.Applications.DynamicsDictionary.PopPoLineTable PopPoLine) {
             global::Microsoft.Dexterity.Bridge.Argument[] invokeParams = new global::Microsoft.Dexterity.Bridge.Argument[] {
                     global::Microsoft.Dexterity.Bridge.Table.ToArgument(PopPoLine)};
             // The call runs non-interactively, with the purchase order line table passed by
             // reference.
-            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         
         public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             
-            private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PopPoLineTable _PopPoLine;
+            private global::Microsoft.Dexterity.Applications.DynamicsDictionary.PopPoLineTable _PopPoLine;
             
             internal InvokeEventArgs(global::Microsoft.Dexterity.Bridge.Argument[] args) : 
                     base(args) {
                 // Handlers get a clone bound to the procedure's table reference, not the caller's
                 // buffer.
-                this._PopPoLine = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PopPoLineTable._Instance.Clone(((global::Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                this._PopPoLine = global::Microsoft.Dexterity.Applications.DynamicsDictionary.PopPoLineTable._Instance.Clone(((global::Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
             }
             
-            public virtual global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PopPoLineTable inoutParam1 {
+            public virtual global::Microsoft.Dexterity.Applications.DynamicsDictionary.PopPoLineTable inoutParam1 {
                 get {
                     return this._PopPoLine;
                 }

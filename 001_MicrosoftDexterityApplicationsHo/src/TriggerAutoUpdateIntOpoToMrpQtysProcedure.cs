@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The procedure name must match the dictionary entry exactly.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Update_IntOPO_To_MRPQtys"];
+                return root.Dictionary.Procedures["Trigger_Auto_Update_IntOPO_To_MRPQtys"];
             }
         }
         
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             global::Microsoft.Dexterity.Bridge.Argument[] invokeParams = new global::Microsoft.Dexterity.Bridge.Argument[] {
                     global::Microsoft.Dexterity.Bridge.Table.ToArgument(PoOpenLineFile)};
             // The call runs non-interactively, with the table passed by reference.
-            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

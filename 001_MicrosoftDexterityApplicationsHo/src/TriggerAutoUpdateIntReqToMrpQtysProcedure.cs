@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Keep this name distinct from the delete procedure's name. Mixing them up would
                 // run the opposite quantity update.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Update_IntReq_To_MRPQtys"];
+                return root.Dictionary.Procedures["Trigger_Auto_Update_IntReq_To_MRPQtys"];
             }
         }
         
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     global::Microsoft.Dexterity.Bridge.Table.ToArgument(ReqWorkLineFile)};
             // The call runs non-interactively, with the requisition line table passed by
             // reference.
-            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.NonInteractive);
+            this.WrappedScript.Invoke(invokeParams, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Script WrappedScript {
             get {
                 // The dictionary name must match exactly, or there is no script to call or hook.
-                return this.root.Dictionary.Procedures["Trigger_Auto_Update_IntWPO_To_MRPQtys_2"];
+                return root.Dictionary.Procedures["Trigger_Auto_Update_IntWPO_To_MRPQtys_2"];
             }
         }
         

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
-using static Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ManufacturingDictionaryCommon;
-using static Microsoft.Dexterity.Applications.ManufacturingSystemDictionary.ManufacturingSystemLibrary;
-using static Microsoft.Dexterity.Applications.SystemDictionary.SystemLibrary;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// The name must match the dictionary procedure exactly, or the lookup fails at
 				// call time instead of at compile time.
-				return (this.root.Dictionary.Procedures["Trigger_Disable_Triggers_Before_Shrink"]);
+				return (root.Dictionary.Procedures["Trigger_Disable_Triggers_Before_Shrink"]);
 			}
 		}
 		

@@ -6,7 +6,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Shell;
-    using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     /// <summary>
     /// Represents the VIP Procedure Trigger_GPTransfer_NextDoc.
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -151,7 +151,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[4] = this.PrimitiveToArgument(OutNumber);
             arguments[5] = Microsoft.Dexterity.Bridge.Table.ToArgument(SopDocumentSetp);
             arguments[6] = Microsoft.Dexterity.Bridge.Table.ToArgument(SopSetp);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // A field anchored to a window or table is updated by Dexterity itself; only
             // unanchored fields need the result copied back by hand.
             if ((OutNumber.IsAnchored == false))

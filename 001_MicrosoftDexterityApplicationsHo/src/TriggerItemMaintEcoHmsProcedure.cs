@@ -3,23 +3,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using RecordIdentifier = Microsoft.Dexterity.Bridge.RecordIdentifier;
-using ISysDataSourceInfo = Microsoft.Dexterity.Bridge.ISysDataSourceInfo;
-using ISysTableInfo = Microsoft.Dexterity.Bridge.ISysTableInfo;
-using ISysRelationalDataSourceInfo = Microsoft.Dexterity.Bridge.ISysRelationalDataSourceInfo;
-using ISysLinkTableInfo = Microsoft.Dexterity.Bridge.ISysLinkTableInfo;
-using ISysRelationalLinkTableInfo = Microsoft.Dexterity.Bridge.ISysRelationalLinkTableInfo;
-using ISysRelationKeyInfo = Microsoft.Dexterity.Bridge.ISysRelationKeyInfo;
-using ISysListRoutineInfo = Microsoft.Dexterity.Bridge.ISysListRoutineInfo;
-using ISysFieldInfo = Microsoft.Dexterity.Bridge.ISysFieldInfo;
-using ISysKeyInfo = Microsoft.Dexterity.Bridge.ISysKeyInfo;
-using ISysIndexInfo = Microsoft.Dexterity.Bridge.ISysIndexInfo;
-using ISysIndexColumnInfo = Microsoft.Dexterity.Bridge.ISysIndexColumnInfo;
-using ISysLookupInfo = Microsoft.Dexterity.Bridge.ISysLookupInfo;
-using ISysLookupColumnInfo = Microsoft.Dexterity.Bridge.ISysLookupColumnInfo;
-using ISysStructureInfo = Microsoft.Dexterity.Bridge.ISysStructureInfo;
-using ISysComparisonOperationInfo = Microsoft.Dexterity.Bridge.ISysComparisonOperationInfo;
-using ISysCompoundConditionInfo = Microsoft.Dexterity.Bridge.ISysCompoundConditionInfo;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	/// <summary>
@@ -42,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.Pre);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove {
 				base.RemoveEventHandler(value);
@@ -54,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal {
 			add {
-				base.AddEventHandler(value, AttachType.Post);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove {
 				base.RemoveEventHandler(value);

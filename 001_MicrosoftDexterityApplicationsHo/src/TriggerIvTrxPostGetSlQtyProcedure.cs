@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             _arguments[3] = PrimitiveToArgument(CpntSeq);
             _arguments[4] = PrimitiveToArgument(Qty);
             _arguments[5] = PrimitiveToArgument(SeqNum);
-            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Nothing);
+            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live dictionary field, which the call has already
             // updated, so only unanchored fields are copied back from the argument array.
             if ((SeqNum.IsAnchored == false))

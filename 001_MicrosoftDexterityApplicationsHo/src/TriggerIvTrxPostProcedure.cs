@@ -3,6 +3,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     
     
     /// <summary>
@@ -109,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             _arguments[0] = Table.ToArgument(IvTrxHistSerialLot);
             // The table goes over by reference, so the procedure works on the caller's table
             // buffer rather than on a copy of its values.
-            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Nothing);
+            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

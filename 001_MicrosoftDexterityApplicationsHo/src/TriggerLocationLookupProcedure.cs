@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke() {
 			// Empty argument array because the procedure declares no parameters.
 			Argument[] invokeArgs = new Argument[0];
-			this.WrappedScript.Invoke(invokeArgs, InvokeOptions.Synchronous);
+			this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 		}
 		public event InvokeEventHandler InvokeBeforeOriginal {
 			add { AddEventHandler(value, AttachType.Before); }

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// An empty argument array matches a procedure that has no parameters. Adding
 			// parameters to it would need slots here and in the event args.
 			args = new Microsoft.Dexterity.Bridge.Argument[0];
-			this.WrappedScript.Invoke(args, InvokeOptions.InvokeOnly);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -13,13 +13,13 @@ public class TriggerPoPromisedShipDateProcedure : ProcedureBase
 {
   public event InvokeEventHandler InvokeBeforeOriginal {
      // Prefix handlers run before the wrapped procedure, so they see the state the caller left.
-     add {AddEventHandler(value, AttachType.Prefix);}
+     add {AddEventHandler(value, AttachType.Before);}
      remove {RemoveEventHandler(value);}
   }
 
   public event InvokeEventHandler InvokeAfterOriginal {
      // Postfix handlers run after the wrapped procedure has finished.
-     add {AddEventHandler(value, AttachType.Postfix);}
+     add {AddEventHandler(value, AttachType.After);}
      remove {RemoveEventHandler(value);}
   }
 

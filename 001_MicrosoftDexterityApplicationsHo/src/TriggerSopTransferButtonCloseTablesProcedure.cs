@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public void Invoke() {
 			// An empty argument array, because the procedure declares no parameters.
 			Argument[] invokeArgs = new Argument[0];
-			WrappedScript.Invoke(invokeArgs, InvokeOptions.Passthrough);
+			WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 		}
 		
     }

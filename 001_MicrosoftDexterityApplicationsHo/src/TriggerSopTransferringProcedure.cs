@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Use the InvokeBeforeOriginal event to have your code called before the original code.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            add             { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add             { this.AddEventHandler(value, AttachType.Before); }
             remove {this.RemoveEventHandler(value); }
         }
 
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Use the InvokeAfterOriginal event to have your code called after the original code.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 

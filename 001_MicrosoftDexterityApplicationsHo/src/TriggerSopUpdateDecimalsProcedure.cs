@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			var args = new Microsoft.Dexterity.Bridge.Argument[2];
 			args[0] = this.PrimitiveToArgument(NCallerId);
 			args[1] = McDefStruct.ToArgument();
-			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeInForeground);
+			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored composite is bound to a live field and already reflects the result; only
 			// a detached copy must be refreshed from the returned values.
 			if (!McDefStruct.IsAnchored) {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -110,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
 				// Cloned so handlers see their own copy of the table buffer rather than the
 				// caller's.
-				_SopLineWork = SopLineWorkTable._Instance.Clone(args[0].Value);
+				_SopLineWork = SopLineWorkTable._Instance.Clone((TableReferenceValue)args[0].Value);
             }
 
             private SopLineWorkTable _SopLineWork;

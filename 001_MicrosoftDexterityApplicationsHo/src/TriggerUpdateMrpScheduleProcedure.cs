@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using Microsoft.Dexterity.Applications;
     using Microsoft.Dexterity.Bridge;
     using Microsoft.Dexterity.Shell;
-    using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
     
     /// <summary>
     /// Represents the VIP Procedure Trigger_UpdateMRPSchedule.
@@ -95,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Pre);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -114,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             add
             {
-                this.AddEventHandler(value, AttachType.Post);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -144,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[0] = this.PrimitiveToArgument(SopNumber);
             arguments[1] = this.PrimitiveToArgument(SopType);
             arguments[2] = this.PrimitiveToArgument(MasterNumber);
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

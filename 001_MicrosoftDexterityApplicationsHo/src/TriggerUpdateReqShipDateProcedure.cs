@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Resolved by name on each access, so a renamed procedure fails only when it is
 				// used.
-				return (this.root.Dictionary.Procedures["Trigger_Update_Req_Ship_Date"]);
+				return (root.Dictionary.Procedures["Trigger_Update_Req_Ship_Date"]);
 			}
 		}
 		

@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[4] = PrimitiveToArgument<System.Decimal>(
                                     WipSeq);
             // Nothing is copied back after the call, because every parameter is read-only.
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             #endregion
         }
 

@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[2] = PrimitiveToArgument(UofM);
 			args[3] = PrimitiveToArgument(Ok);
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Ok is refreshed before Qty. Each is copied only when it is not anchored.
             if (!Ok.IsAnchored)

@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			inputArguments[3] = PrimitiveToArgument(BaseUofM);
 			inputArguments[4] = PrimitiveToArgument(QtyDecimals);
 			inputArguments[5] = PrimitiveToArgument(Qty);
-			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(inputArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Read slot 0 only when the field was not anchored to the script's return value.
 			if ((returnValue.IsAnchored == false))
 			{

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Script WrappedScript {
             get {
                 // The name has to match the dictionary procedure exactly.
-                return this.root.Dictionary.Procedures["Update_IV"];
+                return root.Dictionary.Procedures["Update_IV"];
             }
         }
         

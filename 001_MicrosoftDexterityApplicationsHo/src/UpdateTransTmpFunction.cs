@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 #pragma warning disable 1591
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
@@ -27,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Looked up by name each time; the name must match the dictionary function
                 // exactly.
-                return this.root.Dictionary.Functions[@"UpdateTransTMP"];
+                return root.Dictionary.Functions[@"UpdateTransTMP"];
             }
         }
         
@@ -174,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[2]  = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionCpntIssue);
             _arguments[3]  = Microsoft.Dexterity.Bridge.Table.ToArgument(IvTrxWorkLine);
             // DisplayErrors lets the script's own error dialogs appear.
-            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.DisplayErrors);
+            this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only the return flag needs copying back, and only when it is unanchored.
             if ((_Done.IsAnchored == false)) {
                 _Done.Value  = ((bool)(_arguments[0].Value));

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Argument[] _args = new Argument[1];
             Field<bool> _UseAverageCost = false;
             _args[0] = this.PrimitiveToArgument(_UseAverageCost);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // The result is copied back from slot 0 only when the field is not anchored.
             if ((_UseAverageCost.IsAnchored == false)) {
                 _UseAverageCost.Value = ((bool)(_args[0].Value));

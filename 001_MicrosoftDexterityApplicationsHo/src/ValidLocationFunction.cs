@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Field<bool> returnValue = false;
 			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(Location);
-			WrappedScript.Invoke(arguments, InvokeOptions.Exact);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Only an unanchored result needs copying back from the argument.
 			if (!returnValue.IsAnchored) {
 				returnValue.Value = (bool)arguments[0].Value;

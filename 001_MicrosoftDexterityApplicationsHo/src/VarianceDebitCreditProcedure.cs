@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // When HistoryForm is omitted, whatever PrimitiveToArgument makes of it is passed
             // through unchanged.
             arguments_[5] = PrimitiveToArgument(HistoryForm); 
-            WrappedScript.Invoke(arguments_, InvokeOptions.Synchronous);
+            WrappedScript.Invoke(arguments_, InvokeOptions.None);
             // An anchored field is tied to a window or table field and is left as is; only
             // unanchored fields are refreshed from the returned argument value.
             if (!(Debit.IsAnchored)) {

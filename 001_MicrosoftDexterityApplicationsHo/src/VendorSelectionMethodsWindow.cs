@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The field is typed short, so a caller reads and writes the raw numeric
                     // value; this code gives no names for the values it can hold.
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Select Vendor GB"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Select Vendor GB"]));
                 }
             }
             
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Vendor Service Rating"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Vendor Service Rating"]));
                 }
             }
             
@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Note Present Button - Toolbar"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // The trailing space in the name is part of the dictionary field name;
                     // trimming it in the string would make the lookup miss this field.
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Note Absent Button - Toolbar "]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Note Absent Button - Toolbar "]));
                 }
             }
             
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     // Typed short like the selection fields above; only the dictionary defines
                     // which values are valid.
-                    return ((FieldWithEvents<short>)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Dummy Note Show Hide"]));
+                    return ((FieldWithEvents<short>)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["WindowHelp"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["WindowHelp"]));
                 }
             }
             
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    return ((PushButton)(this.root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Exit Button HZ"]));
+                    return ((PushButton)(root.Dictionary.Forms["IV_MRP_Processing"].Windows["Vendor Selection Methods"].Fields["Exit Button HZ"]));
                 }
             }
         }

@@ -98,10 +98,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public bool Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> DocNum) {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-			Microsoft.Dexterity.Bridge.Field<bool> __Result = Microsoft.Dexterity.Bridge.Field.Create(false);
+			Microsoft.Dexterity.Bridge.Field<bool> __Result = new Microsoft.Dexterity.Bridge.Field<bool>(false);
 			args[0] = PrimitiveToArgument(__Result);
 			args[1] = PrimitiveToArgument(DocNum);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// If the result field is anchored, it already follows the script's value. Only a
 			// detached field needs the value copied back from slot 0.
 			if ((__Result.IsAnchored == false)) {

@@ -126,7 +126,7 @@ public class WoExistsFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceBefore); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
     }
 
@@ -135,7 +135,7 @@ public class WoExistsFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceAfter); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
     }
 

@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             _arguments[1] = this.PrimitiveToArgument(WoNum);
             _arguments[2] = this.PrimitiveToArgument(Batch);
             _arguments[3] = this.PrimitiveToArgument(InHistory);
-            this.WrappedScript.Invoke(_arguments, InvokeOptions.CopyFieldsNone);
+            this.WrappedScript.Invoke(_arguments, InvokeOptions.None);
 
             // Only the result is copied back, and only when it is not anchored, since all three
             // inputs are read-only.

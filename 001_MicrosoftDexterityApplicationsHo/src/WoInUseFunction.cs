@@ -12,7 +12,6 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
-	using root = Microsoft.Dexterity.Applications.DexterityFramework ;
 
 	#region Function wrapper structure: WoInUseFunction
 	/// <summary>Macro function: WO_In_Use</summary>

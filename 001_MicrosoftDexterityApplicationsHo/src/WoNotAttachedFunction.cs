@@ -170,7 +170,7 @@ public class WoNotAttachedFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceBefore); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
     }
 
@@ -179,7 +179,7 @@ public class WoNotAttachedFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceAfter); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
     }
 

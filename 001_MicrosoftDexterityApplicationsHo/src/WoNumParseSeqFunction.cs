@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		
 		protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
 			get {
-				return ((Microsoft.Dexterity.Bridge.Script)(this.root.Dictionary.Functions["WONum_Parse_Seq"]));
+				return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Functions["WONum_Parse_Seq"]));
 			}
 		}
 		

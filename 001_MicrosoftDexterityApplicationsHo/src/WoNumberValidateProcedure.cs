@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[0] = PrimitiveToArgument(WoNum);
 			// InvokeOptions.Original runs the wrapped procedure itself, with handlers registered
 			// on this wrapper attached before or after it.
-			WrappedScript.Invoke(arguments, InvokeOptions.Original);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Copy the value back if necessary.
 			if (!WoNum.IsAnchored)
 				WoNum.Value = (string) arguments[0].Value;

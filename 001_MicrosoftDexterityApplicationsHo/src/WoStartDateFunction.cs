@@ -146,7 +146,7 @@ public class WoStartDateFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeBeforeOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceBefore); }
+        add { AddEventHandler(value, AttachType.Before); }
         remove { RemoveEventHandler(value); }
     }
 
@@ -155,7 +155,7 @@ public class WoStartDateFunction : FunctionBase
     /// </summary>
     public event InvokeEventHandler InvokeAfterOriginal
     {
-        add { AddEventHandler(value, AttachType.InstanceAfter); }
+        add { AddEventHandler(value, AttachType.After); }
         remove { RemoveEventHandler(value); }
     }
 

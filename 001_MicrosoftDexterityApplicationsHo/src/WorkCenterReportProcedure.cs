@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run before the procedure body, so they see the arguments as the
             // caller passed them.
-            add { AddEventHandler(value, AttachType.before); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             // Handlers added here run after the procedure body, so they see any values the
             // procedure wrote back.
-            add { AddEventHandler(value, AttachType.after); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[6] = this.PrimitiveToArgument(WcReport);
             arguments[7] = this.PrimitiveToArgument(SeqReport);
             // Every parameter here is read-only, so nothing is copied back after the call.
-            this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
         #region Nested Classes

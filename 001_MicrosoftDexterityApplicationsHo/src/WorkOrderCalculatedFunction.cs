@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[0] = PrimitiveToArgument(Calculated);
 			args[1] = PrimitiveToArgument(WoNum);
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Anchored fields track their source directly, so only unanchored ones are copied
             // back.

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			
 			// Before-handlers see these arguments ahead of the procedure body, and after-handlers
 			// see them once it has run.
-			WrappedScript.Invoke(args, InvokeOptions.Normal);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public event InvokeEventHandler InvokeBeforeOriginal

@@ -56,13 +56,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["Z65_TALTETRA_ECO_Approvals_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["Z65_TALTETRA_ECO_Approvals_DUP"];
 					}
 					else
 					{
 						// Throws from the collection lookup if the form does not exist or does not
 						// hold this table; nothing here catches it.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z65_TALTETRA_ECO_Approvals_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z65_TALTETRA_ECO_Approvals_DUP"];
 					}
 				}
 				return this.wrappedTable;

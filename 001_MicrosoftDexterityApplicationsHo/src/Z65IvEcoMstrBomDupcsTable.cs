@@ -71,11 +71,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z65_IV_ECO_MSTR_BOM_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z65_IV_ECO_MSTR_BOM_DUPCS"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z65_IV_ECO_MSTR_BOM_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z65_IV_ECO_MSTR_BOM_DUPCS"];
                     }
                 }
 

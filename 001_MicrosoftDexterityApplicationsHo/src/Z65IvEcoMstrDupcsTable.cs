@@ -63,14 +63,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				  // one.
 				  if (this.formName == null)
 				  {
-				    this.wrappedTable = base.root.Dictionary.Tables["Z65_IV_ECO_MSTR_DUPCS"];
+				    this.wrappedTable = root.Dictionary.Tables["Z65_IV_ECO_MSTR_DUPCS"];
 				  }
 				  else
 				  {
 				    // Throws from the Forms or Tables indexer if the form name does not exist or
 				    // the form holds no such table, and this happens on first field access, not at
 				    // construction.
-				    this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["Z65_IV_ECO_MSTR_DUPCS"];
+				    this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z65_IV_ECO_MSTR_DUPCS"];
 				  }
 				}
 				return wrappedTable;

@@ -69,14 +69,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // internal constructor sets a form name.
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z65_IV_Item_MSTR_CPNT_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z65_IV_Item_MSTR_CPNT_BOM_DUP"];
                     }
                     else
                     {
                         // Throws from the dictionary indexer if the form is not loaded or does not
                         // declare this table, and the failure surfaces on the first field access,
                         // not at construction.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z65_IV_Item_MSTR_CPNT_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z65_IV_Item_MSTR_CPNT_BOM_DUP"];
                     }
                 }
                 return this.wrappedTable;

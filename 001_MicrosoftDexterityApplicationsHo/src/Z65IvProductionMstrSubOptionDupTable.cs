@@ -60,13 +60,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (formName == null)
                     {
-                        wrappedTable = this.root.Dictionary.Tables["Z65_IV_Production_MSTR_SubOption_DUP"];
+                        wrappedTable = root.Dictionary.Tables["Z65_IV_Production_MSTR_SubOption_DUP"];
                     } 
                     else
                     {
                         // Throws through the dictionary lookup if the form has no table of this
                         // name, since nothing here checks for it.
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["Z65_IV_Production_MSTR_SubOption_DUP"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["Z65_IV_Production_MSTR_SubOption_DUP"];
                     }
                 }
 

@@ -59,13 +59,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (formName == null)
                     {
-                        wrappedTable = this.root.Dictionary.Tables["Z65_IV_Production_MSTR_SubOption_DUPCS"];
+                        wrappedTable = root.Dictionary.Tables["Z65_IV_Production_MSTR_SubOption_DUPCS"];
                     } 
                     else
                     {
                         // The form name must exist in the dictionary and that form must own a
                         // table of this name, or the indexer lookup fails.
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["Z65_IV_Production_MSTR_SubOption_DUPCS"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["Z65_IV_Production_MSTR_SubOption_DUPCS"];
                     }
                 }
 

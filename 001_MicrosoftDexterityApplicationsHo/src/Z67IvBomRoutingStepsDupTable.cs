@@ -65,13 +65,13 @@
                     // that form's own table buffer, which holds its own current record.
                     if (formName == null)
                     {
-                        wrappedTable = global::Dictionary.Tables["Z67_IV_BOM_Routing_Steps_DUP"];
+                        wrappedTable = root.Dictionary.Tables["Z67_IV_BOM_Routing_Steps_DUP"];
                     }
                     else
                     {
                         // Forms[formName] is looked up only here, on first use, so a bad form name
                         // fails at the first field access rather than in the constructor.
-                        wrappedTable = global::Dictionary.Forms[formName].Tables["Z67_IV_BOM_Routing_Steps_DUP"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["Z67_IV_BOM_Routing_Steps_DUP"];
                     }
                 }
                 return wrappedTable;

@@ -53,11 +53,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// by clones.
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_Component_Maintenance_Log_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z67_IV_Component_Maintenance_Log_DUPCS"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Component_Maintenance_Log_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Component_Maintenance_Log_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

@@ -51,11 +51,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_FG_BOM_Reverse_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z67_IV_FG_BOM_Reverse_DUPCS"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_FG_BOM_Reverse_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_FG_BOM_Reverse_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_FG_TimeEntry_Est_Detail_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z67_IV_FG_TimeEntry_Est_Detail_DUPCS"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_FG_TimeEntry_Est_Detail_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_FG_TimeEntry_Est_Detail_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

@@ -72,10 +72,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // form must exist in the dictionary when this first runs, or the Forms lookup
                     // fails there rather than in the constructor.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_Finished_Goods_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_Finished_Goods_BOM_DUP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Finished_Goods_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Finished_Goods_BOM_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -55,12 +55,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // table object.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.ProxyBase.root.Dictionary.Tables["Z67_IV_Indented_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_Indented_BOM_DUP"];
                     }
                     else {
                         // This throws or fails if the form has no table by this name; the name
                         // must match the dictionary exactly.
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.ProxyBase.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Indented_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Indented_BOM_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -51,12 +51,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // is held.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.ProxyBase.root.Dictionary.Tables["Z67_IV_Item_Component_Work_Center_IDs_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_Item_Component_Work_Center_IDs_DUP"];
                     }
                     else {
                         // The form name and table name are both used as lookup keys, so a
                         // misspelled form name fails here rather than at construction.
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.ProxyBase.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Item_Component_Work_Center_IDs_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Item_Component_Work_Center_IDs_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -54,12 +54,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // lifetime.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.ProxyBase.root.Dictionary.Tables["Z67_IV_Item_Cpnt_Ref_Des_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_Item_Cpnt_Ref_Des_DUP"];
                     }
                     else {
                         // The form must own a table with exactly this name, or the lookup fails on
                         // first field access.
-                        this.wrappedTable = Microsoft.Dexterity.Bridge.ProxyBase.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Item_Cpnt_Ref_Des_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Item_Cpnt_Ref_Des_DUP"];
                     }
                 }
                 return this.wrappedTable;

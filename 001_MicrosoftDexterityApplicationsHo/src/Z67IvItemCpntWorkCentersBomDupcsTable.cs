@@ -1,7 +1,6 @@
 using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
-using dexUtility = Microsoft.Dexterity.Applications.DynamicsDictionary.dexUtility;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

@@ -18,10 +18,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // form name binds to that form's own copy, whose buffer is separate from the
                     // global one.
                     if (this.formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_MRP_Requirements_Detail_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_MRP_Requirements_Detail_DUPCS"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_MRP_Requirements_Detail_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_MRP_Requirements_Detail_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

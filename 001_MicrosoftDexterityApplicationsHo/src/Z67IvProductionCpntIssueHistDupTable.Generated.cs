@@ -64,14 +64,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // With no form name, bind to the table at dictionary level rather than to
                         // any form's buffer.
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["Z67_IV_Production_Cpnt_Issue_HIST_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_Production_Cpnt_Issue_HIST_DUP"];
                     }
                     else {
                         // With a form name, bind to that form's own copy of the table. Field
                         // values read or written through this wrapper then belong to that form's
                         // buffer and are separate from the dictionary-level table and from other
                         // forms.
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Production_Cpnt_Issue_HIST_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Production_Cpnt_Issue_HIST_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -70,14 +70,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // to the copy of the table owned by that form.
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_Production_MSTR_CPNT_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_Production_MSTR_CPNT_DUP"];
                     }
                     else
                     {
                         // The form name must match a form in the dictionary exactly. The table
                         // name here must stay identical to the one in the branch above, or the
                         // form-scoped proxy and the shared proxy would address different tables.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Production_MSTR_CPNT_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Production_MSTR_CPNT_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -50,9 +50,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// A null form name means the global dictionary table; otherwise the form must
 					// exist in the dictionary and own a table of this name.
 					if (formName == null)
-						this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_Production_MSTR_SubOption_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z67_IV_Production_MSTR_SubOption_DUPCS"];
 					else
-						this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["Z67_IV_Production_MSTR_SubOption_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["Z67_IV_Production_MSTR_SubOption_DUPCS"];
 				}
 				return this.wrappedTable;
 			}

@@ -42,9 +42,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// Null selects the global table; a form name requires that form to declare
 					// this table.
 					if (formName == null)
-						this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_Production_Overage_Items_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z67_IV_Production_Overage_Items_DUPCS"];
 					else
-						this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["Z67_IV_Production_Overage_Items_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["Z67_IV_Production_Overage_Items_DUPCS"];
 				}
 				return this.wrappedTable;
 			}

@@ -44,9 +44,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// A form name that is not in the dictionary, or a form without this table,
 					// fails here on the first field read, not at construction.
 					if (formName == null)
-						this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_Production_Report_Setup_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z67_IV_Production_Report_Setup_DUPCS"];
 					else
-						this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["Z67_IV_Production_Report_Setup_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["Z67_IV_Production_Report_Setup_DUPCS"];
 				}
 				return this.wrappedTable;
 			}

@@ -84,12 +84,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // The table name string must match the dictionary name exactly, including
                         // case and underscores. A mismatch is only discovered when this line runs.
-                        this.wrappedTable = global::root.Dictionary.Tables["Z67_IV_Production_Serial_Lot_HIST_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_IV_Production_Serial_Lot_HIST_DUPCS"];
                     }
                     else {
                         // Both the form lookup and the table lookup are by name. The table must be
                         // attached to that form for this line to succeed.
-                        this.wrappedTable = global::root.Dictionary.Forms[this.formName].Tables["Z67_IV_Production_Serial_Lot_HIST_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Production_Serial_Lot_HIST_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

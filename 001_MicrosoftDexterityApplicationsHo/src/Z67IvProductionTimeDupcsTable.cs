@@ -86,9 +86,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// proxies with different form names don't share a current record.
 					if (this.formName == null)
 						// Initialize the table object differently if this table is not bound to any form.
-						this.wrappedTable = this.root.Dictionary.Tables["Z67_IV_Production_Time_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z67_IV_Production_Time_DUPCS"];
 					else
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_IV_Production_Time_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_IV_Production_Time_DUPCS"];
 				}
 				
 				return this.wrappedTable;

@@ -67,14 +67,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // from the global one.
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_TALTETRA_ECO_CpntDTL_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_TALTETRA_ECO_CpntDTL_DUPCS"];
                     }
                     else
                     {
                         // The form name given to the internal constructor must exist in the
                         // dictionary's Forms collection, since nothing here checks it before
                         // indexing.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_TALTETRA_ECO_CpntDTL_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_TALTETRA_ECO_CpntDTL_DUPCS"];
                     }
                 }
 

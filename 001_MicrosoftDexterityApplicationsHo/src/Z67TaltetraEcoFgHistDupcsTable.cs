@@ -77,10 +77,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // null.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_TALTETRA_ECO_FG_Hist_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_TALTETRA_ECO_FG_Hist_DUPCS"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_TALTETRA_ECO_FG_Hist_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_TALTETRA_ECO_FG_Hist_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

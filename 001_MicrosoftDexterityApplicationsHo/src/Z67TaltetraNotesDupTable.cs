@@ -52,10 +52,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z67_TALTETRA_Notes_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z67_TALTETRA_Notes_DUP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z67_TALTETRA_Notes_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z67_TALTETRA_Notes_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -76,12 +76,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					if (this.formName == null) {
 						// The table name string must match the dictionary exactly. Renaming it
 						// here breaks every property of the class.
-						this.wrappedTable = this.root.Dictionary.Tables["Z69_IV_BOM_SETP_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z69_IV_BOM_SETP_DUPCS"];
 					}
 					else {
 						// The form is looked up by name at this point, not in the constructor. A
 						// bad form name therefore shows up only on first use.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z69_IV_BOM_SETP_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z69_IV_BOM_SETP_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

@@ -66,10 +66,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["Z69_IV_FG_TimeEntry_Est_Detail_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z69_IV_FG_TimeEntry_Est_Detail_DUP"];
                     }
                     else {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["Z69_IV_FG_TimeEntry_Est_Detail_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z69_IV_FG_TimeEntry_Est_Detail_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -51,12 +51,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null form name is the marker for the shared dictionary table, which is
                     // what the singleton uses.
                     if ((this.formName == null)) {
-                        this.wrappedTable = Z69IvFgTimeEntryEstimatesDupTable.root.Dictionary.Tables["Z69_IV_FG_TimeEntry_Estimates_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z69_IV_FG_TimeEntry_Estimates_DUP"];
                     }
                     else {
                         // The form must already exist in the dictionary under this exact name,
                         // since the indexer is applied before the table name is.
-                        this.wrappedTable = Z69IvFgTimeEntryEstimatesDupTable.root.Dictionary.Forms[this.formName].Tables["Z69_IV_FG_TimeEntry_Estimates_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z69_IV_FG_TimeEntry_Estimates_DUP"];
                     }
                 }
                 return this.wrappedTable;

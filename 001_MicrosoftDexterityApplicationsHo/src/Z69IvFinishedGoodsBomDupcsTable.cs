@@ -52,13 +52,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// copy of the table. A non-null name binds it to that form's own copy, which
 					// keeps its own current record and buffer apart from the global one.
 					if ((this.formName == null)) {
-						this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Tables["Z69_IV_Finished_Goods_BOM_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z69_IV_Finished_Goods_BOM_DUPCS"];
 					}
 					else {
 						// The form is looked up by the name given to the internal constructor. If
 						// no form of that name exists in the dictionary, the lookup fails here on
 						// first field access, not when the proxy is created.
-						this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["Z69_IV_Finished_Goods_BOM_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z69_IV_Finished_Goods_BOM_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

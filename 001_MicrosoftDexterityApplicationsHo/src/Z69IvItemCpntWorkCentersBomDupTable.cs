@@ -56,13 +56,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null formName means the standalone, non-form table; an empty string is not
                     // null and takes the form branch.
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["Z69_IV_Item_Cpnt_WorkCenters_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z69_IV_Item_Cpnt_WorkCenters_BOM_DUP"];
                     }
                     else {
                         // Form-scoped lookup: the table buffer belongs to the named form, so field
                         // values read here reflect that form's current record, separate from the
                         // standalone instance.
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["Z69_IV_Item_Cpnt_WorkCenters_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z69_IV_Item_Cpnt_WorkCenters_BOM_DUP"];
                     }
                 }
                 return this.wrappedTable;

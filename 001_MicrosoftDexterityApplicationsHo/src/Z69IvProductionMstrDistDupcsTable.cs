@@ -58,13 +58,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     {
                         // With no form name the table is taken from the dictionary itself, the
                         // instance that _Instance hands out.
-                        this.wrappedTable = this.root.Dictionary.Tables["Z69_IV_Production_MSTR_Dist_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z69_IV_Production_MSTR_Dist_DUPCS"];
                     }
                     else
                     {
                         // With a form name the table is the form's own copy, so its current record
                         // is separate from the dictionary-level one.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z69_IV_Production_MSTR_Dist_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z69_IV_Production_MSTR_Dist_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -49,11 +49,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
      {
        if (this.formName == null)
        {
-         this.wrappedTable = this.root.Dictionary.Tables["Z6_Horizons_Registration_DUP"];
+         this.wrappedTable = root.Dictionary.Tables["Z6_Horizons_Registration_DUP"];
        }
        else
        {
-         this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z6_Horizons_Registration_DUP"];
+         this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z6_Horizons_Registration_DUP"];
        }
      }
      return this.wrappedTable;

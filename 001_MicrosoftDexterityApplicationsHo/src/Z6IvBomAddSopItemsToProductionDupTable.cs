@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
      {
        if (this.formName == null)
        {
-         this.wrappedTable = this.root.Dictionary.Tables["Z6_IV_BOM_Add_SOP_Items_To_Production_DUP"];
+         this.wrappedTable = root.Dictionary.Tables["Z6_IV_BOM_Add_SOP_Items_To_Production_DUP"];
        }
        else
        {
-         this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z6_IV_BOM_Add_SOP_Items_To_Production_DUP"];
+         this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z6_IV_BOM_Add_SOP_Items_To_Production_DUP"];
        }
      }
      return this.wrappedTable;

@@ -80,14 +80,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z6_IV_BOM_SETP_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z6_IV_BOM_SETP_DUPCS"];
                     }
                     else
                     {
                         // The form name must match a form in the dictionary exactly. The table
                         // name string must match the dictionary's table name exactly in both
                         // branches.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z6_IV_BOM_SETP_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z6_IV_BOM_SETP_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -56,10 +56,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if (this.formName == null) {
                         // A misspelt or renamed table name is not caught at compile time; the
                         // indexer fails only when this first runs.
-                        this.wrappedTable = ((Table)(this.root.Dictionary.Tables["Z70_IV_MRP_Compile_SubQtys_DUP"]));
+                        this.wrappedTable = ((Table)(root.Dictionary.Tables["Z70_IV_MRP_Compile_SubQtys_DUP"]));
                     }
                     else {
-                        this.wrappedTable = ((Table)(this.root.Dictionary.Forms[this.formName].Tables["Z70_IV_MRP_Compile_SubQtys_DUP"]));
+                        this.wrappedTable = ((Table)(root.Dictionary.Forms[this.formName].Tables["Z70_IV_MRP_Compile_SubQtys_DUP"]));
                     }
                 }
                 return this.wrappedTable;

@@ -66,11 +66,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if (this.formName == null)
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z70_TALTETRA_ECO_Cpnt_WorkCenters_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z70_TALTETRA_ECO_Cpnt_WorkCenters_DUP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z70_TALTETRA_ECO_Cpnt_WorkCenters_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z70_TALTETRA_ECO_Cpnt_WorkCenters_DUP"];
                     }
                 }
 

@@ -1,9 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	
 	using System;
-	using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
-	using SystemFunction = Microsoft.Dexterity.Applications.SystemFunction;
-	using DexUtility = Microsoft.Dexterity.Applications.DexUtility;
 	
 	
 	/// <summary>
@@ -69,13 +66,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					if ((this.formName == null)) {
 						// The name string must match the dictionary table name exactly; the lookup
 						// is by name, not by the C# class name.
-						this.wrappedTable = this.root.Dictionary.Tables["Z71_HLM_ECO_Cpnt_WorkCenters_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_HLM_ECO_Cpnt_WorkCenters_DUPCS"];
 					}
 					else {
 						// The form must exist in the dictionary under this exact name, or the
 						// indexer lookup fails on first use rather than when the proxy is
 						// constructed.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71_HLM_ECO_Cpnt_WorkCenters_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_HLM_ECO_Cpnt_WorkCenters_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

@@ -90,13 +90,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                         // The table name must match the dictionary exactly. Every field getter
                         // goes through this property, so a failed lookup surfaces on the first
                         // field read or write.
-                        this.wrappedTable = this.root.Dictionary.Tables["Z71_HLM_Routing_Steps_Prd_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z71_HLM_Routing_Steps_Prd_DUPCS"];
                     }
                     else
                     {
                         // The form is looked up by name first, then the same table name inside
                         // that form. Both names must exist in the dictionary for this to succeed.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71_HLM_Routing_Steps_Prd_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_HLM_Routing_Steps_Prd_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

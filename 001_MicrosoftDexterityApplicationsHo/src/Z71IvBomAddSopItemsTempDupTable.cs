@@ -50,12 +50,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (formName == null)
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["Z71_IV_BOM_Add_SOP_Items_Temp_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_IV_BOM_Add_SOP_Items_Temp_DUP"];
 					}
 					else
 					{
 						// Fails on first use if formName names no form in the dictionary.
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[formName].Tables["Z71_IV_BOM_Add_SOP_Items_Temp_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["Z71_IV_BOM_Add_SOP_Items_Temp_DUP"];
 					}
 				}
 				return this.wrappedTable;

@@ -85,14 +85,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// form. The two are separate record buffers, so a value set through one is not
 					// seen through the other.
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["Z71_IV_Finished_Goods_BOM_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_IV_Finished_Goods_BOM_DUPCS"];
 					}
 					else {
 						// The form is looked up by the name given to the internal constructor, and
 						// the table name must match the form's own table. If either name does not
 						// resolve, the failure surfaces here on first field access, not at
 						// construction.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71_IV_Finished_Goods_BOM_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_IV_Finished_Goods_BOM_DUPCS"];
 					}
 				}
 				// Every field property below goes through this getter. Each of them therefore

@@ -63,13 +63,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // mattering.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z71_IV_MRP_Requirements_HDR_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z71_IV_MRP_Requirements_HDR_DUP"];
                     }
                     else {
                         // The form named here must exist in the dictionary and hold this table.
                         // Otherwise the indexer lookup fails on first use, not at construction,
                         // because the constructor only stores the name.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71_IV_MRP_Requirements_HDR_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_IV_MRP_Requirements_HDR_DUP"];
                     }
                 }
                 return this.wrappedTable;

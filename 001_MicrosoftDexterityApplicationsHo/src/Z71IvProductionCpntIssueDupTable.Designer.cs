@@ -52,11 +52,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// Determine if we're connecting to a global table or a form-based table.
 					if (this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["Z71_IV_Production_Cpnt_Issue_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_IV_Production_Cpnt_Issue_DUP"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_Cpnt_Issue_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_Cpnt_Issue_DUP"];
 					}
 				}
 				return this.wrappedTable;

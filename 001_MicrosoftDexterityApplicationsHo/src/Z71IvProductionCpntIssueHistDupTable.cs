@@ -81,13 +81,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Which branch runs is fixed for the life of the proxy, since formName is
                     // never reassigned after construction.
                     if ((this.formName == null)) {
-                        this.wrappedTable = Application.Dictionary.Tables[@"Z71_IV_Production_Cpnt_Issue_HIST_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables[@"Z71_IV_Production_Cpnt_Issue_HIST_DUP"];
                     }
                     else {
                         // The form lookup goes through Application.Dictionary.Forms with the
                         // stored name, so the form must exist in this dictionary when the first
                         // field is touched.
-                        this.wrappedTable = Application.Dictionary.Forms[this.formName].Tables[@"Z71_IV_Production_Cpnt_Issue_HIST_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"Z71_IV_Production_Cpnt_Issue_HIST_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -86,13 +86,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 						// With no form name this binds to the dictionary-level table, which is
 						// what the shared singleton and its clones use unless a clone keeps the
 						// source's binding.
-						this.wrappedTable = this.root.Dictionary.Tables["Z71_IV_Production_MSTR_HIST_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_IV_Production_MSTR_HIST_DUP"];
 					}
 					else
 					{
 						// A form-local copy keeps its own record buffer and position, separate
 						// from the global table opened through the dictionary's table list.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_MSTR_HIST_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_MSTR_HIST_DUP"];
 					}
 				}
 				// Every field property goes through this getter, so the first field read or write

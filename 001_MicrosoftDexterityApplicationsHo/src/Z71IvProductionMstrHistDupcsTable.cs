@@ -71,10 +71,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// no effect once this is set.
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["Z71_IV_Production_MSTR_HIST_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_IV_Production_MSTR_HIST_DUPCS"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_MSTR_HIST_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_IV_Production_MSTR_HIST_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

@@ -62,13 +62,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // list. A non-null name means the form's own copy of the table is used, which
                     // keeps its own buffer and position separate from the global one.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z71_TALTETRA_ECO_CpntDTL_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["Z71_TALTETRA_ECO_CpntDTL_DUPCS"];
                     }
                     else {
                         // The form must exist in the dictionary under exactly this name, and it
                         // must own a table with this technical name. The lookup is by string, so a
                         // wrong name shows up only at run time on first field access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71_TALTETRA_ECO_CpntDTL_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_TALTETRA_ECO_CpntDTL_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -54,13 +54,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (formName == null)
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["Z71_TALTETRA_Routing_HDR_Prd_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_TALTETRA_Routing_HDR_Prd_DUP"];
 					}
 					else
 					{
 						// A form name that is not in the dictionary makes the Forms lookup fail
 						// here on first access, not in the constructor.
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[formName].Tables["Z71_TALTETRA_Routing_HDR_Prd_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["Z71_TALTETRA_Routing_HDR_Prd_DUP"];
 					}
 				}
 				return this.wrappedTable;

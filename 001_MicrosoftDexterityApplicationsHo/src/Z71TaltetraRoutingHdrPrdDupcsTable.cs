@@ -52,13 +52,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if (formName == null)
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["Z71_TALTETRA_Routing_HDR_Prd_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["Z71_TALTETRA_Routing_HDR_Prd_DUPCS"];
 					}
 					else
 					{
 						// Form-scoped access goes through Forms[formName]; a bad name only fails
 						// here, when the table is first touched.
-						this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[formName].Tables["Z71_TALTETRA_Routing_HDR_Prd_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["Z71_TALTETRA_Routing_HDR_Prd_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

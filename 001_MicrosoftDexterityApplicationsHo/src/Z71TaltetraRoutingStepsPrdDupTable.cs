@@ -74,13 +74,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = global::Dynamics.Dictionary.Tables["Z71_TALTETRA_Routing_Steps_Prd_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z71_TALTETRA_Routing_Steps_Prd_DUP"];
                     }
                     else
                     {
                         // The form name is looked up only here, on first access, so a wrong name
                         // fails on the first field read rather than in the constructor.
-                        this.wrappedTable = global::Dynamics.Dictionary.Forms[this.formName].Tables["Z71_TALTETRA_Routing_Steps_Prd_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71_TALTETRA_Routing_Steps_Prd_DUP"];
                     }
                 }
                 return this.wrappedTable;

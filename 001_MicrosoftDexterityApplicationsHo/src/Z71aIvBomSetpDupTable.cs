@@ -64,13 +64,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					if ((formName == null)) {
 						// The string is the table's dictionary name and must match it exactly. The
 						// C# class name is only a readable alias for it.
-						this.wrappedTable = Microsoft.Dexterity.Bridge.ApplicationServices.Dictionary.Tables[@"Z71a_IV_BOM_SETP_DUP"];
+						this.wrappedTable = root.Dictionary.Tables[@"Z71a_IV_BOM_SETP_DUP"];
 					}
 					else {
 						// Forms[formName] is looked up only at first access, not in the
 						// constructor. A bad form name therefore fails on the first field read,
 						// not when the proxy is built.
-						this.wrappedTable = Microsoft.Dexterity.Bridge.ApplicationServices.Dictionary.Forms[formName].Tables[@"Z71a_IV_BOM_SETP_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables[@"Z71a_IV_BOM_SETP_DUP"];
 					}
 				}
 				return this.wrappedTable;

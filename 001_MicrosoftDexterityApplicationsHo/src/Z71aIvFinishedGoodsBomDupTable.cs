@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
                     // either as the shared instance or as a clone target, so it binds to the table
                     // defined at dictionary level rather than to a copy owned by a form.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z71a_IV_Finished_Goods_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z71a_IV_Finished_Goods_BOM_DUP"];
                     }
                     else {
                         // A named form has its own attached instance of the table with its own
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
                         // form's buffer, not the dictionary-level one. The table name here and the
                         // one in the branch above must stay identical, or the two construction
                         // paths would address different tables.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71a_IV_Finished_Goods_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71a_IV_Finished_Goods_BOM_DUP"];
                     }
                 }
                 return this.wrappedTable;

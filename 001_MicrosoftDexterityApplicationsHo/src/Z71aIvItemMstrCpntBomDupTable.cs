@@ -91,14 +91,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // The key must match the table's name in the dictionary exactly. Renaming
                         // this string breaks the lookup for every field accessor below.
-                        this.wrappedTable = this.root.Dictionary.Tables[@"Z71a_IV_Item_MSTR_CPNT_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables[@"Z71a_IV_Item_MSTR_CPNT_BOM_DUP"];
                     }
                     else
                     {
                          // A form-specific instance resolves the copy of the table declared on
                          // that form, so its buffer is kept apart from the global table's buffer.
                          // formName must name a form that declares this table.
-                         this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"Z71a_IV_Item_MSTR_CPNT_BOM_DUP"];
+                         this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"Z71a_IV_Item_MSTR_CPNT_BOM_DUP"];
                     }
                 }
                 return this.wrappedTable;

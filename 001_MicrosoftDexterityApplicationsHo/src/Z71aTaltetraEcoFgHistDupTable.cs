@@ -66,14 +66,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // With no form name the proxy binds to the table defined globally in the
                         // dictionary, so reads and writes go through a buffer that no open form
                         // owns.
-                        this.wrappedTable = this.root.Dictionary.Tables["Z71a_TALTETRA_ECO_FG_Hist_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z71a_TALTETRA_ECO_FG_Hist_DUP"];
                     }
                     else {
                         // With a form name, the lookup goes through that form's own table buffer,
                         // so values read here are the ones the running form currently holds. The
                         // form named at construction must exist in the dictionary when this first
                         // runs, because the lookup happens here and not in the constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71a_TALTETRA_ECO_FG_Hist_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71a_TALTETRA_ECO_FG_Hist_DUP"];
                     }
                 }
                 return this.wrappedTable;

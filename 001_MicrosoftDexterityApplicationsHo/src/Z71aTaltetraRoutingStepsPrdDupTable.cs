@@ -72,14 +72,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // an empty one, is looked up in the Forms collection instead.
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z71a_TALTETRA_Routing_Steps_Prd_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z71a_TALTETRA_Routing_Steps_Prd_DUP"];
                     }
                     else
                     {
                         // The table name must match the one the form declares, so the form's
                         // buffer is used rather than a separate dictionary buffer. Field values
                         // read here reflect what that form has in its buffer.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71a_TALTETRA_Routing_Steps_Prd_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71a_TALTETRA_Routing_Steps_Prd_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	using System;
-	using Dict=Microsoft.Dexterity.Bridge.Dictionary;
 	using Microsoft.Dexterity.Bridge;
 	
 	

@@ -64,13 +64,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// form's own copy of the table, so the two instances do not share a current
 					// record or range.
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["Z71b_IV_MRP_Requirements_HDR_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["Z71b_IV_MRP_Requirements_HDR_DUP"];
 					}
 					else {
 						// Throws or returns null through the indexers if the named form or the
 						// table on it is absent; the failure surfaces on the first field access,
 						// not in the constructor.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71b_IV_MRP_Requirements_HDR_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71b_IV_MRP_Requirements_HDR_DUP"];
 					}
 				}
 				return this.wrappedTable;

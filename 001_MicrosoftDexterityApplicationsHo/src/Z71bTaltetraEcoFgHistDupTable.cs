@@ -66,13 +66,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // This name must match the dictionary's table name exactly. Every proxy
                         // built without a form name shares the same dictionary-level table.
-                        this.wrappedTable = this.root.Dictionary.Tables["Z71b_TALTETRA_ECO_FG_Hist_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z71b_TALTETRA_ECO_FG_Hist_DUP"];
                     }
                     else {
                         // The form name must name a form in the dictionary that carries this
                         // table. A wrong name fails here on first field access, not in the
                         // constructor.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z71b_TALTETRA_ECO_FG_Hist_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71b_TALTETRA_ECO_FG_Hist_DUP"];
                     }
                 }
                 return this.wrappedTable;

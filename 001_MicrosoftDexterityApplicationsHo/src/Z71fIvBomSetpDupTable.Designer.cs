@@ -59,11 +59,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = base.root.Dictionary.Tables["Z71f_IV_BOM_SETP_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["Z71f_IV_BOM_SETP_DUP"];
 					}
 					else
 					{
-						this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["Z71f_IV_BOM_SETP_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z71f_IV_BOM_SETP_DUP"];
 					}
 				}
 				return this.wrappedTable;

@@ -76,13 +76,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // own current record.
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["Z73_HMS_Reports_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["Z73_HMS_Reports_DUP"];
                     }
                     else
                     {
                         // The form name must match a form in the dictionary that actually owns
                         // this table, otherwise the indexer lookup fails on first field access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["Z73_HMS_Reports_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["Z73_HMS_Reports_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				// Looked up by name on each access; the string must match the procedure name in
 				// the dictionary exactly.
-				return (this.root.Dictionary.Procedures["ZCompile_Check_FG_Levels2"]);
+				return (root.Dictionary.Procedures["ZCompile_Check_FG_Levels2"]);
 			}
 		}
 		

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Script WrappedScript {
             get {
                 // Resolved by exact name on each access to WrappedScript.
-                return this.root.Dictionary.Procedures["zConvert_Alternates_CS2"];
+                return root.Dictionary.Procedures["zConvert_Alternates_CS2"];
             }
         }
         

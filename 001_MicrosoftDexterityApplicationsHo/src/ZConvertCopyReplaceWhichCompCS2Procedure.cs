@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary procedure exactly, because the lookup is by
                 // string at every access.
-                return this.root.Dictionary.Procedures["zConvert_CopyReplace_Which_Comp_CS2"];
+                return root.Dictionary.Procedures["zConvert_CopyReplace_Which_Comp_CS2"];
             }
         }
 
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             Argument[] args = new Argument[0];
             // No arguments are passed, and the call runs in the context of the current company.
-            WrappedScript.Invoke(args, InvokeOptions.CurrentCompany);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

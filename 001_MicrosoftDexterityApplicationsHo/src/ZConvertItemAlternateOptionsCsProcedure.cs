@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name has to match the dictionary entry exactly, including its case and the
                 // CS suffix.
-                return this.root.Dictionary.Procedures["zConvert_Item_Alternate_Options_CS"];
+                return root.Dictionary.Procedures["zConvert_Item_Alternate_Options_CS"];
             }
         }
         

@@ -16,14 +16,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Occurs before the original procedure definition is invoked.  Use the AddHandler methods to subscribe to this event.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal{
-            add { base.AddEventHandler(value, AttachType.Pre); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
         /// <summary>
         /// Occurs after the original procedure definition is invoked.  Use the AddHandler methods to subscribe to this event.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal{
-            add { base.AddEventHandler(value, AttachType.Post); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
         /// <summary>

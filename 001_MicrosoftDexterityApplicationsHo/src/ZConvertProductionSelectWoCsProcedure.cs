@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         protected override Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["zConvert_Production_Select_WO_CS"];
+                return root.Dictionary.Procedures["zConvert_Production_Select_WO_CS"];
             }
         }
 
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Argument[] args = new Argument[0];
             // An empty argument array is passed, so handlers receive event args that carry no
             // values.
-            WrappedScript.Invoke(args, InvokeOptions.CurrentCompany);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         protected override Script WrappedScript {
             get {
                 // The name has to match the dictionary entry exactly.
-                return this.root.Dictionary.Procedures["zConvert_Production_WIP_Locations_CS"];
+                return root.Dictionary.Procedures["zConvert_Production_WIP_Locations_CS"];
             }
         }
         

@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[13] = PrimitiveToArgument(DefaultQty);
 			// Handlers attached with the events run as part of this call and may rewrite slots 10
 			// to 12 before they are copied back.
-			WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+			WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to the procedure's own storage and already holds the
 			// result; only unanchored fields need the value copied back from the argument slot.
 			if (!TotalMc.IsAnchored) TotalMc.Value = (decimal)args[12].Value;

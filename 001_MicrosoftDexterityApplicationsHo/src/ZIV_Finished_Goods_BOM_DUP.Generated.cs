@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Finished_Goods_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Finished_Goods_BOM_DUP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Finished_Goods_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Finished_Goods_BOM_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -31,10 +31,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// The parameterless constructor is used on purpose. The copy needs no form name,
 			// because its wrapped table is assigned before anything can read it.
 			ZS2IvProductionTimeDupTable newInstance = new ZS2IvProductionTimeDupTable();
-			// base.WrappedTable runs the overridden getter below, so the source is resolved from
+			// this.WrappedTable runs the overridden getter below, so the source is resolved from
 			// its own formName if it has not been already. The copy gets its table set directly,
 			// so its own formName (left null by the private constructor) is never consulted.
-			newInstance.wrappedTable = base.WrappedTable.Clone();
+			newInstance.wrappedTable = this.WrappedTable.Clone();
 			return newInstance;
 		}
 		/// <summary>
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			ZS2IvProductionTimeDupTable newInstance = new ZS2IvProductionTimeDupTable();
 			// Same as the plain Clone, except the TableReferenceValue is handed to the underlying
 			// Table.Clone, so the copy carries that reference instead of a bare duplicate.
-			newInstance.wrappedTable = base.WrappedTable.Clone(arg);
+			newInstance.wrappedTable = this.WrappedTable.Clone(arg);
 			return newInstance;
 		}
 		/// <summary>

@@ -70,14 +70,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // The string must match the table's name in the dictionary exactly; a
                         // mismatch shows up only when the first field is read.
-                        this.wrappedTable = this.root.Dictionary.Tables["ZS2_IV_Production_Time_HIST_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZS2_IV_Production_Time_HIST_DUPCS"];
                     }
                     else
                     {
                         // The form must exist in the dictionary under exactly this name, and it
                         // must own a table with this name; the lookup happens on the first field
                         // access, not when the proxy is made.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZS2_IV_Production_Time_HIST_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS2_IV_Production_Time_HIST_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

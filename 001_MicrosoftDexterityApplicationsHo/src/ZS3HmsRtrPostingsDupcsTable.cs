@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System;
     using System.Collections;
     using Microsoft.Dexterity.Bridge;
-    using Dict = Microsoft.Dexterity.Bridge.DictionaryBase;
 
     public class ZS3HmsRtrPostingsDupcsTable 
       : TableProxy

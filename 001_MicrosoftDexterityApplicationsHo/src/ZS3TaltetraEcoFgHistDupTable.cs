@@ -88,13 +88,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // written here, including the upper-case DUP, which differs from the
                         // spelling in the class summary. Renaming it to match the class name would
                         // break the lookup.
-                        this.wrappedTable = this.root.Dictionary.Tables["ZS3_TALTETRA_ECO_FG_Hist_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["ZS3_TALTETRA_ECO_FG_Hist_DUP"];
                     }
                     else {
                         // A form-level table is a separate buffer from the dictionary-level one.
                         // Values read or written through this proxy belong to that form's copy,
                         // not to the one reached through _Instance.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZS3_TALTETRA_ECO_FG_Hist_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS3_TALTETRA_ECO_FG_Hist_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -76,11 +76,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // The string must match the table name in the dictionary exactly. Lookup
                         // is by name, not by type.
-                        this.wrappedTable = base.root.Dictionary.Tables["ZS69_HMS_Rtr_Postings_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["ZS69_HMS_Rtr_Postings_DUP"];
                     }
                     else
                     {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["ZS69_HMS_Rtr_Postings_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS69_HMS_Rtr_Postings_DUP"];
                     }
                 }
                 return this.wrappedTable;

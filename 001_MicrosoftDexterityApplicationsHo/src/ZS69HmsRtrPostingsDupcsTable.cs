@@ -72,11 +72,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // Must match the dictionary's table name character for character. A
                         // mismatch fails only at run time.
-                        this.wrappedTable = base.root.Dictionary.Tables["ZS69_HMS_Rtr_Postings_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZS69_HMS_Rtr_Postings_DUPCS"];
                     }
                     else
                     {
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["ZS69_HMS_Rtr_Postings_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS69_HMS_Rtr_Postings_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -74,11 +74,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// an empty one, is looked up among the forms.
 					if ((this.formName == null))
 					{
-						this.wrappedTable = GP.Dictionary.Tables["ZHLM_Router_Items_Qt_RtrDUP3"];
+						this.wrappedTable = root.Dictionary.Tables["ZHLM_Router_Items_Qt_RtrDUP3"];
 					}
 					else
 					{
-						this.wrappedTable = GP.Dictionary.Forms[this.formName].Tables["ZHLM_Router_Items_Qt_RtrDUP3"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_Items_Qt_RtrDUP3"];
 					}
 				}
 				return this.wrappedTable;

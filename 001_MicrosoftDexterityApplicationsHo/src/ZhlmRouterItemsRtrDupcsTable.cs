@@ -70,11 +70,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					// string, is treated as a form name.
 					if ((this.formName == null))
 					{
-						this.wrappedTable = GP.Dictionary.Tables["ZHLM_Router_Items_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["ZHLM_Router_Items_RtrDUPCS"];
 					}
 					else
 					{
-						this.wrappedTable = GP.Dictionary.Forms[this.formName].Tables["ZHLM_Router_Items_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_Items_RtrDUPCS"];
 					}
 				}
 				return this.wrappedTable;

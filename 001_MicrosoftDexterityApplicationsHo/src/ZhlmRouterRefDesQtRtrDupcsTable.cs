@@ -65,13 +65,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // dictionary changes.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["ZHLM_Router_RefDes_Qt_RtrDUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZHLM_Router_RefDes_Qt_RtrDUPCS"];
                     }
                     else {
                         // Throws or fails if formName does not name a form in the dictionary or
                         // that form has no such table; the first WrappedTable read is where this
                         // surfaces.
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["ZHLM_Router_RefDes_Qt_RtrDUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_RefDes_Qt_RtrDUPCS"];
                     }
                 }
                 return this.wrappedTable;

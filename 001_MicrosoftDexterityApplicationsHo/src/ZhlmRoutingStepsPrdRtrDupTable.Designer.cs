@@ -34,10 +34,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZHLM_Routing_Steps_Prd_RtrDUP"];
+                        this.wrappedTable = root.Dictionary.Tables["ZHLM_Routing_Steps_Prd_RtrDUP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZHLM_Routing_Steps_Prd_RtrDUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZHLM_Routing_Steps_Prd_RtrDUP"];
                     }
                 }
                 return this.wrappedTable;

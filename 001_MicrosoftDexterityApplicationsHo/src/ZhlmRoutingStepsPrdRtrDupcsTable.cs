@@ -63,12 +63,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 						// No form name means the table is taken from the dictionary's global table
 						// collection, which is how _Instance and clones built by the private
 						// constructor are bound.
-						this.wrappedTable = this.root.Dictionary.Tables["ZHLM_Routing_Steps_Prd_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["ZHLM_Routing_Steps_Prd_RtrDUPCS"];
 					}
 					else {
 						// With a form name, the table is looked up among that form's own tables,
 						// so it carries that form's table buffer rather than the global one.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZHLM_Routing_Steps_Prd_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZHLM_Routing_Steps_Prd_RtrDUPCS"];
 					}
 				}
 				return this.wrappedTable;

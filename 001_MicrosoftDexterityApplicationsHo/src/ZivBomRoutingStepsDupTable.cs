@@ -58,11 +58,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["ZIV_BOM_Routing_Steps_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_BOM_Routing_Steps_DUP"];
 					}
 					else {
 						// An invalid form name surfaces here, not when the proxy is constructed.
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["ZIV_BOM_Routing_Steps_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_BOM_Routing_Steps_DUP"];
 					}
 				}
 				return this.wrappedTable;

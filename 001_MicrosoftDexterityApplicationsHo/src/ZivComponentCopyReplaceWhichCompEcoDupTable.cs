@@ -77,12 +77,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // The table name contains a slash; it is a dictionary name, not a path,
                         // and must be passed exactly as written.
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Component_Copy/Replace_Which_Comp_ECODup"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Component_Copy/Replace_Which_Comp_ECODup"];
                     }
                     else {
                         // An unknown form name, or a form without this table, fails here on first
                         // field access.
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["ZIV_Component_Copy/Replace_Which_Comp_ECODup"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["ZIV_Component_Copy/Replace_Which_Comp_ECODup"];
                     }
                 }
                 return this.wrappedTable;

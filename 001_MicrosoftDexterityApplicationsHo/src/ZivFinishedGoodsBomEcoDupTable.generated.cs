@@ -67,13 +67,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null formName means the global table. This is the case for the singleton
                     // and the private constructor.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Finished_Goods_BOM_ECODup"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Finished_Goods_BOM_ECODup"];
                     }
                     else {
                         // The form lookup uses the name exactly as given to the internal
                         // constructor. If the form does not declare this table, the failure
                         // surfaces here on first field access rather than at construction.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Finished_Goods_BOM_ECODup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Finished_Goods_BOM_ECODup"];
                     }
                 }
                 return this.wrappedTable;

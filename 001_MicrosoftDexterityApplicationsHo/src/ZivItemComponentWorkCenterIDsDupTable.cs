@@ -53,12 +53,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if (this.formName == null) {
                         // The name must match the dictionary table exactly, including the _DUP
                         // suffix. A misspelling only surfaces at run time on first access.
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Item_Component_Work_Center_IDs_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Item_Component_Work_Center_IDs_DUP"];
                     }
                     else {
                         // A missing form or table surfaces here, on first access, not when the
                         // proxy is built.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Item_Component_Work_Center_IDs_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Item_Component_Work_Center_IDs_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -62,12 +62,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Resolved once and cached; later reads never repeat the dictionary lookup.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["ZIV_Item_Cpnt_Ref_Des_RtrDUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Item_Cpnt_Ref_Des_RtrDUPCS"];
                     }
                     else {
                         // An unknown form name or a form without this table fails here, on first
                         // access rather than at construction.
-                        this.wrappedTable = Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["ZIV_Item_Cpnt_Ref_Des_RtrDUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Item_Cpnt_Ref_Des_RtrDUPCS"];
                     }
                 }
                 return this.wrappedTable;

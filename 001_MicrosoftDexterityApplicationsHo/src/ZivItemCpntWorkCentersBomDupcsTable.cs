@@ -66,10 +66,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["ZIV_Item_Cpnt_WorkCenters_BOM_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Item_Cpnt_WorkCenters_BOM_DUPCS"];
                     }
                     else {
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["ZIV_Item_Cpnt_WorkCenters_BOM_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Item_Cpnt_WorkCenters_BOM_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -93,14 +93,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                         // With no form name the proxy binds to the dictionary-wide table, which is
                         // the case for the shared instance and for any instance built by the
                         // private constructor.
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Item_MSTR_CPNT_BOM_RtrDUP2"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Item_MSTR_CPNT_BOM_RtrDUP2"];
                     }
                     else
                     {
                         // With a form name the proxy binds to that form's own copy of the table,
                         // so its record buffer and position are separate from the global table and
                         // from other forms.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Item_MSTR_CPNT_BOM_RtrDUP2"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Item_MSTR_CPNT_BOM_RtrDUP2"];
                     }
                 }
 

@@ -65,11 +65,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if(this.formName == null)
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["ZIV_Item_MSTR_CPNT_BOM_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_Item_MSTR_CPNT_BOM_RtrDUPCS"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Item_MSTR_CPNT_BOM_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Item_MSTR_CPNT_BOM_RtrDUPCS"];
 					}
 				}
 	

@@ -59,11 +59,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["ZIV_Item_MSTR_TALTETRA_Addon_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_Item_MSTR_TALTETRA_Addon_DUPCS"];
 					}
 					else {
 						// An unknown form name only fails here, on first field or table access.
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["ZIV_Item_MSTR_TALTETRA_Addon_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Item_MSTR_TALTETRA_Addon_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

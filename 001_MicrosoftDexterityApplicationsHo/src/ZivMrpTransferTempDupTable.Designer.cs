@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.root.Dictionary.Tables["ZIV_MRP_Transfer_Temp_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_MRP_Transfer_Temp_DUP"];
 					}
 					else
 					{
-						this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.root.Dictionary.Forms[formName].Tables["ZIV_MRP_Transfer_Temp_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["ZIV_MRP_Transfer_Temp_DUP"];
 					}
 				}
 				return this.wrappedTable;

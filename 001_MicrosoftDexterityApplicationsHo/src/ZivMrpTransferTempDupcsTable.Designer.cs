@@ -46,11 +46,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.root.Dictionary.Tables["ZIV_MRP_Transfer_Temp_DUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_MRP_Transfer_Temp_DUPCS"];
 					}
 					else
 					{
-						this.wrappedTable = Microsoft.Dexterity.Bridge.Dynamics.root.Dictionary.Forms[formName].Tables["ZIV_MRP_Transfer_Temp_DUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[formName].Tables["ZIV_MRP_Transfer_Temp_DUPCS"];
 					}
 				}
 				return this.wrappedTable;

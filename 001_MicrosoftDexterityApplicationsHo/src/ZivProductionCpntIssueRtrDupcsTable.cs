@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     {
                         // The key must match the table's Dexterity name exactly, including case
                         // and underscores. It is not the C# class name.
-                        this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Tables["ZIV_Production_Cpnt_Issue_RtrDUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Production_Cpnt_Issue_RtrDUPCS"];
                     }
                     else
                     {
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                         // table that belongs to the named form. It therefore sees that form's
                         // record, not the dictionary-level one. The form name is stored once and
                         // never changes, so the binding cannot switch to another form later.
-                        this.wrappedTable = HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["ZIV_Production_Cpnt_Issue_RtrDUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_Cpnt_Issue_RtrDUPCS"];
                     }
                 }
                 // From here on the same cached table is returned, even if the form or dictionary

@@ -68,12 +68,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// A null form name goes to the dictionary-wide table, any other name to the
 					// table attached to that form.
 					if ((this.formName == null)) {
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["ZIV_Production_Customer_Orders_DUP2"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_Production_Customer_Orders_DUP2"];
 					}
 					else {
 						// The form name is only checked here, on first access, so an unknown form
 						// fails at that point and not in the constructor.
-						this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["ZIV_Production_Customer_Orders_DUP2"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_Customer_Orders_DUP2"];
 					}
 				}
 				return this.wrappedTable;

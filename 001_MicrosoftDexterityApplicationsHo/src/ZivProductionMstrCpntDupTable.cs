@@ -11,11 +11,7 @@
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 	using System;
-	using Dict=Microsoft.Dexterity.Bridge.Dictionary;
-	using DexRow=Microsoft.Dexterity.Bridge.Row;
-	using DexFile=Microsoft.Dexterity.Bridge.File;
 	using DexField=Microsoft.Dexterity.Bridge.FieldBase;
-	using DexResource=Microsoft.Dexterity.Bridge.Resource;
 	using DexAttribute=System.Attribute;
 	using DexType=System.Type;
 	using Microsoft.Dexterity.Bridge;

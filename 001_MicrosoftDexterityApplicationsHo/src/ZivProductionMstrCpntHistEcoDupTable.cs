@@ -63,12 +63,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // This name string must match the table name in the dictionary exactly,
                         // because lookup is by name. The same literal appears on the form branch
                         // below, so a rename has to change both.
-                        this.wrappedTable = base.root.Dictionary.Tables["ZIV_Production_MSTR_CPNT_HIST_ECODup"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Production_MSTR_CPNT_HIST_ECODup"];
                     }
                     else {
                         // Forms[formName] is only reached when formName is non-null, which happens
                         // only through the internal constructor.
-                        this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_CPNT_HIST_ECODup"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_CPNT_HIST_ECODup"];
                     }
                 }
                 return this.wrappedTable;

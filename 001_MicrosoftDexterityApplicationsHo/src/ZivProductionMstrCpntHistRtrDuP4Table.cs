@@ -64,11 +64,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // empty one, goes through the form lookup.
                     if (this._formName == null)
                     {
-                        this._wrapped = base.root.Dictionary.Tables["ZIV_Production_MSTR_CPNT_HIST_RtrDUP4"];
+                        this._wrapped = root.Dictionary.Tables["ZIV_Production_MSTR_CPNT_HIST_RtrDUP4"];
                     }
                     else
                     {
-                        this._wrapped = base.root.Dictionary.Forms[this._formName].Tables["ZIV_Production_MSTR_CPNT_HIST_RtrDUP4"];
+                        this._wrapped = root.Dictionary.Forms[this._formName].Tables["ZIV_Production_MSTR_CPNT_HIST_RtrDUP4"];
                     }
                 }
                 return this._wrapped;

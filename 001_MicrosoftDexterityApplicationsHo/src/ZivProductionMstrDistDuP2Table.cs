@@ -43,10 +43,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null formName means the global dictionary table; otherwise the form's own
                     // table buffer is used, whose record is separate from the global one.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Production_MSTR_Dist_DUP2"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Production_MSTR_Dist_DUP2"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_Dist_DUP2"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_Dist_DUP2"];
                     }
                 }
                 return this.wrappedTable;

@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // form's table buffer is used, and its record is independent of the global
                     // buffer.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Production_MSTR_Dist_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Production_MSTR_Dist_DUPCS"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_Dist_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_Dist_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -43,10 +43,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null formName binds to the global dictionary table; a form name binds to
                     // that form's table buffer, which holds a separate current record.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Production_MSTR_Dist_HIST_DUP2"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Production_MSTR_Dist_HIST_DUP2"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_Dist_HIST_DUP2"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_Dist_HIST_DUP2"];
                     }
                 }
                 return this.wrappedTable;

@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A null formName selects the global dictionary table; a form name selects
                     // that form's buffer, whose current record is kept separately.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Production_MSTR_Dist_HIST_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Production_MSTR_Dist_HIST_DUPCS"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_Dist_HIST_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_Dist_HIST_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

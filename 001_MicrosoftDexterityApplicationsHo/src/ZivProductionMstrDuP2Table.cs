@@ -20,12 +20,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 					// that belongs to the named form is used, so reads and writes reach that
 					// form's copy instead.
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["ZIV_Production_MSTR_DUP2"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_Production_MSTR_DUP2"];
 					}
 					else {
 						// An unknown form name surfaces here on first field access, not when the
 						// proxy is constructed.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_DUP2"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_DUP2"];
 					}
 				}
 				return this.wrappedTable;

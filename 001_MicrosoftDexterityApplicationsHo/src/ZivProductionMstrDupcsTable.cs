@@ -60,13 +60,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZIV_Production_MSTR_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables["ZIV_Production_MSTR_DUPCS"];
                     }
                     else {
                         // Throws if the form is not in the dictionary or has no table of this
                         // name; the failure appears on the first field access, not when the proxy
                         // is constructed.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_MSTR_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // WrappedTable is read through the base property, which forces this instance's own
             // lazy binding first. The clone's field is then set before anyone reads it, so its own
             // getter never re-resolves by name.
-            tempTable.wrappedTable = base.WrappedTable.Clone();
+            tempTable.wrappedTable = this.WrappedTable.Clone();
             return tempTable;
         }
 
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             tempTable = new ZivProductionMstrHistDupcsTable();
             // The clone is built from arg, yet this instance's WrappedTable is still resolved by
             // the base property call.
-            tempTable.wrappedTable = base.WrappedTable.Clone(arg);
+            tempTable.wrappedTable = this.WrappedTable.Clone(arg);
             return tempTable;
         }
 

@@ -3,7 +3,6 @@ using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using Microsoft.Dexterity.Applications.ZIV_IV_ConfigurationChecklistDictionary;
 using Microsoft.Dexterity.Shell;
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 /// <summary>

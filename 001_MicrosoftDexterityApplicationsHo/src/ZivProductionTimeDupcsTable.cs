@@ -60,10 +60,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // The name string must match the table's name in the dictionary exactly. A
                         // mismatch surfaces only here, at the first field access, and not when the
                         // proxy is constructed.
-                        this.wrappedTable = this.root.Dictionary.Tables[@"ZIV_Production_Time_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Tables[@"ZIV_Production_Time_DUPCS"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"ZIV_Production_Time_DUPCS"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"ZIV_Production_Time_DUPCS"];
                     }
                 }
                 return this.wrappedTable;

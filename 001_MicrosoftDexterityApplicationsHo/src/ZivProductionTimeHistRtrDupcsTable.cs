@@ -1,7 +1,5 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     using System;
-    using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
-    using Forms = Microsoft.Dexterity.Applications.Forms;
     using Microsoft.Dexterity.Bridge;
     
     

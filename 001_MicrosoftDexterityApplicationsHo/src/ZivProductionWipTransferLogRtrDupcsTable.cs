@@ -58,11 +58,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["ZIV_Production_WIP_Transfer_Log_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Tables["ZIV_Production_WIP_Transfer_Log_RtrDUPCS"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Production_WIP_Transfer_Log_RtrDUPCS"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Production_WIP_Transfer_Log_RtrDUPCS"];
 					}
 				}
 				return this.wrappedTable;

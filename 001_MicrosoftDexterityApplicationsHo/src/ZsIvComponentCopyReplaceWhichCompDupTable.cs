@@ -51,14 +51,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 						// With no form name the table is looked up among the dictionary's global
 						// tables; the name must match the dictionary entry exactly, slash
 						// included.
-						this.wrappedTable = this.root.Dictionary.Tables["ZS_IV_Component_Copy/Replace_Which_Comp_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["ZS_IV_Component_Copy/Replace_Which_Comp_DUP"];
 					}
 					else
 					{
 						// With a form name, the form-level table of the same name is used instead,
 						// so two proxies built with and without a form name address different
 						// table buffers.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZS_IV_Component_Copy/Replace_Which_Comp_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS_IV_Component_Copy/Replace_Which_Comp_DUP"];
 					}
 				}
 				return this.wrappedTable;

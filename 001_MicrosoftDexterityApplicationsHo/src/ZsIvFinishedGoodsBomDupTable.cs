@@ -64,13 +64,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // value selects the copy owned by that form. The two copies keep separate
                     // buffers, so a value set through one scope is not visible through the other.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZS_IV_Finished_Goods_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["ZS_IV_Finished_Goods_BOM_DUP"];
                     }
                     else {
                         // The form is found by name at this point, not at construction. A form
                         // name that is wrong is therefore only noticed on the first field access,
                         // not when the proxy is built.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZS_IV_Finished_Goods_BOM_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS_IV_Finished_Goods_BOM_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
 	using Microsoft.Dexterity.Bridge;
-	using Microsoft.Dexterity.DataSource;
 	using System;
 	using System.Collections.Generic;
 	

@@ -14,10 +14,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // that form, otherwise in the global dictionary.
                 if (this.wrappedTable == null) {
                     if (this.formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZS_IV_MRP_Compile_SubQtys_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["ZS_IV_MRP_Compile_SubQtys_DUP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZS_IV_MRP_Compile_SubQtys_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS_IV_MRP_Compile_SubQtys_DUP"];
                     }
                 }
                 return this.wrappedTable;

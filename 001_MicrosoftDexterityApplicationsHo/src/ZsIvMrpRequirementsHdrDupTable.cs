@@ -65,13 +65,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ZS_IV_MRP_Requirements_HDR_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables["ZS_IV_MRP_Requirements_HDR_DUP"];
                     }
                     else {
                         // Indexing Forms by formName throws or yields nothing usable if the form
                         // is not in the dictionary, so the name passed to the internal constructor
                         // must match a form that actually declares this table.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZS_IV_MRP_Requirements_HDR_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS_IV_MRP_Requirements_HDR_DUP"];
                     }
                 }
                 return this.wrappedTable;

@@ -60,13 +60,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         // With no form name the proxy binds to the dictionary-level table, which
                         // is what the shared instance and both Clone overloads get, since the
                         // private constructor leaves formName null.
-                        this.wrappedTable = this.root.Dictionary.Tables[@"ZS_IV_Production_MSTR_CPNT_DUP"];
+                        this.wrappedTable = root.Dictionary.Tables[@"ZS_IV_Production_MSTR_CPNT_DUP"];
                     }
                     else {
                         // With a form name the lookup goes through that form's own table buffer,
                         // so reads and writes affect only that form's copy of the current record,
                         // not the global one.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables[@"ZS_IV_Production_MSTR_CPNT_DUP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"ZS_IV_Production_MSTR_CPNT_DUP"];
                     }
                 }
                 return this.wrappedTable;

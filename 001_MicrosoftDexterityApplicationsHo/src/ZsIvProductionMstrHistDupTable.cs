@@ -68,14 +68,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 						// With no form name, the table is looked up in the dictionary's global
 						// table collection by its internal name. That name must match the
 						// dictionary exactly, because nothing here checks it before use.
-						this.wrappedTable = this.root.Dictionary.Tables["ZS_IV_Production_MSTR_HIST_DUP"];
+						this.wrappedTable = root.Dictionary.Tables["ZS_IV_Production_MSTR_HIST_DUP"];
 					}
 					else {
 						// With a form name set, the table is taken from that form's own table
 						// collection, not the dictionary-wide one. The proxy then shares that
 						// form's table buffer and position, so changes through one are seen by the
 						// other.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZS_IV_Production_MSTR_HIST_DUP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS_IV_Production_MSTR_HIST_DUP"];
 					}
 				}
 				// After the first call this only returns the cached table. Setting formName later

@@ -69,12 +69,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     if ((this.formName == null)) {
                         // This table name must match the dictionary name exactly. A mismatch is
                         // found only at run time, when the lookup runs.
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Tables["ZS_TALTETRA_ECO_CpntDTL_DUP2"];
+                        this.wrappedTable = root.Dictionary.Tables["ZS_TALTETRA_ECO_CpntDTL_DUP2"];
                     }
                     else {
                         // This is the same table name as the global lookup, reached through the
                         // named form. Keep the two strings identical.
-                        this.wrappedTable = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Dictionary.Forms[this.formName].Tables["ZS_TALTETRA_ECO_CpntDTL_DUP2"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZS_TALTETRA_ECO_CpntDTL_DUP2"];
                     }
                 }
                 return this.wrappedTable;

@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[6] = this.PrimitiveToArgument(Status);
             args[7] = this.PrimitiveToArgument(GetNext);
             args[8] = this.PrimitiveToArgument(Subs);
-            this.WrappedScript.Invoke(args, InvokeOptions.DefaultOptions);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // Values are copied back only into fields that are not anchored; an anchored field is
             // taken to be already bound to the value the script changed.
             if ((Subs.IsAnchored == false)) {

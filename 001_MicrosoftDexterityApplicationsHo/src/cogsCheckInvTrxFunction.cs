@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<bool> tempReturnValue = false;
             args[0] = this.PrimitiveToArgument(tempReturnValue);
             args[1] = this.PrimitiveToArgument(InvDocNumber);
-            this.WrappedScript.Invoke(args, InvokeOptions.DefaultOptions);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is read back only when the field is not anchored.
             if ((tempReturnValue.IsAnchored == false)) {
                 tempReturnValue.Value = ((bool)(args[0].Value));

@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[2] = PrimitiveToArgument(SeqNum);
 			// The script runs synchronously here, and any before or after handlers fire around it
 			// through FireInvokeEvent.
-			this.WrappedScript.Invoke(args, InvokeOptions.ECStandard);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is left alone; only an unanchored field gets the value copied back
 			// from slot 0 after the script runs.
 			if (!_PostedToWip.IsAnchored) {
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument(_RtrStep);
 			args[1] = PrimitiveToArgument(WoNum);
 			args[2] = PrimitiveToArgument(SeqNum);
-			this.WrappedScript.Invoke(args, InvokeOptions.ECStandard);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!_RtrStep.IsAnchored) {
 				// The unboxing cast needs slot 0 to hold a short exactly; another numeric type
 				// would throw.
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		public class InvokeEventArgs : FunctionEventArgs {
 			private int _Index;
-			private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmCostCenterSetupTable _HlmCostCenterSetup;
+			private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraCostCenterSetupTable _HlmCostCenterSetup;
 			private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable _IvBomSetp;
 			private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionBatchesTable _IvProductionBatches;
 			private global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable _IvProductionMstr;
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 				this._Index = (int)System.Convert.ChangeType(returnValue.Value, typeof(int));
 				// Each table is cloned from the reference passed to the script, giving the handler
 				// a table object of its own for that buffer.
-				this._HlmCostCenterSetup = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmCostCenterSetupTable._Instance.Clone((TableReferenceValue)args[0].Value);
+				this._HlmCostCenterSetup = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraCostCenterSetupTable._Instance.Clone((TableReferenceValue)args[0].Value);
 				this._IvBomSetp = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable._Instance.Clone((TableReferenceValue)args[1].Value);
 				this._IvProductionBatches = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionBatchesTable._Instance.Clone((TableReferenceValue)args[2].Value);
 				this._IvProductionMstr = global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable._Instance.Clone((TableReferenceValue)args[3].Value);
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// The four table parameters keep the order of the Invoke arguments, shifted down by
 			/// one because the return value is separate.
 			/// </summary>
-			public virtual global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmCostCenterSetupTable inParam1 {
+			public virtual global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraCostCenterSetupTable inParam1 {
 				get {
 					return this._HlmCostCenterSetup;
 				}
@@ -374,7 +374,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
 			eventHandler(this, new InvokeEventArgs(args, returnValue));
 		}
-		public int Invoke(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmCostCenterSetupTable HlmCostCenterSetup, global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionBatchesTable IvProductionBatches, global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable IvProductionMstr) {
+		public int Invoke(global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraCostCenterSetupTable HlmCostCenterSetup, global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable IvBomSetp, global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionBatchesTable IvProductionBatches, global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMstrTable IvProductionMstr) {
 			// Five slots: the returned index first, then the four table buffers in the order the
 			// script declares them.
 			Argument[] args = new Argument[5];
@@ -386,7 +386,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[2] = Table.ToArgument(IvBomSetp);
 			args[3] = Table.ToArgument(IvProductionBatches);
 			args[4] = Table.ToArgument(IvProductionMstr);
-			this.WrappedScript.Invoke(args, InvokeOptions.ECStandard);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!_Index.IsAnchored) {
 				_Index.Value = ((int)(args[0].Value));
 			}
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[0] = PrimitiveToArgument(_Bin);
 			args[1] = PrimitiveToArgument(Location);
 			args[2] = PrimitiveToArgument(Item);
-			this.WrappedScript.Invoke(args, InvokeOptions.ECStandard);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!_Bin.IsAnchored) {
 				_Bin.Value = ((string)(args[0].Value));
 			}
@@ -615,7 +615,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// inParam2 in that same order.
 			args[1] = PrimitiveToArgument(Parent);
 			args[2] = PrimitiveToArgument(Cpnt);
-			this.WrappedScript.Invoke(args, InvokeOptions.ECStandard);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!_Qty.IsAnchored) {
 				_Qty.Value = ((decimal)(args[0].Value));
 			}
@@ -738,7 +738,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args[1] = PrimitiveToArgument(Item);
 			args[2] = PrimitiveToArgument(Location);
 			args[3] = PrimitiveToArgument(Buyer);
-			this.WrappedScript.Invoke(args, InvokeOptions.ECStandard);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			if (!_Found.IsAnchored) {
 				_Found.Value = ((bool)(args[0].Value));
 			}

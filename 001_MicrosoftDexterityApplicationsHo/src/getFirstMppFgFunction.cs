@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<string> tempReturnValue = ((string)(null));
             args[0] = this.PrimitiveToArgument(tempReturnValue);
             args[1] = this.PrimitiveToArgument(WoNum);
-            this.WrappedScript.Invoke(args, InvokeOptions.DefaultOptions);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is read back only when the field is not anchored.
             if ((tempReturnValue.IsAnchored == false)) {
                 tempReturnValue.Value = ((string)(args[0].Value));

@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The lookup is by name each time the script is needed. A renamed form or
                     // procedure in the dictionary fails here at call time, not at load.
-                    return GetAccountProcedure.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["GetAccount"];
+                    return root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["GetAccount"];
                 }
             }
             
@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override Script WrappedScript {
                 get {
-                    return GetDefaultAccountsProcedure.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["GetDefaultAccounts"];
+                    return root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["GetDefaultAccounts"];
                 }
             }
             
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override Script WrappedScript {
                 get {
-                    return GetSuggestItemNumDetailsProcedure.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["GetSuggest_ItemNum_Details"];
+                    return root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["GetSuggest_ItemNum_Details"];
                 }
             }
             
@@ -559,7 +559,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override Script WrappedScript {
                 get {
-                    return HandleChangesProcedure.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["Handle_Changes"];
+                    return root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["Handle_Changes"];
                 }
             }
             
@@ -678,7 +678,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override Script WrappedScript {
                 get {
-                    return ItemTypeSettingsProcedure.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["Item_Type_Settings"];
+                    return root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["Item_Type_Settings"];
                 }
             }
             
@@ -789,7 +789,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             
             protected override Script WrappedScript {
                 get {
-                    return NewItemDetailProcedure.root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["NewItemDetail"];
+                    return root.Dictionary.Forms["HMS_GP_Item_Maintenance"].Procedures["NewItemDetail"];
                 }
             }
             

@@ -8,7 +8,6 @@ namespace ComponentSerialLotSelect {
   /// <summary>
   /// Strongly-typed subclass of <see cref="IdeaBlade.Persistence.Entity" />.
   /// </summary>
-  [Serializable()]
   abstract public partial class BOM50200DataRow : IdeaBlade.Persistence.Entity, 
       IRdbEntity {
 

@@ -92,7 +92,7 @@ namespace ComponentSerialLotSelect
                 // The literal "Ifi" must match the property name exactly. If the property is
                 // renamed but the string is not, any interceptor registered for the property is
                 // silently skipped.
-                if (this.GetInterceptor<string>("Ifi", PropertyGetterCore<string>(GetIfiImpl), out value))
+                if (this.GetInterceptor<string>("Ifi", new PropertyGetterCore<string>(GetIfiImpl), out value))
                     return value;
                 // This is the fallback path, taken when no interceptor handled the read.
                 return this.GetIfiImpl();
@@ -102,7 +102,7 @@ namespace ComponentSerialLotSelect
             set {
                 // The property name string here must also match. A mismatch makes the interceptor
                 // miss, so the write lands directly in the column.
-                if (!this.SetInterceptor<string>("Ifi", value, PropertySetterCore<string>(SetIfiImpl)))
+                if (!this.SetInterceptor<string>("Ifi", value, new PropertySetterCore<string>(SetIfiImpl)))
                     this.SetIfiImpl(value);
             }
         }
@@ -143,7 +143,7 @@ namespace ComponentSerialLotSelect
             get {
                 string value;
                 // The interceptor string must stay "Cmptitnm" to match the property name.
-                if (this.GetInterceptor<string>("Cmptitnm", PropertyGetterCore<string>(GetCmptitnmImpl), out value))
+                if (this.GetInterceptor<string>("Cmptitnm", new PropertyGetterCore<string>(GetCmptitnmImpl), out value))
                     return value;
                 return this.GetCmptitnmImpl();
             }
@@ -175,12 +175,12 @@ namespace ComponentSerialLotSelect
         public virtual string ItemRevisionNumberNew {
             get {
                 string value;
-                if (this.GetInterceptor<string>("ItemRevisionNumberNew", PropertyGetterCore<string>(GetItemRevisionNumberNewImpl), out value))
+                if (this.GetInterceptor<string>("ItemRevisionNumberNew", new PropertyGetterCore<string>(GetItemRevisionNumberNewImpl), out value))
                     return value;
                 return this.GetItemRevisionNumberNewImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("ItemRevisionNumberNew", value, PropertySetterCore<string>(SetItemRevisionNumberNewImpl)))
+                if (!this.SetInterceptor<string>("ItemRevisionNumberNew", value, new PropertySetterCore<string>(SetItemRevisionNumberNewImpl)))
                     this.SetItemRevisionNumberNewImpl(value);
             }
         }
@@ -213,12 +213,12 @@ namespace ComponentSerialLotSelect
         public virtual int Seqnumbr {
             get {
                 int value;
-                if (this.GetInterceptor<int>("Seqnumbr", PropertyGetterCore<int>(GetSeqnumbrImpl), out value))
+                if (this.GetInterceptor<int>("Seqnumbr", new PropertyGetterCore<int>(GetSeqnumbrImpl), out value))
                     return value;
                 return this.GetSeqnumbrImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("Seqnumbr", value, PropertySetterCore<int>(SetSeqnumbrImpl)))
+                if (!this.SetInterceptor<int>("Seqnumbr", value, new PropertySetterCore<int>(SetSeqnumbrImpl)))
                     this.SetSeqnumbrImpl(value);
             }
         }
@@ -253,12 +253,12 @@ namespace ComponentSerialLotSelect
         public virtual string Itemdesc {
             get {
                 string value;
-                if (this.GetInterceptor<string>("Itemdesc", PropertyGetterCore<string>(GetItemdescImpl), out value))
+                if (this.GetInterceptor<string>("Itemdesc", new PropertyGetterCore<string>(GetItemdescImpl), out value))
                     return value;
                 return this.GetItemdescImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("Itemdesc", value, PropertySetterCore<string>(SetItemdescImpl)))
+                if (!this.SetInterceptor<string>("Itemdesc", value, new PropertySetterCore<string>(SetItemdescImpl)))
                     this.SetItemdescImpl(value);
             }
         }
@@ -290,12 +290,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Cmpitqty {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Cmpitqty", PropertyGetterCore<decimal>(GetCmpitqtyImpl), out value))
+                if (this.GetInterceptor<decimal>("Cmpitqty", new PropertyGetterCore<decimal>(GetCmpitqtyImpl), out value))
                     return value;
                 return this.GetCmpitqtyImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Cmpitqty", value, PropertySetterCore<decimal>(SetCmpitqtyImpl)))
+                if (!this.SetInterceptor<decimal>("Cmpitqty", value, new PropertySetterCore<decimal>(SetCmpitqtyImpl)))
                     this.SetCmpitqtyImpl(value);
             }
         }
@@ -323,12 +323,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal QtyToPostSingly {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("QtyToPostSingly", PropertyGetterCore<decimal>(GetQtyToPostSinglyImpl), out value))
+                if (this.GetInterceptor<decimal>("QtyToPostSingly", new PropertyGetterCore<decimal>(GetQtyToPostSinglyImpl), out value))
                     return value;
                 return this.GetQtyToPostSinglyImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("QtyToPostSingly", value, PropertySetterCore<decimal>(SetQtyToPostSinglyImpl)))
+                if (!this.SetInterceptor<decimal>("QtyToPostSingly", value, new PropertySetterCore<decimal>(SetQtyToPostSinglyImpl)))
                     this.SetQtyToPostSinglyImpl(value);
             }
         }
@@ -363,7 +363,7 @@ namespace ComponentSerialLotSelect
             // definition is the other one with the fifth argument set to true.
             get {
                 string value;
-                if (this.GetInterceptor<string>("Docnumbr", PropertyGetterCore<string>(GetDocnumbrImpl), out value))
+                if (this.GetInterceptor<string>("Docnumbr", new PropertyGetterCore<string>(GetDocnumbrImpl), out value))
                     return value;
                 return this.GetDocnumbrImpl();
             }
@@ -394,12 +394,12 @@ namespace ComponentSerialLotSelect
         public virtual string Bachnumb {
             get {
                 string value;
-                if (this.GetInterceptor<string>("Bachnumb", PropertyGetterCore<string>(GetBachnumbImpl), out value))
+                if (this.GetInterceptor<string>("Bachnumb", new PropertyGetterCore<string>(GetBachnumbImpl), out value))
                     return value;
                 return this.GetBachnumbImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("Bachnumb", value, PropertySetterCore<string>(SetBachnumbImpl)))
+                if (!this.SetInterceptor<string>("Bachnumb", value, new PropertySetterCore<string>(SetBachnumbImpl)))
                     this.SetBachnumbImpl(value);
             }
         }
@@ -433,12 +433,12 @@ namespace ComponentSerialLotSelect
         public virtual string Slnr {
             get {
                 string value;
-                if (this.GetInterceptor<string>("Slnr", PropertyGetterCore<string>(GetSlnrImpl), out value))
+                if (this.GetInterceptor<string>("Slnr", new PropertyGetterCore<string>(GetSlnrImpl), out value))
                     return value;
                 return this.GetSlnrImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("Slnr", value, PropertySetterCore<string>(SetSlnrImpl)))
+                if (!this.SetInterceptor<string>("Slnr", value, new PropertySetterCore<string>(SetSlnrImpl)))
                     this.SetSlnrImpl(value);
             }
         }
@@ -470,12 +470,12 @@ namespace ComponentSerialLotSelect
         public virtual DateTime Builddate {
             get {
                 DateTime value;
-                if (this.GetInterceptor<DateTime>("Builddate", PropertyGetterCore<DateTime>(GetBuilddateImpl), out value))
+                if (this.GetInterceptor<DateTime>("Builddate", new PropertyGetterCore<DateTime>(GetBuilddateImpl), out value))
                     return value;
                 return this.GetBuilddateImpl();
             }
             set {
-                if (!this.SetInterceptor<DateTime>("Builddate", value, PropertySetterCore<DateTime>(SetBuilddateImpl)))
+                if (!this.SetInterceptor<DateTime>("Builddate", value, new PropertySetterCore<DateTime>(SetBuilddateImpl)))
                     this.SetBuilddateImpl(value);
             }
         }
@@ -508,12 +508,12 @@ namespace ComponentSerialLotSelect
         public virtual string Locncode {
             get {
                 string value;
-                if (this.GetInterceptor<string>("Locncode", PropertyGetterCore<string>(GetLocncodeImpl), out value))
+                if (this.GetInterceptor<string>("Locncode", new PropertyGetterCore<string>(GetLocncodeImpl), out value))
                     return value;
                 return this.GetLocncodeImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("Locncode", value, PropertySetterCore<string>(SetLocncodeImpl)))
+                if (!this.SetInterceptor<string>("Locncode", value, new PropertySetterCore<string>(SetLocncodeImpl)))
                     this.SetLocncodeImpl(value);
             }
         }
@@ -541,12 +541,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal QtyToPostComplete {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("QtyToPostComplete", PropertyGetterCore<decimal>(GetQtyToPostCompleteImpl), out value))
+                if (this.GetInterceptor<decimal>("QtyToPostComplete", new PropertyGetterCore<decimal>(GetQtyToPostCompleteImpl), out value))
                     return value;
                 return this.GetQtyToPostCompleteImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("QtyToPostComplete", value, PropertySetterCore<decimal>(SetQtyToPostCompleteImpl)))
+                if (!this.SetInterceptor<decimal>("QtyToPostComplete", value, new PropertySetterCore<decimal>(SetQtyToPostCompleteImpl)))
                     this.SetQtyToPostCompleteImpl(value);
             }
         }
@@ -574,12 +574,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Qnpq {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Qnpq", PropertyGetterCore<decimal>(GetQnpqImpl), out value))
+                if (this.GetInterceptor<decimal>("Qnpq", new PropertyGetterCore<decimal>(GetQnpqImpl), out value))
                     return value;
                 return this.GetQnpqImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Qnpq", value, PropertySetterCore<decimal>(SetQnpqImpl)))
+                if (!this.SetInterceptor<decimal>("Qnpq", value, new PropertySetterCore<decimal>(SetQnpqImpl)))
                     this.SetQnpqImpl(value);
             }
         }
@@ -607,12 +607,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Qnbq {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Qnbq", PropertyGetterCore<decimal>(GetQnbqImpl), out value))
+                if (this.GetInterceptor<decimal>("Qnbq", new PropertyGetterCore<decimal>(GetQnbqImpl), out value))
                     return value;
                 return this.GetQnbqImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Qnbq", value, PropertySetterCore<decimal>(SetQnbqImpl)))
+                if (!this.SetInterceptor<decimal>("Qnbq", value, new PropertySetterCore<decimal>(SetQnbqImpl)))
                     this.SetQnbqImpl(value);
             }
         }
@@ -640,12 +640,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Qtyonhnd {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Qtyonhnd", PropertyGetterCore<decimal>(GetQtyonhndImpl), out value))
+                if (this.GetInterceptor<decimal>("Qtyonhnd", new PropertyGetterCore<decimal>(GetQtyonhndImpl), out value))
                     return value;
                 return this.GetQtyonhndImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Qtyonhnd", value, PropertySetterCore<decimal>(SetQtyonhndImpl)))
+                if (!this.SetInterceptor<decimal>("Qtyonhnd", value, new PropertySetterCore<decimal>(SetQtyonhndImpl)))
                     this.SetQtyonhndImpl(value);
             }
         }
@@ -673,12 +673,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal QTYIssued {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("QTYIssued", PropertyGetterCore<decimal>(GetQTYIssuedImpl), out value))
+                if (this.GetInterceptor<decimal>("QTYIssued", new PropertyGetterCore<decimal>(GetQTYIssuedImpl), out value))
                     return value;
                 return this.GetQTYIssuedImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("QTYIssued", value, PropertySetterCore<decimal>(SetQTYIssuedImpl)))
+                if (!this.SetInterceptor<decimal>("QTYIssued", value, new PropertySetterCore<decimal>(SetQTYIssuedImpl)))
                     this.SetQTYIssuedImpl(value);
             }
         }
@@ -706,12 +706,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Qau {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Qau", PropertyGetterCore<decimal>(GetQauImpl), out value))
+                if (this.GetInterceptor<decimal>("Qau", new PropertyGetterCore<decimal>(GetQauImpl), out value))
                     return value;
                 return this.GetQauImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Qau", value, PropertySetterCore<decimal>(SetQauImpl)))
+                if (!this.SetInterceptor<decimal>("Qau", value, new PropertySetterCore<decimal>(SetQauImpl)))
                     this.SetQauImpl(value);
             }
         }
@@ -739,12 +739,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal QTYToPostBack {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("QTYToPostBack", PropertyGetterCore<decimal>(GetQTYToPostBackImpl), out value))
+                if (this.GetInterceptor<decimal>("QTYToPostBack", new PropertyGetterCore<decimal>(GetQTYToPostBackImpl), out value))
                     return value;
                 return this.GetQTYToPostBackImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("QTYToPostBack", value, PropertySetterCore<decimal>(SetQTYToPostBackImpl)))
+                if (!this.SetInterceptor<decimal>("QTYToPostBack", value, new PropertySetterCore<decimal>(SetQTYToPostBackImpl)))
                     this.SetQTYToPostBackImpl(value);
             }
         }
@@ -772,12 +772,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal QTYScrapped {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("QTYScrapped", PropertyGetterCore<decimal>(GetQTYScrappedImpl), out value))
+                if (this.GetInterceptor<decimal>("QTYScrapped", new PropertyGetterCore<decimal>(GetQTYScrappedImpl), out value))
                     return value;
                 return this.GetQTYScrappedImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("QTYScrapped", value, PropertySetterCore<decimal>(SetQTYScrappedImpl)))
+                if (!this.SetInterceptor<decimal>("QTYScrapped", value, new PropertySetterCore<decimal>(SetQTYScrappedImpl)))
                     this.SetQTYScrappedImpl(value);
             }
         }
@@ -805,12 +805,12 @@ namespace ComponentSerialLotSelect
         public virtual int IVScrappedIndex {
             get {
                 int value;
-                if (this.GetInterceptor<int>("IVScrappedIndex", PropertyGetterCore<int>(GetIVScrappedIndexImpl), out value))
+                if (this.GetInterceptor<int>("IVScrappedIndex", new PropertyGetterCore<int>(GetIVScrappedIndexImpl), out value))
                     return value;
                 return this.GetIVScrappedIndexImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("IVScrappedIndex", value, PropertySetterCore<int>(SetIVScrappedIndexImpl)))
+                if (!this.SetInterceptor<int>("IVScrappedIndex", value, new PropertySetterCore<int>(SetIVScrappedIndexImpl)))
                     this.SetIVScrappedIndexImpl(value);
             }
         }
@@ -838,12 +838,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal QTYAttrition {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("QTYAttrition", PropertyGetterCore<decimal>(GetQTYAttritionImpl), out value))
+                if (this.GetInterceptor<decimal>("QTYAttrition", new PropertyGetterCore<decimal>(GetQTYAttritionImpl), out value))
                     return value;
                 return this.GetQTYAttritionImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("QTYAttrition", value, PropertySetterCore<decimal>(SetQTYAttritionImpl)))
+                if (!this.SetInterceptor<decimal>("QTYAttrition", value, new PropertySetterCore<decimal>(SetQTYAttritionImpl)))
                     this.SetQTYAttritionImpl(value);
             }
         }
@@ -871,12 +871,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Reordlvl {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Reordlvl", PropertyGetterCore<decimal>(GetReordlvlImpl), out value))
+                if (this.GetInterceptor<decimal>("Reordlvl", new PropertyGetterCore<decimal>(GetReordlvlImpl), out value))
                     return value;
                 return this.GetReordlvlImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Reordlvl", value, PropertySetterCore<decimal>(SetReordlvlImpl)))
+                if (!this.SetInterceptor<decimal>("Reordlvl", value, new PropertySetterCore<decimal>(SetReordlvlImpl)))
                     this.SetReordlvlImpl(value);
             }
         }
@@ -904,12 +904,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Costamnt {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Costamnt", PropertyGetterCore<decimal>(GetCostamntImpl), out value))
+                if (this.GetInterceptor<decimal>("Costamnt", new PropertyGetterCore<decimal>(GetCostamntImpl), out value))
                     return value;
                 return this.GetCostamntImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Costamnt", value, PropertySetterCore<decimal>(SetCostamntImpl)))
+                if (!this.SetInterceptor<decimal>("Costamnt", value, new PropertySetterCore<decimal>(SetCostamntImpl)))
                     this.SetCostamntImpl(value);
             }
         }
@@ -937,12 +937,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal ActualUnitCost {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("ActualUnitCost", PropertyGetterCore<decimal>(GetActualUnitCostImpl), out value))
+                if (this.GetInterceptor<decimal>("ActualUnitCost", new PropertyGetterCore<decimal>(GetActualUnitCostImpl), out value))
                     return value;
                 return this.GetActualUnitCostImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("ActualUnitCost", value, PropertySetterCore<decimal>(SetActualUnitCostImpl)))
+                if (!this.SetInterceptor<decimal>("ActualUnitCost", value, new PropertySetterCore<decimal>(SetActualUnitCostImpl)))
                     this.SetActualUnitCostImpl(value);
             }
         }
@@ -970,12 +970,12 @@ namespace ComponentSerialLotSelect
         public virtual int Ivivindx {
             get {
                 int value;
-                if (this.GetInterceptor<int>("Ivivindx", PropertyGetterCore<int>(GetIvivindxImpl), out value))
+                if (this.GetInterceptor<int>("Ivivindx", new PropertyGetterCore<int>(GetIvivindxImpl), out value))
                     return value;
                 return this.GetIvivindxImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("Ivivindx", value, PropertySetterCore<int>(SetIvivindxImpl)))
+                if (!this.SetInterceptor<int>("Ivivindx", value, new PropertySetterCore<int>(SetIvivindxImpl)))
                     this.SetIvivindxImpl(value);
             }
         }
@@ -1003,12 +1003,12 @@ namespace ComponentSerialLotSelect
         public virtual int Ivivofix {
             get {
                 int value;
-                if (this.GetInterceptor<int>("Ivivofix", PropertyGetterCore<int>(GetIvivofixImpl), out value))
+                if (this.GetInterceptor<int>("Ivivofix", new PropertyGetterCore<int>(GetIvivofixImpl), out value))
                     return value;
                 return this.GetIvivofixImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("Ivivofix", value, PropertySetterCore<int>(SetIvivofixImpl)))
+                if (!this.SetInterceptor<int>("Ivivofix", value, new PropertySetterCore<int>(SetIvivofixImpl)))
                     this.SetIvivofixImpl(value);
             }
         }
@@ -1040,12 +1040,12 @@ namespace ComponentSerialLotSelect
         public virtual byte Cbomf {
             get {
                 byte value;
-                if (this.GetInterceptor<byte>("Cbomf", PropertyGetterCore<byte>(GetCbomfImpl), out value))
+                if (this.GetInterceptor<byte>("Cbomf", new PropertyGetterCore<byte>(GetCbomfImpl), out value))
                     return value;
                 return this.GetCbomfImpl();
             }
             set {
-                if (!this.SetInterceptor<byte>("Cbomf", value, PropertySetterCore<byte>(SetCbomfImpl)))
+                if (!this.SetInterceptor<byte>("Cbomf", value, new PropertySetterCore<byte>(SetCbomfImpl)))
                     this.SetCbomfImpl(value);
             }
         }
@@ -1073,12 +1073,12 @@ namespace ComponentSerialLotSelect
         public virtual byte UseSubAssemblyStock {
             get {
                 byte value;
-                if (this.GetInterceptor<byte>("UseSubAssemblyStock", PropertyGetterCore<byte>(GetUseSubAssemblyStockImpl), out value))
+                if (this.GetInterceptor<byte>("UseSubAssemblyStock", new PropertyGetterCore<byte>(GetUseSubAssemblyStockImpl), out value))
                     return value;
                 return this.GetUseSubAssemblyStockImpl();
             }
             set {
-                if (!this.SetInterceptor<byte>("UseSubAssemblyStock", value, PropertySetterCore<byte>(SetUseSubAssemblyStockImpl)))
+                if (!this.SetInterceptor<byte>("UseSubAssemblyStock", value, new PropertySetterCore<byte>(SetUseSubAssemblyStockImpl)))
                     this.SetUseSubAssemblyStockImpl(value);
             }
         }
@@ -1106,12 +1106,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal QTYToUse {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("QTYToUse", PropertyGetterCore<decimal>(GetQTYToUseImpl), out value))
+                if (this.GetInterceptor<decimal>("QTYToUse", new PropertyGetterCore<decimal>(GetQTYToUseImpl), out value))
                     return value;
                 return this.GetQTYToUseImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("QTYToUse", value, PropertySetterCore<decimal>(SetQTYToUseImpl)))
+                if (!this.SetInterceptor<decimal>("QTYToUse", value, new PropertySetterCore<decimal>(SetQTYToUseImpl)))
                     this.SetQTYToUseImpl(value);
             }
         }
@@ -1140,12 +1140,12 @@ namespace ComponentSerialLotSelect
         public virtual byte SingleLotOnlyCB {
             get {
                 byte value;
-                if (this.GetInterceptor<byte>("SingleLotOnlyCB", PropertyGetterCore<byte>(GetSingleLotOnlyCBImpl), out value))
+                if (this.GetInterceptor<byte>("SingleLotOnlyCB", new PropertyGetterCore<byte>(GetSingleLotOnlyCBImpl), out value))
                     return value;
                 return this.GetSingleLotOnlyCBImpl();
             }
             set {
-                if (!this.SetInterceptor<byte>("SingleLotOnlyCB", value, PropertySetterCore<byte>(SetSingleLotOnlyCBImpl)))
+                if (!this.SetInterceptor<byte>("SingleLotOnlyCB", value, new PropertySetterCore<byte>(SetSingleLotOnlyCBImpl)))
                     this.SetSingleLotOnlyCBImpl(value);
             }
         }
@@ -1177,12 +1177,12 @@ namespace ComponentSerialLotSelect
         public virtual string Uofm {
             get {
                 string value;
-                if (this.GetInterceptor<string>("Uofm", PropertyGetterCore<string>(GetUofmImpl), out value))
+                if (this.GetInterceptor<string>("Uofm", new PropertyGetterCore<string>(GetUofmImpl), out value))
                     return value;
                 return this.GetUofmImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("Uofm", value, PropertySetterCore<string>(SetUofmImpl)))
+                if (!this.SetInterceptor<string>("Uofm", value, new PropertySetterCore<string>(SetUofmImpl)))
                     this.SetUofmImpl(value);
             }
         }
@@ -1209,12 +1209,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Qtybsuom {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Qtybsuom", PropertyGetterCore<decimal>(GetQtybsuomImpl), out value))
+                if (this.GetInterceptor<decimal>("Qtybsuom", new PropertyGetterCore<decimal>(GetQtybsuomImpl), out value))
                     return value;
                 return this.GetQtybsuomImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Qtybsuom", value, PropertySetterCore<decimal>(SetQtybsuomImpl)))
+                if (!this.SetInterceptor<decimal>("Qtybsuom", value, new PropertySetterCore<decimal>(SetQtybsuomImpl)))
                     this.SetQtybsuomImpl(value);
             }
         }
@@ -1239,12 +1239,12 @@ namespace ComponentSerialLotSelect
         public virtual int WIPSequenceNumber {
             get {
                 int value;
-                if (this.GetInterceptor<int>("WIPSequenceNumber", PropertyGetterCore<int>(GetWIPSequenceNumberImpl), out value))
+                if (this.GetInterceptor<int>("WIPSequenceNumber", new PropertyGetterCore<int>(GetWIPSequenceNumberImpl), out value))
                     return value;
                 return this.GetWIPSequenceNumberImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("WIPSequenceNumber", value, PropertySetterCore<int>(SetWIPSequenceNumberImpl)))
+                if (!this.SetInterceptor<int>("WIPSequenceNumber", value, new PropertySetterCore<int>(SetWIPSequenceNumberImpl)))
                     this.SetWIPSequenceNumberImpl(value);
             }
         }
@@ -1277,12 +1277,12 @@ namespace ComponentSerialLotSelect
         public virtual string SubassemblyWorkOrder {
             get {
                 string value;
-                if (this.GetInterceptor<string>("SubassemblyWorkOrder", PropertyGetterCore<string>(GetSubassemblyWorkOrderImpl), out value))
+                if (this.GetInterceptor<string>("SubassemblyWorkOrder", new PropertyGetterCore<string>(GetSubassemblyWorkOrderImpl), out value))
                     return value;
                 return this.GetSubassemblyWorkOrderImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("SubassemblyWorkOrder", value, PropertySetterCore<string>(SetSubassemblyWorkOrderImpl)))
+                if (!this.SetInterceptor<string>("SubassemblyWorkOrder", value, new PropertySetterCore<string>(SetSubassemblyWorkOrderImpl)))
                     this.SetSubassemblyWorkOrderImpl(value);
             }
         }
@@ -1310,12 +1310,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal BoMQty {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("BoMQty", PropertyGetterCore<decimal>(GetBoMQtyImpl), out value))
+                if (this.GetInterceptor<decimal>("BoMQty", new PropertyGetterCore<decimal>(GetBoMQtyImpl), out value))
                     return value;
                 return this.GetBoMQtyImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("BoMQty", value, PropertySetterCore<decimal>(SetBoMQtyImpl)))
+                if (!this.SetInterceptor<decimal>("BoMQty", value, new PropertySetterCore<decimal>(SetBoMQtyImpl)))
                     this.SetBoMQtyImpl(value);
             }
         }
@@ -1346,12 +1346,12 @@ namespace ComponentSerialLotSelect
         public virtual short TALTETRAMakeOrBuy {
             get {
                 short value;
-                if (this.GetInterceptor<short>("TALTETRAMakeOrBuy", PropertyGetterCore<short>(GetTALTETRAMakeOrBuyImpl), out value))
+                if (this.GetInterceptor<short>("TALTETRAMakeOrBuy", new PropertyGetterCore<short>(GetTALTETRAMakeOrBuyImpl), out value))
                     return value;
                 return this.GetTALTETRAMakeOrBuyImpl();
             }
             set {
-                if (!this.SetInterceptor<short>("TALTETRAMakeOrBuy", value, PropertySetterCore<short>(SetTALTETRAMakeOrBuyImpl)))
+                if (!this.SetInterceptor<short>("TALTETRAMakeOrBuy", value, new PropertySetterCore<short>(SetTALTETRAMakeOrBuyImpl)))
                     this.SetTALTETRAMakeOrBuyImpl(value);
             }
         }
@@ -1379,12 +1379,12 @@ namespace ComponentSerialLotSelect
         public virtual int BatchPercent {
             get {
                 int value;
-                if (this.GetInterceptor<int>("BatchPercent", PropertyGetterCore<int>(GetBatchPercentImpl), out value))
+                if (this.GetInterceptor<int>("BatchPercent", new PropertyGetterCore<int>(GetBatchPercentImpl), out value))
                     return value;
                 return this.GetBatchPercentImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("BatchPercent", value, PropertySetterCore<int>(SetBatchPercentImpl)))
+                if (!this.SetInterceptor<int>("BatchPercent", value, new PropertySetterCore<int>(SetBatchPercentImpl)))
                     this.SetBatchPercentImpl(value);
             }
         }
@@ -1411,12 +1411,12 @@ namespace ComponentSerialLotSelect
         public virtual byte DoNotAutoRecalcQtys {
             get {
                 byte value;
-                if (this.GetInterceptor<byte>("DoNotAutoRecalcQtys", PropertyGetterCore<byte>(GetDoNotAutoRecalcQtysImpl), out value))
+                if (this.GetInterceptor<byte>("DoNotAutoRecalcQtys", new PropertyGetterCore<byte>(GetDoNotAutoRecalcQtysImpl), out value))
                     return value;
                 return this.GetDoNotAutoRecalcQtysImpl();
             }
             set {
-                if (!this.SetInterceptor<byte>("DoNotAutoRecalcQtys", value, PropertySetterCore<byte>(SetDoNotAutoRecalcQtysImpl)))
+                if (!this.SetInterceptor<byte>("DoNotAutoRecalcQtys", value, new PropertySetterCore<byte>(SetDoNotAutoRecalcQtysImpl)))
                     this.SetDoNotAutoRecalcQtysImpl(value);
             }
         }
@@ -1449,12 +1449,12 @@ namespace ComponentSerialLotSelect
         public virtual string BoMPercentMethodUofM {
             get {
                 string value;
-                if (this.GetInterceptor<string>("BoMPercentMethodUofM", PropertyGetterCore<string>(GetBoMPercentMethodUofMImpl), out value))
+                if (this.GetInterceptor<string>("BoMPercentMethodUofM", new PropertyGetterCore<string>(GetBoMPercentMethodUofMImpl), out value))
                     return value;
                 return this.GetBoMPercentMethodUofMImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("BoMPercentMethodUofM", value, PropertySetterCore<string>(SetBoMPercentMethodUofMImpl)))
+                if (!this.SetInterceptor<string>("BoMPercentMethodUofM", value, new PropertySetterCore<string>(SetBoMPercentMethodUofMImpl)))
                     this.SetBoMPercentMethodUofMImpl(value);
             }
         }
@@ -1482,12 +1482,12 @@ namespace ComponentSerialLotSelect
         public virtual int Lnitmseq {
             get {
                 int value;
-                if (this.GetInterceptor<int>("Lnitmseq", PropertyGetterCore<int>(GetLnitmseqImpl), out value))
+                if (this.GetInterceptor<int>("Lnitmseq", new PropertyGetterCore<int>(GetLnitmseqImpl), out value))
                     return value;
                 return this.GetLnitmseqImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("Lnitmseq", value, PropertySetterCore<int>(SetLnitmseqImpl)))
+                if (!this.SetInterceptor<int>("Lnitmseq", value, new PropertySetterCore<int>(SetLnitmseqImpl)))
                     this.SetLnitmseqImpl(value);
             }
         }
@@ -1520,12 +1520,12 @@ namespace ComponentSerialLotSelect
         public virtual string PlaceInFinishedGood {
             get {
                 string value;
-                if (this.GetInterceptor<string>("PlaceInFinishedGood", PropertyGetterCore<string>(GetPlaceInFinishedGoodImpl), out value))
+                if (this.GetInterceptor<string>("PlaceInFinishedGood", new PropertyGetterCore<string>(GetPlaceInFinishedGoodImpl), out value))
                     return value;
                 return this.GetPlaceInFinishedGoodImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("PlaceInFinishedGood", value, PropertySetterCore<string>(SetPlaceInFinishedGoodImpl)))
+                if (!this.SetInterceptor<string>("PlaceInFinishedGood", value, new PropertySetterCore<string>(SetPlaceInFinishedGoodImpl)))
                     this.SetPlaceInFinishedGoodImpl(value);
             }
         }
@@ -1553,12 +1553,12 @@ namespace ComponentSerialLotSelect
         public virtual byte HZByWorkOrderQty {
             get {
                 byte value;
-                if (this.GetInterceptor<byte>("HZByWorkOrderQty", PropertyGetterCore<byte>(GetHZByWorkOrderQtyImpl), out value))
+                if (this.GetInterceptor<byte>("HZByWorkOrderQty", new PropertyGetterCore<byte>(GetHZByWorkOrderQtyImpl), out value))
                     return value;
                 return this.GetHZByWorkOrderQtyImpl();
             }
             set {
-                if (!this.SetInterceptor<byte>("HZByWorkOrderQty", value, PropertySetterCore<byte>(SetHZByWorkOrderQtyImpl)))
+                if (!this.SetInterceptor<byte>("HZByWorkOrderQty", value, new PropertySetterCore<byte>(SetHZByWorkOrderQtyImpl)))
                     this.SetHZByWorkOrderQtyImpl(value);
             }
         }
@@ -1586,12 +1586,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal HZMultiplyFactor {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("HZMultiplyFactor", PropertyGetterCore<decimal>(GetHZMultiplyFactorImpl), out value))
+                if (this.GetInterceptor<decimal>("HZMultiplyFactor", new PropertyGetterCore<decimal>(GetHZMultiplyFactorImpl), out value))
                     return value;
                 return this.GetHZMultiplyFactorImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("HZMultiplyFactor", value, PropertySetterCore<decimal>(SetHZMultiplyFactorImpl)))
+                if (!this.SetInterceptor<decimal>("HZMultiplyFactor", value, new PropertySetterCore<decimal>(SetHZMultiplyFactorImpl)))
                     this.SetHZMultiplyFactorImpl(value);
             }
         }
@@ -1624,12 +1624,12 @@ namespace ComponentSerialLotSelect
         public virtual string AlternateForItemNumber {
             get {
                 string value;
-                if (this.GetInterceptor<string>("AlternateForItemNumber", PropertyGetterCore<string>(GetAlternateForItemNumberImpl), out value))
+                if (this.GetInterceptor<string>("AlternateForItemNumber", new PropertyGetterCore<string>(GetAlternateForItemNumberImpl), out value))
                     return value;
                 return this.GetAlternateForItemNumberImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("AlternateForItemNumber", value, PropertySetterCore<string>(SetAlternateForItemNumberImpl)))
+                if (!this.SetInterceptor<string>("AlternateForItemNumber", value, new PropertySetterCore<string>(SetAlternateForItemNumberImpl)))
                     this.SetAlternateForItemNumberImpl(value);
             }
         }
@@ -1662,12 +1662,12 @@ namespace ComponentSerialLotSelect
         public virtual string CostCodeNumber1 {
             get {
                 string value;
-                if (this.GetInterceptor<string>("CostCodeNumber1", PropertyGetterCore<string>(GetCostCodeNumber1Impl), out value))
+                if (this.GetInterceptor<string>("CostCodeNumber1", new PropertyGetterCore<string>(GetCostCodeNumber1Impl), out value))
                     return value;
                 return this.GetCostCodeNumber1Impl();
             }
             set {
-                if (!this.SetInterceptor<string>("CostCodeNumber1", value, PropertySetterCore<string>(SetCostCodeNumber1Impl)))
+                if (!this.SetInterceptor<string>("CostCodeNumber1", value, new PropertySetterCore<string>(SetCostCodeNumber1Impl)))
                     this.SetCostCodeNumber1Impl(value);
             }
         }
@@ -1700,12 +1700,12 @@ namespace ComponentSerialLotSelect
         public virtual string CostCodeNumber2 {
             get {
                 string value;
-                if (this.GetInterceptor<string>("CostCodeNumber2", PropertyGetterCore<string>(GetCostCodeNumber2Impl), out value))
+                if (this.GetInterceptor<string>("CostCodeNumber2", new PropertyGetterCore<string>(GetCostCodeNumber2Impl), out value))
                     return value;
                 return this.GetCostCodeNumber2Impl();
             }
             set {
-                if (!this.SetInterceptor<string>("CostCodeNumber2", value, PropertySetterCore<string>(SetCostCodeNumber2Impl)))
+                if (!this.SetInterceptor<string>("CostCodeNumber2", value, new PropertySetterCore<string>(SetCostCodeNumber2Impl)))
                     this.SetCostCodeNumber2Impl(value);
             }
         }
@@ -1738,12 +1738,12 @@ namespace ComponentSerialLotSelect
         public virtual string CostCodeNumber3 {
             get {
                 string value;
-                if (this.GetInterceptor<string>("CostCodeNumber3", PropertyGetterCore<string>(GetCostCodeNumber3Impl), out value))
+                if (this.GetInterceptor<string>("CostCodeNumber3", new PropertyGetterCore<string>(GetCostCodeNumber3Impl), out value))
                     return value;
                 return this.GetCostCodeNumber3Impl();
             }
             set {
-                if (!this.SetInterceptor<string>("CostCodeNumber3", value, PropertySetterCore<string>(SetCostCodeNumber3Impl)))
+                if (!this.SetInterceptor<string>("CostCodeNumber3", value, new PropertySetterCore<string>(SetCostCodeNumber3Impl)))
                     this.SetCostCodeNumber3Impl(value);
             }
         }
@@ -1776,12 +1776,12 @@ namespace ComponentSerialLotSelect
         public virtual string CostCodeNumber4 {
             get {
                 string value;
-                if (this.GetInterceptor<string>("CostCodeNumber4", PropertyGetterCore<string>(GetCostCodeNumber4Impl), out value))
+                if (this.GetInterceptor<string>("CostCodeNumber4", new PropertyGetterCore<string>(GetCostCodeNumber4Impl), out value))
                     return value;
                 return this.GetCostCodeNumber4Impl();
             }
             set {
-                if (!this.SetInterceptor<string>("CostCodeNumber4", value, PropertySetterCore<string>(SetCostCodeNumber4Impl)))
+                if (!this.SetInterceptor<string>("CostCodeNumber4", value, new PropertySetterCore<string>(SetCostCodeNumber4Impl)))
                     this.SetCostCodeNumber4Impl(value);
             }
         }
@@ -1809,12 +1809,12 @@ namespace ComponentSerialLotSelect
         public virtual short Costtype {
             get {
                 short value;
-                if (this.GetInterceptor<short>("Costtype", PropertyGetterCore<short>(GetCosttypeImpl), out value))
+                if (this.GetInterceptor<short>("Costtype", new PropertyGetterCore<short>(GetCosttypeImpl), out value))
                     return value;
                 return this.GetCosttypeImpl();
             }
             set {
-                if (!this.SetInterceptor<short>("Costtype", value, PropertySetterCore<short>(SetCosttypeImpl)))
+                if (!this.SetInterceptor<short>("Costtype", value, new PropertySetterCore<short>(SetCosttypeImpl)))
                     this.SetCosttypeImpl(value);
             }
         }
@@ -1839,12 +1839,12 @@ namespace ComponentSerialLotSelect
         public virtual short HZWSJCPostMethod {
             get {
                 short value;
-                if (this.GetInterceptor<short>("HZWSJCPostMethod", PropertyGetterCore<short>(GetHZWSJCPostMethodImpl), out value))
+                if (this.GetInterceptor<short>("HZWSJCPostMethod", new PropertyGetterCore<short>(GetHZWSJCPostMethodImpl), out value))
                     return value;
                 return this.GetHZWSJCPostMethodImpl();
             }
             set {
-                if (!this.SetInterceptor<short>("HZWSJCPostMethod", value, PropertySetterCore<short>(SetHZWSJCPostMethodImpl)))
+                if (!this.SetInterceptor<short>("HZWSJCPostMethod", value, new PropertySetterCore<short>(SetHZWSJCPostMethodImpl)))
                     this.SetHZWSJCPostMethodImpl(value);
             }
         }
@@ -1869,12 +1869,12 @@ namespace ComponentSerialLotSelect
         public virtual byte AsIsCB {
             get {
                 byte value;
-                if (this.GetInterceptor<byte>("AsIsCB", PropertyGetterCore<byte>(GetAsIsCBImpl), out value))
+                if (this.GetInterceptor<byte>("AsIsCB", new PropertyGetterCore<byte>(GetAsIsCBImpl), out value))
                     return value;
                 return this.GetAsIsCBImpl();
             }
             set {
-                if (!this.SetInterceptor<byte>("AsIsCB", value, PropertySetterCore<byte>(SetAsIsCBImpl)))
+                if (!this.SetInterceptor<byte>("AsIsCB", value, new PropertySetterCore<byte>(SetAsIsCBImpl)))
                     this.SetAsIsCBImpl(value);
             }
         }
@@ -1902,12 +1902,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal HZEachQty {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("HZEachQty", PropertyGetterCore<decimal>(GetHZEachQtyImpl), out value))
+                if (this.GetInterceptor<decimal>("HZEachQty", new PropertyGetterCore<decimal>(GetHZEachQtyImpl), out value))
                     return value;
                 return this.GetHZEachQtyImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("HZEachQty", value, PropertySetterCore<decimal>(SetHZEachQtyImpl)))
+                if (!this.SetInterceptor<decimal>("HZEachQty", value, new PropertySetterCore<decimal>(SetHZEachQtyImpl)))
                     this.SetHZEachQtyImpl(value);
             }
         }
@@ -1935,12 +1935,12 @@ namespace ComponentSerialLotSelect
         public virtual int Cmpntseq {
             get {
                 int value;
-                if (this.GetInterceptor<int>("Cmpntseq", PropertyGetterCore<int>(GetCmpntseqImpl), out value))
+                if (this.GetInterceptor<int>("Cmpntseq", new PropertyGetterCore<int>(GetCmpntseqImpl), out value))
                     return value;
                 return this.GetCmpntseqImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("Cmpntseq", value, PropertySetterCore<int>(SetCmpntseqImpl)))
+                if (!this.SetInterceptor<int>("Cmpntseq", value, new PropertySetterCore<int>(SetCmpntseqImpl)))
                     this.SetCmpntseqImpl(value);
             }
         }
@@ -1965,12 +1965,12 @@ namespace ComponentSerialLotSelect
         public virtual int HZJCAccount {
             get {
                 int value;
-                if (this.GetInterceptor<int>("HZJCAccount", PropertyGetterCore<int>(GetHZJCAccountImpl), out value))
+                if (this.GetInterceptor<int>("HZJCAccount", new PropertyGetterCore<int>(GetHZJCAccountImpl), out value))
                     return value;
                 return this.GetHZJCAccountImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("HZJCAccount", value, PropertySetterCore<int>(SetHZJCAccountImpl)))
+                if (!this.SetInterceptor<int>("HZJCAccount", value, new PropertySetterCore<int>(SetHZJCAccountImpl)))
                     this.SetHZJCAccountImpl(value);
             }
         }
@@ -2003,12 +2003,12 @@ namespace ComponentSerialLotSelect
         public virtual string Iprnt {
             get {
                 string value;
-                if (this.GetInterceptor<string>("Iprnt", PropertyGetterCore<string>(GetIprntImpl), out value))
+                if (this.GetInterceptor<string>("Iprnt", new PropertyGetterCore<string>(GetIprntImpl), out value))
                     return value;
                 return this.GetIprntImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("Iprnt", value, PropertySetterCore<string>(SetIprntImpl)))
+                if (!this.SetInterceptor<string>("Iprnt", value, new PropertySetterCore<string>(SetIprntImpl)))
                     this.SetIprntImpl(value);
             }
         }
@@ -2036,12 +2036,12 @@ namespace ComponentSerialLotSelect
         public virtual short CostElement {
             get {
                 short value;
-                if (this.GetInterceptor<short>("CostElement", PropertyGetterCore<short>(GetCostElementImpl), out value))
+                if (this.GetInterceptor<short>("CostElement", new PropertyGetterCore<short>(GetCostElementImpl), out value))
                     return value;
                 return this.GetCostElementImpl();
             }
             set {
-                if (!this.SetInterceptor<short>("CostElement", value, PropertySetterCore<short>(SetCostElementImpl)))
+                if (!this.SetInterceptor<short>("CostElement", value, new PropertySetterCore<short>(SetCostElementImpl)))
                     this.SetCostElementImpl(value);
             }
         }
@@ -2073,12 +2073,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal Noteindx {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("Noteindx", PropertyGetterCore<decimal>(GetNoteindxImpl), out value))
+                if (this.GetInterceptor<decimal>("Noteindx", new PropertyGetterCore<decimal>(GetNoteindxImpl), out value))
                     return value;
                 return this.GetNoteindxImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("Noteindx", value, PropertySetterCore<decimal>(SetNoteindxImpl)))
+                if (!this.SetInterceptor<decimal>("Noteindx", value, new PropertySetterCore<decimal>(SetNoteindxImpl)))
                     this.SetNoteindxImpl(value);
             }
         }
@@ -2111,12 +2111,12 @@ namespace ComponentSerialLotSelect
         public virtual string UserThatEnteredActuals {
             get {
                 string value;
-                if (this.GetInterceptor<string>("UserThatEnteredActuals", PropertyGetterCore<string>(GetUserThatEnteredActualsImpl), out value))
+                if (this.GetInterceptor<string>("UserThatEnteredActuals", new PropertyGetterCore<string>(GetUserThatEnteredActualsImpl), out value))
                     return value;
                 return this.GetUserThatEnteredActualsImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("UserThatEnteredActuals", value, PropertySetterCore<string>(SetUserThatEnteredActualsImpl)))
+                if (!this.SetInterceptor<string>("UserThatEnteredActuals", value, new PropertySetterCore<string>(SetUserThatEnteredActualsImpl)))
                     this.SetUserThatEnteredActualsImpl(value);
             }
         }
@@ -2141,12 +2141,12 @@ namespace ComponentSerialLotSelect
         public virtual byte HZExpense {
             get {
                 byte value;
-                if (this.GetInterceptor<byte>("HZExpense", PropertyGetterCore<byte>(GetHZExpenseImpl), out value))
+                if (this.GetInterceptor<byte>("HZExpense", new PropertyGetterCore<byte>(GetHZExpenseImpl), out value))
                     return value;
                 return this.GetHZExpenseImpl();
             }
             set {
-                if (!this.SetInterceptor<byte>("HZExpense", value, PropertySetterCore<byte>(SetHZExpenseImpl)))
+                if (!this.SetInterceptor<byte>("HZExpense", value, new PropertySetterCore<byte>(SetHZExpenseImpl)))
                     this.SetHZExpenseImpl(value);
             }
         }
@@ -2174,12 +2174,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal HZFullActualCost {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("HZFullActualCost", PropertyGetterCore<decimal>(GetHZFullActualCostImpl), out value))
+                if (this.GetInterceptor<decimal>("HZFullActualCost", new PropertyGetterCore<decimal>(GetHZFullActualCostImpl), out value))
                     return value;
                 return this.GetHZFullActualCostImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("HZFullActualCost", value, PropertySetterCore<decimal>(SetHZFullActualCostImpl)))
+                if (!this.SetInterceptor<decimal>("HZFullActualCost", value, new PropertySetterCore<decimal>(SetHZFullActualCostImpl)))
                     this.SetHZFullActualCostImpl(value);
             }
         }
@@ -2207,12 +2207,12 @@ namespace ComponentSerialLotSelect
         public virtual decimal HZFullStdCost {
             get {
                 decimal value;
-                if (this.GetInterceptor<decimal>("HZFullStdCost", PropertyGetterCore<decimal>(GetHZFullStdCostImpl), out value))
+                if (this.GetInterceptor<decimal>("HZFullStdCost", new PropertyGetterCore<decimal>(GetHZFullStdCostImpl), out value))
                     return value;
                 return this.GetHZFullStdCostImpl();
             }
             set {
-                if (!this.SetInterceptor<decimal>("HZFullStdCost", value, PropertySetterCore<decimal>(SetHZFullStdCostImpl)))
+                if (!this.SetInterceptor<decimal>("HZFullStdCost", value, new PropertySetterCore<decimal>(SetHZFullStdCostImpl)))
                     this.SetHZFullStdCostImpl(value);
             }
         }
@@ -2242,12 +2242,12 @@ namespace ComponentSerialLotSelect
         public virtual string HZReturnToLocation {
             get {
                 string value;
-                if (this.GetInterceptor<string>("HZReturnToLocation", PropertyGetterCore<string>(GetHZReturnToLocationImpl), out value))
+                if (this.GetInterceptor<string>("HZReturnToLocation", new PropertyGetterCore<string>(GetHZReturnToLocationImpl), out value))
                     return value;
                 return this.GetHZReturnToLocationImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("HZReturnToLocation", value, PropertySetterCore<string>(SetHZReturnToLocationImpl)))
+                if (!this.SetInterceptor<string>("HZReturnToLocation", value, new PropertySetterCore<string>(SetHZReturnToLocationImpl)))
                     this.SetHZReturnToLocationImpl(value);
             }
         }
@@ -2275,12 +2275,12 @@ namespace ComponentSerialLotSelect
         public virtual short RoutingSeqNumber {
             get {
                 short value;
-                if (this.GetInterceptor<short>("RoutingSeqNumber", PropertyGetterCore<short>(GetRoutingSeqNumberImpl), out value))
+                if (this.GetInterceptor<short>("RoutingSeqNumber", new PropertyGetterCore<short>(GetRoutingSeqNumberImpl), out value))
                     return value;
                 return this.GetRoutingSeqNumberImpl();
             }
             set {
-                if (!this.SetInterceptor<short>("RoutingSeqNumber", value, PropertySetterCore<short>(SetRoutingSeqNumberImpl)))
+                if (!this.SetInterceptor<short>("RoutingSeqNumber", value, new PropertySetterCore<short>(SetRoutingSeqNumberImpl)))
                     this.SetRoutingSeqNumberImpl(value);
             }
         }
@@ -2313,12 +2313,12 @@ namespace ComponentSerialLotSelect
         public virtual string Mdfusrid {
             get {
                 string value;
-                if (this.GetInterceptor<string>("Mdfusrid", PropertyGetterCore<string>(GetMdfusridImpl), out value))
+                if (this.GetInterceptor<string>("Mdfusrid", new PropertyGetterCore<string>(GetMdfusridImpl), out value))
                     return value;
                 return this.GetMdfusridImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("Mdfusrid", value, PropertySetterCore<string>(SetMdfusridImpl)))
+                if (!this.SetInterceptor<string>("Mdfusrid", value, new PropertySetterCore<string>(SetMdfusridImpl)))
                     this.SetMdfusridImpl(value);
             }
         }
@@ -2346,12 +2346,12 @@ namespace ComponentSerialLotSelect
         public virtual DateTime Modifdt {
             get {
                 DateTime value;
-                if (this.GetInterceptor<DateTime>("Modifdt", PropertyGetterCore<DateTime>(GetModifdtImpl), out value))
+                if (this.GetInterceptor<DateTime>("Modifdt", new PropertyGetterCore<DateTime>(GetModifdtImpl), out value))
                     return value;
                 return this.GetModifdtImpl();
             }
             set {
-                if (!this.SetInterceptor<DateTime>("Modifdt", value, PropertySetterCore<DateTime>(SetModifdtImpl)))
+                if (!this.SetInterceptor<DateTime>("Modifdt", value, new PropertySetterCore<DateTime>(SetModifdtImpl)))
                     this.SetModifdtImpl(value);
             }
         }
@@ -2384,12 +2384,12 @@ namespace ComponentSerialLotSelect
         public virtual string User2ent {
             get {
                 string value;
-                if (this.GetInterceptor<string>("User2ent", PropertyGetterCore<string>(GetUser2entImpl), out value))
+                if (this.GetInterceptor<string>("User2ent", new PropertyGetterCore<string>(GetUser2entImpl), out value))
                     return value;
                 return this.GetUser2entImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("User2ent", value, PropertySetterCore<string>(SetUser2entImpl)))
+                if (!this.SetInterceptor<string>("User2ent", value, new PropertySetterCore<string>(SetUser2entImpl)))
                     this.SetUser2entImpl(value);
             }
         }
@@ -2417,12 +2417,12 @@ namespace ComponentSerialLotSelect
         public virtual DateTime Creatddt {
             get {
                 DateTime value;
-                if (this.GetInterceptor<DateTime>("Creatddt", PropertyGetterCore<DateTime>(GetCreatddtImpl), out value))
+                if (this.GetInterceptor<DateTime>("Creatddt", new PropertyGetterCore<DateTime>(GetCreatddtImpl), out value))
                     return value;
                 return this.GetCreatddtImpl();
             }
             set {
-                if (!this.SetInterceptor<DateTime>("Creatddt", value, PropertySetterCore<DateTime>(SetCreatddtImpl)))
+                if (!this.SetInterceptor<DateTime>("Creatddt", value, new PropertySetterCore<DateTime>(SetCreatddtImpl)))
                     this.SetCreatddtImpl(value);
             }
         }
@@ -2453,12 +2453,12 @@ namespace ComponentSerialLotSelect
         public virtual int DexRowId {
             get {
                 int value;
-                if (this.GetInterceptor<int>("DexRowId", PropertyGetterCore<int>(GetDexRowIdImpl), out value))
+                if (this.GetInterceptor<int>("DexRowId", new PropertyGetterCore<int>(GetDexRowIdImpl), out value))
                     return value;
                 return this.GetDexRowIdImpl();
             }
             set {
-                if (!this.SetInterceptor<int>("DexRowId", value, PropertySetterCore<int>(SetDexRowIdImpl)))
+                if (!this.SetInterceptor<int>("DexRowId", value, new PropertySetterCore<int>(SetDexRowIdImpl)))
                     this.SetDexRowIdImpl(value);
             }
         }
@@ -2491,12 +2491,12 @@ namespace ComponentSerialLotSelect
         public virtual string Txtfield {
             get {
                 string value;
-                if (this.GetInterceptor<string>("Txtfield", PropertyGetterCore<string>(GetTxtfieldImpl), out value))
+                if (this.GetInterceptor<string>("Txtfield", new PropertyGetterCore<string>(GetTxtfieldImpl), out value))
                     return value;
                 return this.GetTxtfieldImpl();
             }
             set {
-                if (!this.SetInterceptor<string>("Txtfield", value, PropertySetterCore<string>(SetTxtfieldImpl)))
+                if (!this.SetInterceptor<string>("Txtfield", value, new PropertySetterCore<string>(SetTxtfieldImpl)))
                     this.SetTxtfieldImpl(value);
             }
         }

@@ -57,7 +57,7 @@ namespace ComponentSerialLotSelect {
 		/// <summary>
 		/// Gets or sets the BOM50206 relationship Property.
 		/// </summary>
-		[RelationProperty("BOM50206_BOM50203", QueryDirection.ToParents)]
+		[RelationProperty("BOM50206_BOM50203", QueryDirection.ParentQuery)]
 		public virtual BOM50206 BOM50206 {
 			get {
 				BOM50206 value;

@@ -56,7 +56,7 @@ namespace ComponentSerialLotSelect
         /// The relation name in the attribute and the EntityRelations member used in the Impl must
         /// name the same relation, or the attribute and the lookup disagree.
         /// </summary>
-        [RelationProperty("BOM50206_BOM50203", QueryDirection.ChildrenOnly)]
+        [RelationProperty("BOM50206_BOM50203", QueryDirection.ChildQuery)]
         public virtual ReadOnlyEntityList<BOM50203> BOM50203s {
             get {
                 ReadOnlyEntityList<BOM50203> tmp;
@@ -80,10 +80,10 @@ namespace ComponentSerialLotSelect
         #region BOM50200
 
         /// <summary>
-        /// Parent link to the work order header. It is resolved from Docnumbr and ComponentWIPSeq
+        /// Parent link to the work order header. It is resolved from Docnumbr and WorkOrderSequence
         /// on this row.
         /// </summary>
-        [RelationProperty("BOM50200_BOM50206", QueryDirection.ParentOnly)]
+        [RelationProperty("BOM50200_BOM50206", QueryDirection.ParentQuery)]
         public virtual BOM50200 BOM50200 {
             get {
                 BOM50200 tmp;
@@ -113,12 +113,10 @@ namespace ComponentSerialLotSelect
             else
                 this.SetColumnValue(this.DocnumbrColumn, value, value.DocnumbrColumn);
 
-            // ComponentWIPSeq takes the parent's WorkOrderSequence, not this row's own
-            // WorkOrderSequence column. The two can differ.
             if (value == null)
-                this.SetNull(this.ComponentWIPSeqColumn);
+                this.SetNull(this.WorkOrderSequenceColumn);
             else
-                this.SetColumnValue(this.ComponentWIPSeqColumn, value, value.WorkOrderSequenceColumn);
+                this.SetColumnValue(this.WorkOrderSequenceColumn, value, value.WorkOrderSequenceColumn);
 
             // Raised after both key columns are written, so listeners never see one key updated
             // and the other stale.
@@ -133,7 +131,7 @@ namespace ComponentSerialLotSelect
         /// <summary>
         /// One child row, found through Cmptitnm alone.
         /// </summary>
-        [RelationProperty("BOM50206_BOM50218", QueryDirection.ChildrenOnly)]
+        [RelationProperty("BOM50206_BOM50218", QueryDirection.ChildQuery)]
         public virtual BOM50218 BOM50218 {
             get {
                 BOM50218 tmp;
@@ -170,7 +168,7 @@ namespace ComponentSerialLotSelect
         /// <summary>
         /// Read-only. Unlike BOM50218, there is no setter to reassign this child.
         /// </summary>
-        [RelationProperty("BOM50206_BOM50227", QueryDirection.ChildrenOnly)]
+        [RelationProperty("BOM50206_BOM50227", QueryDirection.ChildQuery)]
         public virtual BOM50227 BOM50227 {
             get {
                 BOM50227 tmp;
@@ -191,7 +189,7 @@ namespace ComponentSerialLotSelect
         /// <summary>
         /// Child list, read-only. See the note on BOM50203s.
         /// </summary>
-        [RelationProperty("BOM50206_BOM50255", QueryDirection.ChildrenOnly)]
+        [RelationProperty("BOM50206_BOM50255", QueryDirection.ChildQuery)]
         public virtual ReadOnlyEntityList<BOM50255> BOM50255s {
             get {
                 ReadOnlyEntityList<BOM50255> tmp;
@@ -213,7 +211,7 @@ namespace ComponentSerialLotSelect
         /// The widest link on this row. Its setter writes all four key columns, Cmptitnm, Docnumbr,
         /// Iprnt and ComponentWIPSeq, at once.
         /// </summary>
-        [RelationProperty("BOM50206_BOM50272", QueryDirection.ChildrenOnly)]
+        [RelationProperty("BOM50206_BOM50272", QueryDirection.ChildQuery)]
         public virtual BOM50272 BOM50272 {
             get {
                 BOM50272 tmp;
@@ -232,8 +230,8 @@ namespace ComponentSerialLotSelect
         }
 
         /// <summary>
-        /// Overwrites key columns that other relations read: Docnumbr and ComponentWIPSeq for
-        /// BOM50200, and Cmptitnm for BOM50218 and IV00101. Assigning here can silently re-point
+        /// Overwrites key columns that other relations read: Docnumbr for BOM50200, and Cmptitnm
+        /// for BOM50218 and IV00101. Assigning here can silently re-point
         /// those relations.
         /// </summary>
         private void SetBOM50272Impl(BOM50272 value){
@@ -256,8 +254,7 @@ namespace ComponentSerialLotSelect
             else
                 this.SetColumnValue(this.IprntColumn, value, value.IprntColumn);
 
-            // Copies ComponentWIPSeq as is from the child, unlike BOM50200, which supplies it from
-            // WorkOrderSequence.
+            // Copies ComponentWIPSeq as is from the child.
             if (value == null)
                 this.SetNull(this.ComponentWIPSeqColumn);
             else
@@ -276,7 +273,7 @@ namespace ComponentSerialLotSelect
         /// <summary>
         /// Child list, read-only. See the note on BOM50203s.
         /// </summary>
-        [RelationProperty("BOM50206_BOM50303", QueryDirection.ChildrenOnly)]
+        [RelationProperty("BOM50206_BOM50303", QueryDirection.ChildQuery)]
         public virtual ReadOnlyEntityList<BOM50303> BOM50303s {
             get {
                 ReadOnlyEntityList<BOM50303> tmp;
@@ -298,7 +295,7 @@ namespace ComponentSerialLotSelect
         /// <summary>
         /// Child list, read-only. See the note on BOM50203s.
         /// </summary>
-        [RelationProperty("BOM50206_IV00102", QueryDirection.ChildrenOnly)]
+        [RelationProperty("BOM50206_IV00102", QueryDirection.ChildQuery)]
         public virtual ReadOnlyEntityList<IV00102> IV00102s {
             get {
                 ReadOnlyEntityList<IV00102> tmp;
@@ -319,7 +316,7 @@ namespace ComponentSerialLotSelect
         /// <summary>
         /// Parent item record, resolved from Cmptitnm against the item's Itemnmbr.
         /// </summary>
-        [RelationProperty("IV00101_BOM50206", QueryDirection.ParentOnly)]
+        [RelationProperty("IV00101_BOM50206", QueryDirection.ParentQuery)]
         public virtual IV00101 IV00101 {
             get {
                 IV00101 tmp;
@@ -620,8 +617,8 @@ namespace ComponentSerialLotSelect
         }
 
         /// <summary>
-        /// This row's own sequence. It is separate from ComponentWIPSeq, which the BOM50200 link
-        /// fills from the header's WorkOrderSequence.
+        /// The work order's sequence, which the BOM50200 link fills from the header's
+        /// WorkOrderSequence. It is separate from ComponentWIPSeq.
         /// </summary>
         [IdeaBlade.Util.DBDataTypeAttribute(typeof(Int32))]
         public virtual System.Int32 WorkOrderSequence {

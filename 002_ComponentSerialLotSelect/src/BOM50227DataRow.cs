@@ -57,7 +57,7 @@ namespace ComponentSerialLotSelect {
     /// <summary>
     /// Gets or sets the parent <see cref="BOM50206"/> related via the "BOM50206_BOM50227" relation. 
     /// </summary>
-    [IdeaBlade.Persistence.RelationProperty("BOM50206_BOM50227", IdeaBlade.Persistence.QueryDirection.None)]
+    [IdeaBlade.Persistence.RelationProperty("BOM50206_BOM50227", IdeaBlade.Persistence.QueryDirection.ParentQuery)]
     public virtual BOM50206 BOM50206 {
       get {
         // A registered interceptor may supply the parent; only when it declines is the relation
@@ -603,67 +603,67 @@ namespace ComponentSerialLotSelect {
     /// <summary>
     /// Cmptitnm entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn CmptitnmEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Cmptitnm", typeof(System.String), false, true, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn CmptitnmEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Cmptitnm", typeof(System.String), false, true, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Docnumbr entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn DocnumbrEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Docnumbr", typeof(System.String), false, true, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn DocnumbrEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Docnumbr", typeof(System.String), false, true, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Iprnt entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn IprntEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Iprnt", typeof(System.String), false, true, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn IprntEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Iprnt", typeof(System.String), false, true, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// ComponentWIPSeq entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn ComponentWIPSeqEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "ComponentWIPSeq", typeof(System.Int32), false, true, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn ComponentWIPSeqEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "ComponentWIPSeq", typeof(System.Int32), false, true, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// LocationOfItemCurrently entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn LocationOfItemCurrentlyEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "LocationOfItemCurrently", typeof(System.String), false, true, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn LocationOfItemCurrentlyEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "LocationOfItemCurrently", typeof(System.String), false, true, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Qau entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn QauEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Qau", typeof(System.Decimal), false, false, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn QauEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Qau", typeof(System.Decimal), false, false, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// CurrentQty entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn CurrentQtyEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "CurrentQty", typeof(System.Decimal), false, false, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn CurrentQtyEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "CurrentQty", typeof(System.Decimal), false, false, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// LastTransferToDate entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn LastTransferToDateEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "LastTransferToDate", typeof(System.DateTime), false, false, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn LastTransferToDateEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "LastTransferToDate", typeof(System.DateTime), false, false, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// LastTransferFromDate entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn LastTransferFromDateEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "LastTransferFromDate", typeof(System.DateTime), false, false, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn LastTransferFromDateEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "LastTransferFromDate", typeof(System.DateTime), false, false, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Mdfusrid entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn MdfusridEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Mdfusrid", typeof(System.String), false, false, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn MdfusridEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "Mdfusrid", typeof(System.String), false, false, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// TransferTimeOfDay entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn TransferTimeOfDayEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "TransferTimeOfDay", typeof(System.DateTime), false, false, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn TransferTimeOfDayEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "TransferTimeOfDay", typeof(System.DateTime), false, false, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// NotUsedWorkOrderSequence entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn NotUsedWorkOrderSequenceEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "NotUsedWorkOrderSequence", typeof(System.Int32), false, false, false);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn NotUsedWorkOrderSequenceEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "NotUsedWorkOrderSequence", typeof(System.Int32), false, false, false, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// DexRowId entity column.
     /// </summary>
-    public static readonly global::IdeaBlade.Persistence.EntityColumn DexRowIdEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "DexRowId", typeof(System.Int32), false, false, true);
+    public static readonly global::IdeaBlade.Persistence.EntityColumn DexRowIdEntityColumn = new global::IdeaBlade.Persistence.EntityColumn(typeof(BOM50227), "DexRowId", typeof(System.Int32), false, false, true, global::IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     #endregion
   }
 }

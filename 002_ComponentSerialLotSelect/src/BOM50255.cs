@@ -77,10 +77,10 @@ namespace ComponentSerialLotSelect {
           }
         }
 
-        // Any type other than Request is treated as a return.
+        // Any type other than Transfer is treated as a return.
         switch (this.deriv_TransferType)
         {
-          case TransferTypeSimple.Request:
+          case TransferTypeSimple.Transfer:
             BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.WorkOrderNumber, this.ComponentWIPSeq, this.Iprnt, mTemp, this.WorkOrderSequence, TransferType.QtyToTransfer);
             break;
           default:

@@ -34,7 +34,7 @@ namespace ComponentSerialLotSelect {
 		#region Parents
 		#region BOM50206
 
-		[IdeaBlade.Persistence.RelationProperty("BOM50206_BOM50255", IdeaBlade.Persistence.QueryDirection.Up)]
+		[IdeaBlade.Persistence.RelationProperty("BOM50206_BOM50255", IdeaBlade.Persistence.QueryDirection.ParentQuery)]
 		public virtual BOM50206 BOM50206 {
 			get {
 				BOM50206 value;

@@ -2,6 +2,7 @@ namespace ComponentSerialLotSelect
 {
     using System;
     using System.Data;
+    using System.Data.Common;
     using System.Xml.Serialization;
     
     using System.Runtime.Serialization;

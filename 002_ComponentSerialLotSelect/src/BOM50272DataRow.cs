@@ -67,7 +67,7 @@ namespace ComponentSerialLotSelect
         /// <summary>
         /// Parent BOM50206_BOM50272 relationship entity.
         /// </summary>
-        [RelationProperty("BOM50206_BOM50272", default(QueryDirection))]
+        [RelationProperty("BOM50206_BOM50272", QueryDirection.ParentQuery)]
         public virtual BOM50206 BOM50206 {
             get {
                 BOM50206 val;

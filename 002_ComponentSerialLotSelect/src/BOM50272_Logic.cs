@@ -1,7 +1,6 @@
 using System;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
-using GenericCalls = Application.HorizonsManufacturingSuite.StaticObjects.GenericCalls;
 
 
 namespace ComponentSerialLotSelect
@@ -68,7 +67,7 @@ namespace ComponentSerialLotSelect
             // For serial- or lot-tracked items the quantity to transfer is never taken from the
             // caller; it is recomputed from the BOM50203 rows at the starting location. Other
             // transfer types and untracked items keep the quantity passed in.
-            if (GenericCalls.GetItemTrackingType(mComponentItemNumber) != ItemTrackingType.None && mTransferType == TransferType.QtyToTransfer)
+            if (GenericCalls.GetItemTrackingType(mComponentItemNumber) != GenericCalls.ItemTrackingType.None && mTransferType == TransferType.QtyToTransfer)
             {
                 mQuantity = GetSerialLotQtyToTransfer(mPersMgr, mComponentItemNumber, mWorkOrderNumber, mCmptSeqNumber, mIPrnt, mWorkOrderSequence, mTransferType);
             }

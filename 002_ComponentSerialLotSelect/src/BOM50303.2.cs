@@ -5,7 +5,6 @@ using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
 using IdeaBlade.Persistence;
 
-using GenericCalls = Application.HorizonsManufacturingSuite.StaticObjects.GenericCalls;
 
 
 namespace ComponentSerialLotSelect

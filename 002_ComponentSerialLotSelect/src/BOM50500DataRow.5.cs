@@ -27,7 +27,7 @@ namespace ComponentSerialLotSelect {
         public virtual byte NoReverseAutoCalc {
             get {
                 byte result;
-                if (this.GetInterceptor("NoReverseAutoCalc", Entity.PropertyGetterCore<byte>(this.GetNoReverseAutoCalcImpl), out result)) {
+                if (this.GetInterceptor("NoReverseAutoCalc", new Entity.PropertyGetterCore<byte>(this.GetNoReverseAutoCalcImpl), out result)) {
                     return result;
                 }
                 else {
@@ -35,7 +35,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("NoReverseAutoCalc", value, Entity.PropertySetterCore<byte>(this.SetNoReverseAutoCalcImpl))) {
+                if (!this.SetInterceptor("NoReverseAutoCalc", value, new Entity.PropertySetterCore<byte>(this.SetNoReverseAutoCalcImpl))) {
                     this.SetNoReverseAutoCalcImpl(value);
                 }
             }
@@ -61,7 +61,7 @@ namespace ComponentSerialLotSelect {
         public virtual short LeewayDaysCompile {
             get {
                 short result;
-                if (this.GetInterceptor("LeewayDaysCompile", Entity.PropertyGetterCore<short>(this.GetLeewayDaysCompileImpl), out result)) {
+                if (this.GetInterceptor("LeewayDaysCompile", new Entity.PropertyGetterCore<short>(this.GetLeewayDaysCompileImpl), out result)) {
                     return result;
                 }
                 else {
@@ -69,7 +69,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("LeewayDaysCompile", value, Entity.PropertySetterCore<short>(this.SetLeewayDaysCompileImpl))) {
+                if (!this.SetInterceptor("LeewayDaysCompile", value, new Entity.PropertySetterCore<short>(this.SetLeewayDaysCompileImpl))) {
                     this.SetLeewayDaysCompileImpl(value);
                 }
             }
@@ -95,7 +95,7 @@ namespace ComponentSerialLotSelect {
         public virtual short LeewayDaysPO {
             get {
                 short result;
-                if (this.GetInterceptor("LeewayDaysPO", Entity.PropertyGetterCore<short>(this.GetLeewayDaysPOImpl), out result)) {
+                if (this.GetInterceptor("LeewayDaysPO", new Entity.PropertyGetterCore<short>(this.GetLeewayDaysPOImpl), out result)) {
                     return result;
                 }
                 else {
@@ -103,7 +103,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("LeewayDaysPO", value, Entity.PropertySetterCore<short>(this.SetLeewayDaysPOImpl))) {
+                if (!this.SetInterceptor("LeewayDaysPO", value, new Entity.PropertySetterCore<short>(this.SetLeewayDaysPOImpl))) {
                     this.SetLeewayDaysPOImpl(value);
                 }
             }
@@ -129,7 +129,7 @@ namespace ComponentSerialLotSelect {
         public virtual short MPSBucketView {
             get {
                 short result;
-                if (this.GetInterceptor("MPSBucketView", Entity.PropertyGetterCore<short>(this.GetMPSBucketViewImpl), out result)) {
+                if (this.GetInterceptor("MPSBucketView", new Entity.PropertyGetterCore<short>(this.GetMPSBucketViewImpl), out result)) {
                     return result;
                 }
                 else {
@@ -137,7 +137,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("MPSBucketView", value, Entity.PropertySetterCore<short>(this.SetMPSBucketViewImpl))) {
+                if (!this.SetInterceptor("MPSBucketView", value, new Entity.PropertySetterCore<short>(this.SetMPSBucketViewImpl))) {
                     this.SetMPSBucketViewImpl(value);
                 }
             }
@@ -164,7 +164,7 @@ namespace ComponentSerialLotSelect {
         public virtual string MPSUserBucket1 {
             get {
                 string result;
-                if (this.GetInterceptor("MPSUserBucket1", Entity.PropertyGetterCore<string>(this.GetMPSUserBucket1Impl), out result)) {
+                if (this.GetInterceptor("MPSUserBucket1", new Entity.PropertyGetterCore<string>(this.GetMPSUserBucket1Impl), out result)) {
                     return result;
                 }
                 else {
@@ -172,7 +172,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("MPSUserBucket1", value, Entity.PropertySetterCore<string>(this.SetMPSUserBucket1Impl))) {
+                if (!this.SetInterceptor("MPSUserBucket1", value, new Entity.PropertySetterCore<string>(this.SetMPSUserBucket1Impl))) {
                     this.SetMPSUserBucket1Impl(value);
                 }
             }
@@ -198,7 +198,7 @@ namespace ComponentSerialLotSelect {
         public virtual decimal HZUserBucketDays1 {
             get {
                 decimal result;
-                if (this.GetInterceptor("HZUserBucketDays1", Entity.PropertyGetterCore<decimal>(this.GetHZUserBucketDays1Impl), out result)) {
+                if (this.GetInterceptor("HZUserBucketDays1", new Entity.PropertyGetterCore<decimal>(this.GetHZUserBucketDays1Impl), out result)) {
                     return result;
                 }
                 else {
@@ -206,7 +206,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZUserBucketDays1", value, Entity.PropertySetterCore<decimal>(this.SetHZUserBucketDays1Impl))) {
+                if (!this.SetInterceptor("HZUserBucketDays1", value, new Entity.PropertySetterCore<decimal>(this.SetHZUserBucketDays1Impl))) {
                     this.SetHZUserBucketDays1Impl(value);
                 }
             }
@@ -233,7 +233,7 @@ namespace ComponentSerialLotSelect {
         public virtual string MPSUserBucket2 {
             get {
                 string result;
-                if (this.GetInterceptor("MPSUserBucket2", Entity.PropertyGetterCore<string>(this.GetMPSUserBucket2Impl), out result)) {
+                if (this.GetInterceptor("MPSUserBucket2", new Entity.PropertyGetterCore<string>(this.GetMPSUserBucket2Impl), out result)) {
                     return result;
                 }
                 else {
@@ -241,7 +241,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("MPSUserBucket2", value, Entity.PropertySetterCore<string>(this.SetMPSUserBucket2Impl))) {
+                if (!this.SetInterceptor("MPSUserBucket2", value, new Entity.PropertySetterCore<string>(this.SetMPSUserBucket2Impl))) {
                     this.SetMPSUserBucket2Impl(value);
                 }
             }
@@ -267,7 +267,7 @@ namespace ComponentSerialLotSelect {
         public virtual decimal HZUserBucketDays2 {
             get {
                 decimal result;
-                if (this.GetInterceptor("HZUserBucketDays2", Entity.PropertyGetterCore<decimal>(this.GetHZUserBucketDays2Impl), out result)) {
+                if (this.GetInterceptor("HZUserBucketDays2", new Entity.PropertyGetterCore<decimal>(this.GetHZUserBucketDays2Impl), out result)) {
                     return result;
                 }
                 else {
@@ -275,7 +275,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZUserBucketDays2", value, Entity.PropertySetterCore<decimal>(this.SetHZUserBucketDays2Impl))) {
+                if (!this.SetInterceptor("HZUserBucketDays2", value, new Entity.PropertySetterCore<decimal>(this.SetHZUserBucketDays2Impl))) {
                     this.SetHZUserBucketDays2Impl(value);
                 }
             }
@@ -302,7 +302,7 @@ namespace ComponentSerialLotSelect {
         public virtual string MPSUserBucket3 {
             get {
                 string result;
-                if (this.GetInterceptor("MPSUserBucket3", Entity.PropertyGetterCore<string>(this.GetMPSUserBucket3Impl), out result)) {
+                if (this.GetInterceptor("MPSUserBucket3", new Entity.PropertyGetterCore<string>(this.GetMPSUserBucket3Impl), out result)) {
                     return result;
                 }
                 else {
@@ -310,7 +310,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("MPSUserBucket3", value, Entity.PropertySetterCore<string>(this.SetMPSUserBucket3Impl))) {
+                if (!this.SetInterceptor("MPSUserBucket3", value, new Entity.PropertySetterCore<string>(this.SetMPSUserBucket3Impl))) {
                     this.SetMPSUserBucket3Impl(value);
                 }
             }
@@ -336,7 +336,7 @@ namespace ComponentSerialLotSelect {
         public virtual decimal HZUserBucketDays3 {
             get {
                 decimal result;
-                if (this.GetInterceptor("HZUserBucketDays3", Entity.PropertyGetterCore<decimal>(this.GetHZUserBucketDays3Impl), out result)) {
+                if (this.GetInterceptor("HZUserBucketDays3", new Entity.PropertyGetterCore<decimal>(this.GetHZUserBucketDays3Impl), out result)) {
                     return result;
                 }
                 else {
@@ -344,7 +344,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZUserBucketDays3", value, Entity.PropertySetterCore<decimal>(this.SetHZUserBucketDays3Impl))) {
+                if (!this.SetInterceptor("HZUserBucketDays3", value, new Entity.PropertySetterCore<decimal>(this.SetHZUserBucketDays3Impl))) {
                     this.SetHZUserBucketDays3Impl(value);
                 }
             }
@@ -370,7 +370,7 @@ namespace ComponentSerialLotSelect {
         public virtual byte IncludeFridayInCapacit {
             get {
                 byte result;
-                if (this.GetInterceptor("IncludeFridayInCapacit", Entity.PropertyGetterCore<byte>(this.GetIncludeFridayInCapacitImpl), out result)) {
+                if (this.GetInterceptor("IncludeFridayInCapacit", new Entity.PropertyGetterCore<byte>(this.GetIncludeFridayInCapacitImpl), out result)) {
                     return result;
                 }
                 else {
@@ -378,7 +378,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("IncludeFridayInCapacit", value, Entity.PropertySetterCore<byte>(this.SetIncludeFridayInCapacitImpl))) {
+                if (!this.SetInterceptor("IncludeFridayInCapacit", value, new Entity.PropertySetterCore<byte>(this.SetIncludeFridayInCapacitImpl))) {
                     this.SetIncludeFridayInCapacitImpl(value);
                 }
             }
@@ -404,7 +404,7 @@ namespace ComponentSerialLotSelect {
         public virtual byte IncludeMondayInCapacit {
             get {
                 byte result;
-                if (this.GetInterceptor("IncludeMondayInCapacit", Entity.PropertyGetterCore<byte>(this.GetIncludeMondayInCapacitImpl), out result)) {
+                if (this.GetInterceptor("IncludeMondayInCapacit", new Entity.PropertyGetterCore<byte>(this.GetIncludeMondayInCapacitImpl), out result)) {
                     return result;
                 }
                 else {
@@ -412,7 +412,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("IncludeMondayInCapacit", value, Entity.PropertySetterCore<byte>(this.SetIncludeMondayInCapacitImpl))) {
+                if (!this.SetInterceptor("IncludeMondayInCapacit", value, new Entity.PropertySetterCore<byte>(this.SetIncludeMondayInCapacitImpl))) {
                     this.SetIncludeMondayInCapacitImpl(value);
                 }
             }
@@ -438,7 +438,7 @@ namespace ComponentSerialLotSelect {
         public virtual byte IncludeSaturdayInCapac {
             get {
                 byte result;
-                if (this.GetInterceptor("IncludeSaturdayInCapac", Entity.PropertyGetterCore<byte>(this.GetIncludeSaturdayInCapacImpl), out result)) {
+                if (this.GetInterceptor("IncludeSaturdayInCapac", new Entity.PropertyGetterCore<byte>(this.GetIncludeSaturdayInCapacImpl), out result)) {
                     return result;
                 }
                 else {
@@ -446,7 +446,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("IncludeSaturdayInCapac", value, Entity.PropertySetterCore<byte>(this.SetIncludeSaturdayInCapacImpl))) {
+                if (!this.SetInterceptor("IncludeSaturdayInCapac", value, new Entity.PropertySetterCore<byte>(this.SetIncludeSaturdayInCapacImpl))) {
                     this.SetIncludeSaturdayInCapacImpl(value);
                 }
             }
@@ -472,7 +472,7 @@ namespace ComponentSerialLotSelect {
         public virtual byte IncludeSundayInCapacit {
             get {
                 byte result;
-                if (this.GetInterceptor("IncludeSundayInCapacit", Entity.PropertyGetterCore<byte>(this.GetIncludeSundayInCapacitImpl), out result)) {
+                if (this.GetInterceptor("IncludeSundayInCapacit", new Entity.PropertyGetterCore<byte>(this.GetIncludeSundayInCapacitImpl), out result)) {
                     return result;
                 }
                 else {
@@ -480,7 +480,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("IncludeSundayInCapacit", value, Entity.PropertySetterCore<byte>(this.SetIncludeSundayInCapacitImpl))) {
+                if (!this.SetInterceptor("IncludeSundayInCapacit", value, new Entity.PropertySetterCore<byte>(this.SetIncludeSundayInCapacitImpl))) {
                     this.SetIncludeSundayInCapacitImpl(value);
                 }
             }
@@ -506,7 +506,7 @@ namespace ComponentSerialLotSelect {
         public virtual byte IncludeThursdayInCapac {
             get {
                 byte result;
-                if (this.GetInterceptor("IncludeThursdayInCapac", Entity.PropertyGetterCore<byte>(this.GetIncludeThursdayInCapacImpl), out result)) {
+                if (this.GetInterceptor("IncludeThursdayInCapac", new Entity.PropertyGetterCore<byte>(this.GetIncludeThursdayInCapacImpl), out result)) {
                     return result;
                 }
                 else {
@@ -514,7 +514,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("IncludeThursdayInCapac", value, Entity.PropertySetterCore<byte>(this.SetIncludeThursdayInCapacImpl))) {
+                if (!this.SetInterceptor("IncludeThursdayInCapac", value, new Entity.PropertySetterCore<byte>(this.SetIncludeThursdayInCapacImpl))) {
                     this.SetIncludeThursdayInCapacImpl(value);
                 }
             }
@@ -540,7 +540,7 @@ namespace ComponentSerialLotSelect {
         public virtual byte IncludeTuesdayInCapaci {
             get {
                 byte result;
-                if (this.GetInterceptor("IncludeTuesdayInCapaci", Entity.PropertyGetterCore<byte>(this.GetIncludeTuesdayInCapaciImpl), out result)) {
+                if (this.GetInterceptor("IncludeTuesdayInCapaci", new Entity.PropertyGetterCore<byte>(this.GetIncludeTuesdayInCapaciImpl), out result)) {
                     return result;
                 }
                 else {
@@ -548,7 +548,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("IncludeTuesdayInCapaci", value, Entity.PropertySetterCore<byte>(this.SetIncludeTuesdayInCapaciImpl))) {
+                if (!this.SetInterceptor("IncludeTuesdayInCapaci", value, new Entity.PropertySetterCore<byte>(this.SetIncludeTuesdayInCapaciImpl))) {
                     this.SetIncludeTuesdayInCapaciImpl(value);
                 }
             }
@@ -574,7 +574,7 @@ namespace ComponentSerialLotSelect {
         public virtual byte IncludeWednesdayInCapa {
             get {
                 byte result;
-                if (this.GetInterceptor("IncludeWednesdayInCapa", Entity.PropertyGetterCore<byte>(this.GetIncludeWednesdayInCapaImpl), out result)) {
+                if (this.GetInterceptor("IncludeWednesdayInCapa", new Entity.PropertyGetterCore<byte>(this.GetIncludeWednesdayInCapaImpl), out result)) {
                     return result;
                 }
                 else {
@@ -582,7 +582,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("IncludeWednesdayInCapa", value, Entity.PropertySetterCore<byte>(this.SetIncludeWednesdayInCapaImpl))) {
+                if (!this.SetInterceptor("IncludeWednesdayInCapa", value, new Entity.PropertySetterCore<byte>(this.SetIncludeWednesdayInCapaImpl))) {
                     this.SetIncludeWednesdayInCapaImpl(value);
                 }
             }
@@ -608,7 +608,7 @@ namespace ComponentSerialLotSelect {
         public virtual System.DateTime HZStartWork {
             get {
                 System.DateTime result;
-                if (this.GetInterceptor("HZStartWork", Entity.PropertyGetterCore<System.DateTime>(this.GetHZStartWorkImpl), out result)) {
+                if (this.GetInterceptor("HZStartWork", new Entity.PropertyGetterCore<System.DateTime>(this.GetHZStartWorkImpl), out result)) {
                     return result;
                 }
                 else {
@@ -616,7 +616,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZStartWork", value, Entity.PropertySetterCore<System.DateTime>(this.SetHZStartWorkImpl))) {
+                if (!this.SetInterceptor("HZStartWork", value, new Entity.PropertySetterCore<System.DateTime>(this.SetHZStartWorkImpl))) {
                     this.SetHZStartWorkImpl(value);
                 }
             }
@@ -642,7 +642,7 @@ namespace ComponentSerialLotSelect {
         public virtual System.DateTime HZEndWork {
             get {
                 System.DateTime result;
-                if (this.GetInterceptor("HZEndWork", Entity.PropertyGetterCore<System.DateTime>(this.GetHZEndWorkImpl), out result)) {
+                if (this.GetInterceptor("HZEndWork", new Entity.PropertyGetterCore<System.DateTime>(this.GetHZEndWorkImpl), out result)) {
                     return result;
                 }
                 else {
@@ -650,7 +650,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZEndWork", value, Entity.PropertySetterCore<System.DateTime>(this.SetHZEndWorkImpl))) {
+                if (!this.SetInterceptor("HZEndWork", value, new Entity.PropertySetterCore<System.DateTime>(this.SetHZEndWorkImpl))) {
                     this.SetHZEndWorkImpl(value);
                 }
             }
@@ -676,7 +676,7 @@ namespace ComponentSerialLotSelect {
         public virtual System.DateTime HZLastShippingPickup {
             get {
                 System.DateTime result;
-                if (this.GetInterceptor("HZLastShippingPickup", Entity.PropertyGetterCore<System.DateTime>(this.GetHZLastShippingPickupImpl), out result)) {
+                if (this.GetInterceptor("HZLastShippingPickup", new Entity.PropertyGetterCore<System.DateTime>(this.GetHZLastShippingPickupImpl), out result)) {
                     return result;
                 }
                 else {
@@ -684,7 +684,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZLastShippingPickup", value, Entity.PropertySetterCore<System.DateTime>(this.SetHZLastShippingPickupImpl))) {
+                if (!this.SetInterceptor("HZLastShippingPickup", value, new Entity.PropertySetterCore<System.DateTime>(this.SetHZLastShippingPickupImpl))) {
                     this.SetHZLastShippingPickupImpl(value);
                 }
             }
@@ -710,7 +710,7 @@ namespace ComponentSerialLotSelect {
         public virtual int HZNonWorkTime1 {
             get {
                 int result;
-                if (this.GetInterceptor("HZNonWorkTime1", Entity.PropertyGetterCore<int>(this.GetHZNonWorkTime1Impl), out result)) {
+                if (this.GetInterceptor("HZNonWorkTime1", new Entity.PropertyGetterCore<int>(this.GetHZNonWorkTime1Impl), out result)) {
                     return result;
                 }
                 else {
@@ -718,7 +718,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZNonWorkTime1", value, Entity.PropertySetterCore<int>(this.SetHZNonWorkTime1Impl))) {
+                if (!this.SetInterceptor("HZNonWorkTime1", value, new Entity.PropertySetterCore<int>(this.SetHZNonWorkTime1Impl))) {
                     this.SetHZNonWorkTime1Impl(value);
                 }
             }
@@ -744,7 +744,7 @@ namespace ComponentSerialLotSelect {
         public virtual int HZNonWorkTime2 {
             get {
                 int result;
-                if (this.GetInterceptor("HZNonWorkTime2", Entity.PropertyGetterCore<int>(this.GetHZNonWorkTime2Impl), out result)) {
+                if (this.GetInterceptor("HZNonWorkTime2", new Entity.PropertyGetterCore<int>(this.GetHZNonWorkTime2Impl), out result)) {
                     return result;
                 }
                 else {
@@ -752,7 +752,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZNonWorkTime2", value, Entity.PropertySetterCore<int>(this.SetHZNonWorkTime2Impl))) {
+                if (!this.SetInterceptor("HZNonWorkTime2", value, new Entity.PropertySetterCore<int>(this.SetHZNonWorkTime2Impl))) {
                     this.SetHZNonWorkTime2Impl(value);
                 }
             }
@@ -778,7 +778,7 @@ namespace ComponentSerialLotSelect {
         public virtual decimal HZSaturdayWorkHours {
             get {
                 decimal result;
-                if (this.GetInterceptor("HZSaturdayWorkHours", Entity.PropertyGetterCore<decimal>(this.GetHZSaturdayWorkHoursImpl), out result)) {
+                if (this.GetInterceptor("HZSaturdayWorkHours", new Entity.PropertyGetterCore<decimal>(this.GetHZSaturdayWorkHoursImpl), out result)) {
                     return result;
                 }
                 else {
@@ -786,7 +786,7 @@ namespace ComponentSerialLotSelect {
                 }
             }
             set {
-                if (!this.SetInterceptor("HZSaturdayWorkHours", value, Entity.PropertySetterCore<decimal>(this.SetHZSaturdayWorkHoursImpl))) {
+                if (!this.SetInterceptor("HZSaturdayWorkHours", value, new Entity.PropertySetterCore<decimal>(this.SetHZSaturdayWorkHoursImpl))) {
                     this.SetHZSaturdayWorkHoursImpl(value);
                 }
             }

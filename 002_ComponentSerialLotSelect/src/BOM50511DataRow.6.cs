@@ -1,4 +1,3 @@
-using Application.Dynamics;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;

@@ -589,52 +589,52 @@ namespace ComponentSerialLotSelect
         /// <summary>
         /// Information about the ResultsTextID entity column.
         /// </summary>
-        public static readonly EntityColumn ResultsTextIDEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "ResultsTextID", typeof(decimal), false, true, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn ResultsTextIDEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "ResultsTextID", typeof(decimal), false, true, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the Description entity column.
         /// </summary>
-        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "Description", typeof(String), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn DescriptionEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "Description", typeof(String), true, false, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the SortOrder entity column.
         /// </summary>
-        public static readonly EntityColumn SortOrderEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "SortOrder", typeof(int), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn SortOrderEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "SortOrder", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the IsActive entity column.
         /// </summary>
-        public static readonly EntityColumn IsActiveEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "IsActive", typeof(bool), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn IsActiveEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "IsActive", typeof(bool), true, false, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the RowVersion entity column.
         /// </summary>
-        public static readonly EntityColumn RowVersionEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "RowVersion", typeof(int), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn RowVersionEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "RowVersion", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the CreatedBy entity column.
         /// </summary>
-        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "CreatedBy", typeof(String), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn CreatedByEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "CreatedBy", typeof(String), true, false, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the CreateDate entity column.
         /// </summary>
-        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn CreateDateEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "CreateDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the LastModifiedBy entity column.
         /// </summary>
-        public static readonly EntityColumn LastModifiedByEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "LastModifiedBy", typeof(String), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn LastModifiedByEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "LastModifiedBy", typeof(String), true, false, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the LastModifiedDate entity column.
         /// </summary>
-        public static readonly EntityColumn LastModifiedDateEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "LastModifiedDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn LastModifiedDateEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "LastModifiedDate", typeof(System.DateTime), true, false, false, DataSourceAccessType.ReadWrite);
         
         /// <summary>
         /// Information about the NoteID entity column.
         /// </summary>
-        public static readonly EntityColumn NoteIDEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "NoteID", typeof(int), true, false, false, DataSourceAccessType.Default);
+        public static readonly EntityColumn NoteIDEntityColumn = new EntityColumn(typeof(EVDERA_ResultsText), "NoteID", typeof(int), true, false, false, DataSourceAccessType.ReadWrite);
     }
     
     /// <summary>

@@ -302,7 +302,7 @@ namespace ComponentSerialLotSelect
                 maxQtyTransRtnd = entListBOM50272[0].QTYTransferred - entListBOM50272[0].Qtyrtrnd;
                 var HZQtyToReturn = entListBOM50272[0].HZQtyToReturn;
 
-                if (mColumnToChange == mColumnName.coldatag_QtyReturned)
+                if (mColumnToChange == mColumnName.colderiv_ReturnQty)
                 {
                     if (mNewQty > mSerlQty)
                     {
@@ -314,8 +314,7 @@ namespace ComponentSerialLotSelect
                         if (mNewQty > maxQtyTransRtnd)
                         {
                             mError = true;
-                            var temp = maxQtyTransRtnd - HZQtyToReturn;
-                            mErrorMessage = "Return Qty cannot be greater than " + temp;
+                            mErrorMessage = "Return Qty cannot be greater than " + maxQtyTransRtnd;
                         }
                     }
                 }
@@ -333,7 +332,7 @@ namespace ComponentSerialLotSelect
                         if (mNewQty > (maxQtyTransRtnd - HZQtyToReturn))
                         {
                             mError = true;
-                            mErrorMessage = "Qty Used cannot be greater than " + maxQtyTransRtnd;
+                            mErrorMessage = "Qty Used cannot be greater than " + (maxQtyTransRtnd - HZQtyToReturn);
                        }
                     }
                 }

@@ -79,7 +79,7 @@ namespace ComponentSerialLotSelect {
 		/// ToParent: this row is the child and BOM50206 is the parent, matched on two keys (item
 		/// number and location). The IV00101 relation shares the item key.
 		/// </summary>
-		[IdeaBlade.Persistence.RelationProperty("BOM50206_IV00102", IdeaBlade.Persistence.QueryDirection.ToParent)]
+		[IdeaBlade.Persistence.RelationProperty("BOM50206_IV00102", IdeaBlade.Persistence.QueryDirection.ParentQuery)]
 		public virtual BOM50206 BOM50206 {
 			get {      
 				BOM50206 value;
@@ -144,7 +144,7 @@ namespace ComponentSerialLotSelect {
 		/// <summary>
 		/// ToParent relation to the item master, joined on Itemnmbr only.
 		/// </summary>
-		[IdeaBlade.Persistence.RelationProperty("IV00101_IV00102", IdeaBlade.Persistence.QueryDirection.ToParent)]
+		[IdeaBlade.Persistence.RelationProperty("IV00101_IV00102", IdeaBlade.Persistence.QueryDirection.ParentQuery)]
 		public virtual IV00101 IV00101 {
 			get {      
 				IV00101 value;

@@ -1,6 +1,7 @@
 namespace ComponentSerialLotSelect {
 	using System;
 	using System.Data;
+	using System.Data.Common;
 	using System.Runtime.Serialization;
 	
 	using IdeaBlade.Persistence;

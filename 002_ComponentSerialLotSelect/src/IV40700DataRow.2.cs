@@ -93,7 +93,7 @@ namespace ComponentSerialLotSelect {
         /// Keep it that way if the column set changes. The name string must match the property
         /// name.
         /// </summary>
-        public static readonly IdeaBlade.Persistence.EntityColumn LocncodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Locncode", typeof(string), false, true, false);
+        public static readonly IdeaBlade.Persistence.EntityColumn LocncodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Locncode", typeof(string), false, true, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -137,7 +137,7 @@ namespace ComponentSerialLotSelect {
 			// MaxTextLength is not trimmed at this point.
 			SetColumnValue(LocndscrColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn LocndscrEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Locndscr", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn LocndscrEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Locndscr", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -177,7 +177,7 @@ namespace ComponentSerialLotSelect {
 		private void SetNoteindxImpl(decimal value) {
 			SetColumnValue(NoteindxColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn NoteindxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Noteindx", typeof(decimal), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn NoteindxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Noteindx", typeof(decimal), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -219,7 +219,7 @@ namespace ComponentSerialLotSelect {
 		private void SetAddress1Impl(string value) {
 			SetColumnValue(Address1Column, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn Address1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Address1", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn Address1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Address1", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -261,7 +261,7 @@ namespace ComponentSerialLotSelect {
 		private void SetAddress2Impl(string value) {
 			SetColumnValue(Address2Column, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn Address2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Address2", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn Address2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Address2", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -300,7 +300,7 @@ namespace ComponentSerialLotSelect {
 		private void SetAddress3Impl(string value) {
 			SetColumnValue(Address3Column, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn Address3EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Address3", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn Address3EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Address3", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -342,7 +342,7 @@ namespace ComponentSerialLotSelect {
 		private void SetCityImpl(string value) {
 			SetColumnValue(CityColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn CityEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "City", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn CityEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "City", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -384,7 +384,7 @@ namespace ComponentSerialLotSelect {
 		private void SetStateImpl(string value) {
 			SetColumnValue(StateColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn StateEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "State", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn StateEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "State", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -426,7 +426,7 @@ namespace ComponentSerialLotSelect {
 		private void SetZipcodeImpl(string value) {
 			SetColumnValue(ZipcodeColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn ZipcodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Zipcode", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn ZipcodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Zipcode", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -465,7 +465,7 @@ namespace ComponentSerialLotSelect {
 		private void SetCountryImpl(string value) {
 			SetColumnValue(CountryColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn CountryEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Country", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn CountryEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Country", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -507,7 +507,7 @@ namespace ComponentSerialLotSelect {
 		private void SetPhone1Impl(string value) {
 			SetColumnValue(Phone1Column, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn Phone1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Phone1", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn Phone1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Phone1", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -546,7 +546,7 @@ namespace ComponentSerialLotSelect {
 		private void SetPhone2Impl(string value) {
 			SetColumnValue(Phone2Column, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn Phone2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Phone2", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn Phone2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Phone2", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -585,7 +585,7 @@ namespace ComponentSerialLotSelect {
 		private void SetPhone3Impl(string value) {
 			SetColumnValue(Phone3Column, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn Phone3EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Phone3", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn Phone3EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Phone3", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -624,7 +624,7 @@ namespace ComponentSerialLotSelect {
 		private void SetFaxnumbrImpl(string value) {
 			SetColumnValue(FaxnumbrColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn FaxnumbrEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Faxnumbr", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn FaxnumbrEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Faxnumbr", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -666,7 +666,7 @@ namespace ComponentSerialLotSelect {
 		private void SetLocationSegmentImpl(string value) {
 			SetColumnValue(LocationSegmentColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn LocationSegmentEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "LocationSegment", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn LocationSegmentEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "LocationSegment", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -708,7 +708,7 @@ namespace ComponentSerialLotSelect {
 		private void SetStaxschdImpl(string value) {
 			SetColumnValue(StaxschdColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn StaxschdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Staxschd", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn StaxschdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Staxschd", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -747,7 +747,7 @@ namespace ComponentSerialLotSelect {
 		private void SetPctaxschImpl(string value) {
 			SetColumnValue(PctaxschColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn PctaxschEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Pctaxsch", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn PctaxschEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Pctaxsch", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -791,7 +791,7 @@ namespace ComponentSerialLotSelect {
 		private void SetInclddinplnnngImpl(byte value) {
 			SetColumnValue(InclddinplnnngColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn InclddinplnnngEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Inclddinplnnng", typeof(byte), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn InclddinplnnngEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Inclddinplnnng", typeof(byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -833,7 +833,7 @@ namespace ComponentSerialLotSelect {
 		private void SetPoreceiptbinImpl(string value) {
 			SetColumnValue(PoreceiptbinColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn PoreceiptbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Poreceiptbin", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn PoreceiptbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Poreceiptbin", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -872,7 +872,7 @@ namespace ComponentSerialLotSelect {
 		private void SetPoretrnbinImpl(string value) {
 			SetColumnValue(PoretrnbinColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn PoretrnbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Poretrnbin", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn PoretrnbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Poretrnbin", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -911,7 +911,7 @@ namespace ComponentSerialLotSelect {
 		private void SetSofulfillmentbinImpl(string value) {
 			SetColumnValue(SofulfillmentbinColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn SofulfillmentbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Sofulfillmentbin", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn SofulfillmentbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Sofulfillmentbin", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -950,7 +950,7 @@ namespace ComponentSerialLotSelect {
 		private void SetSoreturnbinImpl(string value) {
 			SetColumnValue(SoreturnbinColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn SoreturnbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Soreturnbin", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn SoreturnbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Soreturnbin", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -989,7 +989,7 @@ namespace ComponentSerialLotSelect {
 		private void SetBomrcptbinImpl(string value) {
 			SetColumnValue(BomrcptbinColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn BomrcptbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Bomrcptbin", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn BomrcptbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Bomrcptbin", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1028,7 +1028,7 @@ namespace ComponentSerialLotSelect {
 		private void SetMaterialissuebinImpl(string value) {
 			SetColumnValue(MaterialissuebinColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn MaterialissuebinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Materialissuebin", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn MaterialissuebinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Materialissuebin", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1067,7 +1067,7 @@ namespace ComponentSerialLotSelect {
 		private void SetMoreceiptbinImpl(string value) {
 			SetColumnValue(MoreceiptbinColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn MoreceiptbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Moreceiptbin", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn MoreceiptbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Moreceiptbin", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1106,7 +1106,7 @@ namespace ComponentSerialLotSelect {
 		private void SetRepairissuesbinImpl(string value) {
 			SetColumnValue(RepairissuesbinColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn RepairissuesbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Repairissuesbin", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn RepairissuesbinEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Repairissuesbin", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1148,7 +1148,7 @@ namespace ComponentSerialLotSelect {
 		private void SetWmsintImpl(byte value) {
 			SetColumnValue(WmsintColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn WmsintEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Wmsint", typeof(byte), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn WmsintEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Wmsint", typeof(byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1192,7 +1192,7 @@ namespace ComponentSerialLotSelect {
 		private void SetPickticketsiteoptImpl(short value) {
 			SetColumnValue(PickticketsiteoptColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn PickticketsiteoptEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Pickticketsiteopt", typeof(short), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn PickticketsiteoptEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Pickticketsiteopt", typeof(short), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1233,7 +1233,7 @@ namespace ComponentSerialLotSelect {
 		private void SetBinbreakImpl(short value) {
 			SetColumnValue(BinbreakColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn BinbreakEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Binbreak", typeof(short), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn BinbreakEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Binbreak", typeof(short), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1275,7 +1275,7 @@ namespace ComponentSerialLotSelect {
 		private void SetCCodeImpl(string value) {
 			SetColumnValue(CCodeColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn CCodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "CCode", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn CCodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "CCode", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1314,7 +1314,7 @@ namespace ComponentSerialLotSelect {
 		private void SetDeclidImpl(string value) {
 			SetColumnValue(DeclidColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn DeclidEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Declid", typeof(string), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn DeclidEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Declid", typeof(string), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1356,7 +1356,7 @@ namespace ComponentSerialLotSelect {
 		private void SetInactiveImpl(byte value) {
 			SetColumnValue(InactiveColumn, value);
 		}
-		public static readonly IdeaBlade.Persistence.EntityColumn InactiveEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Inactive", typeof(byte), false, false, false);
+		public static readonly IdeaBlade.Persistence.EntityColumn InactiveEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "Inactive", typeof(byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 
@@ -1404,7 +1404,7 @@ namespace ComponentSerialLotSelect {
 		/// The third flag is true only on this descriptor; every other column passes false there.
 		/// Keep this distinction if the descriptor is regenerated.
 		/// </summary>
-		public static readonly IdeaBlade.Persistence.EntityColumn DexRowIdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "DexRowId", typeof(int), false, false, true);
+		public static readonly IdeaBlade.Persistence.EntityColumn DexRowIdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(IV40700), "DexRowId", typeof(int), false, false, true, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
 
 
 

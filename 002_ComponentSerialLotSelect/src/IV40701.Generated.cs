@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.ComponentModel;
 
 using IdeaBlade.Persistence;

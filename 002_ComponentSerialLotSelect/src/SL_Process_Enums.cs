@@ -18,14 +18,15 @@ namespace ComponentSerialLotSelect
     }
 
     /// <summary>
-    /// Members number 0 to 3 in order; reordering changes their values.
+    /// Members number 0 to 4 in order; reordering changes their values.
     /// </summary>
     public enum TransferType
     {
         QtyToTransfer,
         QtyToReturn,
         QtyReturned,
-        QtyTransferred
+        QtyTransferred,
+        BackFlush
     }
 
     public enum TransferTypeSimple

@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public static implicit operator FieldArray<T>(T[] values) { return new FieldArray<T>(values); }
 
-        public static explicit operator T[](FieldArray<T> array) { return array.ToValues(); }
+        public static implicit operator T[](FieldArray<T> array) { return array.ToValues(); }
     }
 
     /// <summary>An array argument as a script handler sees it: each element reads and writes its
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public static implicit operator CompositeFieldArray<TComposite, TData>(TData[] values) { return new CompositeFieldArray<TComposite, TData>(values); }
 
-        public static explicit operator TData[](CompositeFieldArray<TComposite, TData> array)
+        public static implicit operator TData[](CompositeFieldArray<TComposite, TData> array)
         {
             TData[] result = new TData[array.Length];
             for (int index = 0; index < result.Length; index++) result[index] = ((IValue<TData>)array[index]).Value;

@@ -21,7 +21,6 @@ namespace Microsoft.Dexterity.Bridge
             internal Declaration Element;
         }
 
-        internal static System.Diagnostics.Stopwatch swBody = new System.Diagnostics.Stopwatch(), swStr = new System.Diagnostics.Stopwatch(), swRes = new System.Diagnostics.Stopwatch(), swFilter = new System.Diagnostics.Stopwatch(), swRec = new System.Diagnostics.Stopwatch(); internal static int walks;
         private static readonly object sync = new object();
         private static readonly Assembly bridge = typeof(DeclaredTypes).Assembly;
         private static readonly HashSet<Assembly> seen = new HashSet<Assembly>();
@@ -46,6 +45,16 @@ namespace Microsoft.Dexterity.Bridge
                 if (code.Size == 1) oneByte[value & 0xff] = code;
                 else twoByte[value & 0xff] = code;
             }
+        }
+
+        /// <summary>What the walk needs to know of a called method, worked out once per token.</summary>
+        private sealed class Call
+        {
+            internal MethodBase Method;
+            internal string Name;
+            internal bool OfBridge;
+            internal bool StringIndexer;
+            internal bool ReturnsContainer;
         }
 
         /// <summary>One lookup by name: the collection (Forms, Windows, …) and the name.</summary>
@@ -106,9 +115,20 @@ namespace Microsoft.Dexterity.Bridge
         private static void Scan(Assembly assembly)
         {
             if (!seen.Add(assembly) || assembly == bridge || assembly.IsDynamic) return;
+            AssemblyName[] references = assembly.GetReferencedAssemblies();
             bool usesBridge = false;
-            foreach (AssemblyName reference in assembly.GetReferencedAssemblies()) if (reference.Name == bridge.GetName().Name) usesBridge = true;
+            foreach (AssemblyName reference in references) if (reference.Name == bridge.GetName().Name) usesBridge = true;
             if (!usesBridge) return;
+            // The wrapper assemblies an add-in or host is built on belong to the dictionary too,
+            // even before any of their code has run.
+            foreach (AssemblyName reference in references)
+            {
+                if (reference.Name.StartsWith("System", StringComparison.Ordinal) || reference.Name == "mscorlib" || reference.Name == bridge.GetName().Name) continue;
+                Assembly referenced;
+                try { referenced = Assembly.Load(reference); }
+                catch (Exception) { continue; }
+                Scan(referenced);
+            }
             Type[] types;
             try { types = assembly.GetTypes(); }
             catch (ReflectionTypeLoadException e) { types = e.Types; }
@@ -120,7 +140,7 @@ namespace Microsoft.Dexterity.Bridge
                 {
                     if (typeof(ProcedureBase).IsAssignableFrom(type) || typeof(FunctionBase).IsAssignableFrom(type) || typeof(EventArgs).IsAssignableFrom(type)) continue;
                     foreach (MethodInfo method in type.GetMethods(all))
-                    { swFilter.Start(); bool may = method.IsSpecialName && method.Name.StartsWith("get_", StringComparison.Ordinal) && MayLookUpField(method.ReturnType); swFilter.Stop(); if (may) Walk(type, method); }
+                        if (method.IsSpecialName && method.Name.StartsWith("get_", StringComparison.Ordinal) && MayLookUpField(method.ReturnType)) Walk(type, method);
                     if (typeof(WindowProxy).IsAssignableFrom(type)) WindowPathOf(type);
                 }
                 catch (Exception) { }
@@ -131,8 +151,7 @@ namespace Microsoft.Dexterity.Bridge
         /// path it looked up (for getters that return a window, table …).</summary>
         private static List<Step> Walk(Type type, MethodBase method)
         {
-            byte[] il; walks++;
-            swBody.Start();
+            byte[] il;
             try
             {
                 MethodBody body = method.GetMethodBody();
@@ -140,7 +159,6 @@ namespace Microsoft.Dexterity.Bridge
                 il = body.GetILAsByteArray();
             }
             catch (Exception) { return null; }
-            finally { swBody.Stop(); }
             Module module = method.Module;
             Type[] typeArguments = type.IsGenericType ? type.GetGenericArguments() : null;
             Type[] methodArguments = method.IsGenericMethod ? method.GetGenericArguments() : null;
@@ -184,10 +202,10 @@ namespace Microsoft.Dexterity.Bridge
                     Type made = null;
                     if (code == OpCodes.Newobj)
                     {
-                        MethodBase constructor = Cached(module, token, () => module.ResolveMethod(token, typeArguments, methodArguments));
-                        if (constructor != null) made = constructor.DeclaringType;
+                        Call constructor = Cached(module, token, () => CallOf(module.ResolveMethod(token, typeArguments, methodArguments)));
+                        if (constructor != null) made = constructor.Method.DeclaringType;
                     }
-                    swRec.Start(); Record(path, castType, made); swRec.Stop();
+                    Record(path, castType, made);
                     fieldPending = false;
                     castType = null;
                     if (made != null) continue;
@@ -195,14 +213,15 @@ namespace Microsoft.Dexterity.Bridge
 
                 if (code == OpCodes.Ldstr)
                 {
-                    swStr.Start(); text = Resolve(() => module.ResolveString(token)); swStr.Stop();
+                    text = Resolve(() => module.ResolveString(token));
                     continue;
                 }
                 if (code != OpCodes.Call && code != OpCodes.Callvirt && code != OpCodes.Newobj) continue;
-                swRes.Start(); MethodBase called = Cached(module, token, () => module.ResolveMethod(token, typeArguments, methodArguments)); swRes.Stop();
-                if (called == null || called.DeclaringType == null) continue;
-                string name = called.Name;
-                if (called.DeclaringType.Assembly == bridge)
+                Call call = Cached(module, token, () => CallOf(module.ResolveMethod(token, typeArguments, methodArguments)));
+                if (call == null) continue;
+                MethodBase called = call.Method;
+                string name = call.Name;
+                if (call.OfBridge)
                 {
                     switch (name)
                     {
@@ -212,9 +231,13 @@ namespace Microsoft.Dexterity.Bridge
                             level = name.Substring(4);
                             text = null;
                             break;
+                        case "get_Fields":
+                            if (called.DeclaringType == typeof(WindowProxy)) path = new List<Step>(WindowPathOf(type));
+                            level = "Fields";
+                            text = null;
+                            break;
                         case "get_Windows":
                         case "get_ScrollingWindows":
-                        case "get_Fields":
                         case "get_Tables":
                         case "get_Procedures":
                         case "get_Functions":
@@ -243,8 +266,7 @@ namespace Microsoft.Dexterity.Bridge
                             }
                             break;
                         case "get_Item":
-                            ParameterInfo[] parameters = called.GetParameters();
-                            if (parameters.Length == 1 && parameters[0].ParameterType == typeof(string) && level != null)
+                            if (call.StringIndexer && level != null)
                             {
                                 path.Add(new Step { Level = level, Name = text });
                                 last = new List<Step>(path);
@@ -259,7 +281,7 @@ namespace Microsoft.Dexterity.Bridge
                             break;
                     }
                 }
-                else if (called is MethodInfo && called != method && IsContainer(((MethodInfo)called).ReturnType) && called.DeclaringType.Assembly == method.DeclaringType.Assembly)
+                else if (call.ReturnsContainer && called != method && called.DeclaringType.Assembly == method.DeclaringType.Assembly)
                 {
                     path = new List<Step>(PathOf(called.DeclaringType, called));
                     level = null;
@@ -267,6 +289,20 @@ namespace Microsoft.Dexterity.Bridge
             }
             if (fieldPending) Record(path, castType, null);
             return last;
+        }
+
+        private static Call CallOf(MethodBase method)
+        {
+            if (method == null || method.DeclaringType == null) return null;
+            Call call = new Call { Method = method, Name = method.Name, OfBridge = method.DeclaringType.Assembly == bridge };
+            if (call.OfBridge && call.Name == "get_Item")
+            {
+                ParameterInfo[] parameters = method.GetParameters();
+                call.StringIndexer = parameters.Length == 1 && parameters[0].ParameterType == typeof(string);
+            }
+            MethodInfo info = method as MethodInfo;
+            call.ReturnsContainer = !call.OfBridge && info != null && IsContainer(info.ReturnType);
+            return call;
         }
 
         /// <summary>Whether a getter returning this type may look a field up: fields, arrays,

@@ -144,8 +144,6 @@ namespace Microsoft.Dexterity.Bridge
             get { return form ?? (form = Runtime.Forms[Runtime.OriginalNameOf(GetType())]); }
         }
 
-        public bool IsOpen { get { return Form.IsOpen; } }
-
         public void Open() { Form.Open(); }
 
         public void Close() { Form.Close(); }
@@ -185,5 +183,8 @@ namespace Microsoft.Dexterity.Bridge
         }
 
         protected Window RuntimeWindow { get { return Window; } }
+
+        /// <summary>The fields of the wrapped window.</summary>
+        protected FieldCollection Fields { get { return Window.Fields; } }
     }
 }

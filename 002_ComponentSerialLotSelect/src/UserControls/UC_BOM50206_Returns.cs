@@ -66,7 +66,7 @@ namespace ComponentSerialLotSelect.UserControls
             lRqlQueryIV00102.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.NE, "");
             mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(lRqlQueryIV00102));
             // DropDownValidate accepts only values present in the dropdown list.
-            mBOM50206UG.ActiveRow.Cells["StartingLocation"].Style = ColumnStyle.DropDownValidate;
+            mBOM50206UG.ActiveRow.Cells["StartingLocation"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
 
             UltraDropDown UltraDropDown1 = new UltraDropDown();
             UltraDropDown1.ValueMember = "Locncode";
@@ -112,7 +112,7 @@ namespace ComponentSerialLotSelect.UserControls
             lRqlQueryIV00102.AddClause(IV00102DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, mCmptitnm);
             lRqlQueryIV00102.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.NE, "");
             mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(lRqlQueryIV00102));
-            mBOM50206UG.ActiveRow.Cells["StartingLocation"].Style = ColumnStyle.DropDownValidate;
+            mBOM50206UG.ActiveRow.Cells["StartingLocation"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
 
             UltraDropDown UltraDropDown1 = new UltraDropDown();
             UltraDropDown1.ValueMember = "Locncode";
@@ -186,7 +186,7 @@ namespace ComponentSerialLotSelect.UserControls
                 TmpUES.DataType = typeof(decimal);
                 // The input mask comes per item from the GP settings. The display format always
                 // shows five decimals, e.g. 1234.5 as "1,234.50000".
-                TmpUES.MaskInput = AppHelper.cls_GpSettings.GetItemQtyMaskString(e.Row.Cells["cmptitnm"].Value.ToString());
+                TmpUES.MaskInput = cls_GpSettings.GetItemQtyMaskString(e.Row.Cells["cmptitnm"].Value.ToString());
                 TmpUES.Format = "###,###,##0.00000";
                 TmpMaskedEditor = new Infragistics.Win.EditorWithMask(TmpUSO);
             }

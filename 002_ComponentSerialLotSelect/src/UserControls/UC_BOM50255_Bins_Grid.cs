@@ -226,7 +226,7 @@ namespace ComponentSerialLotSelect.UserControls
                         this.mcomponentsequencenumber, miprnt, out tem_free_on_loc, out tem_where_from_qty, out tem_calc_qty, tem_qty_selected_old, mUnitCost_tem, 
                         system_date, tem_bin, out error_type, out error_desc, tem_error_msg);
 
-                    if (error_type == ErrorType.None)
+                    if (error_type == ErrorType.NoError)
                     {
                         UpdateSelectedQty(tem_calc_qty, tem_qty_selected_old, tem_bin);
                     }

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Base;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 
-using Dexterity.Utilities;
 
 namespace ComponentSerialLotSelect.UserControls
 {

@@ -9,8 +9,6 @@ using System.Data.SqlClient;
 using Microsoft.Win32;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuite;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

@@ -66,8 +66,8 @@ namespace Microsoft.Dexterity.Applications {
         /// Pre handlers run before the procedure body and Post handlers after it; removing a
         /// handler needs no attach type.
         /// </summary>
-        public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Pre); } remove { base.RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.Post); } remove { base.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
 
         /// <summary>
         /// The base class hands over the handler as a plain Delegate; it must be an

@@ -61,8 +61,8 @@ namespace Microsoft.Dexterity.Applications {
              }
          }
 
-        public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Pre); } remove { base.RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.Post); } remove { base.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
 
         /// <summary>
         /// The cast assumes only InvokeEventHandler delegates were registered through the events

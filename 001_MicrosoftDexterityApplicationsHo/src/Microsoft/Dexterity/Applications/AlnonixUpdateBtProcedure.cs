@@ -8,7 +8,7 @@ using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
     
     
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         /// <summary>
         /// Typed wrapper over the dictionary procedure Alnonix_Update_BT, which takes no
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Procedures["Alnonix_Update_BT"];
+                    return root.Dictionary.Procedures["Alnonix_Update_BT"];
                 }
             }
             

@@ -499,11 +499,11 @@ namespace Microsoft.Dexterity.Applications {
 				}
 			}
 			[OriginalName("HLM_ECO_Ref_Des")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmEcoRefDesTable HlmEcoRefDes
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraEcoRefDesTable HlmEcoRefDes
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmEcoRefDesTable._Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraEcoRefDesTable._Instance;
 				}
 			}
 			[OriginalName("JC_Job_Architect_MSTR")]

@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-  namespace TelroZaDictionary
+  namespace HorizonsManufacturingSuiteDictionary
   {
     /// <summary>
     /// Represents the dictionary form HMS_Rework_WorkOrder_Lookup.

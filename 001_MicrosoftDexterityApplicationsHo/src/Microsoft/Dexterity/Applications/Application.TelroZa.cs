@@ -4,10 +4,11 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace TelroZaDictionary
+    namespace HorizonsManufacturingSuiteDictionary
     {
         [OriginalName("IV_Item_Alternatives_Lookup")]
         public class IvItemAlternativesLookupForm : FormProxy, IDisposable {

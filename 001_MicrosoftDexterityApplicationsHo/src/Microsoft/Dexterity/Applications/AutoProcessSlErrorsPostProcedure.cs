@@ -82,8 +82,8 @@ namespace Microsoft.Dexterity.Applications {
              }
          }
 
-        public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Pre); } remove { base.RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.Post); } remove { base.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
 
         /// <summary>
         /// Each handler gets a fresh argument object built from the same argument array.

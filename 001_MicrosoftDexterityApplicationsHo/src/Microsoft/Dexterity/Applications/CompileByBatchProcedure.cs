@@ -2,12 +2,11 @@ using System;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using DynamicsDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using System.Collections.Generic;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         /// <summary>
         /// Represents the Dexterity Compile_By_Batch business rule.
@@ -214,7 +213,7 @@ namespace Microsoft.Dexterity.Applications {
                 args[27] = this.PrimitiveToArgument<bool>(Completed);
                 // This runs the procedure synchronously. Before and after handlers attached to
                 // this wrapper run as part of the call.
-                WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is tied directly to its storage, so the procedure's change is
                 // already there. Only unanchored fields need the result copied back from the
                 // array.

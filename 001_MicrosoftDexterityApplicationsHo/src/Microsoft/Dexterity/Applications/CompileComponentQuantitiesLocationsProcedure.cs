@@ -1,12 +1,11 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using DynamicsDictionary = Microsoft.Dexterity.Applications.Dynamics.Dictionary;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using System.Collections.Generic;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         /// <summary>
         /// Represents the Dexterity Compile_Component_Quantities_Locations business rule.
@@ -144,7 +143,7 @@ namespace Microsoft.Dexterity.Applications {
                 args[7] = this.PrimitiveToArgument<int>(ErrorId);
                 // This runs the procedure synchronously, together with any attached before and
                 // after handlers.
-                WrappedScript.Invoke(args, InvokeOptions.Invoke);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 // Only unanchored fields need the result copied back. Anchored fields already
                 // share storage with the procedure.
                 if ((Location.IsAnchored == false)) {

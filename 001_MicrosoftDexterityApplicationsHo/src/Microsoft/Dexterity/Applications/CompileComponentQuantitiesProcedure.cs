@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// the base class, which tracks the attach type.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.InvokeBefore);}
+				add { AddEventHandler(value, AttachType.Before);}
 				remove { RemoveEventHandler(value);}
 			}
 			/// <summary>
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// arguments here are what the caller gets back.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.InvokeAfter);}
+				add { AddEventHandler(value, AttachType.After);}
 				remove { RemoveEventHandler(value);}
 			}
 			#pragma warning restore 0067
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications {
 				args[44] = PrimitiveToArgument(PostPartial);
 				args[45] = PrimitiveToArgument(SplitWo);
 				args[46] = PrimitiveToArgument(TimeOption);
-				WrappedScript.Invoke(args, InvokeOptions.Default);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Copy back only the three in-out flags. A caller-supplied Field that is anchored
 				// already reflects the script's writes, so it is left alone. Only a detached value
 				// takes the result from the argument slot. The slot indices 14, 3 and 2 must match

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications
 
                 // Handlers get this same args array, so their writes to inoutParam1 are visible in
                 // it after the call.
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // Only an unanchored field gets the value copied back from the array; an anchored
                 // field is left as is.

@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications
 
                 // Before and After handlers receive this same args array, so any values they set
                 // show up in it once this call returns.
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
 
                 // An anchored field is left alone here and only unanchored fields are copied from
                 // the array, so the caller sees the returned values either way.

@@ -9,6 +9,7 @@ using Dex = Microsoft.Dexterity.Applications;
 using DexDB = Microsoft.Dexterity.Applications.DynamicsDictionary;
 using DexRDReportsDictionary = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {

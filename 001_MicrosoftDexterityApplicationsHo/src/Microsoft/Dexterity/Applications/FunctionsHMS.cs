@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications {
             /// that name exactly.
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get { return this.root.Dictionary.Functions["ECO_Empty_Rev_Approval_Check"]; }
+                get { return root.Dictionary.Functions["ECO_Empty_Rev_Approval_Check"]; }
             }
 
             [CLSCompliant(false)]
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get { return this.root.Dictionary.Functions["RW_Approval_Date_By_Dept_ECO"]; }
+                get { return root.Dictionary.Functions["RW_Approval_Date_By_Dept_ECO"]; }
             }
 
             /// <summary>
@@ -348,7 +348,7 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get { return this.root.Dictionary.Functions["RW_Approval_User_By_Dept_ECO"]; }
+                get { return root.Dictionary.Functions["RW_Approval_User_By_Dept_ECO"]; }
             }
 
             [CLSCompliant(false)]
@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get { return this.root.Dictionary.Functions["RW_ECO_Approved"]; }
+                get { return root.Dictionary.Functions["RW_ECO_Approved"]; }
             }
 
             [CLSCompliant(false)]
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get { return this.root.Dictionary.Functions["RW_ECO_Approved_For_Production"]; }
+                get { return root.Dictionary.Functions["RW_ECO_Approved_For_Production"]; }
             }
 
             [CLSCompliant(false)]
@@ -686,7 +686,7 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-                get { return this.root.Dictionary.Functions["RW_ECO_ECONumber"]; }
+                get { return root.Dictionary.Functions["RW_ECO_ECONumber"]; }
             }
 
             [CLSCompliant(false)]

@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications{
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         /// <summary>
         /// Represents the 'Get_Next_Batch_SL' Procedure as a Bridge Class.
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications{
             public event InvokeEventHandler InvokeBeforeOriginal {
                 // Pre handlers can preset Qty or the outputs through the event args before the
                 // procedure runs.
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications{
             public event InvokeEventHandler InvokeAfterOriginal {
                 // Post handlers can overwrite the batch, work order and quantity results before
                 // they are copied back.
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

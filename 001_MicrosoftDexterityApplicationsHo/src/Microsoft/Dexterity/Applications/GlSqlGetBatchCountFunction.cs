@@ -2,10 +2,6 @@ using System;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Forms;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Tables;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Windows;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 
 namespace Microsoft.Dexterity.Applications{
@@ -58,7 +54,7 @@ namespace Microsoft.Dexterity.Applications{
 			/// <summary>change what function is wrapped for all details.</summary>
 			protected override Script WrappedScript
 			{
-				get { return HorizonsManufacturingSuite.Dictionary.Functions["GL_SQL_Get_Batch_Count"]; }
+				get { return root.Dictionary.Functions["GL_SQL_Get_Batch_Count"]; }
 			}
 
 			#endregion
@@ -151,7 +147,7 @@ namespace Microsoft.Dexterity.Applications{
 				args[5] = PrimitiveToArgument (Debits);
 				args[6] = PrimitiveToArgument (NumberOfTrx);
 
-				WrappedScript.Invoke (args, InvokeOptions.Invoke);
+				WrappedScript.Invoke (args, InvokeOptions.None);
 
 
 				// Each ref field takes its value back from its slot only when it is unanchored; an

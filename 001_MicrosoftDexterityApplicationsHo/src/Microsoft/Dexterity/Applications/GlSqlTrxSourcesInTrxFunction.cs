@@ -2,10 +2,6 @@ using System;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Forms;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Tables;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Windows;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 
 namespace Microsoft.Dexterity.Applications{
@@ -58,7 +54,7 @@ namespace Microsoft.Dexterity.Applications{
 			/// <summary>change what function is wrapped for all details.</summary>
 			protected override Script WrappedScript
 			{
-				get { return HorizonsManufacturingSuite.Dictionary.Functions["GL_SQL_TrxSources_In_Trx"]; }
+				get { return root.Dictionary.Functions["GL_SQL_TrxSources_In_Trx"]; }
 			}
 
 			#endregion
@@ -139,7 +135,7 @@ namespace Microsoft.Dexterity.Applications{
 				args[1] = PrimitiveToArgument (Batch);
 				args[2] = PrimitiveToArgument (Series);
 
-				WrappedScript.Invoke (args, InvokeOptions.Invoke);
+				WrappedScript.Invoke (args, InvokeOptions.None);
 
 
 				// The result is copied back from slot 0 only when the local field is unanchored.

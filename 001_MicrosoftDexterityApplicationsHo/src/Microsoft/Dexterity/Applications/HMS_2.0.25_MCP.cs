@@ -759,9 +759,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Retrieves the schema of the GL_Allocation_Register_WORK table.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("GL_Allocation_Register_WORK")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAllocationRegisterWorkTable GlAllocationRegisterWork {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.GlAllocationRegisterWorkTable GlAllocationRegisterWork {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAllocationRegisterWorkTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.GlAllocationRegisterWorkTable._Instance;
                 }
             }
             
@@ -769,11 +769,11 @@ namespace Microsoft.Dexterity.Applications {
             /// Retrieves the schema of the SY_Period_SETP table.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Period_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPeriodSetpTable SyPeriodSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable SyPeriodSetp {
                 // The attribute spells the name SY_Period_SETP, and the class follows it as
                 // SyPeriodSetpTable. Keep both spellings as they are.
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPeriodSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyPeriodSetpTable._Instance;
                 }
             }
             
@@ -781,9 +781,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Retrieves the schema of the SY_Posting_Journal_Destination table.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SY_Posting_Journal_Destination")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPostingJournalDestinationTable SyPostingJournalDestination {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPostingJournalDestinationTable SyPostingJournalDestination {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPostingJournalDestinationTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyPostingJournalDestinationTable._Instance;
                 }
             }
             
@@ -791,11 +791,11 @@ namespace Microsoft.Dexterity.Applications {
             /// Retrieves the schema of the Batch_Headers table.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch_Headers")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.BatchHeadersTable BatchHeaders {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable BatchHeaders {
                 // Batch_Headers has no prefix, so this property name is the plain BatchHeaders.
                 // The attribute is what identifies the table.
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.BatchHeadersTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable._Instance;
                 }
             }
             

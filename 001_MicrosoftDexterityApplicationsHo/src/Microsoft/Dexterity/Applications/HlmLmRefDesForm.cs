@@ -1,3 +1,4 @@
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications
 {
 	namespace HorizonsManufacturingSuiteDictionary
@@ -815,10 +816,10 @@ namespace Microsoft.Dexterity.Applications
 				{
 				}
 
-				private HlmWoRefDesLmTable _HlmWoRefDesLm;
+				private TaltetraWoRefDesLmTable _HlmWoRefDesLm;
 
 				[Microsoft.Dexterity.Bridge.OriginalName("HLM_WO_RefDes_LM")]
-				public HlmWoRefDesLmTable HlmWoRefDesLm
+				public TaltetraWoRefDesLmTable HlmWoRefDesLm
 				{
 					get
 					{
@@ -827,7 +828,7 @@ namespace Microsoft.Dexterity.Applications
 							// Each table proxy is bound to this form's name, so its buffer is the
 							// copy owned by HLM_LM_RefDes and not the one used by other forms. It
 							// is created lazily and then reused.
-							_HlmWoRefDesLm = new HlmWoRefDesLmTable("HLM_LM_RefDes");
+							_HlmWoRefDesLm = new TaltetraWoRefDesLmTable("HLM_LM_RefDes");
 						}
 						return _HlmWoRefDesLm;
 					}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dex = Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
 namespace HorizonsManufacturingSuiteDictionary {
@@ -52,7 +53,7 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
             // This removes the form from Dex.Dictionary.Forms. Any later lookup by
             // "HLM_Lookup_FG_Subs", including the one in the constructor and in every field
             // property, depends on the form being present in that collection.
-            Dex.Dictionary.Forms.Remove(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"]);
+            root.Dictionary.Forms.Remove(root.Dictionary.Forms["HLM_Lookup_FG_Subs"]);
             // Note disposing has been done.
             this.Disposed_ = true;
             // Clearing the cached singleton makes the next access to Instance build a new proxy
@@ -86,7 +87,7 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
     /// the one used in Dispose and in the nested wrappers.
     /// </summary>
     protected HlmLookupFgSubsForm() : 
-            base(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"]) {
+            base(root.Dictionary.Forms["HLM_Lookup_FG_Subs"]) {
     }
     private bool Disposed_ {
         get {
@@ -115,7 +116,7 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
 
         // Constructors.
         protected internal LookupFinishedGoodSubAssembliesWindow() : 
-                base(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"]) {
+                base(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"]) {
         }
         private HlmLookupFgSubsForm.SubScrollScrollingWindow _SubScroll;
 
@@ -136,25 +137,25 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
                 // Each field property looks up the field by its dictionary name and casts it to
                 // the declared type. The name and the type must both match the dictionary
                 // definition, otherwise the cast fails at run time.
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Select Button"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Select Button"]));
             }
         }
         [Dex.OriginalName("Sort By")]
         public Dex.SingleSelectList<short> SortBy {
             get {
-                return ((Dex.SingleSelectList<short>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Sort By"]));
+                return ((Dex.SingleSelectList<short>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Sort By"]));
             }
         }
         [Dex.OriginalName("Redisplay Button")]
         public Dex.PushButton RedisplayButton {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Redisplay Button"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Redisplay Button"]));
             }
         }
         [Dex.OriginalName("Cancel Button")]
         public Dex.PushButton CancelButton {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Cancel Button"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Cancel Button"]));
             }
         }
         [Dex.OriginalName("NoteObject")]
@@ -162,121 +163,121 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
             get {
                 // A new composite wrapper is built on every access. Keep a reference to the
                 // instance that is used, rather than comparing results from separate calls.
-                return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Dex.CompositeField)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["NoteObject"])));
+                return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Dex.CompositeField)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["NoteObject"])));
             }
         }
         [Dex.OriginalName("Note Present Button - Toolbar")]
         public Dex.PushButton NotePresentButtonToolbar {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Note Present Button - Toolbar"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Note Present Button - Toolbar"]));
             }
         }
         [Dex.OriginalName("Note Absent Button - Toolbar")]
         public Dex.PushButton NoteAbsentButtonToolbar {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Note Absent Button - Toolbar"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Note Absent Button - Toolbar"]));
             }
         }
         [Dex.OriginalName("(L) Subs or All")]
         public Dex.FieldWithEvents<short> LocalSubsOrAll {
             get {
-                return ((Dex.FieldWithEvents<short>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["(L) Subs or All"]));
+                return ((Dex.FieldWithEvents<short>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["(L) Subs or All"]));
             }
         }
         [Dex.OriginalName("Item Number")]
         public Dex.FieldWithEvents<string> ItemNumber {
             get {
-                return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Item Number"]));
+                return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Item Number"]));
             }
         }
         [Dex.OriginalName("Item Finished_Item")]
         public Dex.FieldWithEvents<string> ItemFinishedItem {
             get {
-                return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Item Finished_Item"]));
+                return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Item Finished_Item"]));
             }
         }
         [Dex.OriginalName("Item Description")]
         public Dex.FieldWithEvents<string> ItemDescription {
             get {
-                return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Item Description"]));
+                return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Item Description"]));
             }
         }
         [Dex.OriginalName("Item Level")]
         public Dex.FieldWithEvents<short> ItemLevel {
             get {
-                return ((Dex.FieldWithEvents<short>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Item Level"]));
+                return ((Dex.FieldWithEvents<short>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Item Level"]));
             }
         }
         [Dex.OriginalName("Lookup Button 1")]
         public Dex.PushButton LookupButton1 {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Lookup Button 1"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Lookup Button 1"]));
             }
         }
         [Dex.OriginalName("HLM_Zoom_BoM")]
         public Dex.PushButton HlmZoomBoM {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_BoM"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_BoM"]));
             }
         }
         [Dex.OriginalName("HLM_Zoom_BoM2")]
         public Dex.PushButton HlmZoomBoM2 {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_BoM2"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_BoM2"]));
             }
         }
         [Dex.OriginalName("HLM_Zoom_Item_Inquiry")]
         public Dex.PushButton HlmZoomItemInquiry {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_Item_Inquiry"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_Item_Inquiry"]));
             }
         }
         [Dex.OriginalName("HLM_Zoom_Cpnt_Inquiry")]
         public Dex.PushButton HlmZoomCpntInquiry {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_Cpnt_Inquiry"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_Cpnt_Inquiry"]));
             }
         }
         [Dex.OriginalName("HLM_Zoom_Cpnt_Inquiry2")]
         public Dex.PushButton HlmZoomCpntInquiry2 {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_Cpnt_Inquiry2"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_Cpnt_Inquiry2"]));
             }
         }
         [Dex.OriginalName("HLM_Zoom_Item_Inquiry2")]
         public Dex.PushButton HlmZoomItemInquiry2 {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_Item_Inquiry2"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["HLM_Zoom_Item_Inquiry2"]));
             }
         }
         [Dex.OriginalName("Zoom Button")]
         public Dex.PushButton ZoomButton {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Zoom Button"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Zoom Button"]));
             }
         }
         [Dex.OriginalName("Zoom Button 2")]
         public Dex.PushButton ZoomButton2 {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Zoom Button 2"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Zoom Button 2"]));
             }
         }
         [Dex.OriginalName("Zoom Buttons[1]")]
         public Dex.PushButton ZoomButtons1 {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Zoom Buttons[1]"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Zoom Buttons[1]"]));
             }
         }
         [Dex.OriginalName("Expansion Button")]
         public Dex.PushButton ExpansionButton {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Expansion Button"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["Expansion Button"]));
             }
         }
         [Dex.OriginalName("WindowHelp")]
         public Dex.PushButton WindowHelp {
             get {
-                return ((Dex.PushButton)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["WindowHelp"]));
+                return ((Dex.PushButton)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].Fields["WindowHelp"]));
             }
         }
     }
@@ -297,7 +298,7 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
         /// </summary>
         private Dex.ScrollingWindow scroll {
             get {
-                return Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"];
+                return root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"];
             }
         }
 
@@ -429,49 +430,49 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
         [Dex.OriginalName("(L) Level")]
         public Dex.FieldWithEvents<string> LocalLevel {
             get {
-                return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["(L) Level"]));
+                return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["(L) Level"]));
             }
         }
         [Dex.OriginalName("Item Number")]
         public Dex.FieldWithEvents<string> ItemNumber {
             get {
-                return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Item Number"]));
+                return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Item Number"]));
             }
         }
         [Dex.OriginalName("Item Parent")]
         public Dex.FieldWithEvents<string> ItemParent {
             get {
-                return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Item Parent"]));
+                return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Item Parent"]));
             }
         }
         [Dex.OriginalName("Item Description")]
         public Dex.FieldWithEvents<string> ItemDescription {
             get {
-                return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Item Description"]));
+                return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Item Description"]));
             }
         }
         [Dex.OriginalName("QTY")]
         public Dex.FieldWithEvents<decimal> Qty {
             get {
-                return ((Dex.FieldWithEvents<decimal>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["QTY"]));
+                return ((Dex.FieldWithEvents<decimal>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["QTY"]));
             }
         }
         [Dex.OriginalName("Sequence Number")]
         public Dex.FieldWithEvents<int> SequenceNumber {
             get {
-                return ((Dex.FieldWithEvents<int>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Sequence Number"]));
+                return ((Dex.FieldWithEvents<int>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Sequence Number"]));
             }
         }
         [Dex.OriginalName("Item Level")]
         public Dex.FieldWithEvents<short> ItemLevel {
             get {
-                return ((Dex.FieldWithEvents<short>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Item Level"]));
+                return ((Dex.FieldWithEvents<short>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Item Level"]));
             }
         }
         [Dex.OriginalName("Cpnt FG or Sub")]
         public Dex.FieldWithEvents<string> CpntFgOrSub {
             get {
-                return ((Dex.FieldWithEvents<string>)(Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Cpnt FG or Sub"]));
+                return ((Dex.FieldWithEvents<string>)(root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Windows["Lookup Finished Good SubAssemblies"].ScrollingWindows["SubScroll"].Fields["Cpnt FG or Sub"]));
             }
         }
     }
@@ -518,7 +519,7 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
         /// </summary>
         protected override Dex.Script WrappedScript {
             get {
-                return Dex.Dictionary.Forms["HLM_Lookup_FG_Subs"].Procedures["OPEN"];
+                return root.Dictionary.Forms["HLM_Lookup_FG_Subs"].Procedures["OPEN"];
             }
         }
         [CLSCompliantAttribute(false)]
@@ -581,7 +582,7 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
             arguments[1] = this.PrimitiveToArgument<string>(Item);
             // This runs the dictionary OPEN script synchronously, so arguments[1] holds the
             // script's output for Item once this call returns.
-            this.WrappedScript.Invoke(arguments, Dex.InvokeOptions.Synchronous);
+            this.WrappedScript.Invoke(arguments, Dex.InvokeOptions.None);
             // Item is written back only when it is not anchored. An anchored field is bound to a
             // dictionary field, so the script has already updated it in place, and copying the
             // argument back would be redundant.

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 namespace Microsoft.Dexterity.Applications
@@ -412,7 +413,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -426,7 +427,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -537,7 +538,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -549,7 +550,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -654,7 +655,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -666,7 +667,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -778,7 +779,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -790,7 +791,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -885,7 +886,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -897,7 +898,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -987,7 +988,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -999,7 +1000,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -1121,7 +1122,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -1133,7 +1134,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -1258,7 +1259,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -1270,7 +1271,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -1391,7 +1392,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -1403,7 +1404,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -1512,7 +1513,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -1524,7 +1525,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -1633,7 +1634,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -1645,7 +1646,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -1740,7 +1741,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -1752,7 +1753,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -1882,7 +1883,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -1894,7 +1895,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -2025,7 +2026,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -2037,7 +2038,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -2132,7 +2133,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -2144,7 +2145,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -2285,7 +2286,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -2297,7 +2298,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -2427,7 +2428,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -2439,7 +2440,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{
@@ -2550,7 +2551,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachBefore);
+						AddEventHandler(value, AttachType.Before);
 					}
 					remove
 					{
@@ -2562,7 +2563,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					add 
 					{
-						AddEventHandler(value, AttachType.AttachAfter);
+						AddEventHandler(value, AttachType.After);
 					}
 					remove
 					{

@@ -1,7 +1,7 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         
         public class HmsAutoProcessSlLogTable : TableProxy {

@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     if ((this.wrappedTable == null)) {
                         if ((this.formName == null)) {
-                            this.wrappedTable = base.root.Dictionary.Tables["HMS_Auto_Transfer_Log"];
+                            this.wrappedTable = root.Dictionary.Tables["HMS_Auto_Transfer_Log"];
                         }
                         else {
-                            this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["HMS_Auto_Transfer_Log"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Auto_Transfer_Log"];
                         }
                     }
                     return this.wrappedTable;

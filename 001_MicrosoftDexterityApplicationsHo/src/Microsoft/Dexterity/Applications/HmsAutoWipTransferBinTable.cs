@@ -58,12 +58,12 @@ namespace Microsoft.Dexterity.Applications {
                         if ((this.formName == null)) {
                             // Global table buffer, shared by every caller that reaches the table
                             // through _Instance.
-                            this.wrappedTable = base.root.Dictionary.Tables["HMS_Auto_WIP_Transfer_Bin"];
+                            this.wrappedTable = root.Dictionary.Tables["HMS_Auto_WIP_Transfer_Bin"];
                         }
                         else {
                             // The form's own table buffer, separate from the global one, so its
                             // position and field values don't disturb other callers.
-                            this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["HMS_Auto_WIP_Transfer_Bin"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Auto_WIP_Transfer_Bin"];
                         }
                     }
                     return this.wrappedTable;

@@ -2,7 +2,7 @@
 
 namespace Microsoft.Dexterity.Applications {
     
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HMS_AvailableToPromise_Inquiry")]
         public partial class HmsAvailableToPromiseInquiryForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {

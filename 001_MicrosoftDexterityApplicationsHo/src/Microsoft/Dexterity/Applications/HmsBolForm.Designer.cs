@@ -5,6 +5,7 @@ using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using DynamicsDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary;
 using HorizonsManufacturingSuiteDictionary = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 namespace Microsoft.Dexterity.Applications {

@@ -46,10 +46,10 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     if ((this.wrappedTable == null)) {
                         if ((this.formName == null)) {
-                            this.wrappedTable = base.root.Dictionary.Tables["HMS_Email_Addresses"];
+                            this.wrappedTable = root.Dictionary.Tables["HMS_Email_Addresses"];
                         }
                         else {
-                            this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["HMS_Email_Addresses"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Email_Addresses"];
                         }
                     }
                     return this.wrappedTable;

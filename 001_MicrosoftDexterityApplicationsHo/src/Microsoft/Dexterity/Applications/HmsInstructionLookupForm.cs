@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications {
                         // Removes the form from the dictionary's Forms collection. Clearing
                         // instance afterwards makes the next read of Instance build a fresh proxy
                         // instead of handing back this disposed one.
-                        Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms.Remove(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["HMS_Instruction_Lookup"]);
+                        root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Instruction_Lookup"]);
                         Disposed_ = true;
                         instance = null;
                     }
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications {
             /// creating a second proxy for the same form.
             /// </summary>
             protected HmsInstructionLookupForm() : 
-                    base(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["HMS_Instruction_Lookup"])
+                    base(root.Dictionary.Forms["HMS_Instruction_Lookup"])
             {
             }
 
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// constructed. Both names must exist in the dictionary, or construction fails.
                 /// </summary>
                 protected internal HmsInstructionLookupWindow() : 
-                        base(Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["HMS_Instruction_Lookup"].Windows["HMS_Instruction_Lookup"])
+                        base(root.Dictionary.Forms["HMS_Instruction_Lookup"].Windows["HMS_Instruction_Lookup"])
                 {
                 }
                 #endregion Constructors
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications {
                     {
                         // The cast assumes the named field is a push button. A field of another
                         // type makes this getter throw InvalidCastException.
-                        return (Microsoft.Dexterity.Bridge.PushButton)this.window.Fields["Note Present Button - Toolbar"];
+                        return (Microsoft.Dexterity.Bridge.PushButton)this.Window.Fields["Note Present Button - Toolbar"];
                     }
                 }
 
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications {
                         // The key keeps its trailing space because it must match the dictionary
                         // field name exactly. Without the space the lookup would not find the
                         // field.
-                        return (Microsoft.Dexterity.Bridge.PushButton)this.window.Fields["Note Absent Button - Toolbar "];
+                        return (Microsoft.Dexterity.Bridge.PushButton)this.Window.Fields["Note Absent Button - Toolbar "];
                     }
                 }
 
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications {
                 {
                     get
                     {
-                        return (Microsoft.Dexterity.Bridge.PushButton)this.window.Fields["Select Button"];
+                        return (Microsoft.Dexterity.Bridge.PushButton)this.Window.Fields["Select Button"];
                     }
                 }
 
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications {
                 {
                     get
                     {
-                        return (Microsoft.Dexterity.Bridge.PushButton)this.window.Fields["Cancel Button"];
+                        return (Microsoft.Dexterity.Bridge.PushButton)this.Window.Fields["Cancel Button"];
                     }
                 }
 
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications {
                 {
                     get
                     {
-                        return (Microsoft.Dexterity.Bridge.PushButton)this.window.Fields["(L) Add/Edit Button"];
+                        return (Microsoft.Dexterity.Bridge.PushButton)this.Window.Fields["(L) Add/Edit Button"];
                     }
                 }
 
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications {
                 {
                     get
                     {
-                        return (Microsoft.Dexterity.Bridge.PushButton)this.window.Fields["Redisplay Button"];
+                        return (Microsoft.Dexterity.Bridge.PushButton)this.Window.Fields["Redisplay Button"];
                     }
                 }
 
@@ -234,7 +234,7 @@ namespace Microsoft.Dexterity.Applications {
                 {
                     get
                     {
-                        return (Microsoft.Dexterity.Bridge.PushButton)this.window.Fields["WindowHelp"];
+                        return (Microsoft.Dexterity.Bridge.PushButton)this.Window.Fields["WindowHelp"];
                     }
                 }
 
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications {
                     {
                         // A new composite wrapper is built on every read, so two reads of
                         // NoteObject never return the same reference.
-                        return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((Microsoft.Dexterity.Bridge.CompositeField)this.window.Fields["NoteObject"]);
+                        return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((Microsoft.Dexterity.Bridge.CompositeField)this.Window.Fields["NoteObject"]);
                     }
                 }
 
@@ -254,7 +254,7 @@ namespace Microsoft.Dexterity.Applications {
                 {
                     get
                     {
-                        return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.window.Fields["HZ_Instruction_Code"];
+                        return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.Window.Fields["HZ_Instruction_Code"];
                     }
                 }
             }
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications {
                         // The scrolling window is looked up by name on every access, so this class
                         // holds no reference to it. Event add and remove always reach the live
                         // scrolling window.
-                        return Microsoft.Dexterity.Bridge.Dictionary.Instance.Forms["HMS_Instruction_Lookup"].Windows["HMS_Instruction_Lookup"].ScrollingWindows["Rounting Scroll"];
+                        return root.Dictionary.Forms["HMS_Instruction_Lookup"].Windows["HMS_Instruction_Lookup"].ScrollingWindows["Rounting Scroll"];
                     }
                 }
 

@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications {
                 // dictionary's form collection only once.
                 if (!this.Disposed_) {
                     //release all managed resources
-                    Dex.Library.Dictionary.Forms.Remove(Dex.Library.Dictionary.Forms["HMS_Physical_Property_Lookup"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Physical_Property_Lookup"]);
                     // The flag is set only after the removal call returns, so if that removal
                     // throws, the proxy stays marked as live.
                     this.Disposed_ = true;
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications {
             /// actually only sets the base object reference.
             /// </summary>
             protected HmsPhysicalPropertyLookupForm() :
-                    base(Dex.Library.Dictionary.Forms["HMS_Physical_Property_Lookup"]) {
+                    base(root.Dictionary.Forms["HMS_Physical_Property_Lookup"]) {
             }
 
             internal static HmsPhysicalPropertyLookupForm Instance {
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// actually only sets the base object reference.
                 /// </summary>
                 protected internal HmsParameterPropertyLookupWindow() :
-                        base(Dex.Library.Dictionary.Forms["HMS_Physical_Property_Lookup"].Windows["HMS_Parameter_Property_Lookup"]) {
+                        base(root.Dictionary.Forms["HMS_Physical_Property_Lookup"].Windows["HMS_Parameter_Property_Lookup"]) {
                 }
 
                 /// <summary>
@@ -265,7 +265,7 @@ namespace Microsoft.Dexterity.Applications {
                         // The window is looked up by name on every access and not stored. Every
                         // event subscription and IsChanged read therefore goes to the form the
                         // dictionary holds at that moment.
-                        return Dex.Library.Dictionary.Forms["HMS_Physical_Property_Lookup"].Windows["HMS_Parameter_Property_Lookup"].ScrollingWindows["PropertyScroll"];
+                        return root.Dictionary.Forms["HMS_Physical_Property_Lookup"].Windows["HMS_Parameter_Property_Lookup"].ScrollingWindows["PropertyScroll"];
                     }
                 }
 

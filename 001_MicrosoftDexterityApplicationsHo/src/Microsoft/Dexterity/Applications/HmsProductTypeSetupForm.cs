@@ -375,7 +375,7 @@ namespace HorizonsManufacturingSuiteDictionary {
             public void Invoke(FieldReadOnly<string> Ref) {
                 Argument[] args = new Argument[1];
                 args[0] = PrimitiveToArgument(Ref);
-                WrappedScript.Invoke(args, InvokeOptions.Default);
+                WrappedScript.Invoke(args, InvokeOptions.None);
             }
             
             public class InvokeEventArgs : ProcedureEventArgs {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DataAccess;
 
 namespace Microsoft.Dexterity.Applications {
     namespace HorizonsManufacturingSuiteDictionary {

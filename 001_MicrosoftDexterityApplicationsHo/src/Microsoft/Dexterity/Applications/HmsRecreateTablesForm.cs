@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					// Removes the form from the dictionary's form collection, so after this call
 					// no proxy built from the "HMS_Recreate_Tables" lookup should be used.
-					global::Dexterity.Bridge.root.Dictionary.Forms.Remove(global::Dexterity.Bridge.root.Dictionary.Forms["HMS_Recreate_Tables"]);
+					root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_Recreate_Tables"]);
 					// Marking disposed before clearing the instance makes a second Dispose a
 					// no-op, so the form is removed only once.
 					this.Disposed_ = true;
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications
 			/// Protected so callers go through Instance rather than creating extra proxies for the
 			/// same dictionary form.
 			/// </summary>
-			protected HmsRecreateTablesForm() : base(global::Dexterity.Bridge.root.Dictionary.Forms["HMS_Recreate_Tables"])
+			protected HmsRecreateTablesForm() : base(root.Dictionary.Forms["HMS_Recreate_Tables"])
 			{
 			}
 	
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications
 			public class HmsRecreateTablesWindow : WindowProxy
 			{
 	
-				protected internal HmsRecreateTablesWindow() : base(global::Dexterity.Bridge.root.Dictionary.Forms["HMS_Recreate_Tables"].Windows["HMS Recreate Tables"])
+				protected internal HmsRecreateTablesWindow() : base(root.Dictionary.Forms["HMS_Recreate_Tables"].Windows["HMS Recreate Tables"])
 				{
 				}
 
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications
 					{
 						// Each access looks the field up again through the dictionary rather than
 						// caching it, and the cast fails if the field is of another type.
-						return (FieldWithEvents<string>) global::Dexterity.Bridge.root.Dictionary.Forms["HMS_Recreate_Tables"].Windows["HMS Recreate Tables"].Fields["Item Description"];
+						return (FieldWithEvents<string>) root.Dictionary.Forms["HMS_Recreate_Tables"].Windows["HMS Recreate Tables"].Fields["Item Description"];
 					}
 				}
 
@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (PushButton) global::Dexterity.Bridge.root.Dictionary.Forms["HMS_Recreate_Tables"].Windows["HMS Recreate Tables"].Fields["Process Button P"];
+						return (PushButton) root.Dictionary.Forms["HMS_Recreate_Tables"].Windows["HMS Recreate Tables"].Fields["Process Button P"];
 					}
 				}
 
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications
 				{
 					get
 					{
-						return (PushButton) global::Dexterity.Bridge.root.Dictionary.Forms["HMS_Recreate_Tables"].Windows["HMS Recreate Tables"].Fields["Exit Button HZ"];
+						return (PushButton) root.Dictionary.Forms["HMS_Recreate_Tables"].Windows["HMS Recreate Tables"].Fields["Exit Button HZ"];
 					}
 				}
 			}

@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                     if ((this.wrappedTable == null)) {
                         if ((this.formName == null)) {
-                            this.wrappedTable = base.root.Dictionary.Tables["HMS_Select_WOs"];
+                            this.wrappedTable = root.Dictionary.Tables["HMS_Select_WOs"];
                         }
                         else {
-                            this.wrappedTable = base.root.Dictionary.Forms[this.formName].Tables["HMS_Select_WOs"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["HMS_Select_WOs"];
                         }
                     }
                     return this.wrappedTable;

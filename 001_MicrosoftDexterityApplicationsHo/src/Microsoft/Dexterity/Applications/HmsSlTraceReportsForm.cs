@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications {
                     // Removing the form from the current dictionary's Forms collection is what
                     // releases it. The flag is set and the static instance cleared only after
                     // that, so a second Dispose call skips the removal.
-                    Microsoft.Dexterity.Bridge.Dictionary.Current.Forms.Remove(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_SL_Trace_Reports"]);
                     this.Disposed_ = true;
                     // Clearing the shared instance makes the next Instance access build a fresh
                     // proxy instead of returning this disposed one.
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications {
             /// The Lot Trace Reports Window window.
             /// </summary>
             protected HmsSlTraceReportsForm() : 
-                    base(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"]) {
+                    base(root.Dictionary.Forms["HMS_SL_Trace_Reports"]) {
             }
             
             /// <summary>
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// Both names must exist in the current dictionary.
                 /// </summary>
                 protected internal LotTraceReportsWindow() : 
-                        base(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"]) {
+                        base(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"]) {
                 }
                 
                 /// <summary>Provides access to the field named Exit Button HZ in the 'HMS_SL_Trace_Reports' form.</summary>
@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications {
                         // Each field getter looks the field up by its dictionary name on every
                         // access and caches nothing. The quoted strings must match the dictionary
                         // names exactly, while the C# property names can differ from them.
-                        return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Exit Button HZ"]));
+                        return ((PushButton)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Exit Button HZ"]));
                     }
                 }
                 
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("Print Button")]
                 public PushButton PrintButton {
                     get {
-                        return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Print Button"]));
+                        return ((PushButton)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Print Button"]));
                     }
                 }
                 
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications {
                     get {
                         // The list's value is a short, which is the selected item's position
                         // rather than its text.
-                        return ((SingleSelectList<short>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["(L) Report"]));
+                        return ((SingleSelectList<short>)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["(L) Report"]));
                     }
                 }
                 
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications {
                     get {
                         // The trace event ID is exposed as a 32-bit integer field that raises
                         // events.
-                        return ((FieldWithEvents<System.Int32>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["HZ_Trace_Event_ID"]));
+                        return ((FieldWithEvents<System.Int32>)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["HZ_Trace_Event_ID"]));
                     }
                 }
                 
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("HZ_Trace_Type")]
                 public FieldWithEvents<System.String> HzTraceType {
                     get {
-                        return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["HZ_Trace_Type"]));
+                        return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["HZ_Trace_Type"]));
                     }
                 }
                 
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("HZ_Exception_Message")]
                 public FieldWithEvents<System.String> HzExceptionMessage {
                     get {
-                        return ((FieldWithEvents<System.String>)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["HZ_Exception_Message"]));
+                        return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["HZ_Exception_Message"]));
                     }
                 }
                 
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("Lookup Button 1")]
                 public PushButton LookupButton1 {
                     get {
-                        return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Lookup Button 1"]));
+                        return ((PushButton)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Lookup Button 1"]));
                     }
                 }
                 
@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("WindowHelp")]
                 public PushButton WindowHelp {
                     get {
-                        return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["WindowHelp"]));
+                        return ((PushButton)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["WindowHelp"]));
                     }
                 }
                 
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications {
                         // Each access wraps the composite field in a new
                         // NoteObjectCompositeWithFullEvents. Two reads therefore never return the
                         // same wrapper object.
-                        return new dd.NoteObjectCompositeWithFullEvents(((CompositeField)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["NoteObject"])));
+                        return new dd.NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["NoteObject"])));
                     }
                 }
                 
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("Note Present Button - Toolbar")]
                 public PushButton NotePresentButtonToolbar {
                     get {
-                        return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Note Present Button - Toolbar"]));
+                        return ((PushButton)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Note Present Button - Toolbar"]));
                     }
                 }
                 
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications {
                 [OriginalNameAttribute("Note Absent Button - Toolbar")]
                 public PushButton NoteAbsentButtonToolbar {
                     get {
-                        return ((PushButton)(Microsoft.Dexterity.Bridge.Dictionary.Current.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Note Absent Button - Toolbar"]));
+                        return ((PushButton)(root.Dictionary.Forms["HMS_SL_Trace_Reports"].Windows["Lot Trace Reports"].Fields["Note Absent Button - Toolbar"]));
                     }
                 }
             }

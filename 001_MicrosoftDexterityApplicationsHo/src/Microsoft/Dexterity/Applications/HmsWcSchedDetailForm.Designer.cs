@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-    namespace TelroZaDictionary
+    namespace HorizonsManufacturingSuiteDictionary
     {
         [OriginalNameAttribute(@"HMS_WC_SchedDetail")]
         public class HmsWcSchedDetailForm : FormProxy, IDisposable

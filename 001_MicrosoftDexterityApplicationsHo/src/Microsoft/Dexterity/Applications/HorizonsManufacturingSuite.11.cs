@@ -69,9 +69,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// public surface, so normalising one of them breaks every caller that uses it.
 			/// </summary>
 			[OriginalName("zConvert_HLM_Item_Addon_CS2")]
-			public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZConvertHlmItemAddonCS2Procedure ZConvertHlmItemAddonCS2
+			public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZConvertTaltetraItemAddonCS2Procedure ZConvertHlmItemAddonCS2
 			{
-            	get { return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZConvertHlmItemAddonCS2Procedure._Instance; }
+            	get { return global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZConvertTaltetraItemAddonCS2Procedure._Instance; }
             }
 			[OriginalName("MRP_Reconcile_Lowest_Vendor_Cost")]
 			public global::Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MrpReconcileLowestVendorCostProcedure MrpReconcileLowestVendorCost

@@ -582,9 +582,9 @@ namespace Microsoft.Dexterity.Applications {
             /// leading letters are recased in the C# identifier.
             /// </summary>
             [Dex.OriginalName("ECO_Add_HLM_Item_Addon_Record")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.EcoAddHlmItemAddonRecordProcedure EcoAddHlmItemAddonRecord {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.EcoAddTaltetraItemAddonRecordProcedure EcoAddHlmItemAddonRecord {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.EcoAddHlmItemAddonRecordProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.EcoAddTaltetraItemAddonRecordProcedure._Instance;
                 }
             }
             

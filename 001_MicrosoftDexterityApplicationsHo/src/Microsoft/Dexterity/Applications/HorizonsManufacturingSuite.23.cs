@@ -283,38 +283,38 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalName("Myridas_Check_For_Post")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasCheckForPostProcedure MyridasCheckForPost
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixCheckForPostProcedure MyridasCheckForPost
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasCheckForPostProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixCheckForPostProcedure._Instance;
                 }
             }
             
             [OriginalName("Myridas_Create_CW_Sites")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasCreateCwSitesProcedure MyridasCreateCwSites
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixCreateCwSitesProcedure MyridasCreateCwSites
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasCreateCwSitesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixCreateCwSitesProcedure._Instance;
                 }
             }
             
             [OriginalName("Myridas_Fill_CW_Transactions")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasFillCwTransactionsProcedure MyridasFillCwTransactions
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixFillCwTransactionsProcedure MyridasFillCwTransactions
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasFillCwTransactionsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixFillCwTransactionsProcedure._Instance;
                 }
             }
             
             [OriginalName("Myridas_Update_BT")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasUpdateBtProcedure MyridasUpdateBt
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixUpdateBtProcedure MyridasUpdateBt
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasUpdateBtProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixUpdateBtProcedure._Instance;
                 }
             }
             
@@ -323,11 +323,11 @@ namespace Microsoft.Dexterity.Applications
             /// attribute string has to match the module.
             /// </summary>
             [OriginalName("Myridas_Post_Item_WIP2")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasPostItemWiP2Procedure MyridasPostItemWiP2
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixPostItemWiP2Procedure MyridasPostItemWiP2
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasPostItemWiP2Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixPostItemWiP2Procedure._Instance;
                 }
             }
             
@@ -668,11 +668,11 @@ namespace Microsoft.Dexterity.Applications
             }
             
             [OriginalName("HLM_Field_As_String_Test")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmFieldAsStringTestProcedure HlmFieldAsStringTest
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraFieldAsStringTestProcedure HlmFieldAsStringTest
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmFieldAsStringTestProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraFieldAsStringTestProcedure._Instance;
                 }
             }
             

@@ -564,21 +564,21 @@ namespace Microsoft.Dexterity.Applications {
             /// <summary>
             ///Access the HLM_SetFieldDataType function.</summary>
             [OriginalName("HLM_SetFieldDataType")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmSetFieldDataTypeFunction HlmSetFieldDataType {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraSetFieldDataTypeFunction HlmSetFieldDataType {
                 get {
                     // HLM_SetFieldDataType becomes HlmSetFieldDataType, whereas the previous
                     // accessor has Datatype. Each name copies its own original rather than
                     // following a shared spelling.
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmSetFieldDataTypeFunction._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraSetFieldDataTypeFunction._Instance;
                 }
             }
             
             /// <summary>
             ///Access the HLM_Series function.</summary>
             [OriginalName("HLM_Series")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmSeriesFunction HlmSeries {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraSeriesFunction HlmSeries {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmSeriesFunction._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraSeriesFunction._Instance;
                 }
             }
             

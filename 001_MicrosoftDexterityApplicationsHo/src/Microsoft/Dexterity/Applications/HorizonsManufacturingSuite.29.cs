@@ -328,8 +328,8 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalName("SELVOZO_Version")]
-            public Dict.SelvozoVersionFunction SelvozoVersion {
-                get { return Dict.SelvozoVersionFunction._Instance; }
+            public Dict.QesVersionFunction SelvozoVersion {
+                get { return Dict.QesVersionFunction._Instance; }
             }
 
             [OriginalName("SQL_TableExists")]

@@ -118,16 +118,16 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [OriginalName("TALTETRA_Router_Item_Scrap")]
-            public HorizonsManufacturingSuiteDictionary.TaltetraRouterItemScrapTable TaltetraRouterItemScrap {
+            public HorizonsManufacturingSuiteDictionary.HlmRouterItemScrapTable TaltetraRouterItemScrap {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.TaltetraRouterItemScrapTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.HlmRouterItemScrapTable._Instance;
                 }
             }
             
             [OriginalName("TALTETRA_Router_Change_Log")]
-            public HorizonsManufacturingSuiteDictionary.TaltetraRouterChangeLogTable TaltetraRouterChangeLog {
+            public HorizonsManufacturingSuiteDictionary.HlmRouterChangeLogTable TaltetraRouterChangeLog {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.TaltetraRouterChangeLogTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.HlmRouterChangeLogTable._Instance;
                 }
             }
             
@@ -136,9 +136,9 @@ namespace Microsoft.Dexterity.Applications {
             /// final suffix. Each member of a pair maps to its own table type and shared instance.
             /// </summary>
             [OriginalName("TALTETRA_Router_Cost_Detail_Prd")]
-            public HorizonsManufacturingSuiteDictionary.TaltetraRouterCostDetailPrdTable TaltetraRouterCostDetailPrd {
+            public HorizonsManufacturingSuiteDictionary.HlmRouterCostDetailPrdTable TaltetraRouterCostDetailPrd {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.TaltetraRouterCostDetailPrdTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.HlmRouterCostDetailPrdTable._Instance;
                 }
             }
 
@@ -349,16 +349,16 @@ namespace Microsoft.Dexterity.Applications {
             /// which table is reached.
             /// </summary>
             [OriginalName("ZIV_BOM_SETP_RtrDUP2")]
-            public HorizonsManufacturingSuiteDictionary.ZivBomSetpRtrDuP2Table ZivBomSetpRtrDuP2 {
+            public HorizonsManufacturingSuiteDictionary.CymemexBomSetpRtrDuP2Table ZivBomSetpRtrDuP2 {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivBomSetpRtrDuP2Table._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexBomSetpRtrDuP2Table._Instance;
                 }
             }
             
             [OriginalName("ZIV_Production_MSTR_CPNT_RtrDUP2")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionMstrCpntRtrDuP2Table ZivProductionMstrCpntRtrDuP2 {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionMstrCpntRtrDuP2Table ZivProductionMstrCpntRtrDuP2 {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionMstrCpntRtrDuP2Table._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionMstrCpntRtrDuP2Table._Instance;
                 }
             }
             
@@ -391,23 +391,23 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [OriginalName("ZIV_Production_Time_HIST_RtrDUP2")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionTimeHistRtrDuP2Table ZivProductionTimeHistRtrDuP2 {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionTimeHistRtrDuP2Table ZivProductionTimeHistRtrDuP2 {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionTimeHistRtrDuP2Table._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionTimeHistRtrDuP2Table._Instance;
                 }
             }
             
             [OriginalName("ZIV_Production_Time_RtrDUP2")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionTimeRtrDuP2Table ZivProductionTimeRtrDuP2 {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionTimeRtrDuP2Table ZivProductionTimeRtrDuP2 {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionTimeRtrDuP2Table._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionTimeRtrDuP2Table._Instance;
                 }
             }
             
             [OriginalName("ZIV_Production_Report_Setup_RtrDUP")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionReportSetupRtrDupTable ZivProductionReportSetupRtrDup {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionReportSetupRtrDupTable ZivProductionReportSetupRtrDup {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionReportSetupRtrDupTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionReportSetupRtrDupTable._Instance;
                 }
             }
             

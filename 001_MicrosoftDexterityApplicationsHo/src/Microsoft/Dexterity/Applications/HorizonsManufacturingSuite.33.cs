@@ -368,9 +368,9 @@ namespace Microsoft.Dexterity.Applications
 
 			/// <summary>The wrapper class for the Dexterity form TALTETRA_LM_RefDes.</summary>
 			[OriginalName("TALTETRA_LM_RefDes")]
-			public Dict.TaltetraLmRefDesForm TaltetraLmRefDes
+			public Dict.HlmLmRefDesForm TaltetraLmRefDes
 			{
-				get { return Dict.TaltetraLmRefDesForm.Instance; }
+				get { return Dict.HlmLmRefDesForm.Instance; }
 			}
 
 			/// <summary>The wrapper class for the Dexterity form TALTETRA_ELM_RefDes.</summary>

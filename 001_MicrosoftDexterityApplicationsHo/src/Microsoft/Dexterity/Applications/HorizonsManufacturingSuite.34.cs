@@ -22,9 +22,9 @@ namespace Microsoft.Dexterity.Applications {
             /// as IvHlmImportsSbf rather than splitting it into parts.
             /// </summary>
             [OriginalNameAttribute("IV_HLM_Imports_SBF")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmImportsSbfForm IvHlmImportsSbf {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraImportsSbfForm IvHlmImportsSbf {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmImportsSbfForm.Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraImportsSbfForm.Instance;
                 }
             }
             
@@ -192,9 +192,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [OriginalNameAttribute("HLM_Router_Items")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRouterItemsForm HlmRouterItems {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRouterItemsForm HlmRouterItems {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRouterItemsForm.Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRouterItemsForm.Instance;
                 }
             }
             

@@ -58,9 +58,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalName("Z69_HLM_Cost_Center_Setup_DUP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69HlmCostCenterSetupDupTable Z69HlmCostCenterSetupDup {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69TaltetraCostCenterSetupDupTable Z69HlmCostCenterSetupDup {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.Z69HlmCostCenterSetupDupTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.Z69TaltetraCostCenterSetupDupTable._Instance;
                 }
             }
             

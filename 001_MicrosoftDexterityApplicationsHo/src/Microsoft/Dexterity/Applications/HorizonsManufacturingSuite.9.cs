@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications
           // The cast to FieldReadOnly<Boolean> must also match the global's stored type. If either
           // one is wrong, the failure appears only when this property is read, not when the code
           // is built.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["HZ_WorkOrdersPosting"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["HZ_WorkOrdersPosting"]));
         }
       }
 
@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["Use_EnhSL"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["Use_EnhSL"]));
         }
       }
 
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // The value is a string. Callers should be ready for an empty string when no document
           // number has been set, rather than assuming a number is present.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(this.root.Dictionary.Globals["HZ_Inv_DocNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(root.Dictionary.Globals["HZ_Inv_DocNumber"]));
         }
       }
 
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["HZ_Disassemble"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["HZ_Disassemble"]));
         }
       }
 
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(this.root.Dictionary.Globals["HZ_SourceRefNumber"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(root.Dictionary.Globals["HZ_SourceRefNumber"]));
         }
       }
 
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // This is cast to Int16 to match the global's integer storage. Reading it as Int32 or as
           // an enum-sized type would fail the cast at runtime.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HZ_DocType"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HZ_DocType"]));
         }
       }
 
@@ -74,7 +74,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(this.root.Dictionary.Globals["HZ_ItemVendor"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(root.Dictionary.Globals["HZ_ItemVendor"]));
         }
       }
 
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // Tag globals are Int16 values. Keep the cast at Int16 even though the neighbouring
           // HZ_LVO_Journal global is Int32.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Auto_Process_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Auto_Process_Tag"]));
         }
       }
 
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_MRP_Timer_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_MRP_Timer_Tag"]));
         }
       }
 
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["HZ_WO_Qtys_Changed"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["HZ_WO_Qtys_Changed"]));
         }
       }
 
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // This is read as Decimal, so the quantity keeps its fractional part. For example, 12.5
           // stays 12.5 and is not truncated to 12.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Decimal>)(this.root.Dictionary.Globals["HZ_Old_WO_Qty"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Decimal>)(root.Dictionary.Globals["HZ_Old_WO_Qty"]));
         }
       }
 
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_AutoPost_SFP_Trx_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_AutoPost_SFP_Trx_Tag"]));
         }
       }
 
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["HZ_ExpeditedPosting"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["HZ_ExpeditedPosting"]));
         }
       }
 
@@ -141,7 +141,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["DP_WO_Posting"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["DP_WO_Posting"]));
         }
       }
 
@@ -150,7 +150,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Telmevan_Zero_Cost_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Telmevan_Zero_Cost_Tag"]));
         }
       }
 
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Telmevan_Var_Idx_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Telmevan_Var_Idx_Tag"]));
         }
       }
 
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Telmevan_IV_Trx_Add_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Telmevan_IV_Trx_Add_Tag"]));
         }
       }
 
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Telmevan_IV_Trx_Item_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Telmevan_IV_Trx_Item_Tag"]));
         }
       }
 
@@ -186,7 +186,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Telmevan_IV_Trx_Locatn_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Telmevan_IV_Trx_Locatn_Tag"]));
         }
       }
 
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // HMS_Telmevan_Zero_Cost_Tag2 is a separate global from HMS_Telmevan_Zero_Cost_Tag. The trailing
           // 2 is part of the dictionary key and must not be dropped.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Telmevan_Zero_Cost_Tag2"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Telmevan_Zero_Cost_Tag2"]));
         }
       }
 
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Telmevan_IV_Trx_UofM_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Telmevan_IV_Trx_UofM_Tag"]));
         }
       }
 
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications
         // Telmevan_PostBatch_Tag below. The two are separate globals.
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["Telmevan_Post_Batch_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["Telmevan_Post_Batch_Tag"]));
         }
       }
 
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_Telmevan_Timer_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_Telmevan_Timer_Tag"]));
         }
       }
 
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications
         // property must keep its own key.
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["Telmevan_PostBatch_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["Telmevan_PostBatch_Tag"]));
         }
       }
 
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // This Boolean shares the Telmevan_PostBatch prefix with the Int16 tag above but is a
           // separate global with its own type. Don't merge the two or swap their casts.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["Telmevan_PostBatch_Flag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["Telmevan_PostBatch_Flag"]));
         }
       }
 
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["ExistingLotSaved"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["ExistingLotSaved"]));
         }
       }
 
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HZ_AP_FileID"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HZ_AP_FileID"]));
         }
       }
 
@@ -276,7 +276,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["HZ_AutoProcessRunning"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["HZ_AutoProcessRunning"]));
         }
       }
 
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // Keys of this group contain spaces, such as "Use WIP". The space is part of the name,
           // so replacing it with an underscore would make the lookup fail.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["Use WIP"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["Use WIP"]));
         }
       }
 
@@ -296,7 +296,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["Use MPS"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["Use MPS"]));
         }
       }
 
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["Use Router"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["Use Router"]));
         }
       }
 
@@ -314,7 +314,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["Use SFC"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["Use SFC"]));
         }
       }
 
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications
         get
         {
           // "ECO Check" keeps its space and capitalisation as written in the dictionary.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["ECO Check"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["ECO Check"]));
         }
       }
 
@@ -334,7 +334,7 @@ namespace Microsoft.Dexterity.Applications
         get
         {
           // "MRP In Use" is matched by its exact spelling, including both spaces.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["MRP In Use"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["MRP In Use"]));
         }
       }
 
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["HZ_EnableAPLog"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["HZ_EnableAPLog"]));
         }
       }
 
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // This is the only global here cast to Int32. Reading it as Int16 would fail the cast,
           // and values beyond 32767 would not fit in that type anyway.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int32>)(this.root.Dictionary.Globals["HZ_LVO_Journal"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int32>)(root.Dictionary.Globals["HZ_LVO_Journal"]));
         }
       }
 
@@ -363,7 +363,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(this.root.Dictionary.Globals["HZ_GLSP_Redisplay_Run"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean>)(root.Dictionary.Globals["HZ_GLSP_Redisplay_Run"]));
         }
       }
 
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications
       {
         get
         {
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(this.root.Dictionary.Globals["HMS_OnHandHistory_Tag"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16>)(root.Dictionary.Globals["HMS_OnHandHistory_Tag"]));
         }
       }
 
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications
         {
           // This global is read as a string, like HZ_Inv_DocNumber, and is a separate global from
           // it.
-          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(this.root.Dictionary.Globals["HZ_IVDocNum_Posting"]));
+          return ((Microsoft.Dexterity.Bridge.FieldReadOnly<System.String>)(root.Dictionary.Globals["HZ_IVDocNum_Posting"]));
         }
       }
       #endregion

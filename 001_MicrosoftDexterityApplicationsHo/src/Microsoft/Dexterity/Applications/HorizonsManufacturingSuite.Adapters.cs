@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications {
                 // so only an unanchored field has its value copied back from argument 8 after the
                 // procedure returns.
                 if (!QtyInvoiced.IsAnchored) {
-                    QtyInvoiced.Value = args[8].Value;
+                    QtyInvoiced.Value = (decimal)args[8].Value;
                 }
             }
 
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications {
                 // back only when the field is not anchored, since an anchored field already
                 // reflects the procedure's result.
                 if (!StopProcess.IsAnchored) {
-                    StopProcess.Value = args[2].Value;
+                    StopProcess.Value = (bool)args[2].Value;
                 }
             }
 

@@ -70,8 +70,8 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalName("ZIV_Production_Cpnt_Issue_DUPCS")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionCpntIssueDupcsTable ZivProductionCpntIssueDupcs {
-                get { return HorizonsManufacturingSuiteDictionary.ZivProductionCpntIssueDupcsTable._Instance; }
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionCpntIssueDupcsTable ZivProductionCpntIssueDupcs {
+                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionCpntIssueDupcsTable._Instance; }
             }
 
             [OriginalName("ZIV_Production_Cpnt_Issue_HIST_DUPCS")]
@@ -95,8 +95,8 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalName("Z69_IV_Item_MSTR_TALTETRA_Addon_DUP")]
-            public HorizonsManufacturingSuiteDictionary.Z69IvItemMstrTaltetraAddonDupTable Z69IvItemMstrTaltetraAddonDup {
-                get { return HorizonsManufacturingSuiteDictionary.Z69IvItemMstrTaltetraAddonDupTable._Instance; }
+            public HorizonsManufacturingSuiteDictionary.Z69IvItemMstrHlmAddonDupTable Z69IvItemMstrTaltetraAddonDup {
+                get { return HorizonsManufacturingSuiteDictionary.Z69IvItemMstrHlmAddonDupTable._Instance; }
             }
 
             [OriginalName("IV_Item_Cpnt_WC_Text_TEMP")]
@@ -115,13 +115,13 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalName("ZIV_Production_Cpnt_Issue_HIST_DUP3")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionCpntIssueHistDuP3Table ZivProductionCpntIssueHistDuP3 {
-                get { return HorizonsManufacturingSuiteDictionary.ZivProductionCpntIssueHistDuP3Table._Instance; }
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionCpntIssueHistDuP3Table ZivProductionCpntIssueHistDuP3 {
+                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionCpntIssueHistDuP3Table._Instance; }
             }
 
             [OriginalName("ZIV_Production_Cpnt_Issue_DUP3")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionCpntIssueDuP3Table ZivProductionCpntIssueDuP3 {
-                get { return HorizonsManufacturingSuiteDictionary.ZivProductionCpntIssueDuP3Table._Instance; }
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionCpntIssueDuP3Table ZivProductionCpntIssueDuP3 {
+                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionCpntIssueDuP3Table._Instance; }
             }
 
             [OriginalName("IV_Prdctn_Cost_Report_Sum_TEMP")]
@@ -225,8 +225,8 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalName("IV_Purchase_Receipts_CS")]
-            public HorizonsManufacturingSuiteDictionary.IvPurchaseReceiptsCsTable IvPurchaseReceiptsCs {
-                get { return HorizonsManufacturingSuiteDictionary.IvPurchaseReceiptsCsTable._Instance; }
+            public DynamicsDictionary.IvPurchaseReceiptsCsTable IvPurchaseReceiptsCs {
+                get { return DynamicsDictionary.IvPurchaseReceiptsCsTable._Instance; }
             }
 
             [OriginalName("Z69_IV_Production_Time_DUP")]
@@ -305,8 +305,8 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalName("ZIV_Production_MSTR_CPNT_DUP2")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionMstrCpntDuP2Table ZivProductionMstrCpntDuP2 {
-                get { return HorizonsManufacturingSuiteDictionary.ZivProductionMstrCpntDuP2Table._Instance; }
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionMstrCpntDuP2Table ZivProductionMstrCpntDuP2 {
+                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionMstrCpntDuP2Table._Instance; }
             }
 
             [OriginalName("ZIV_BOM_SETP_DUPCS")]

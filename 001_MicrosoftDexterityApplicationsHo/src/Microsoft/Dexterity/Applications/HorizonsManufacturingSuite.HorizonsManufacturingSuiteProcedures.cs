@@ -107,16 +107,16 @@ namespace Microsoft.Dexterity.Applications {
             /// the string exactly as written when editing.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZS_HQMS_prc_LotAttributeInsert_HMS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HzsHqmsPrcLotAttributeInsertHmsProcedure HzsHqmsPrcLotAttributeInsertHms {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HzsEvderaPrcLotAttributeInsertHmsProcedure HzsHqmsPrcLotAttributeInsertHms {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HzsHqmsPrcLotAttributeInsertHmsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HzsEvderaPrcLotAttributeInsertHmsProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Post_HQMS_SL")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PostHqmsSlProcedure PostHqmsSl {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PostEvderaSlProcedure PostHqmsSl {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PostHqmsSlProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PostEvderaSlProcedure._Instance;
                 }
             }
             
@@ -205,9 +205,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HQMS_Allocate_Lots")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HqmsAllocateLotsProcedure HqmsAllocateLots {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.EvderaAllocateLotsProcedure HqmsAllocateLots {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HqmsAllocateLotsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.EvderaAllocateLotsProcedure._Instance;
                 }
             }
             
@@ -393,9 +393,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Myridas_Get_CW_SchedDetails")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasGetCwSchedDetailsProcedure MyridasGetCwSchedDetails {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixGetCwSchedDetailsProcedure MyridasGetCwSchedDetails {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasGetCwSchedDetailsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixGetCwSchedDetailsProcedure._Instance;
                 }
             }
             
@@ -421,9 +421,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Myridas_Post_Item")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasPostItemProcedure MyridasPostItem {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixPostItemProcedure MyridasPostItem {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.MyridasPostItemProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AlnonixPostItemProcedure._Instance;
                 }
             }
             

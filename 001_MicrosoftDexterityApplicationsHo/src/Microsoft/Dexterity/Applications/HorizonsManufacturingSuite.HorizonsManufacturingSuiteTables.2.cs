@@ -326,9 +326,9 @@ namespace Microsoft.Dexterity.Applications {
 
 			/// <remarks/>
             [OriginalName("ZIV_Production_MSTR_CPNT_HIST_ECODupCS")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionMstrCpntHistEcoDupCsTable ZivProductionMstrCpntHistEcoDupCs {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionMstrCpntHistEcoDupCsTable ZivProductionMstrCpntHistEcoDupCs {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionMstrCpntHistEcoDupCsTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionMstrCpntHistEcoDupCsTable._Instance;
                 }
             }
 
@@ -366,17 +366,17 @@ namespace Microsoft.Dexterity.Applications {
 
 			/// <remarks/>
             [OriginalName("ZIV_Production_Serial_Lot_HIST_ECODup")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistEcoDupTable ZivProductionSerialLotHistEcoDup {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistEcoDupTable ZivProductionSerialLotHistEcoDup {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistEcoDupTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistEcoDupTable._Instance;
                 }
             }
 
 			/// <remarks/>
             [OriginalName("ZIV_Production_Serial_Lot_HIST_ECODupCS")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistEcoDupCsTable ZivProductionSerialLotHistEcoDupCs {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistEcoDupCsTable ZivProductionSerialLotHistEcoDupCs {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistEcoDupCsTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistEcoDupCsTable._Instance;
                 }
             }
 

@@ -42,9 +42,9 @@ namespace Microsoft.Dexterity.Applications
             /// exact name.
             /// </summary>
             [OriginalName("CYMEMEX_Component_Copy/Replace_Which_Comp_ECODup")]
-            public CymemexComponentCopyReplaceWhichCompEcoDupTable CymemexComponentCopyReplaceWhichCompEcoDup
+            public ZivComponentCopyReplaceWhichCompEcoDupTable CymemexComponentCopyReplaceWhichCompEcoDup
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexComponentCopyReplaceWhichCompEcoDupTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivComponentCopyReplaceWhichCompEcoDupTable._Instance; }
             }
 
             /// <summary>
@@ -52,81 +52,81 @@ namespace Microsoft.Dexterity.Applications
             /// has its own type and its own shared instance, so a caller must pick the right one.
             /// </summary>
             [OriginalName("CYMEMEX_Component_Copy/Replace_Which_Comp_ECODupCS")]
-            public CymemexComponentCopyReplaceWhichCompEcoDupCsTable CymemexComponentCopyReplaceWhichCompEcoDupCs
+            public ZivComponentCopyReplaceWhichCompEcoDupCsTable CymemexComponentCopyReplaceWhichCompEcoDupCs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexComponentCopyReplaceWhichCompEcoDupCsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivComponentCopyReplaceWhichCompEcoDupCsTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Item_MSTR_TALTETRA_Addon_ECODup")]
-            public CymemexItemMstrTaltetraAddonEcoDupTable CymemexItemMstrTaltetraAddonEcoDup
+            public ZivItemMstrTaltetraAddonEcoDupTable CymemexItemMstrTaltetraAddonEcoDup
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexItemMstrTaltetraAddonEcoDupTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivItemMstrTaltetraAddonEcoDupTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Item_MSTR_TALTETRA_Addon_ECODupCS")]
-            public CymemexItemMstrTaltetraAddonEcoDupCsTable CymemexItemMstrTaltetraAddonEcoDupCs
+            public ZivItemMstrTaltetraAddonEcoDupCsTable CymemexItemMstrTaltetraAddonEcoDupCs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexItemMstrTaltetraAddonEcoDupCsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivItemMstrTaltetraAddonEcoDupCsTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_MRP_Scheduling_Detail_ECODup")]
-            public CymemexMrpSchedulingDetailEcoDupTable CymemexMrpSchedulingDetailEcoDup
+            public ZivMrpSchedulingDetailEcoDupTable CymemexMrpSchedulingDetailEcoDup
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexMrpSchedulingDetailEcoDupTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivMrpSchedulingDetailEcoDupTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_MRP_Scheduling_Detail_ECODupCS")]
-            public CymemexMrpSchedulingDetailEcoDupCsTable CymemexMrpSchedulingDetailEcoDupCs
+            public ZivMrpSchedulingDetailEcoDupCsTable CymemexMrpSchedulingDetailEcoDupCs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexMrpSchedulingDetailEcoDupCsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivMrpSchedulingDetailEcoDupCsTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Production_Select_WO_ECODup")]
-            public CymemexProductionSelectWoEcoDupTable CymemexProductionSelectWoEcoDup
+            public ZivProductionSelectWoEcoDupTable CymemexProductionSelectWoEcoDup
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionSelectWoEcoDupTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionSelectWoEcoDupTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Production_Select_WO_ECODupCS")]
-            public CymemexProductionSelectWoEcoDupCsTable CymemexProductionSelectWoEcoDupCs
+            public ZivProductionSelectWoEcoDupCsTable CymemexProductionSelectWoEcoDupCs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionSelectWoEcoDupCsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionSelectWoEcoDupCsTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Production_Serial_Lot_WORK_ECODup")]
-            public CymemexProductionSerialLotWorkEcoDupTable CymemexProductionSerialLotWorkEcoDup
+            public ZivProductionSerialLotWorkEcoDupTable CymemexProductionSerialLotWorkEcoDup
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotWorkEcoDupTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotWorkEcoDupTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Production_Serial_Lot_WORK_ECODupCS")]
-            public CymemexProductionSerialLotWorkEcoDupCsTable CymemexProductionSerialLotWorkEcoDupCs
+            public ZivProductionSerialLotWorkEcoDupCsTable CymemexProductionSerialLotWorkEcoDupCs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotWorkEcoDupCsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotWorkEcoDupCsTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Production_SerialLot_WIP_Select_ECODup")]
-            public CymemexProductionSerialLotWipSelectEcoDupTable CymemexProductionSerialLotWipSelectEcoDup
+            public ZivProductionSerialLotWipSelectEcoDupTable CymemexProductionSerialLotWipSelectEcoDup
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotWipSelectEcoDupTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotWipSelectEcoDupTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Production_SerialLot_WIP_Select_ECODupCS")]
-            public CymemexProductionSerialLotWipSelectEcoDupCsTable CymemexProductionSerialLotWipSelectEcoDupCs
+            public ZivProductionSerialLotWipSelectEcoDupCsTable CymemexProductionSerialLotWipSelectEcoDupCs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotWipSelectEcoDupCsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotWipSelectEcoDupCsTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Production_Serial_Lot_Apply_WorkHist_ECODup")]
-            public CymemexProductionSerialLotApplyWorkHistEcoDupTable CymemexProductionSerialLotApplyWorkHistEcoDup
+            public ZivProductionSerialLotApplyWorkHistEcoDupTable CymemexProductionSerialLotApplyWorkHistEcoDup
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotApplyWorkHistEcoDupTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotApplyWorkHistEcoDupTable._Instance; }
             }
 
             [OriginalName("CYMEMEX_Production_Serial_Lot_Apply_WorkHist_ECODupCS")]
-            public CymemexProductionSerialLotApplyWorkHistEcoDupCsTable CymemexProductionSerialLotApplyWorkHistEcoDupCs
+            public ZivProductionSerialLotApplyWorkHistEcoDupCsTable CymemexProductionSerialLotApplyWorkHistEcoDupCs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotApplyWorkHistEcoDupCsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotApplyWorkHistEcoDupCsTable._Instance; }
             }
 
             /// <summary>
@@ -134,9 +134,9 @@ namespace Microsoft.Dexterity.Applications
             /// expect the pair to be complete will find only this one.
             /// </summary>
             [OriginalName("CYMEMEX_Item_Manufacturer_Parts_ECODupCS")]
-            public CymemexItemManufacturerPartsEcoDupCsTable CymemexItemManufacturerPartsEcoDupCs
+            public ZivItemManufacturerPartsEcoDupCsTable CymemexItemManufacturerPartsEcoDupCs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexItemManufacturerPartsEcoDupCsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivItemManufacturerPartsEcoDupCsTable._Instance; }
             }
 
             /// <summary>
@@ -163,9 +163,9 @@ namespace Microsoft.Dexterity.Applications
             }
 
             [OriginalName("CYMEMEX_Production_WIP_Transfer_Log_RtrDUPCS")]
-            public CymemexProductionWipTransferLogRtrDupcsTable CymemexProductionWipTransferLogRtrDupcs
+            public ZivProductionWipTransferLogRtrDupcsTable CymemexProductionWipTransferLogRtrDupcs
             {
-                get { return HorizonsManufacturingSuiteDictionary.CymemexProductionWipTransferLogRtrDupcsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.ZivProductionWipTransferLogRtrDupcsTable._Instance; }
             }
 
             [OriginalName("TALTETRA_ECO_DTL")]
@@ -213,9 +213,9 @@ namespace Microsoft.Dexterity.Applications
             }
 
             [OriginalName("Z65_TALTETRA_ECOs_DUPCS")]
-            public Z65TaltetraEcOsDupcsTable Z65TaltetraEcOsDupcs
+            public Z65HlmEcOsDupcsTable Z65TaltetraEcOsDupcs
             {
-                get { return HorizonsManufacturingSuiteDictionary.Z65TaltetraEcOsDupcsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.Z65HlmEcOsDupcsTable._Instance; }
             }
 
             [OriginalName("Z65_IV_ECO_MSTR_DUP")]
@@ -231,15 +231,15 @@ namespace Microsoft.Dexterity.Applications
             }
 
             [OriginalName("TALTETRA_ECOs_TEMP")]
-            public TaltetraEcOsTempTable TaltetraEcOsTemp
+            public HlmEcOsTempTable TaltetraEcOsTemp
             {
-                get { return HorizonsManufacturingSuiteDictionary.TaltetraEcOsTempTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.HlmEcOsTempTable._Instance; }
             }
 
             [OriginalName("TALTETRA_Prod_Revs")]
-            public TaltetraProdRevsTable TaltetraProdRevs
+            public HlmProdRevsTable TaltetraProdRevs
             {
-                get { return HorizonsManufacturingSuiteDictionary.TaltetraProdRevsTable._Instance; }
+                get { return HorizonsManufacturingSuiteDictionary.HlmProdRevsTable._Instance; }
             }
 
             [OriginalName("Z65_TALTETRA_ECO_CpntDTL_DUP")]

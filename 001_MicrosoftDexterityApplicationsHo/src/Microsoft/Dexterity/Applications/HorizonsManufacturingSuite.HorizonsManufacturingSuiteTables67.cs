@@ -12,22 +12,22 @@ namespace Microsoft.Dexterity.Applications {
 
 			/// <remarks/>
             [OriginalName("Z67_TALTETRA_ECO_Cpnt_WorkCenters_DUP")]
-            public HorizonsManufacturingSuiteDictionary.Z67TaltetraEcoCpntWorkCentersDupTable Z67TaltetraEcoCpntWorkCentersDup {
+            public HorizonsManufacturingSuiteDictionary.Z67HlmEcoCpntWorkCentersDupTable Z67TaltetraEcoCpntWorkCentersDup {
                 // This is the same shared-instance pattern as the other file of this partial
                 // class. Both files add properties to the one HorizonsManufacturingSuiteTables
                 // type, so property names must stay unique across them.
                 get {
-                    return HorizonsManufacturingSuiteDictionary.Z67TaltetraEcoCpntWorkCentersDupTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.Z67HlmEcoCpntWorkCentersDupTable._Instance;
                 }
             }
 
 			/// <remarks/>
             [OriginalName("TALTETRA_GoTo_Info")]
-            public HorizonsManufacturingSuiteDictionary.TaltetraGoToInfoTable TaltetraGoToInfo {
+            public HorizonsManufacturingSuiteDictionary.HlmGoToInfoTable TaltetraGoToInfo {
                 // This table has no Z67 prefix and no DUP suffix, unlike the others in this file.
                 // It is still returned as its type's single static instance.
                 get {
-                    return HorizonsManufacturingSuiteDictionary.TaltetraGoToInfoTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.HlmGoToInfoTable._Instance;
                 }
             }
 

@@ -110,44 +110,44 @@ namespace Microsoft.Dexterity.Applications {
             /// the suffix.
             /// </summary>
             [OriginalNameAttribute("Z67_HLM_Cost_Center_Setup_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmCostCenterSetupDupcsTable Z67HlmCostCenterSetupDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraCostCenterSetupDupcsTable Z67HlmCostCenterSetupDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmCostCenterSetupDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraCostCenterSetupDupcsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("Z67_HLM_ECO_Cpnt_WorkCenters_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcoCpntWorkCentersDupcsTable Z67HlmEcoCpntWorkCentersDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcoCpntWorkCentersDupcsTable Z67HlmEcoCpntWorkCentersDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcoCpntWorkCentersDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcoCpntWorkCentersDupcsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("Z67_HLM_ECO_CpntDTL_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcoCpntDtlDupcsTable Z67HlmEcoCpntDtlDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcoCpntDtlDupcsTable Z67HlmEcoCpntDtlDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcoCpntDtlDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcoCpntDtlDupcsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("Z67_HLM_ECO_FG_Hist_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcoFgHistDupcsTable Z67HlmEcoFgHistDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcoFgHistDupcsTable Z67HlmEcoFgHistDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcoFgHistDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcoFgHistDupcsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("Z67_HLM_Routing_Step_Setup_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmRoutingStepSetupDupcsTable Z67HlmRoutingStepSetupDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraRoutingStepSetupDupcsTable Z67HlmRoutingStepSetupDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmRoutingStepSetupDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraRoutingStepSetupDupcsTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("Z67_HLM_Work_Center_Setup_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmWorkCenterSetupDupcsTable Z67HlmWorkCenterSetupDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraWorkCenterSetupDupcsTable Z67HlmWorkCenterSetupDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmWorkCenterSetupDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraWorkCenterSetupDupcsTable._Instance;
                 }
             }
             
@@ -215,9 +215,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [OriginalNameAttribute("Z67_IV_Item_MSTR_HLM_Addon_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67IvItemMstrHlmAddonDupcsTable Z67IvItemMstrHlmAddonDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67IvItemMstrTaltetraAddonDupcsTable Z67IvItemMstrHlmAddonDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67IvItemMstrHlmAddonDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67IvItemMstrTaltetraAddonDupcsTable._Instance;
                 }
             }
             
@@ -339,16 +339,16 @@ namespace Microsoft.Dexterity.Applications {
             /// instance, so an update written through one is not reflected through the other.
             /// </summary>
             [OriginalNameAttribute("Z67_HLM_Setup_ECO_DUP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmSetupEcoDupTable Z67HlmSetupEcoDup {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraSetupEcoDupTable Z67HlmSetupEcoDup {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmSetupEcoDupTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraSetupEcoDupTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("Z67_HLM_Setup_ECO_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmSetupEcoDupcsTable Z67HlmSetupEcoDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraSetupEcoDupcsTable Z67HlmSetupEcoDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmSetupEcoDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraSetupEcoDupcsTable._Instance;
                 }
             }
             
@@ -371,9 +371,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [OriginalNameAttribute("ZS_HLM_ECO_CpntDTL_DUP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsHlmEcoCpntDtlDupTable ZsHlmEcoCpntDtlDup {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsTaltetraEcoCpntDtlDupTable ZsHlmEcoCpntDtlDup {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsHlmEcoCpntDtlDupTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsTaltetraEcoCpntDtlDupTable._Instance;
                 }
             }
             
@@ -392,9 +392,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [OriginalNameAttribute("ZS_HLM_ECO_FG_Hist_DUP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsHlmEcoFgHistDupTable ZsHlmEcoFgHistDup {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsTaltetraEcoFgHistDupTable ZsHlmEcoFgHistDup {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsHlmEcoFgHistDupTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsTaltetraEcoFgHistDupTable._Instance;
                 }
             }
             
@@ -424,9 +424,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Z67_HLM_ECO_FG_Hist_DUPCS, even though all three share the ECO_FG_Hist stem.
             /// </summary>
             [OriginalNameAttribute("ZS3_HLM_ECO_FG_Hist_DUP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZS3HlmEcoFgHistDupTable ZS3HlmEcoFgHistDup {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZS3TaltetraEcoFgHistDupTable ZS3HlmEcoFgHistDup {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZS3HlmEcoFgHistDupTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZS3TaltetraEcoFgHistDupTable._Instance;
                 }
             }
             
@@ -435,23 +435,23 @@ namespace Microsoft.Dexterity.Applications {
             /// separate shared instances. Data written to one is not visible through the other.
             /// </summary>
             [OriginalNameAttribute("HLM_Table_Info")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableInfoTable HlmTableInfo {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableInfoTable HlmTableInfo {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableInfoTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableInfoTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("HLM_Table_Setup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableSetupTable HlmTableSetup {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableSetupTable HlmTableSetup {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableSetupTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableSetupTable._Instance;
                 }
             }
             
             [OriginalNameAttribute("HLM_Table_Info_Duplicate")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableInfoDuplicateTable HlmTableInfoDuplicate {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableInfoDuplicateTable HlmTableInfoDuplicate {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableInfoDuplicateTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableInfoDuplicateTable._Instance;
                 }
             }
             
@@ -480,9 +480,9 @@ namespace Microsoft.Dexterity.Applications {
             /// must clear it themselves before loading.
             /// </summary>
             [OriginalNameAttribute("HLM_Import_Temp")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmImportTempTable HlmImportTemp {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraImportTempTable HlmImportTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmImportTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraImportTempTable._Instance;
                 }
             }
             

@@ -88,11 +88,11 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV Finished Goods BOM DUPCS.
             /// </summary>
             [OriginalNameAttribute("ZIV_Finished_Goods_BOM_DUPCS")]
-            public ZivFinishedGoodsBomDupcsTable ZivFinishedGoodsBomDupcs
+            public CymemexFinishedGoodsBomDupcsTable ZivFinishedGoodsBomDupcs
             {
                 get
                 {
-                    return ZivFinishedGoodsBomDupcsTable._Instance;
+                    return CymemexFinishedGoodsBomDupcsTable._Instance;
                 }
             }
             
@@ -557,13 +557,13 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV WC TEST.
             /// </summary>
             [OriginalNameAttribute("ZIV_WC_TEST")]
-            public ZivWcTestTable ZivWcTest
+            public CymemexWcTestTable ZivWcTest
             {
                 get
                 {
                     // Like every getter here, this returns the existing static instance and
                     // creates nothing.
-                    return ZivWcTestTable._Instance;
+                    return CymemexWcTestTable._Instance;
                 }
             }
             
@@ -571,11 +571,11 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV Production Status DUP.
             /// </summary>
             [OriginalNameAttribute("ZIV_Production_Status_DUP")]
-            public ZivProductionStatusDupTable ZivProductionStatusDup
+            public CymemexProductionStatusDupTable ZivProductionStatusDup
             {
                 get
                 {
-                    return ZivProductionStatusDupTable._Instance;
+                    return CymemexProductionStatusDupTable._Instance;
                 }
             }
             
@@ -583,11 +583,11 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV Production Status DUPCS.
             /// </summary>
             [OriginalNameAttribute("ZIV_Production_Status_DUPCS")]
-            public ZivProductionStatusDupcsTable ZivProductionStatusDupcs
+            public CymemexProductionStatusDupcsTable ZivProductionStatusDupcs
             {
                 get
                 {
-                    return ZivProductionStatusDupcsTable._Instance;
+                    return CymemexProductionStatusDupcsTable._Instance;
                 }
             }
             
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV Component Copy/Replace Which Comp DUP.
             /// </summary>
             [OriginalNameAttribute("ZIV_Component_Copy/Replace_Which_Comp_DUP")]
-            public ZivComponentCopyReplaceWhichCompDupTable ZivComponentCopyReplaceWhichCompDup
+            public CymemexComponentCopyReplaceWhichCompDupTable ZivComponentCopyReplaceWhichCompDup
             {
                 // The attribute keeps "Copy/Replace" intact. Code that maps property names back to
                 // table names has to read this attribute rather than rebuild the name from the
@@ -605,7 +605,7 @@ namespace Microsoft.Dexterity.Applications
                     // The dictionary name contains a slash, which a C# identifier cannot hold, so
                     // the property drops it. Lookups by dictionary name must use the attribute
                     // value, not the property name.
-                    return ZivComponentCopyReplaceWhichCompDupTable._Instance;
+                    return CymemexComponentCopyReplaceWhichCompDupTable._Instance;
                 }
             }
             
@@ -835,11 +835,11 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV Production Report Setup DUP.
             /// </summary>
             [OriginalNameAttribute("ZIV_Production_Report_Setup_DUP")]
-            public ZivProductionReportSetupDupTable ZivProductionReportSetupDup
+            public CymemexProductionReportSetupDupTable ZivProductionReportSetupDup
             {
                 get
                 {
-                    return ZivProductionReportSetupDupTable._Instance;
+                    return CymemexProductionReportSetupDupTable._Instance;
                 }
             }
             
@@ -847,11 +847,11 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV Production Report Setup DUP2.
             /// </summary>
             [OriginalNameAttribute("ZIV_Production_Report_Setup_DUP2")]
-            public ZivProductionReportSetupDuP2Table ZivProductionReportSetupDuP2
+            public CymemexProductionReportSetupDuP2Table ZivProductionReportSetupDuP2
             {
                 get
                 {
-                    return ZivProductionReportSetupDuP2Table._Instance;
+                    return CymemexProductionReportSetupDuP2Table._Instance;
                 }
             }
             
@@ -859,14 +859,14 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV Production MSTR Dist DUP.
             /// </summary>
             [OriginalNameAttribute("ZIV_Production_MSTR_Dist_DUP")]
-            public ZivProductionMstrDistDupTable ZivProductionMstrDistDup
+            public CymemexProductionMstrDistDupTable ZivProductionMstrDistDup
             {
                 get
                 {
                     // The production master distribution tables come in five variants here: DUP,
                     // HIST DUP, DUP2, HIST DUP2 and DUPCS. Each getter returns only its own
                     // instance.
-                    return ZivProductionMstrDistDupTable._Instance;
+                    return CymemexProductionMstrDistDupTable._Instance;
                 }
             }
             
@@ -874,13 +874,13 @@ namespace Microsoft.Dexterity.Applications
             /// ZIV Production MSTR Dist HIST DUP.
             /// </summary>
             [OriginalNameAttribute("ZIV_Production_MSTR_Dist_HIST_DUP")]
-            public ZivProductionMstrDistHistDupTable ZivProductionMstrDistHistDup
+            public CymemexProductionMstrDistHistDupTable ZivProductionMstrDistHistDup
             {
                 get
                 {
                     // The "HIST" variant is a distinct table from the open "Dist DUP" above.
                     // Reading one does not touch the other's shared instance.
-                    return ZivProductionMstrDistHistDupTable._Instance;
+                    return CymemexProductionMstrDistHistDupTable._Instance;
                 }
             }
             

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps the Copy_Replace_Verify_Report procedure. Its last parameter, Done, is in/out, and
         /// handlers can change it.

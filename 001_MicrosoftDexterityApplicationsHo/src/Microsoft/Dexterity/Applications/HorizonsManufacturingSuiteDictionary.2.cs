@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
     
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         // Summary:
         //     Original name: ZIV_Item_MSTR_CPNT_BOM_DUPCS
@@ -72,10 +72,10 @@ namespace Microsoft.Dexterity.Applications {
                         // No form name means the dictionary-wide table, otherwise the table owned
                         // by that form.
                         if ((this.formName == null)) {
-                            this.wrappedTable = HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["ZIV_Item_MSTR_CPNT_BOM_DUPCS"];
+                            this.wrappedTable = root.Dictionary.Tables["ZIV_Item_MSTR_CPNT_BOM_DUPCS"];
                         }
                         else {
-                            this.wrappedTable = HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["ZIV_Item_MSTR_CPNT_BOM_DUPCS"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Item_MSTR_CPNT_BOM_DUPCS"];
                         }
                     }
                     return this.wrappedTable;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps the ZCopy_Replace_Report_1 procedure. All eleven parameters are input only, so the
         /// procedure passes nothing back through this wrapper.

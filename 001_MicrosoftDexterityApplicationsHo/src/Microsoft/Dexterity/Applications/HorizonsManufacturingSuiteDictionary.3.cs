@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
     
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         // Summary:
         //     Original name: ZIV_MRP_Quantities_DUP
@@ -73,10 +73,10 @@ namespace Microsoft.Dexterity.Applications {
                         // Null form name selects the global table; otherwise the form-scoped table
                         // of the same name is used.
                         if ((this.formName == null)) {
-                            this.wrappedTable = HorizonsManufacturingSuiteDictionary.root.Dictionary.Tables["ZIV_MRP_Quantities_DUP"];
+                            this.wrappedTable = root.Dictionary.Tables["ZIV_MRP_Quantities_DUP"];
                         }
                         else {
-                            this.wrappedTable = HorizonsManufacturingSuiteDictionary.root.Dictionary.Forms[this.formName].Tables["ZIV_MRP_Quantities_DUP"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_MRP_Quantities_DUP"];
                         }
                     }
                     return this.wrappedTable;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps the ZCopy_Replace_Report_2 procedure. Unlike report 1, it takes only a start date
         /// and adds an item number and a copy/replace value at the end. All parameters are input

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps the dictionary procedure Copy_Replace_Errors so add-in code can call it or attach
         /// handlers that run before or after it. Only one instance exists, reached through

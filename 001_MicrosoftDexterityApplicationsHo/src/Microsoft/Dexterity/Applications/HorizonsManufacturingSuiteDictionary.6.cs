@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 	
-	public partial class HorizonsManufacturingSuiteDictionary {
+	namespace HorizonsManufacturingSuiteDictionary {
 		
 		public partial class CwoGetSaWoProcedure: ProcedureBase {
 			
@@ -117,11 +117,11 @@ namespace Microsoft.Dexterity.Applications {
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
@@ -222,11 +222,11 @@ namespace Microsoft.Dexterity.Applications {
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
@@ -298,11 +298,11 @@ namespace Microsoft.Dexterity.Applications {
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
@@ -383,11 +383,11 @@ overflow descriptions for input into the mfg_HmsGPAccessDataTable.
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
@@ -514,11 +514,11 @@ User(s) selected in the bottom field (the one closest to Copy Button).
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			
@@ -697,11 +697,11 @@ User(s) selected in the bottom field (the one closest to Copy Button).
 				}
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+				add { this.AddEventHandler(value, AttachType.Before); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { this.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+				add { this.AddEventHandler(value, AttachType.After); }
 				remove { this.RemoveEventHandler(value); }
 			}
 			

@@ -2,10 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Runtime.InteropServices;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dex=Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         /// <summary>
         /// Function wrapper class for the 'Adv_SL_Item' function.

@@ -373,9 +373,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Gets a strongly typed singleton instance of the ZIV_Production_Serial_Lot_WORK_DUP dictionary table.
             /// </summary>
             [OriginalName("ZIV_Production_Serial_Lot_WORK_DUP")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotWorkDupTable ZivProductionSerialLotWorkDup {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotWorkDupTable ZivProductionSerialLotWorkDup {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotWorkDupTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotWorkDupTable._Instance;
                 }
             }
             
@@ -383,9 +383,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Gets a strongly typed singleton instance of the ZIV_Production_Serial_Lot_WORK_DUPCS dictionary table.
             /// </summary>
             [OriginalName("ZIV_Production_Serial_Lot_WORK_DUPCS")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotWorkDupcsTable ZivProductionSerialLotWorkDupcs {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotWorkDupcsTable ZivProductionSerialLotWorkDupcs {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotWorkDupcsTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotWorkDupcsTable._Instance;
                 }
             }
             
@@ -506,9 +506,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Gets a strongly typed singleton instance of the SOP_HDR_WORK_Film dictionary table.
             /// </summary>
             [OriginalName("SOP_HDR_WORK_Film")]
-            public HorizonsManufacturingSuiteDictionary.SopHdrWorkFilmTable SopHdrWorkFilm {
+            public DynamicsDictionary.SopHdrWorkFilmTable SopHdrWorkFilm {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.SopHdrWorkFilmTable._Instance;
+                    return DynamicsDictionary.SopHdrWorkFilmTable._Instance;
                 }
             }
             
@@ -646,9 +646,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Gets a strongly typed singleton instance of the ZIV_Production_Time_DUP dictionary table.
             /// </summary>
             [OriginalName("ZIV_Production_Time_DUP")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionTimeDupTable ZivProductionTimeDup {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionTimeDupTable ZivProductionTimeDup {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionTimeDupTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionTimeDupTable._Instance;
                 }
             }
             
@@ -706,9 +706,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Gets a strongly typed singleton instance of the ZIV_Production_Serial_Lot_HIST_DUP dictionary table.
             /// </summary>
             [OriginalName("ZIV_Production_Serial_Lot_HIST_DUP")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistDupTable ZivProductionSerialLotHistDup {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistDupTable ZivProductionSerialLotHistDup {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistDupTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistDupTable._Instance;
                 }
             }
             
@@ -716,9 +716,9 @@ namespace Microsoft.Dexterity.Applications {
             /// Gets a strongly typed singleton instance of the ZIV_Production_Serial_Lot_HIST_DUPCS dictionary table.
             /// </summary>
             [OriginalName("ZIV_Production_Serial_Lot_HIST_DUPCS")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistDupcsTable ZivProductionSerialLotHistDupcs {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistDupcsTable ZivProductionSerialLotHistDupcs {
                 get {
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistDupcsTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistDupcsTable._Instance;
                 }
             }
             
@@ -726,11 +726,11 @@ namespace Microsoft.Dexterity.Applications {
             /// Gets a strongly typed singleton instance of the ZIV_Production_WIP_CurrentLocs_DUP dictionary table.
             /// </summary>
             [OriginalName("ZIV_Production_WIP_CurrentLocs_DUP")]
-            public HorizonsManufacturingSuiteDictionary.ZivProductionWipCurrentLocsDupTable ZivProductionWipCurrentLocsDup {
+            public HorizonsManufacturingSuiteDictionary.CymemexProductionWipCurrentLocsDupTable ZivProductionWipCurrentLocsDup {
                 get {
                     // The properties have getters only, so callers cannot replace a table instance
                     // through this class; they can only use the shared one.
-                    return HorizonsManufacturingSuiteDictionary.ZivProductionWipCurrentLocsDupTable._Instance;
+                    return HorizonsManufacturingSuiteDictionary.CymemexProductionWipCurrentLocsDupTable._Instance;
                 }
             }
         }

@@ -11,9 +11,9 @@ namespace Microsoft.Dexterity.Applications
         public partial class HorizonsManufacturingSuiteForms
         {
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_MRP_Palette")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmMrpPaletteForm IvHlmMrpPalette
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraMrpPaletteForm IvHlmMrpPalette
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmMrpPaletteForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraMrpPaletteForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_MRP_Reports")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpReportsForm IvMrpReports
@@ -21,19 +21,19 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpReportsForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_Version_Window")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmVersionWindowForm IvHlmVersionWindow
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraVersionWindowForm IvHlmVersionWindow
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmVersionWindowForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraVersionWindowForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_Setup_Palette")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmSetupPaletteForm IvHlmSetupPalette
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraSetupPaletteForm IvHlmSetupPalette
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmSetupPaletteForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraSetupPaletteForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_Item_Maintenance")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmItemMaintenanceForm IvHlmItemMaintenance
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraItemMaintenanceForm IvHlmItemMaintenance
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmItemMaintenanceForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraItemMaintenanceForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_Indented_BOM_Inquiry_NoCost")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvIndentedBomInquiryNoCostForm IvIndentedBomInquiryNoCost
@@ -56,9 +56,9 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpProductionQtysZoomForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_Gross_Requirements")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmGrossRequirementsForm IvHlmGrossRequirements
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraGrossRequirementsForm IvHlmGrossRequirements
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmGrossRequirementsForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraGrossRequirementsForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_Production_MPP")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMppForm IvProductionMpp
@@ -81,9 +81,9 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsSplitWoCpntsForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_IV_Utilities")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmIvUtilitiesForm IvHlmIvUtilities
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraIvUtilitiesForm IvHlmIvUtilities
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmIvUtilitiesForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraIvUtilitiesForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_MRP_PO_Inquiry_Dynamics")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvMrpPoInquiryDynamicsForm IvMrpPoInquiryDynamics
@@ -101,9 +101,9 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionSerialLotReportsForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_Quantity_Locations")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmQuantityLocationsForm IvHlmQuantityLocations
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraQuantityLocationsForm IvHlmQuantityLocations
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmQuantityLocationsForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraQuantityLocationsForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_Production_SerialLot_Rejects")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionSerialLotRejectsForm IvProductionSerialLotRejects
@@ -121,9 +121,9 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionLotCustomersForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_SOP_Lookup_History")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmSopLookupHistoryForm IvHlmSopLookupHistory
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraSopLookupHistoryForm IvHlmSopLookupHistory
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmSopLookupHistoryForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraSopLookupHistoryForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_Production_SL_WIP_Select")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionSlWipSelectForm IvProductionSlWipSelect
@@ -241,9 +241,9 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionDisassembleForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_HLM_Installation_And_Updates")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmInstallationAndUpdatesForm IvHlmInstallationAndUpdates
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraInstallationAndUpdatesForm IvHlmInstallationAndUpdates
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmInstallationAndUpdatesForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraInstallationAndUpdatesForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_Item_Component_Ref_Des")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemComponentRefDesForm IvItemComponentRefDes
@@ -251,9 +251,9 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemComponentRefDesForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_Machine_Setup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMachineSetupForm HlmMachineSetup
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMachineSetupForm HlmMachineSetup
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMachineSetupForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMachineSetupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HMS_MPP_Postback_SL")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsMppPostbackSlForm HmsMppPostbackSl
@@ -286,9 +286,9 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLookupItemCategoriesForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_Router_Lookup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRouterLookupForm HlmRouterLookup
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRouterLookupForm HlmRouterLookup
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRouterLookupForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRouterLookupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("IV_Production_MPP_FG_Inquiry")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMppFgInquiryForm IvProductionMppFgInquiry
@@ -296,14 +296,14 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvProductionMppFgInquiryForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_Machine_Lookup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMachineLookupForm HlmMachineLookup
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMachineLookupForm HlmMachineLookup
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMachineLookupForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMachineLookupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_Operations_Lookup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmOperationsLookupForm HlmOperationsLookup
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraOperationsLookupForm HlmOperationsLookup
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmOperationsLookupForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraOperationsLookupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HMS_SFC_Reports")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsSfcReportsForm HmsSfcReports
@@ -316,14 +316,14 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmLookupFgSubsForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_WorkCenter_Machines")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmWorkCenterMachinesForm HlmWorkCenterMachines
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraWorkCenterMachinesForm HlmWorkCenterMachines
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmWorkCenterMachinesForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraWorkCenterMachinesForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_RefDes_Lookup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRefDesLookupForm HlmRefDesLookup
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRefDesLookupForm HlmRefDesLookup
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRefDesLookupForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRefDesLookupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HMS_MPP_Cpnt_Inquiry")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsMppCpntInquiryForm HmsMppCpntInquiry
@@ -331,9 +331,9 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsMppCpntInquiryForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_WC_Department_Setup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmWcDepartmentSetupForm HlmWcDepartmentSetup
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraWcDepartmentSetupForm HlmWcDepartmentSetup
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmWcDepartmentSetupForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraWcDepartmentSetupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HMS_Auto_Process_Transfer_Log")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsAutoProcessTransferLogForm HmsAutoProcessTransferLog
@@ -346,19 +346,19 @@ namespace Microsoft.Dexterity.Applications
                 get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsSlGenSetupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_WC_Department_Lookup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmWcDepartmentLookupForm HlmWcDepartmentLookup
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraWcDepartmentLookupForm HlmWcDepartmentLookup
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmWcDepartmentLookupForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraWcDepartmentLookupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_Router_Setup_Palette")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRouterSetupPaletteForm HlmRouterSetupPalette
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRouterSetupPaletteForm HlmRouterSetupPalette
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRouterSetupPaletteForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRouterSetupPaletteForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HLM_Prd_Router_Lookup")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmPrdRouterLookupForm HlmPrdRouterLookup
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraPrdRouterLookupForm HlmPrdRouterLookup
             {
-                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmPrdRouterLookupForm.Instance; }
+                get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraPrdRouterLookupForm.Instance; }
             }
             [Microsoft.Dexterity.Bridge.OriginalName("HMS_SFC_Production_Palette")]
             public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HmsSfcProductionPaletteForm HmsSfcProductionPalette

@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications
 			/// dictionary name must use the attribute string, not the property name.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_Table_Maintenance")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableMaintenanceForm HlmTableMaintenance
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableMaintenanceForm HlmTableMaintenance
 			{
 				// There is no setter, so callers cannot swap in a different form object. Replacing
 				// the shared form has to happen in the form type itself.
@@ -21,16 +21,16 @@ namespace Microsoft.Dexterity.Applications
 				{
 					// No null check is made here, so whatever Instance holds is passed through
 					// unchanged.
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableMaintenanceForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableMaintenanceForm.Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_Table_Update")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableUpdateForm HlmTableUpdate
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableUpdateForm HlmTableUpdate
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmTableUpdateForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraTableUpdateForm.Instance;
 				}
 			}
 
@@ -39,11 +39,11 @@ namespace Microsoft.Dexterity.Applications
 			/// property name keeps the mapping intact, but editing the attribute breaks it.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_MPS_Summary_Lookup")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMpsSummaryLookupForm HlmMpsSummaryLookup
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMpsSummaryLookupForm HlmMpsSummaryLookup
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmMpsSummaryLookupForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraMpsSummaryLookupForm.Instance;
 				}
 			}
 
@@ -680,47 +680,47 @@ namespace Microsoft.Dexterity.Applications
 			/// have their own entry and their own shared instance.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_HLM_Maint_Palette_SBF")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmMaintPaletteSbfForm IvHlmMaintPaletteSbf
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraMaintPaletteSbfForm IvHlmMaintPaletteSbf
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmMaintPaletteSbfForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraMaintPaletteSbfForm.Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_HLM_Trx_Palette_SBF")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmTrxPaletteSbfForm IvHlmTrxPaletteSbf
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraTrxPaletteSbfForm IvHlmTrxPaletteSbf
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmTrxPaletteSbfForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraTrxPaletteSbfForm.Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_HLM_Inquiry_Palette_SBF")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmInquiryPaletteSbfForm IvHlmInquiryPaletteSbf
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraInquiryPaletteSbfForm IvHlmInquiryPaletteSbf
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmInquiryPaletteSbfForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraInquiryPaletteSbfForm.Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_HLM_Reports_Palette_SBF")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmReportsPaletteSbfForm IvHlmReportsPaletteSbf
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraReportsPaletteSbfForm IvHlmReportsPaletteSbf
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmReportsPaletteSbfForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraReportsPaletteSbfForm.Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_HLM_Item_Maintenance_SBF")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmItemMaintenanceSbfForm IvHlmItemMaintenanceSbf
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraItemMaintenanceSbfForm IvHlmItemMaintenanceSbf
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmItemMaintenanceSbfForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraItemMaintenanceSbfForm.Instance;
 				}
 			}
 
@@ -729,20 +729,20 @@ namespace Microsoft.Dexterity.Applications
 			/// "Edit". Taking the wrong property yields a different form object.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_HLM_Item_Maintenance_Edit_SBF")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmItemMaintenanceEditSbfForm IvHlmItemMaintenanceEditSbf
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraItemMaintenanceEditSbfForm IvHlmItemMaintenanceEditSbf
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmItemMaintenanceEditSbfForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraItemMaintenanceEditSbfForm.Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_HLM_Utilities_Palette_SBF")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmUtilitiesPaletteSbfForm IvHlmUtilitiesPaletteSbf
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraUtilitiesPaletteSbfForm IvHlmUtilitiesPaletteSbf
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmUtilitiesPaletteSbfForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraUtilitiesPaletteSbfForm.Instance;
 				}
 			}
 
@@ -756,11 +756,11 @@ namespace Microsoft.Dexterity.Applications
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV_HLM_Main_Palette_SBF")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmMainPaletteSbfForm IvHlmMainPaletteSbf
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraMainPaletteSbfForm IvHlmMainPaletteSbf
 			{
 				get
 				{
-					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvHlmMainPaletteSbfForm.Instance;
+					return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTaltetraMainPaletteSbfForm.Instance;
 				}
 			}
 

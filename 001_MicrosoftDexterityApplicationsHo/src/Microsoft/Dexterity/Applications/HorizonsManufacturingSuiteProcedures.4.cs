@@ -58,16 +58,16 @@ namespace Microsoft.Dexterity.Applications {
             /// instance, and they share no state through this class.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_Add_GoTo")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmAddGoToProcedure HlmAddGoTo {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraAddGoToProcedure HlmAddGoTo {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmAddGoToProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraAddGoToProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_Remove_GoTo")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRemoveGoToProcedure HlmRemoveGoTo {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRemoveGoToProcedure HlmRemoveGoTo {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmRemoveGoToProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraRemoveGoToProcedure._Instance;
                 }
             }
             
@@ -96,23 +96,23 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_FillTableInfo")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmFillTableInfoProcedure HlmFillTableInfo {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraFillTableInfoProcedure HlmFillTableInfo {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmFillTableInfoProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraFillTableInfoProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_GetFieldInfo")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmGetFieldInfoProcedure HlmGetFieldInfo {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraGetFieldInfoProcedure HlmGetFieldInfo {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmGetFieldInfoProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraGetFieldInfoProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_FillKeyDDL")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmFillKeyDdlProcedure HlmFillKeyDdl {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraFillKeyDdlProcedure HlmFillKeyDdl {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmFillKeyDdlProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraFillKeyDdlProcedure._Instance;
                 }
             }
             
@@ -128,9 +128,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_FillKeyInfo")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmFillKeyInfoProcedure HlmFillKeyInfo {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraFillKeyInfoProcedure HlmFillKeyInfo {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmFillKeyInfoProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraFillKeyInfoProcedure._Instance;
                 }
             }
             
@@ -139,30 +139,30 @@ namespace Microsoft.Dexterity.Applications {
             /// words with .NET casing, Ddl.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_SetKeyDDL")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmSetKeyDdlProcedure HlmSetKeyDdl {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraSetKeyDdlProcedure HlmSetKeyDdl {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmSetKeyDdlProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraSetKeyDdlProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_SaveFieldInfo")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmSaveFieldInfoProcedure HlmSaveFieldInfo {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraSaveFieldInfoProcedure HlmSaveFieldInfo {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmSaveFieldInfoProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraSaveFieldInfoProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_Add_Object")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmAddObjectProcedure HlmAddObject {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraAddObjectProcedure HlmAddObject {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmAddObjectProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraAddObjectProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HLM_Add_Columns")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmAddColumnsProcedure HlmAddColumns {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraAddColumnsProcedure HlmAddColumns {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.HlmAddColumnsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TaltetraAddColumnsProcedure._Instance;
                 }
             }
             

@@ -196,11 +196,11 @@ namespace Microsoft.Dexterity.Applications
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Agru_Check_SA_Stock")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AgruCheckSaStockProcedure AgruCheckSaStock
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IxsalorCheckSaStockProcedure AgruCheckSaStock
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AgruCheckSaStockProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IxsalorCheckSaStockProcedure._Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("AA_Adding_New_Object_To_Menus")]
@@ -640,11 +640,11 @@ namespace Microsoft.Dexterity.Applications
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("spHZ_QES_WorkOrderItemSerialLot_Exists")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SpHzQesWorkOrderItemSerialLotExistsProcedure SpHzQesWorkOrderItemSerialLotExists
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SpHzSelvozoWorkOrderItemSerialLotExistsProcedure SpHzQesWorkOrderItemSerialLotExists
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SpHzQesWorkOrderItemSerialLotExistsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SpHzSelvozoWorkOrderItemSerialLotExistsProcedure._Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("SQL_CheckBatchForMPP_PassThru")]

@@ -305,10 +305,10 @@ namespace Microsoft.Dexterity.Applications {
 
 			/// <summary>Access procedure 'SQL_Create_QES_WOItemSlL_Exists'</summary>
 			[OriginalName("SQL_Create_QES_WOItemSlL_Exists")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SqlCreateQesWoItemSlLExistsProcedure SqlCreateQesWoItemSlLExists  { 
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SqlCreateSelvozoWoItemSlLExistsProcedure SqlCreateQesWoItemSlLExists  { 
 					// The mixed case in 'WOItemSlL' is copied from the dictionary name into the
 					// .NET name as it stands. Callers must match it exactly.
-					get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SqlCreateQesWoItemSlLExistsProcedure._Instance;}
+					get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SqlCreateSelvozoWoItemSlLExistsProcedure._Instance;}
 				}
 
 
@@ -528,8 +528,8 @@ namespace Microsoft.Dexterity.Applications {
 
 			/// <summary>Access procedure 'Agru_Get_MQC_SOP_Details'</summary>
 			[OriginalName("Agru_Get_MQC_SOP_Details")]
-			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AgruGetMqcSopDetailsProcedure AgruGetMqcSopDetails  { 
-					get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.AgruGetMqcSopDetailsProcedure._Instance;}
+			public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IxsalorGetMqcSopDetailsProcedure AgruGetMqcSopDetails  { 
+					get { return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IxsalorGetMqcSopDetailsProcedure._Instance;}
 				}
 
 

@@ -25,9 +25,9 @@ namespace Microsoft.Dexterity.Applications {
             /// casing is not the lookup key.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ZS_HLM_ECO_CpntDTL_DUP2")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsHlmEcoCpntDtlDuP2Table ZsHlmEcoCpntDtlDuP2 {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsTaltetraEcoCpntDtlDuP2Table ZsHlmEcoCpntDtlDuP2 {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsHlmEcoCpntDtlDuP2Table._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsTaltetraEcoCpntDtlDuP2Table._Instance;
                 }
             }
             
@@ -58,9 +58,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ZS_IV_Item_MSTR_HLM_Addon_DUP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsIvItemMstrHlmAddonDupTable ZsIvItemMstrHlmAddonDup {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsIvItemMstrTaltetraAddonDupTable ZsIvItemMstrHlmAddonDup {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsIvItemMstrHlmAddonDupTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsIvItemMstrTaltetraAddonDupTable._Instance;
                 }
             }
             
@@ -70,16 +70,16 @@ namespace Microsoft.Dexterity.Applications {
             /// distinct table names, not aliases of one table.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Z67_HLM_ECOs_DUP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcOsDupTable Z67HlmEcOsDup {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcOsDupTable Z67HlmEcOsDup {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcOsDupTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcOsDupTable._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Z67_HLM_ECOs_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcOsDupcsTable Z67HlmEcOsDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcOsDupcsTable Z67HlmEcOsDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67HlmEcOsDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z67TaltetraEcOsDupcsTable._Instance;
                 }
             }
             
@@ -138,9 +138,9 @@ namespace Microsoft.Dexterity.Applications {
             /// this class.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ZS_IV_Item_MSTR_HLM_Addon_DUP2")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsIvItemMstrHlmAddonDuP2Table ZsIvItemMstrHlmAddonDuP2 {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsIvItemMstrTaltetraAddonDuP2Table ZsIvItemMstrHlmAddonDuP2 {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsIvItemMstrHlmAddonDuP2Table._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.ZsIvItemMstrTaltetraAddonDuP2Table._Instance;
                 }
             }
             
@@ -329,9 +329,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Z69_HLM_Work_Center_Setup_DUPCS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69HlmWorkCenterSetupDupcsTable Z69HlmWorkCenterSetupDupcs {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69TaltetraWorkCenterSetupDupcsTable Z69HlmWorkCenterSetupDupcs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69HlmWorkCenterSetupDupcsTable._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69TaltetraWorkCenterSetupDupcsTable._Instance;
                 }
             }
             
@@ -541,9 +541,9 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Z69_IV_Item_MSTR_HLM_Addon_DUP2")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69IvItemMstrHlmAddonDuP2Table Z69IvItemMstrHlmAddonDuP2 {
+            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69IvItemMstrTaltetraAddonDuP2Table Z69IvItemMstrHlmAddonDuP2 {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69IvItemMstrHlmAddonDuP2Table._Instance;
+                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Z69IvItemMstrTaltetraAddonDuP2Table._Instance;
                 }
             }
             

@@ -31,9 +31,9 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalNameAttribute("IV_Item_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable IvItemMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable IvItemMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable._Instance;
                 }
             }
 
@@ -42,23 +42,23 @@ namespace Microsoft.Dexterity.Applications {
             /// its own shared instance, so nothing read through IvItemMstr is visible here.
             /// </summary>
             [OriginalNameAttribute("IV_Item_MSTR_QTYS")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable IvItemMstrQtys {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable IvItemMstrQtys {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrQtysTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrQtysTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("SY_Initialization_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyInitializationMstrTable SyInitializationMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyInitializationMstrTable SyInitializationMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyInitializationMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyInitializationMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("SOP_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopSetpTable SopSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SopSetpTable SopSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SopSetpTable._Instance;
                 }
             }
 
@@ -68,9 +68,9 @@ namespace Microsoft.Dexterity.Applications {
             /// caller.
             /// </summary>
             [OriginalNameAttribute("IV_Suggest_Sales_Analysis_Line_TEMP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSuggestSalesAnalysisLineTempTable IvSuggestSalesAnalysisLineTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSuggestSalesAnalysisLineTempTable IvSuggestSalesAnalysisLineTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSuggestSalesAnalysisLineTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvSuggestSalesAnalysisLineTempTable._Instance;
                 }
             }
 
@@ -79,9 +79,9 @@ namespace Microsoft.Dexterity.Applications {
             /// keeps its casing.
             /// </summary>
             [OriginalNameAttribute("sopPickingInstructionXref")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopPickingInstructionXrefTable SopPickingInstructionXref {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SopPickingInstructionXrefTable SopPickingInstructionXref {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopPickingInstructionXrefTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SopPickingInstructionXrefTable._Instance;
                 }
             }
 
@@ -90,30 +90,30 @@ namespace Microsoft.Dexterity.Applications {
             /// "Setp" and "Dtl". One name can therefore mix both rules.
             /// </summary>
             [OriginalNameAttribute("IV_UofM_SETP_DTL")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpDtlTable IvUofMSetpDtl {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpDtlTable IvUofMSetpDtl {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpDtlTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpDtlTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Location_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLocationSetpTable IvLocationSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable IvLocationSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLocationSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvLocationSetpTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("ivItemPriceListDtl_SBM")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemPriceListDtlSbmTable IvItemPriceListDtlSbm {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemPriceListDtlSbmTable IvItemPriceListDtlSbm {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemPriceListDtlSbmTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemPriceListDtlSbmTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("sopExtPricingGroupHeader")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopExtPricingGroupHeaderTable SopExtPricingGroupHeader {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SopExtPricingGroupHeaderTable SopExtPricingGroupHeader {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopExtPricingGroupHeaderTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SopExtPricingGroupHeaderTable._Instance;
                 }
             }
 
@@ -122,9 +122,9 @@ namespace Microsoft.Dexterity.Applications {
             /// C# code will not find this member.
             /// </summary>
             [OriginalNameAttribute("ivRPSiteDefaults")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvRpSiteDefaultsTable IvRpSiteDefaults {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvRpSiteDefaultsTable IvRpSiteDefaults {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvRpSiteDefaultsTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvRpSiteDefaultsTable._Instance;
                 }
             }
 
@@ -134,16 +134,16 @@ namespace Microsoft.Dexterity.Applications {
             /// spaced form survives.
             /// </summary>
             [OriginalNameAttribute("VAT Tax Comm Code MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.VatTaxCommCodeMstrTable VatTaxCommCodeMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.VatTaxCommCodeMstrTable VatTaxCommCodeMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.VatTaxCommCodeMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.VatTaxCommCodeMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("SY_Posting_Account_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPostingAccountMstrTable SyPostingAccountMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyPostingAccountMstrTable SyPostingAccountMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyPostingAccountMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyPostingAccountMstrTable._Instance;
                 }
             }
 
@@ -152,16 +152,16 @@ namespace Microsoft.Dexterity.Applications {
             /// IvItemCurrTable and IvItemClassCurrTable.
             /// </summary>
             [OriginalNameAttribute("ivItemCurr")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemCurrTable IvItemCurr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemCurrTable IvItemCurr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemCurrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemCurrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("ivItemClassCurr")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemClassCurrTable IvItemClassCurr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassCurrTable IvItemClassCurr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemClassCurrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassCurrTable._Instance;
                 }
             }
 
@@ -170,37 +170,37 @@ namespace Microsoft.Dexterity.Applications {
             /// and separate shared instances, and only the last word of the name tells them apart.
             /// </summary>
             [OriginalNameAttribute("IV_UofM_SETP_HDR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpHdrTable IvUofMSetpHdr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpHdrTable IvUofMSetpHdr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUofMSetpHdrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvUofMSetpHdrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Item_Class_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemClassSetpTable IvItemClassSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassSetpTable IvItemClassSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemClassSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassSetpTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("bmBill")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.BmBillTable BmBill {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.BmBillTable BmBill {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.BmBillTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.BmBillTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("ivItemPriceList")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemPriceListTable IvItemPriceList {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemPriceListTable IvItemPriceList {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemPriceListTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemPriceListTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("ivItemPriceListOpt")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemPriceListOptTable IvItemPriceListOpt {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemPriceListOptTable IvItemPriceListOpt {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemPriceListOptTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemPriceListOptTable._Instance;
                 }
             }
 
@@ -209,9 +209,9 @@ namespace Microsoft.Dexterity.Applications {
             /// IvItemMstr, and it has its own instance.
             /// </summary>
             [OriginalNameAttribute("IV_Item_MSTR_KIT")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrKitTable IvItemMstrKit {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrKitTable IvItemMstrKit {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrKitTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrKitTable._Instance;
                 }
             }
 
@@ -220,16 +220,16 @@ namespace Microsoft.Dexterity.Applications {
             /// IvItemMstrVndrTable is distinct from PmVendorMstrTable further down.
             /// </summary>
             [OriginalNameAttribute("IV_Item_MSTR_VNDR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrVndrTable IvItemMstrVndr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrVndrTable IvItemMstrVndr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrVndrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrVndrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSetpTable IvSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSetpTable IvSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvSetpTable._Instance;
                 }
             }
 
@@ -238,51 +238,51 @@ namespace Microsoft.Dexterity.Applications {
             /// each has its own instance.
             /// </summary>
             [OriginalNameAttribute("TX_Schedule_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TxScheduleMstrTable TxScheduleMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.TxScheduleMstrTable TxScheduleMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TxScheduleMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.TxScheduleMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("TX_Schedule_MSTR_HDR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TxScheduleMstrHdrTable TxScheduleMstrHdr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.TxScheduleMstrHdrTable TxScheduleMstrHdr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.TxScheduleMstrHdrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.TxScheduleMstrHdrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("GL_Account_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAccountMstrTable GlAccountMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable GlAccountMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlAccountMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.GlAccountMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_User_Category_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUserCategorySetpTable IvUserCategorySetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvUserCategorySetpTable IvUserCategorySetp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvUserCategorySetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvUserCategorySetpTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Serial_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSerialMstrTable IvSerialMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSerialMstrTable IvSerialMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSerialMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvSerialMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Lot_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLotMstrTable IvLotMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLotMstrTable IvLotMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLotMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvLotMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Distribution_HIST")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionHistTable IvDistributionHist {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionHistTable IvDistributionHist {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionHistTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionHistTable._Instance;
                 }
             }
 
@@ -292,9 +292,9 @@ namespace Microsoft.Dexterity.Applications {
             /// mistake still compiles wherever the type is inferred.
             /// </summary>
             [OriginalNameAttribute("IV_SUM_HIST_Period")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSumHistPeriodTable IvSumHistPeriod {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSumHistPeriodTable IvSumHistPeriod {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSumHistPeriodTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvSumHistPeriodTable._Instance;
                 }
             }
 
@@ -303,44 +303,44 @@ namespace Microsoft.Dexterity.Applications {
             /// the near-identical neighbour.
             /// </summary>
             [OriginalNameAttribute("IV_SUM_HIST")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSumHistTable IvSumHist {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSumHistTable IvSumHist {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSumHistTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvSumHistTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_TRX_HIST_HDR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistHdrTable IvTrxHistHdr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistHdrTable IvTrxHistHdr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistHdrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistHdrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_TRX_HIST_LINE")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistLineTable IvTrxHistLine {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistLineTable IvTrxHistLine {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistLineTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistLineTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Purchase_Receipts")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvPurchaseReceiptsTable IvPurchaseReceipts {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvPurchaseReceiptsTable IvPurchaseReceipts {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvPurchaseReceiptsTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvPurchaseReceiptsTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("syIntrastatMstr")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyIntrastatMstrTable SyIntrastatMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyIntrastatMstrTable SyIntrastatMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyIntrastatMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyIntrastatMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Lot_Type_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLotTypeSetpTable IvLotTypeSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLotTypeSetpTable IvLotTypeSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLotTypeSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvLotTypeSetpTable._Instance;
                 }
             }
 
@@ -350,9 +350,9 @@ namespace Microsoft.Dexterity.Applications {
             /// predicted from its attribute.
             /// </summary>
             [OriginalNameAttribute("coINetAddrs")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.CoINetAddrsTable CoINetAddrs {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.CoINetAddrsTable CoINetAddrs {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.CoINetAddrsTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.CoINetAddrsTable._Instance;
                 }
             }
 
@@ -361,16 +361,16 @@ namespace Microsoft.Dexterity.Applications {
             /// CoINetPrompts with "IN" kept upper-case.
             /// </summary>
             [OriginalNameAttribute("coINetPrompts")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.CoINetPromptsTable CoINetPrompts {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.CoINetPromptsTable CoINetPrompts {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.CoINetPromptsTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.CoINetPromptsTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("ivExtPricingGroupWork")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvExtPricingGroupWorkTable IvExtPricingGroupWork {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvExtPricingGroupWorkTable IvExtPricingGroupWork {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvExtPricingGroupWorkTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvExtPricingGroupWorkTable._Instance;
                 }
             }
 
@@ -379,9 +379,9 @@ namespace Microsoft.Dexterity.Applications {
             /// middle. The two return different types and different shared objects.
             /// </summary>
             [OriginalNameAttribute("ivExtPricingPriceSheetUofMWork")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvExtPricingPriceSheetUofMWorkTable IvExtPricingPriceSheetUofMWork {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvExtPricingPriceSheetUofMWorkTable IvExtPricingPriceSheetUofMWork {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvExtPricingPriceSheetUofMWorkTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvExtPricingPriceSheetUofMWorkTable._Instance;
                 }
             }
 
@@ -389,30 +389,30 @@ namespace Microsoft.Dexterity.Applications {
             /// This is the name without "UofM". See IvExtPricingPriceSheetUofMWork above.
             /// </summary>
             [OriginalNameAttribute("ivExtPricingPriceSheetWork")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvExtPricingPriceSheetWorkTable IvExtPricingPriceSheetWork {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvExtPricingPriceSheetWorkTable IvExtPricingPriceSheetWork {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvExtPricingPriceSheetWorkTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvExtPricingPriceSheetWorkTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("ivExtPricingPromoFreeItem")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvExtPricingPromoFreeItemTable IvExtPricingPromoFreeItem {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvExtPricingPromoFreeItemTable IvExtPricingPromoFreeItem {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvExtPricingPromoFreeItemTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvExtPricingPromoFreeItemTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Suggest_Sales_Setup_HDR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSuggestSalesSetupHdrTable IvSuggestSalesSetupHdr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSuggestSalesSetupHdrTable IvSuggestSalesSetupHdr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSuggestSalesSetupHdrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvSuggestSalesSetupHdrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Suggest_Sales_Setup_LINE")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSuggestSalesSetupLineTable IvSuggestSalesSetupLine {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSuggestSalesSetupLineTable IvSuggestSalesSetupLine {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSuggestSalesSetupLineTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvSuggestSalesSetupLineTable._Instance;
                 }
             }
 
@@ -421,9 +421,9 @@ namespace Microsoft.Dexterity.Applications {
             /// it shares its single instance across all callers in the same way.
             /// </summary>
             [OriginalNameAttribute("IV_Suggest_Sales_Setup_LINE_TEMP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSuggestSalesSetupLineTempTable IvSuggestSalesSetupLineTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvSuggestSalesSetupLineTempTable IvSuggestSalesSetupLineTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvSuggestSalesSetupLineTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvSuggestSalesSetupLineTempTable._Instance;
                 }
             }
 
@@ -432,51 +432,51 @@ namespace Microsoft.Dexterity.Applications {
             /// are separate types.
             /// </summary>
             [OriginalNameAttribute("ivItemIncludeInCatalog")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemIncludeInCatalogTable IvItemIncludeInCatalog {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemIncludeInCatalogTable IvItemIncludeInCatalog {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemIncludeInCatalogTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemIncludeInCatalogTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("ivItemClassIncludeInCatalog")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemClassIncludeInCatalogTable IvItemClassIncludeInCatalog {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassIncludeInCatalogTable IvItemClassIncludeInCatalog {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemClassIncludeInCatalogTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemClassIncludeInCatalogTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("popFeaturedItems")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PopFeaturedItemsTable PopFeaturedItems {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.PopFeaturedItemsTable PopFeaturedItems {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PopFeaturedItemsTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.PopFeaturedItemsTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("PM_Vendor_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PmVendorMstrTable PmVendorMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.PmVendorMstrTable PmVendorMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.PmVendorMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.PmVendorMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("MC_Currency_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.McCurrencySetpTable McCurrencySetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.McCurrencySetpTable McCurrencySetp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.McCurrencySetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.McCurrencySetpTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Posting_TEMP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvPostingTempTable IvPostingTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvPostingTempTable IvPostingTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvPostingTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvPostingTempTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Cost_Variance_TEMP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvCostVarianceTempTable IvCostVarianceTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvCostVarianceTempTable IvCostVarianceTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvCostVarianceTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvCostVarianceTempTable._Instance;
                 }
             }
 
@@ -486,16 +486,16 @@ namespace Microsoft.Dexterity.Applications {
             /// history object.
             /// </summary>
             [OriginalNameAttribute("IV_TRX_WORK_HDR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkHdrTable IvTrxWorkHdr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkHdrTable IvTrxWorkHdr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkHdrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkHdrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_TRX_WORK_LINE")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkLineTable IvTrxWorkLine {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkLineTable IvTrxWorkLine {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkLineTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkLineTable._Instance;
                 }
             }
 
@@ -504,51 +504,51 @@ namespace Microsoft.Dexterity.Applications {
             /// IvTrxHistSerialLot.
             /// </summary>
             [OriginalNameAttribute("IV_TRX_WORK_Serial_Lot")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkSerialLotTable IvTrxWorkSerialLot {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkSerialLotTable IvTrxWorkSerialLot {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxWorkSerialLotTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxWorkSerialLotTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("SY_Journal_Destination_TEMP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyJournalDestinationTempTable SyJournalDestinationTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyJournalDestinationTempTable SyJournalDestinationTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyJournalDestinationTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyJournalDestinationTempTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Lot_Attributes")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLotAttributesTable IvLotAttributes {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLotAttributesTable IvLotAttributes {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLotAttributesTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvLotAttributesTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("SY_Transaction_Source_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyTransactionSourceMstrTable SyTransactionSourceMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyTransactionSourceMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyTransactionSourceMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Distribution_TEMP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionTempTable IvDistributionTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionTempTable IvDistributionTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvDistributionTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvDistributionTempTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("ivLotConsolidationTemp")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLotConsolidationTempTable IvLotConsolidationTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvLotConsolidationTempTable IvLotConsolidationTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvLotConsolidationTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvLotConsolidationTempTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("IV_Reason_Code_SETP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvReasonCodeSetpTable IvReasonCodeSetp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvReasonCodeSetpTable IvReasonCodeSetp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvReasonCodeSetpTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvReasonCodeSetpTable._Instance;
                 }
             }
 
@@ -558,9 +558,9 @@ namespace Microsoft.Dexterity.Applications {
             /// are recased word by word.
             /// </summary>
             [OriginalNameAttribute("ivTrxBinWork")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxBinWorkTable IvTrxBinWork {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxBinWorkTable IvTrxBinWork {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxBinWorkTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxBinWorkTable._Instance;
                 }
             }
 
@@ -568,9 +568,9 @@ namespace Microsoft.Dexterity.Applications {
             /// This is the history twin of IvTrxBinWork, and it follows the same camel-case rule.
             /// </summary>
             [OriginalNameAttribute("ivTrxBinHist")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxBinHistTable IvTrxBinHist {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxBinHistTable IvTrxBinHist {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxBinHistTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxBinHistTable._Instance;
                 }
             }
 
@@ -579,9 +579,9 @@ namespace Microsoft.Dexterity.Applications {
             /// and instance.
             /// </summary>
             [OriginalNameAttribute("IV_TRX_HIST_Serial_Lot")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistSerialLotTable IvTrxHistSerialLot {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistSerialLotTable IvTrxHistSerialLot {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistSerialLotTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistSerialLotTable._Instance;
                 }
             }
 
@@ -590,23 +590,23 @@ namespace Microsoft.Dexterity.Applications {
             /// IvLotAttributes, which is a distinct type.
             /// </summary>
             [OriginalNameAttribute("IV_TRX_HIST_Lot_Attributes")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistLotAttributesTable IvTrxHistLotAttributes {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistLotAttributesTable IvTrxHistLotAttributes {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvTrxHistLotAttributesTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.IvTrxHistLotAttributesTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("SY_Users_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyUsersMstrTable SyUsersMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable SyUsersMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyUsersMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyUsersMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("syEmailDetails")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyEmailDetailsTable SyEmailDetails {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SyEmailDetailsTable SyEmailDetails {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SyEmailDetailsTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SyEmailDetailsTable._Instance;
                 }
             }
 
@@ -614,9 +614,9 @@ namespace Microsoft.Dexterity.Applications {
             /// "EFT" becomes "Eft" in both the property and the type name CmCheckbookEftTable.
             /// </summary>
             [OriginalNameAttribute("cmCheckbookEFT")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.CmCheckbookEftTable CmCheckbookEft {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.CmCheckbookEftTable CmCheckbookEft {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.CmCheckbookEftTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.CmCheckbookEftTable._Instance;
                 }
             }
 
@@ -625,16 +625,16 @@ namespace Microsoft.Dexterity.Applications {
             /// naming rule and are independent shared instances.
             /// </summary>
             [OriginalNameAttribute("SOP_LINE_TEMP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineTempTable SopLineTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineTempTable SopLineTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineTempTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("sopBinWorkHist")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopBinWorkHistTable SopBinWorkHist {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SopBinWorkHistTable SopBinWorkHist {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopBinWorkHistTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SopBinWorkHistTable._Instance;
                 }
             }
 
@@ -642,23 +642,23 @@ namespace Microsoft.Dexterity.Applications {
             /// "IVCache" becomes "IvCache", so the type is SopIvCacheTable and not SopIVCacheTable.
             /// </summary>
             [OriginalNameAttribute("sopIVCache")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopIvCacheTable SopIvCache {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SopIvCacheTable SopIvCache {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopIvCacheTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SopIvCacheTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("RM_NationalAccounts_MSTR")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.RmNationalAccountsMstrTable RmNationalAccountsMstr {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.RmNationalAccountsMstrTable RmNationalAccountsMstr {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.RmNationalAccountsMstrTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.RmNationalAccountsMstrTable._Instance;
                 }
             }
 
             [OriginalNameAttribute("SOP_HDR_TEMP")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopHdrTempTable SopHdrTemp {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SopHdrTempTable SopHdrTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopHdrTempTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SopHdrTempTable._Instance;
                 }
             }
 
@@ -667,9 +667,9 @@ namespace Microsoft.Dexterity.Applications {
             /// SopUsrDefWorkHist and nothing is expanded.
             /// </summary>
             [OriginalNameAttribute("sopUsrDefWorkHist")]
-            public Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopUsrDefWorkHistTable SopUsrDefWorkHist {
+            public Microsoft.Dexterity.Applications.DynamicsDictionary.SopUsrDefWorkHistTable SopUsrDefWorkHist {
                 get {
-                    return Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopUsrDefWorkHistTable._Instance;
+                    return Microsoft.Dexterity.Applications.DynamicsDictionary.SopUsrDefWorkHistTable._Instance;
                 }
             }
         }

@@ -1,5 +1,6 @@
 using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {

@@ -64,14 +64,14 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides strongly-typed access to the table ZIV_Production_MSTR_HIST_RtrDUP2.
 			/// </summary>
 			[OriginalNameAttribute("ZIV_Production_MSTR_HIST_RtrDUP2")]
-			public HorizonsManufacturingSuiteDictionary.ZivProductionMstrHistRtrDuP2Table ZivProductionMstrHistRtrDuP2
+			public HorizonsManufacturingSuiteDictionary.CymemexProductionMstrHistRtrDuP2Table ZivProductionMstrHistRtrDuP2
 			{
 				get
 				{
 					// The HIST table has its own instance, separate from
 					// ZIV_Production_MSTR_RtrDUP2's. Reading one never reflects the other unless
 					// code outside this accessor moves data between them.
-					return HorizonsManufacturingSuiteDictionary.ZivProductionMstrHistRtrDuP2Table._Instance;
+					return HorizonsManufacturingSuiteDictionary.CymemexProductionMstrHistRtrDuP2Table._Instance;
 				}
 			}
 			
@@ -105,11 +105,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides strongly-typed access to the table ZIV_Production_Serial_Lot_HIST_RtrDUPCS.
 			/// </summary>
 			[OriginalNameAttribute("ZIV_Production_Serial_Lot_HIST_RtrDUPCS")]
-			public HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistRtrDupcsTable ZivProductionSerialLotHistRtrDupcs
+			public HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistRtrDupcsTable ZivProductionSerialLotHistRtrDupcs
 			{
 				get
 				{
-					return HorizonsManufacturingSuiteDictionary.ZivProductionSerialLotHistRtrDupcsTable._Instance;
+					return HorizonsManufacturingSuiteDictionary.CymemexProductionSerialLotHistRtrDupcsTable._Instance;
 				}
 			}
 			
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides strongly-typed access to the table ZIV_Component_Maintenance_Log_RtrDUP3.
 			/// </summary>
 			[OriginalNameAttribute("ZIV_Component_Maintenance_Log_RtrDUP3")]
-			public HorizonsManufacturingSuiteDictionary.ZivComponentMaintenanceLogRtrDuP3Table ZivComponentMaintenanceLogRtrDuP3
+			public HorizonsManufacturingSuiteDictionary.CymemexComponentMaintenanceLogRtrDuP3Table ZivComponentMaintenanceLogRtrDuP3
 			{
 				get
 				{
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications
 					// suffix. Each property returns its own class's _Instance, so a copy-paste
 					// edit that keeps the wrong class name silently points callers at the other
 					// table.
-					return HorizonsManufacturingSuiteDictionary.ZivComponentMaintenanceLogRtrDuP3Table._Instance;
+					return HorizonsManufacturingSuiteDictionary.CymemexComponentMaintenanceLogRtrDuP3Table._Instance;
 				}
 			}
 			
@@ -186,11 +186,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides strongly-typed access to the table ZIV_Production_Time_RtrDUP3.
 			/// </summary>
 			[OriginalNameAttribute("ZIV_Production_Time_RtrDUP3")]
-			public HorizonsManufacturingSuiteDictionary.ZivProductionTimeRtrDuP3Table ZivProductionTimeRtrDuP3
+			public HorizonsManufacturingSuiteDictionary.CymemexProductionTimeRtrDuP3Table ZivProductionTimeRtrDuP3
 			{
 				get
 				{
-					return HorizonsManufacturingSuiteDictionary.ZivProductionTimeRtrDuP3Table._Instance;
+					return HorizonsManufacturingSuiteDictionary.CymemexProductionTimeRtrDuP3Table._Instance;
 				}
 			}
 			
@@ -300,11 +300,11 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides strongly-typed access to the table ZIV_Production_Cpnt_Issue_RtrDUP3.
 			/// </summary>
 			[OriginalNameAttribute("ZIV_Production_Cpnt_Issue_RtrDUP3")]
-			public HorizonsManufacturingSuiteDictionary.ZivProductionCpntIssueRtrDuP3Table ZivProductionCpntIssueRtrDuP3
+			public HorizonsManufacturingSuiteDictionary.CymemexProductionCpntIssueRtrDuP3Table ZivProductionCpntIssueRtrDuP3
 			{
 				get
 				{
-					return HorizonsManufacturingSuiteDictionary.ZivProductionCpntIssueRtrDuP3Table._Instance;
+					return HorizonsManufacturingSuiteDictionary.CymemexProductionCpntIssueRtrDuP3Table._Instance;
 				}
 			}
 			
@@ -451,13 +451,13 @@ namespace Microsoft.Dexterity.Applications
 			/// Provides strongly-typed access to the table ZIV_Production_MSTR_CPNT_RtrDUP4.
 			/// </summary>
 			[OriginalNameAttribute("ZIV_Production_MSTR_CPNT_RtrDUP4")]
-			public HorizonsManufacturingSuiteDictionary.ZivProductionMstrCpntRtrDuP4Table ZivProductionMstrCpntRtrDuP4
+			public HorizonsManufacturingSuiteDictionary.CymemexProductionMstrCpntRtrDuP4Table ZivProductionMstrCpntRtrDuP4
 			{
 				get
 				{
 					// The RtrDUP4 production component table is distinct from the RtrDUP3 one
 					// above, even though only the trailing digit differs.
-					return HorizonsManufacturingSuiteDictionary.ZivProductionMstrCpntRtrDuP4Table._Instance;
+					return HorizonsManufacturingSuiteDictionary.CymemexProductionMstrCpntRtrDuP4Table._Instance;
 				}
 			}
 			

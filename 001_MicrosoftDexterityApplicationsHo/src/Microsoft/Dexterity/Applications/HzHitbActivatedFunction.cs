@@ -2,10 +2,6 @@ using System;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Forms;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Tables;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Windows;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 
 namespace Microsoft.Dexterity.Applications{
@@ -58,7 +54,7 @@ namespace Microsoft.Dexterity.Applications{
 			/// <summary>change what function is wrapped for all details.</summary>
 			protected override Script WrappedScript
 			{
-				get { return HorizonsManufacturingSuite.Dictionary.Functions["HZ_HITB_Activated"]; }
+				get { return root.Dictionary.Functions["HZ_HITB_Activated"]; }
 			}
 
 			#endregion
@@ -138,7 +134,7 @@ namespace Microsoft.Dexterity.Applications{
 				 var Activated = (Field<bool>)false;
 				args[0] = PrimitiveToArgument (Activated);
 
-				WrappedScript.Invoke (args, InvokeOptions.Invoke);
+				WrappedScript.Invoke (args, InvokeOptions.None);
 
 
 				// The result is copied back only when the local field is unanchored.

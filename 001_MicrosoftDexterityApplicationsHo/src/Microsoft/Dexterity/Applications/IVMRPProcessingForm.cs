@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 namespace Microsoft.Dexterity.Applications {
-	public partial class HorizonsManufacturingSuiteDictionary {
+	namespace HorizonsManufacturingSuiteDictionary {
 		
 		public partial class IvMrpProcessingForm : Microsoft.Dexterity.Bridge.FormProxy, IDisposable {
 			

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 namespace Microsoft.Dexterity.Applications {
     namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>IV Production Batch Finals Entry form.</summary>

@@ -67,10 +67,10 @@ namespace Microsoft.Dexterity.Applications {
 							// The dictionary key must match the table's technical name exactly.
 							// Renaming it here without changing the dictionary breaks every
 							// property on this class.
-							wrappedTable = this.root.Dictionary.Tables["IV_BOM_SETP_2_82"];
+							wrappedTable = root.Dictionary.Tables["IV_BOM_SETP_2_82"];
 						}
 						else {
-							wrappedTable = this.root.Dictionary.Forms[formName].Tables["IV_BOM_SETP_2_82"];
+							wrappedTable = root.Dictionary.Forms[formName].Tables["IV_BOM_SETP_2_82"];
 						}
 					}
 					return wrappedTable;

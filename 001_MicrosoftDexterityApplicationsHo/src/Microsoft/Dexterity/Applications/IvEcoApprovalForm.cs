@@ -2,7 +2,6 @@ using System;
 using Microsoft.Dexterity.Bridge;
 using Dex = Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.DedicationClasses;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 

@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications
 {
-   namespace TelroZaDictionary
+   namespace HorizonsManufacturingSuiteDictionary
    {
       public partial class IvEcoBoMMaintenanceForm : FormProxy, IDisposable
       {

@@ -7,10 +7,8 @@ namespace Microsoft.Dexterity.Applications
     using System.Diagnostics;
     using System.Linq;
     using Microsoft.Dexterity.Bridge;
+    using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Dict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
-    using VerticalAlignment = Microsoft.Dexterity.Bridge.VerticalAlignment;
-    using HorizontalAlignment = Microsoft.Dexterity.Bridge.HorizontalAlignment;
-    using DexCursor = Microsoft.Dexterity.Applications.Cursor;
 
 	namespace HorizonsManufacturingSuiteDictionary
 	{

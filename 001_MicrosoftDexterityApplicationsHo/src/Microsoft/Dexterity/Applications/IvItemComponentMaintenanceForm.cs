@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// build time. Being protected internal, it is meant to be created from within this
                 /// assembly.
                 /// </summary>
-                protected internal CopyBomWindow(): base((IvItemComponentMaintenanceForm.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Copy BOM"])) {
+                protected internal CopyBomWindow(): base((root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Copy BOM"])) {
                 }
                 /// <summary>
                 /// In the Copy BOM window the BoM type is a plain Int16 field with events, not a
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// the window is missing from the dictionary, the lookup fails when the proxy is
                 /// created.
                 /// </summary>
-                protected internal QuantityChangeWindow(): base((IvItemComponentMaintenanceForm.root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Quantity Change"])) {
+                protected internal QuantityChangeWindow(): base((root.Dictionary.Forms["IV_Item_Component_Maintenance"].Windows["Quantity Change"])) {
                 }
                 /// <summary>
                 /// This is read as Int16 rather than boolean even though it looks like a choice

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {
@@ -174,7 +175,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Note Present Button - Toolbar"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Note Present Button - Toolbar"]))));
                     }
                 }
 
@@ -186,7 +187,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Note Absent Button - Toolbar "]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Note Absent Button - Toolbar "]))));
                     }
                 }
 
@@ -198,7 +199,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Dummy Note Show Hide"]))));
+                        return ((FieldWithEvents<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Dummy Note Show Hide"]))));
                     }
                 }
 
@@ -210,7 +211,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((SingleSelectList<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Sort By"]))));
+                        return ((SingleSelectList<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Sort By"]))));
                     }
                 }
 
@@ -222,7 +223,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((SingleSelectList<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Scroll Shrink Switch"]))));
+                        return ((SingleSelectList<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Scroll Shrink Switch"]))));
                     }
                 }
 
@@ -234,7 +235,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((SingleSelectList<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Scroll Expand Switch"]))));
+                        return ((SingleSelectList<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Scroll Expand Switch"]))));
                     }
                 }
 
@@ -246,7 +247,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Item Parent"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Item Parent"]))));
                     }
                 }
 
@@ -258,7 +259,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Item Zoom Button 1"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Item Zoom Button 1"]))));
                     }
                 }
 
@@ -270,7 +271,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Vendor Zoom"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Vendor Zoom"]))));
                     }
                 }
 
@@ -282,7 +283,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Item Inquiry Buton 1"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Item Inquiry Buton 1"]))));
                     }
                 }
 
@@ -294,7 +295,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Comp Inquiry Button 1"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Comp Inquiry Button 1"]))));
                     }
                 }
 
@@ -306,7 +307,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Cpnt Maint Button"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Cpnt Maint Button"]))));
                     }
                 }
 
@@ -318,7 +319,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Vendor ID"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Vendor ID"]))));
                     }
                 }
 
@@ -330,7 +331,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) View One Button"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) View One Button"]))));
                     }
                 }
 
@@ -342,7 +343,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) View All Button"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) View All Button"]))));
                     }
                 }
 
@@ -354,7 +355,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Last Item"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Last Item"]))));
                     }
                 }
 
@@ -366,7 +367,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Last Vendor"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Last Vendor"]))));
                     }
                 }
 
@@ -378,7 +379,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["BrowseBox"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["BrowseBox"]))));
                     }
                 }
 
@@ -390,7 +391,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["End of File Button - Toolbar"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["End of File Button - Toolbar"]))));
                     }
                 }
 
@@ -402,7 +403,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Next Button - Toolbar"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Next Button - Toolbar"]))));
                     }
                 }
 
@@ -414,7 +415,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Previous Button - Toolbar"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Previous Button - Toolbar"]))));
                     }
                 }
 
@@ -426,7 +427,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Top of File Button - Toolbar"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Top of File Button - Toolbar"]))));
                     }
                 }
 
@@ -438,7 +439,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Item Vendors Button"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Item Vendors Button"]))));
                     }
                 }
 
@@ -450,7 +451,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Show One Only"]))));
+                        return ((FieldWithEvents<bool>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Show One Only"]))));
                     }
                 }
 
@@ -462,7 +463,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Use as Lookup"]))));
+                        return ((FieldWithEvents<bool>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Use as Lookup"]))));
                     }
                 }
 
@@ -474,7 +475,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Scroll Shrink Button"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Scroll Shrink Button"]))));
                     }
                 }
 
@@ -486,7 +487,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Scroll Expand Button"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Scroll Expand Button"]))));
                     }
                 }
 
@@ -498,7 +499,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["WindowHelp"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["WindowHelp"]))));
                     }
                 }
 
@@ -510,7 +511,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Exit Button HZ"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["Exit Button HZ"]))));
                     }
                 }
 
@@ -522,7 +523,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((PushButton)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Select Vendor Button"]))));
+                        return ((PushButton)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) Select Vendor Button"]))));
                     }
                 }
 
@@ -534,7 +535,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) DV Marked"]))));
+                        return ((FieldWithEvents<bool>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].Fields["(L) DV Marked"]))));
                     }
                 }
             }
@@ -568,7 +569,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Item Number"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Item Number"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Vendor Service Rating" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -578,7 +579,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Service Rating"]))));
+                        return ((FieldWithEvents<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Service Rating"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Designated Vendor" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -588,7 +589,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Designated Vendor"]))));
+                        return ((FieldWithEvents<bool>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Designated Vendor"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Vendor ID" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -598,7 +599,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor ID"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor ID"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Last RCPT Date" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -608,7 +609,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<DateTime>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Last RCPT Date"]))));
+                        return ((FieldWithEvents<DateTime>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Last RCPT Date"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Last RCPT Cost" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -618,7 +619,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<decimal>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Last RCPT Cost"]))));
+                        return ((FieldWithEvents<decimal>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Last RCPT Cost"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Vendor Warranty Days" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -628,7 +629,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Warranty Days"]))));
+                        return ((FieldWithEvents<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Warranty Days"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Vendor Cost" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -638,7 +639,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<decimal>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Cost"]))));
+                        return ((FieldWithEvents<decimal>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Cost"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Standard Lead Time" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -648,7 +649,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<int>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Standard Lead Time"]))));
+                        return ((FieldWithEvents<int>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Standard Lead Time"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Planning Lead Time" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -658,7 +659,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Planning Lead Time"]))));
+                        return ((FieldWithEvents<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Planning Lead Time"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Item Description" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -668,7 +669,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Item Description"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Item Description"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Leeway Days" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -678,7 +679,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Leeway Days"]))));
+                        return ((FieldWithEvents<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Leeway Days"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Vendor Name" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -688,7 +689,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Name"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Name"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Minimum ORD QTY" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -698,7 +699,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<decimal>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Minimum ORD QTY"]))));
+                        return ((FieldWithEvents<decimal>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Minimum ORD QTY"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Vendor Item Number" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -708,7 +709,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Item Number"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Item Number"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Vendor Item Description" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -718,7 +719,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<string>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Item Description"]))));
+                        return ((FieldWithEvents<string>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Vendor Item Description"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Average Lead Time" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -728,7 +729,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<int>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Average Lead Time"]))));
+                        return ((FieldWithEvents<int>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Average Lead Time"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Economic ORD QTY" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -738,7 +739,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<decimal>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Economic ORD QTY"]))));
+                        return ((FieldWithEvents<decimal>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Economic ORD QTY"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Decimal Places QTYS" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "SingleSelectList".</para>
@@ -748,7 +749,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((SingleSelectList<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Decimal Places QTYS"]))));
+                        return ((SingleSelectList<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Decimal Places QTYS"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "Decimal Places Currency" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "SingleSelectList".</para>
@@ -758,7 +759,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((SingleSelectList<short>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Decimal Places Currency"]))));
+                        return ((SingleSelectList<short>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["Decimal Places Currency"]))));
                     }
                 }            /// <summary>
                 ///   <para>The field "(L) Checkbox" in scrolling window "Vendor Item Scroll" in window "MRP Item Vendors" in form "IV_MRP_Item_Vendors" is of Field type "FieldWithEvents".</para>
@@ -768,7 +769,7 @@ namespace Microsoft.Dexterity.Applications
                 {
                     get
                     {
-                        return ((FieldWithEvents<bool>)(((FieldWithEvents)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["(L) Checkbox"]))));
+                        return ((FieldWithEvents<bool>)(((FieldBase)(root.Dictionary.Forms["IV_MRP_Item_Vendors"].Windows["MRP Item Vendors"].ScrollingWindows["Vendor Item Scroll"].Fields["(L) Checkbox"]))));
                     }
                 }
 

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace HorizonsManufacturingSuiteDictionary {

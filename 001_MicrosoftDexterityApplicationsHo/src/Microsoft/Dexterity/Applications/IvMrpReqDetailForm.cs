@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Dict = Microsoft.Dexterity.Applications.DynamicsDictionary;
 using HorizonsManufacturingSuiteDict = Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
 

@@ -1,9 +1,8 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Bridge.Dynamics;
 
 namespace Microsoft.Dexterity.Applications {
-	public class HorizonsManufacturingSuiteDictionary {
+	namespace HorizonsManufacturingSuiteDictionary {
 		
 		/// <summary>
 		/// Typed wrapper over the "IV_Production_Serial_Lot_HIST_LOTS" table; every property reads

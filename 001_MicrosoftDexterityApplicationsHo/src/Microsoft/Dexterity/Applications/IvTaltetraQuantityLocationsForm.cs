@@ -13,7 +13,7 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         [OriginalName("IV_TALTETRA_Quantity_Locations")]
         public class IvTaltetraQuantityLocationsForm : FormProxy, IDisposable {
             /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
 
@@ -202,7 +203,7 @@ namespace Microsoft.Dexterity.Applications {
 
 					// The call goes straight to the script named in WrappedScript. The arguments
 					// array carries values in and, for reference parameters, back out.
-					WrappedScript.Invoke(args, InvokeOptions.General);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 
 					// The script's value is copied back only when the caller's field is not
 					// anchored. An anchored field is not written here, so read its value from
@@ -271,7 +272,7 @@ namespace Microsoft.Dexterity.Applications {
 
 					// The script takes no parameters, so an empty argument array is passed and
 					// nothing is copied back.
-					WrappedScript.Invoke(args, InvokeOptions.General);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 
 									}
 
@@ -325,7 +326,7 @@ namespace Microsoft.Dexterity.Applications {
 				public void Invoke() {
 					Argument[] args = new Argument[]{};
 
-					WrappedScript.Invoke(args, InvokeOptions.General);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 
 									}
 
@@ -404,7 +405,7 @@ namespace Microsoft.Dexterity.Applications {
 				public void Invoke(FieldReadOnly<short> SFieldId, FieldReadOnly<short> IColIndex, ref Field<string> SColName) {
 					Argument[] args = new Argument[]{PrimitiveToArgument<short>(SFieldId), PrimitiveToArgument<short>(IColIndex), PrimitiveToArgument<string>(SColName)};
 
-					WrappedScript.Invoke(args, InvokeOptions.General);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 
 					// Only the third argument is copied back. SFieldId and IColIndex are passed
 					// read-only, so any change the script makes to them is dropped.
@@ -481,7 +482,7 @@ namespace Microsoft.Dexterity.Applications {
 				public void Invoke(ref Field<short> NTriggerTag) {
 					Argument[] args = new Argument[]{PrimitiveToArgument<short>(NTriggerTag)};
 
-					WrappedScript.Invoke(args, InvokeOptions.General);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 
 					if(!NTriggerTag.IsAnchored) NTriggerTag.Value = (short)args[0].Value;
 				}
@@ -586,7 +587,7 @@ namespace Microsoft.Dexterity.Applications {
 					// The argument order here must match the order the event args read.
 					Argument[] args = new Argument[]{PrimitiveToArgument<short>(ListDictId), PrimitiveToArgument<short>(ListId), PrimitiveToArgument<int>(ActionId), PrimitiveToArgument<int>(ErrorId), PrimitiveToArgument<string>(RecordId), UserDefData.ToArgument()};
 
-					WrappedScript.Invoke(args, InvokeOptions.General);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 
 									}
 
@@ -654,7 +655,7 @@ namespace Microsoft.Dexterity.Applications {
 
 					// Both list ids are input only. The script's changes to them are not returned
 					// to the caller.
-					WrappedScript.Invoke(args, InvokeOptions.General);
+					WrappedScript.Invoke(args, InvokeOptions.None);
 
 									}
 

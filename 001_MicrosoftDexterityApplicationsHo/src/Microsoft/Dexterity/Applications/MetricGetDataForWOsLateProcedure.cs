@@ -17,11 +17,11 @@ namespace HorizonsManufacturingSuiteDictionary {
     private String documentation;
     public delegate void InvokeEventHandler(Object sender, InvokeEventArgs e);
     public event InvokeEventHandler InvokeBeforeOriginal {
-      add { AddEventHandler(value, AttachType.BeforeOriginal); }
+      add { AddEventHandler(value, AttachType.Before); }
       remove { RemoveEventHandler(value); }
     }
     public event InvokeEventHandler InvokeAfterOriginal {
-      add { AddEventHandler(value, AttachType.AfterOriginal); }
+      add { AddEventHandler(value, AttachType.After); }
       remove { RemoveEventHandler(value); }
     }
 		

@@ -2,7 +2,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 namespace Microsoft.Dexterity.Applications {
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps MRP_Add_SOP_Cust_Get_Next_Date, whose third parameter is a date the procedure may
         /// change.

@@ -2,7 +2,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 namespace Microsoft.Dexterity.Applications {
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps MRP_Calculate_Get_SOP, which takes four flags and an item string, all input-only.
         /// </summary>

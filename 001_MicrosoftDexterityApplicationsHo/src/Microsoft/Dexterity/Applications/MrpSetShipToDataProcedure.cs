@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             // Invoke
-            public void Invoke(HorizonsManufacturingSuiteDictionary.PopPoTable PopPo, ref Microsoft.Dexterity.Applications.DynamicsDictionary.AddressComposite AddrData)
+            public void Invoke(DynamicsDictionary.PopPoTable PopPo, ref Microsoft.Dexterity.Applications.DynamicsDictionary.AddressComposite AddrData)
             {
                 Argument[] args = new Argument[2];
                 args[0] = Table.ToArgument(PopPo);
@@ -96,9 +96,9 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             // Invoke (convenience wrapper)
-            public void Invoke(HorizonsManufacturingSuiteDictionary.PopPoTable PopPo, out Microsoft.Dexterity.Applications.DynamicsDictionary.AddressCompositeData AddrData)
+            public void Invoke(DynamicsDictionary.PopPoTable PopPo, out Microsoft.Dexterity.Applications.DynamicsDictionary.AddressCompositeData AddrData)
             {
-                HorizonsManufacturingSuiteDictionary.PopPoTable PopPo_ = PopPo;
+                DynamicsDictionary.PopPoTable PopPo_ = PopPo;
                 Microsoft.Dexterity.Applications.DynamicsDictionary.AddressComposite AddrData_ = ((Microsoft.Dexterity.Applications.DynamicsDictionary.AddressComposite)(default(Microsoft.Dexterity.Applications.DynamicsDictionary.AddressCompositeData)));
                 Invoke(PopPo_, ref AddrData_);
                 AddrData = ((Microsoft.Dexterity.Applications.DynamicsDictionary.AddressCompositeData)(AddrData_));
@@ -106,16 +106,16 @@ namespace Microsoft.Dexterity.Applications {
 
             // ProcedureEventArgs
             public class InvokeEventArgs: Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-                private HorizonsManufacturingSuiteDictionary.PopPoTable _PopPo;
+                private DynamicsDictionary.PopPoTable _PopPo;
                 private Microsoft.Dexterity.Applications.DynamicsDictionary.AddressComposite _AddrData;
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                         base(args) {
-                    this._PopPo = HorizonsManufacturingSuiteDictionary.PopPoTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                    this._PopPo = DynamicsDictionary.PopPoTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
                     // outParam2 has no setter, so a handler can read the address but cannot
                     // replace it through these args.
                     this._AddrData = new Microsoft.Dexterity.Applications.DynamicsDictionary.AddressComposite(((Microsoft.Dexterity.Bridge.ComponentValueCollection)(args[1].Value)));
                 }
-                public virtual HorizonsManufacturingSuiteDictionary.PopPoTable inParam1 {
+                public virtual DynamicsDictionary.PopPoTable inParam1 {
                     get {
                         return this._PopPo;
                     }

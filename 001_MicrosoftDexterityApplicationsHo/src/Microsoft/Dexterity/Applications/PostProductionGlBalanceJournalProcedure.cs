@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications{
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         /// <summary>
         /// Represents the 'Post_Production_GL_Balance_Journal' Procedure as a Bridge Class.
@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications{
             ///</summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 // Pre handlers can seed Debits and Credits before the journal procedure runs.
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications{
             ///</summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 // Post handlers can adjust the returned totals before they reach the caller.
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

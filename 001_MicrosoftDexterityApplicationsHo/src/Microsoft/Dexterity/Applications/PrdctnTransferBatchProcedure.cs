@@ -25,12 +25,12 @@ namespace HorizonsManufacturingSuiteDictionary {
         public event InvokeEventHandler InvokeBeforeOriginal {
             // Handlers added here run before the host procedure. They receive the arguments the
             // caller passed and can change the in/out values before the host sees them.
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal {
             // Handlers added here run after the host procedure and see the values it produced.
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
 
@@ -42,7 +42,7 @@ namespace HorizonsManufacturingSuiteDictionary {
         protected override Script WrappedScript {
             // The procedure is looked up by name in the dictionary on every access, so a renamed
             // or missing procedure only fails when it is used.
-            get { return this.root.Dictionary.Procedures["Prdctn_Transfer_Batch"]; }
+            get { return root.Dictionary.Procedures["Prdctn_Transfer_Batch"]; }
         }
 
         [System.CLSCompliant(false)]

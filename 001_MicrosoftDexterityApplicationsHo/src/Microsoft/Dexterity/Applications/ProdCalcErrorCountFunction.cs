@@ -2,10 +2,6 @@ using System;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Forms;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Tables;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Windows;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 
 namespace Microsoft.Dexterity.Applications{
@@ -58,7 +54,7 @@ namespace Microsoft.Dexterity.Applications{
 			/// <summary>change what function is wrapped for all details.</summary>
 			protected override Script WrappedScript
 			{
-				get { return HorizonsManufacturingSuite.Dictionary.Functions["Prod_Calc_ErrorCount"]; }
+				get { return root.Dictionary.Functions["Prod_Calc_ErrorCount"]; }
 			}
 
 			#endregion
@@ -143,7 +139,7 @@ namespace Microsoft.Dexterity.Applications{
 				args[3] = PrimitiveToArgument (BatchId);
 				args[4] = PrimitiveToArgument (ErrorText);
 
-				WrappedScript.Invoke (args, InvokeOptions.Invoke);
+				WrappedScript.Invoke (args, InvokeOptions.None);
 
 
 				// The count is copied back from slot 0 only when the local field is unanchored.

@@ -2,7 +2,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 namespace Microsoft.Dexterity.Applications {
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps Production_Add_WIP_Item, which takes seventeen scalar values and two table
         /// buffers, and lets handlers run before or after it.

@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications{
-    public partial class HorizonsManufacturingSuiteDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         /// <summary>
         /// Represents the 'Schedule_Calculate_ByBoMRouter' Procedure as a Bridge Class.
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications{
             public event InvokeEventHandler InvokeBeforeOriginal {
                 // Pre handlers run before the wrapped procedure and can change the in-out dates
                 // through the event args before it sees them.
-                add { AddEventHandler(value, AttachType.Pre); }
+                add { AddEventHandler(value, AttachType.Before); }
                 remove { RemoveEventHandler(value); }
             }
 
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications{
             public event InvokeEventHandler InvokeAfterOriginal {
                 // Post handlers see the values the procedure produced and can overwrite them
                 // before Invoke copies them back.
-                add { AddEventHandler(value, AttachType.Post); }
+                add { AddEventHandler(value, AttachType.After); }
                 remove { RemoveEventHandler(value); }
             }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace HorizonsManufacturingSuiteDictionary {
@@ -219,7 +220,7 @@ namespace Microsoft.Dexterity.Applications {
 				args[19] = PrimitiveToArgument<int>(ErrorId);
 				args[20] = PrimitiveToArgument<int>(Index);
 				args[21] = PrimitiveToArgument<bool>(MppTrueUp);
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is bound directly to a field in the application, so the
 				// procedure's result is already stored there. Only unanchored fields need the
 				// returned value copied out of the argument array.

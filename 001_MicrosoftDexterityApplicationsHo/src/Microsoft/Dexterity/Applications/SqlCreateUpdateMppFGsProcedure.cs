@@ -70,8 +70,8 @@ namespace Microsoft.Dexterity.Applications {
              }
          }
 
-        public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Pre); } remove { base.RemoveEventHandler(value); } }
-        public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.Post); } remove { base.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeBeforeOriginal { add { base.AddEventHandler(value, AttachType.Before); } remove { base.RemoveEventHandler(value); } }
+        public event InvokeEventHandler InvokeAfterOriginal { add { base.AddEventHandler(value, AttachType.After); } remove { base.RemoveEventHandler(value); } }
 
         /// <summary>
         /// The handler must be an InvokeEventHandler, or the cast throws.

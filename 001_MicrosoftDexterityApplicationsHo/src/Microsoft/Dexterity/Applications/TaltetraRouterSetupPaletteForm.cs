@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications
 {
-	namespace TelroZaDictionary
+	namespace HorizonsManufacturingSuiteDictionary
 	{
 		[OriginalName("TALTETRA_Router_Setup_Palette")]
 		public partial class TaltetraRouterSetupPaletteForm : FormProxy, IDisposable

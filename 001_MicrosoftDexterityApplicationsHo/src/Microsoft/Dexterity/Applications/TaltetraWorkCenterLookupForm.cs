@@ -1,8 +1,9 @@
 using Microsoft.Dexterity.Bridge;
 using System.ComponentModel;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-	namespace TelroZaDictionary {
+	namespace HorizonsManufacturingSuiteDictionary {
 		/// <exclude/>
 		[OriginalName("TALTETRA_Work_Center_Lookup")]
 		public class TaltetraWorkCenterLookupForm : FormProxy, System.IDisposable {

@@ -1,10 +1,10 @@
-using Dynamics = Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
+        using Dynamics = Microsoft.Dexterity.Bridge;
         
         /// <summary>
         /// Wraps the dictionary procedure "JC_Update_Accts" so add-in code can call it and attach
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications {
                                 [System.Runtime.InteropServices.OptionalAttribute()] Dynamics.FieldReadOnly<System.String> ItsTo,
                                 [System.Runtime.InteropServices.OptionalAttribute()] Dynamics.FieldReadOnly<System.Int16> JcType) {
                 // Parameters 6 to 10 are optional. CostCodeNumber is checked here: when it is
-                // null, a MissingArgument is sent so the procedure treats it as not supplied.
+                // null, an empty Argument is sent so the procedure treats it as not supplied.
                 Dynamics.Argument[] args = new Dynamics.Argument[11];
                 args[0] = Dynamics.Table.ToArgument(IvProductionMstr);
                 args[1] = PrimitiveToArgument<System.Int16>(UpdateType);
@@ -116,9 +116,9 @@ namespace Microsoft.Dexterity.Applications {
                 args[3] = Dynamics.Table.ToArgument(IvProductionCalcErrorsTemp);
                 args[4] = PrimitiveToArgument<System.Boolean>(CriticalError);
                 args[5] = PrimitiveToArgument<System.Int32>(ErrorId);
-                // A null CostCodeNumber becomes MissingArgument. The other optional values are
+                // A null CostCodeNumber becomes an empty Argument. The other optional values are
                 // passed through ToArgument and PrimitiveToArgument as they are.
-                args[6] = ((null == CostCodeNumber) ? new Dynamics.MissingArgument() : CostCodeNumber.ToArgument());
+                args[6] = ((null == CostCodeNumber) ? new Dynamics.Argument() : CostCodeNumber.ToArgument());
                 args[7] = Dynamics.Table.ToArgument(IvProductionMstrCpnt);
                 args[8] = PrimitiveToArgument<System.String>(ItsFrom);
                 args[9] = PrimitiveToArgument<System.String>(ItsTo);

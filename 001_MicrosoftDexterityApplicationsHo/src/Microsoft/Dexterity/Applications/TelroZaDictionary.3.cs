@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         
         public partial class IvMrpRequirementsForm : FormProxy {
             
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// this window proxy is created.
                 /// </summary>
                 protected internal QuantitySourcesWindow() : 
-                        base(((DictionaryForm.WindowCollection)(root.Dictionary.Forms["IV_MRP_Requirements"].Windows))["Quantity Sources"]) {
+                        base(((WindowCollection)(root.Dictionary.Forms["IV_MRP_Requirements"].Windows))["Quantity Sources"]) {
                 }
                 
                 #region Windows

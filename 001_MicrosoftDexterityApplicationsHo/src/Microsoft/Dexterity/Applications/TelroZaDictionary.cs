@@ -1,9 +1,10 @@
-using Dynamics = Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
-    public partial class TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
+        using Dynamics = Microsoft.Dexterity.Bridge;
         
         /// <summary>
         /// Wraps the dictionary procedure "Post_Prod_Lines_Allocate" so add-in code can call it and

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 
 namespace Microsoft.Dexterity.Applications{
-	namespace TelroZaDictionary{
+	namespace HorizonsManufacturingSuiteDictionary{
 
 
 		/// <summary>
@@ -20,14 +20,14 @@ namespace Microsoft.Dexterity.Applications{
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
 				// A handler added here is registered to run before the dictionary script executes.
-				add     { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add     { AddEventHandler(value, AttachType.Before); }
 				// The handler is removed by delegate alone, so it is detached whichever of the two
 				// events it was added through.
 				remove  { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add     { AddEventHandler(value, AttachType.AfterOriginal); }
+				add     { AddEventHandler(value, AttachType.After); }
 				remove  { RemoveEventHandler(value); }
 			}
 
@@ -142,12 +142,12 @@ namespace Microsoft.Dexterity.Applications{
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add     { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add     { AddEventHandler(value, AttachType.Before); }
 				remove  { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add     { AddEventHandler(value, AttachType.AfterOriginal); }
+				add     { AddEventHandler(value, AttachType.After); }
 				remove  { RemoveEventHandler(value); }
 			}
 
@@ -235,12 +235,12 @@ namespace Microsoft.Dexterity.Applications{
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add     { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add     { AddEventHandler(value, AttachType.Before); }
 				remove  { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add     { AddEventHandler(value, AttachType.AfterOriginal); }
+				add     { AddEventHandler(value, AttachType.After); }
 				remove  { RemoveEventHandler(value); }
 			}
 
@@ -318,12 +318,12 @@ namespace Microsoft.Dexterity.Applications{
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add     { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add     { AddEventHandler(value, AttachType.Before); }
 				remove  { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add     { AddEventHandler(value, AttachType.AfterOriginal); }
+				add     { AddEventHandler(value, AttachType.After); }
 				remove  { RemoveEventHandler(value); }
 			}
 
@@ -400,12 +400,12 @@ namespace Microsoft.Dexterity.Applications{
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add     { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add     { AddEventHandler(value, AttachType.Before); }
 				remove  { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add     { AddEventHandler(value, AttachType.AfterOriginal); }
+				add     { AddEventHandler(value, AttachType.After); }
 				remove  { RemoveEventHandler(value); }
 			}
 
@@ -488,12 +488,12 @@ namespace Microsoft.Dexterity.Applications{
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add     { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add     { AddEventHandler(value, AttachType.Before); }
 				remove  { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add     { AddEventHandler(value, AttachType.AfterOriginal); }
+				add     { AddEventHandler(value, AttachType.After); }
 				remove  { RemoveEventHandler(value); }
 			}
 
@@ -572,12 +572,12 @@ namespace Microsoft.Dexterity.Applications{
 
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
-				add     { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add     { AddEventHandler(value, AttachType.Before); }
 				remove  { RemoveEventHandler(value); }
 			}
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
-				add     { AddEventHandler(value, AttachType.AfterOriginal); }
+				add     { AddEventHandler(value, AttachType.After); }
 				remove  { RemoveEventHandler(value); }
 			}
 

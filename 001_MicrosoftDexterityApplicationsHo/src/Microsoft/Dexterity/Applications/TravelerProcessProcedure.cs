@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications {
 				args[27] = PrimitiveToArgument<bool>(AddStds);
 				args[28] = PrimitiveToArgument<bool>(UseStdTime);
 				// No values are read back after the call, because every parameter is input only.
-				WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 		}
 	}

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications
 {
@@ -144,7 +145,7 @@ namespace Microsoft.Dexterity.Applications
 			/// <param name="GlTrxHdrWork">inoutParam11 of type, TABLE_1.</param>
 			/// <param name="BatchHeaders">inoutParam12 of type, TABLE_3.</param>
 			/// <param name="GlSetp">inoutParam13 of type, TABLE_4.</param>
-			public void Invoke(FieldReadOnly<short> InTrxType, ref Field<bool> OutSuccessful, ref FieldArray<bool> InoutArrayOfBooleans, ref FieldArray<string> InoutAuditTrails, ref Field<int> InoutGlHdrMsgs, ref Field<int> InoutGlHdrMsgs2, ref Field<int> InoutGlLineMsgs, ref Field<int> InoutGlLineMsgs2, ref Field<decimal> InoutSequenceLine, ref Microsoft.Dexterity.Applications.DynamicsDictionary.GlPostingNumbersComposite IoRevTrxPostNumb, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlTrxHdrWorkTable GlTrxHdrWork, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.BatchHeadersTable BatchHeaders, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlSetpTable GlSetp)
+			public void Invoke(FieldReadOnly<short> InTrxType, ref Field<bool> OutSuccessful, ref FieldArray<bool> InoutArrayOfBooleans, ref FieldArray<string> InoutAuditTrails, ref Field<int> InoutGlHdrMsgs, ref Field<int> InoutGlHdrMsgs2, ref Field<int> InoutGlLineMsgs, ref Field<int> InoutGlLineMsgs2, ref Field<decimal> InoutSequenceLine, ref Microsoft.Dexterity.Applications.DynamicsDictionary.GlPostingNumbersComposite IoRevTrxPostNumb, Microsoft.Dexterity.Applications.DynamicsDictionary.GlTrxHdrWorkTable GlTrxHdrWork, Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable BatchHeaders, Microsoft.Dexterity.Applications.DynamicsDictionary.GlSetpTable GlSetp)
 			{ 
 				// create args array
 				Argument[] arguments = new Argument[13];
@@ -237,7 +238,7 @@ namespace Microsoft.Dexterity.Applications
 			/// <param name="GlTrxHdrWork">inoutParam11 of type, TABLE_1.</param>
 			/// <param name="BatchHeaders">inoutParam12 of type, TABLE_3.</param>
 			/// <param name="GlSetp">inoutParam13 of type, TABLE_4.</param>
-			public void Invoke(short InTrxType, out bool OutSuccessful, ref bool[] InoutArrayOfBooleans, ref string[] InoutAuditTrails, ref int InoutGlHdrMsgs, ref int InoutGlHdrMsgs2, ref int InoutGlLineMsgs, ref int InoutGlLineMsgs2, ref decimal InoutSequenceLine, ref Microsoft.Dexterity.Applications.DynamicsDictionary.GlPostingNumbersCompositeData IoRevTrxPostNumb, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlTrxHdrWorkTable GlTrxHdrWork, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.BatchHeadersTable BatchHeaders, Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlSetpTable GlSetp)
+			public void Invoke(short InTrxType, out bool OutSuccessful, ref bool[] InoutArrayOfBooleans, ref string[] InoutAuditTrails, ref int InoutGlHdrMsgs, ref int InoutGlHdrMsgs2, ref int InoutGlLineMsgs, ref int InoutGlLineMsgs2, ref decimal InoutSequenceLine, ref Microsoft.Dexterity.Applications.DynamicsDictionary.GlPostingNumbersCompositeData IoRevTrxPostNumb, Microsoft.Dexterity.Applications.DynamicsDictionary.GlTrxHdrWorkTable GlTrxHdrWork, Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable BatchHeaders, Microsoft.Dexterity.Applications.DynamicsDictionary.GlSetpTable GlSetp)
 			{ 
 				// Plain values are wrapped as fields so that this overload can reuse the
 				// field-based Invoke, then unwrapped again below.
@@ -253,17 +254,17 @@ namespace Microsoft.Dexterity.Applications
 				Field<System.Int32> InoutGlLineMsgs2Obj = InoutGlLineMsgs2;
 				Field<System.Decimal> InoutSequenceLineObj = InoutSequenceLine;
 				Microsoft.Dexterity.Applications.DynamicsDictionary.GlPostingNumbersComposite IoRevTrxPostNumbObj = IoRevTrxPostNumb;
-				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlTrxHdrWorkTable GlTrxHdrWorkObj = GlTrxHdrWork;
-				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.BatchHeadersTable BatchHeadersObj = BatchHeaders;
-				Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.GlSetpTable GlSetpObj = GlSetp;
+				Microsoft.Dexterity.Applications.DynamicsDictionary.GlTrxHdrWorkTable GlTrxHdrWorkObj = GlTrxHdrWork;
+				Microsoft.Dexterity.Applications.DynamicsDictionary.BatchHeadersTable BatchHeadersObj = BatchHeaders;
+				Microsoft.Dexterity.Applications.DynamicsDictionary.GlSetpTable GlSetpObj = GlSetp;
 				// The tables are passed without ref, so their buffers are shared rather than
 				// copied back afterwards.
 				Invoke(InTrxTypeObj, ref OutSuccessfulObj, ref InoutArrayOfBooleansObj, ref InoutAuditTrailsObj, ref InoutGlHdrMsgsObj, ref InoutGlHdrMsgs2Obj, ref InoutGlLineMsgsObj, ref InoutGlLineMsgs2Obj, ref InoutSequenceLineObj, ref IoRevTrxPostNumbObj, GlTrxHdrWorkObj, BatchHeadersObj, GlSetpObj);
 				// Unwrapping every inout value is what lets a plain-value caller see what the
 				// procedure changed.
 				OutSuccessful = OutSuccessfulObj;
-				InoutArrayOfBooleans = InoutArrayOfBooleansObj;
-				InoutAuditTrails = InoutAuditTrailsObj;
+				InoutArrayOfBooleans = (bool[])InoutArrayOfBooleansObj;
+				InoutAuditTrails = (string[])InoutAuditTrailsObj;
 				InoutGlHdrMsgs = InoutGlHdrMsgsObj;
 				InoutGlHdrMsgs2 = InoutGlHdrMsgs2Obj;
 				InoutGlLineMsgs = InoutGlLineMsgsObj;

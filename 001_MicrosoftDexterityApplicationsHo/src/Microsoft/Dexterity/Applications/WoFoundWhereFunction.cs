@@ -2,10 +2,6 @@ using System;
 
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Forms;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Tables;
-using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.Windows;
-using Microsoft.Dexterity.Applications.Dynamics;
 
 
 namespace Microsoft.Dexterity.Applications{
@@ -61,7 +57,7 @@ namespace Microsoft.Dexterity.Applications{
 			/// <summary>change what function is wrapped for all details.</summary>
 			protected override Script WrappedScript
 			{
-				get { return HorizonsManufacturingSuite.Dictionary.Functions["WO_Found_Where"]; }
+				get { return root.Dictionary.Functions["WO_Found_Where"]; }
 			}
 
 			#endregion
@@ -146,7 +142,7 @@ namespace Microsoft.Dexterity.Applications{
 				args[1] = PrimitiveToArgument (WoNum);
 				args[2] = PrimitiveToArgument (SeqNum);
 
-				WrappedScript.Invoke (args, InvokeOptions.Invoke);
+				WrappedScript.Invoke (args, InvokeOptions.None);
 
 
 				// An anchored field is left as it is; an unanchored local takes its value back

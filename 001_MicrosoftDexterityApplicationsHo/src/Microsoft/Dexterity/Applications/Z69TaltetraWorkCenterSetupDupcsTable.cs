@@ -4,7 +4,7 @@ using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 
 namespace Microsoft.Dexterity.Applications {
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
 
         /// <summary>
         /// The class representing the Z69_TALTETRA_Work_Center_Setup_DUPCS table.

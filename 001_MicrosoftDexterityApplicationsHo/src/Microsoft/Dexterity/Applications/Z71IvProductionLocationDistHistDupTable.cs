@@ -1,7 +1,4 @@
 using System;
-using C = Dynamics.Constants;
-using R = Dynamics.Resources;
-using Dynamics;
 using Microsoft.Dexterity.Bridge;
 
 

@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 	
-	namespace TelroZaDictionary {
+	namespace HorizonsManufacturingSuiteDictionary {
 		/// <summary>
 		/// Typed proxy over the "Z71a_TALTETRA_ECO_CpntDTL_DUP" table. With no form name it binds to the
 		/// global dictionary table; with a form name it binds to that form's own copy, so field

@@ -2,7 +2,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 namespace Microsoft.Dexterity.Applications {
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps the parameterless procedure zConvert_Prod_Cpnt_Hist_CS3, letting add-ins call it
         /// or attach handlers before or after it.

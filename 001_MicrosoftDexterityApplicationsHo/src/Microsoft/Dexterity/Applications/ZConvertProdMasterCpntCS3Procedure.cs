@@ -2,7 +2,7 @@ using Microsoft.Dexterity.Bridge;
 using System;
 using System.Collections.Generic;
 namespace Microsoft.Dexterity.Applications {
-    namespace TelroZaDictionary {
+    namespace HorizonsManufacturingSuiteDictionary {
         /// <summary>
         /// Wraps the parameterless procedure zConvert_Prod_Master_Cpnt_CS3 for direct calls and
         /// before or after handlers.

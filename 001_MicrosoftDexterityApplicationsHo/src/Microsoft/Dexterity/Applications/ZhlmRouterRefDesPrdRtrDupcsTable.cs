@@ -42,12 +42,12 @@ namespace Microsoft.Dexterity.Applications {
                     // reach this lookup.
                     if (wrappedTable == null) {
                         if (formName == null) {
-                            this.wrappedTable = this.root.Dictionary.Tables["ZHLM_Router_RefDes_Prd_RtrDUPCS"];
+                            this.wrappedTable = root.Dictionary.Tables["ZHLM_Router_RefDes_Prd_RtrDUPCS"];
                         }
                         else {
                             // An unknown form or a form without this table makes this lookup fail
                             // on the first field read.
-                            this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_RefDes_Prd_RtrDUPCS"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_RefDes_Prd_RtrDUPCS"];
                         }
                     }
                     return wrappedTable;

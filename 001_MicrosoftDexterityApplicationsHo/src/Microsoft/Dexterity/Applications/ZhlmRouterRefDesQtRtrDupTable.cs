@@ -47,13 +47,13 @@ namespace Microsoft.Dexterity.Applications {
                     // lookup.
                     if (wrappedTable == null) {
                         if (formName == null) {
-                            this.wrappedTable = this.root.Dictionary.Tables["ZHLM_Router_RefDes_Qt_RtrDUP"];
+                            this.wrappedTable = root.Dictionary.Tables["ZHLM_Router_RefDes_Qt_RtrDUP"];
                         }
                         else {
                             // Throws from the dictionary lookup if the form does not exist or does
                             // not own this table, and only when a field is first used, not at
                             // construction.
-                            this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_RefDes_Qt_RtrDUP"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_RefDes_Qt_RtrDUP"];
                         }
                     }
                     return wrappedTable;

@@ -42,11 +42,11 @@ namespace Microsoft.Dexterity.Applications {
                     // once the buffer exists.
                     if (wrappedTable == null) {
                         if (formName == null) {
-                            this.wrappedTable = this.root.Dictionary.Tables["ZHLM_Router_RefDes_RtrDUPCS"];
+                            this.wrappedTable = root.Dictionary.Tables["ZHLM_Router_RefDes_RtrDUPCS"];
                         }
                         else {
                             // Fails at first use if the named form lacks this table.
-                            this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_RefDes_RtrDUPCS"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZHLM_Router_RefDes_RtrDUPCS"];
                         }
                     }
                     return wrappedTable;

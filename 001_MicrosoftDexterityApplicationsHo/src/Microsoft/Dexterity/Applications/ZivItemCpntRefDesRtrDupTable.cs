@@ -41,12 +41,12 @@ namespace Microsoft.Dexterity.Applications {
                     // lookup happens on first field access.
                     if (wrappedTable == null) {
                         if (formName == null) {
-                            this.wrappedTable = this.root.Dictionary.Tables["ZIV_Item_Cpnt_Ref_Des_RtrDUP"];
+                            this.wrappedTable = root.Dictionary.Tables["ZIV_Item_Cpnt_Ref_Des_RtrDUP"];
                         }
                         else {
                             // A wrong form name fails here on first use rather than in the
                             // constructor.
-                            this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ZIV_Item_Cpnt_Ref_Des_RtrDUP"];
+                            this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ZIV_Item_Cpnt_Ref_Des_RtrDUP"];
                         }
                     }
                     return wrappedTable;

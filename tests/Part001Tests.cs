@@ -1,0 +1,164 @@
+using System;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary;
+using Microsoft.Dexterity.Bridge;
+using Xunit;
+
+// Part 001: the wrappers as the entry class HorizonsManufacturingSuite hands them out to an
+// add-in, over the host runtime's stand-in. Where the host acts (runs a scrolling window's line
+// event, sets a global) the test does it through the runtime's dictionary, as the host would.
+public class Part001Tests
+{
+    static readonly DictionaryRoot Host = new DictionaryRoot(490, false);
+
+    [Fact]
+    public void ProcedureInvoke_PassesInAndInOutValues_AndReturnsWhatAnAfterHandlerSets()
+    {
+        GetWoCpntSubProcedure procedure = HorizonsManufacturingSuite.Procedures.GetWoCpntSub;
+        string seenWo = null;
+        short seenCount = 0;
+        GetWoCpntSubProcedure.InvokeEventHandler after = (sender, e) =>
+        {
+            seenWo = e.inParam1;
+            seenCount = e.inoutParam4;
+            e.outParam3 = "PARENT-" + e.inParam2;
+            e.inoutParam4 = (short)(e.inoutParam4 + 1);
+        };
+        procedure.InvokeAfterOriginal += after;
+        try
+        {
+            string parent;
+            short count = 4;
+            procedure.Invoke("WO-1", "CPNT-1", out parent, ref count);
+
+            Assert.Equal("WO-1", seenWo);
+            Assert.Equal(4, seenCount);
+            Assert.Equal("PARENT-CPNT-1", parent);
+            Assert.Equal(5, count);
+        }
+        finally
+        {
+            procedure.InvokeAfterOriginal -= after;
+        }
+    }
+
+    [Fact]
+    public void FunctionInvoke_ReturnsTheValueAnAfterHandlerSets()
+    {
+        AbortMrpRunFunction function = HorizonsManufacturingSuite.Functions.AbortMrpRun;
+        Assert.False(function.Invoke(true));
+
+        AbortMrpRunFunction.InvokeEventHandler after = (sender, e) => e.result = e.inOptionalParam1;
+        function.InvokeAfterOriginal += after;
+        try
+        {
+            Assert.True(function.Invoke(true));
+            Assert.False(function.Invoke(false));
+        }
+        finally
+        {
+            function.InvokeAfterOriginal -= after;
+        }
+    }
+
+    [Fact]
+    public void WindowFields_HoldTheirValues_AndRaiseChange()
+    {
+        IvProductionEntryForm.ProductionEntryWindow window = HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry;
+        int changes = 0;
+        EventHandler changed = (sender, e) => changes++;
+        window.DocumentNumber.Change += changed;
+        try
+        {
+            window.DocumentNumber.Value = "WO-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string number = window.DocumentNumber.Value;
+            window.DocumentNumber.Value = number;
+            window.SerialLot.Value = true;
+            window.HzProdGoTo.Value = 1;
+
+            IvProductionEntryForm.ProductionEntryWindow again = HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry;
+            Assert.Equal(number, again.DocumentNumber.Value);
+            Assert.True(again.SerialLot.Value);
+            Assert.Equal(1, again.HzProdGoTo.Value);
+            Assert.Equal(1, changes);
+        }
+        finally
+        {
+            window.DocumentNumber.Change -= changed;
+        }
+    }
+
+    [Fact]
+    public void TableWrapper_HoldsFields_ClonesItsBuffer_AndIsPassedToAProcedureByReference()
+    {
+        IvProductionMstrTable table = HorizonsManufacturingSuite.Tables.IvProductionMstr;
+        table.DocumentNumber.Value = "WO-77";
+        table.WorkOrderQty.Value = 12m;
+
+        IvProductionMstrTable copy = table.Clone();
+        copy.WorkOrderQty.Value = 3m;
+        Assert.Equal("WO-77", copy.DocumentNumber.Value);
+        Assert.Equal(12m, table.WorkOrderQty.Value);
+
+        CopyWoForSplitVerifyWipProcedure procedure = HorizonsManufacturingSuite.Procedures.CopyWoForSplitVerifyWip;
+        string seen = null;
+        CopyWoForSplitVerifyWipProcedure.InvokeEventHandler before = (sender, e) =>
+        {
+            seen = e.inParam1.DocumentNumber.Value;
+            e.inParam1.WorkOrderQty.Value = 20m;
+        };
+        procedure.InvokeBeforeOriginal += before;
+        try
+        {
+            procedure.Invoke(table);
+
+            Assert.Equal("WO-77", seen);
+            Assert.Equal(20m, table.WorkOrderQty.Value);
+            Assert.Equal(3m, copy.WorkOrderQty.Value);
+        }
+        finally
+        {
+            procedure.InvokeBeforeOriginal -= before;
+        }
+    }
+
+    [Fact]
+    public void Global_ReadsTheValueTheHostHolds()
+    {
+        ((FieldReadWrite<bool>)Host.Globals["HZ_WorkOrdersPosting"]).Value = true;
+        Assert.True(HorizonsManufacturingSuite.Globals.HzWorkOrdersPosting.Value);
+
+        ((FieldReadWrite<bool>)Host.Globals["HZ_WorkOrdersPosting"]).Value = false;
+        Assert.False(HorizonsManufacturingSuite.Globals.HzWorkOrdersPosting.Value);
+    }
+
+    [Fact]
+    public void ScrollingWindowLineEvents_ReachHandlersWithTheLinesFields()
+    {
+        IvProductionEntryForm.ComponentScrollScrollingWindow scroll = HorizonsManufacturingSuite.Forms.IvProductionEntry.Components.ComponentScroll;
+        string seen = null;
+        bool after = false;
+        System.ComponentModel.CancelEventHandler before = (sender, e) => { seen = scroll.ComponentItemNumber.Value; e.Cancel = seen == "CANCEL"; };
+        EventHandler changed = (sender, e) => after = true;
+        scroll.LineChangeBeforeOriginal += before;
+        scroll.LineChangeAfterOriginal += changed;
+        try
+        {
+            ScrollingWindow host = Host.Forms["IV_Production_Entry"].Windows["Components"].ScrollingWindows["ComponentScroll"];
+            scroll.ComponentItemNumber.Value = "CANCEL";
+            host.RunLineChange();
+            Assert.Equal("CANCEL", seen);
+            Assert.False(after);
+
+            scroll.ComponentItemNumber.Value = "ITEM-1";
+            host.RunLineChange();
+            Assert.Equal("ITEM-1", seen);
+            Assert.True(after);
+        }
+        finally
+        {
+            scroll.LineChangeBeforeOriginal -= before;
+            scroll.LineChangeAfterOriginal -= changed;
+        }
+    }
+}
