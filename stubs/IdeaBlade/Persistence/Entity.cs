@@ -88,11 +88,11 @@ namespace IdeaBlade.Persistence
             if (handler != null) handler(this, e);
         }
 
-        /// <summary>The entity this one refers to through the relation's columns, or null.</summary>
+        /// <summary>The entity this one refers to through the relation's columns, or the parent type's null entity.</summary>
         protected Entity GetParent(EntityRelation pRelation, QueryStrategy pStrategy)
         {
             var found = PersistenceManager.GetRelated(this, pRelation, false, pStrategy);
-            return found.Count == 0 ? null : found[0];
+            return found.Count == 0 ? PersistenceManager.NullEntity(pRelation.ParentType) : found[0];
         }
 
         protected T GetParent<T>(EntityRelation pRelation, QueryStrategy pStrategy) where T : Entity
@@ -100,11 +100,11 @@ namespace IdeaBlade.Persistence
             return (T)GetParent(pRelation, pStrategy);
         }
 
-        /// <summary>The one entity that refers to this one through the relation, or null.</summary>
+        /// <summary>The one entity that refers to this one through the relation, or the child type's null entity.</summary>
         protected T GetChild<T>(EntityRelation pRelation, QueryStrategy pStrategy) where T : Entity
         {
             var found = PersistenceManager.GetRelated(this, pRelation, true, pStrategy);
-            return found.Count == 0 ? null : (T)found[0];
+            return (T)(found.Count == 0 ? PersistenceManager.NullEntity(typeof(T)) : found[0]);
         }
 
         /// <summary>The entities that refer to this one through the relation.</summary>

@@ -48,6 +48,13 @@ namespace IdeaBlade.Persistence
             return (T)GetTable(typeof(T)).NewRow();
         }
 
+        /// <summary>What a relation gives when nothing is related: a detached entity of the type holding its
+        /// columns' defaults (0, "", 1900-01-01), never saved.</summary>
+        internal Entity NullEntity(Type pEntityType)
+        {
+            return (Entity)GetTable(pEntityType).NewRow();
+        }
+
         /// <summary>Writes every deleted, changed and added entity to the database in one transaction per connection.</summary>
         public void SaveChanges()
         {
