@@ -61,8 +61,7 @@ namespace ComponentSerialLotSelect
             }
             instance.HZQtyToReturn = QtyToReturn;
             instance.QTYTransferred = QtyTransferred;
-            // Qtyrtrnd gets the quantity to return, not QtyReturned, which is never read here.
-            instance.Qtyrtrnd = QtyToReturn;
+            instance.Qtyrtrnd = QtyReturned;
 
             // Only the time of day is kept, placed on 1 January 1900; the date goes in the
             // separate date columns below.

@@ -342,10 +342,8 @@ namespace ComponentSerialLotSelect
             qryGetBOM50271.AddClause(BOM50271DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, this.Itemnmbr);
             qryGetBOM50271.AddClause(BOM50271DataRow.IprntEntityColumn, EntityQueryOp.EQ, this.Iprnt);
             qryGetBOM50271.AddClause(BOM50271DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, this.ComponentWIPSeq);
-            // This filters on this row's own Locncode, but new rows are stored at the starting
-            // location, so the two differ whenever this row's location is not the starting
-            // location.
-            qryGetBOM50271.AddClause(BOM50271DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, this.Locncode);
+            // New rows are stored at the starting location, so the sequences are counted there.
+            qryGetBOM50271.AddClause(BOM50271DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, GetBOM50206Record()[0].StartingLocation);
             mBOM50271.ReplaceRange(base.PersistenceManager.GetEntities<BOM50271>(qryGetBOM50271));
             if (mBOM50271.Count == 0)
             {

@@ -25,6 +25,8 @@ namespace ComponentSerialLotSelect
             // The grids sit inside the component controls, so their events are wired here.
             ucBOM50206.mBOM50206UG.AfterRowActivate += new EventHandler(ComponentRow_Changed);
             ucBOM50206.mBOM50206UG.AfterRowUpdate += new Infragistics.Win.UltraWinGrid.RowEventHandler(ComponentRow_Changed);
+            // The transfer grid holds its edits until UpdateData: a new initial location is written at once.
+            ucBOM50206.mBOM50206UG.AfterCellUpdate += delegate { ucBOM50206.mBOM50206UG.UpdateData(); };
             ucBOM50206Returns.mBOM50206UG.AfterRowActivate += new EventHandler(ComponentRow_Changed);
             ucBOM50206Returns.mBOM50206UG.AfterRowUpdate += new Infragistics.Win.UltraWinGrid.RowEventHandler(ComponentRow_Changed);
         }

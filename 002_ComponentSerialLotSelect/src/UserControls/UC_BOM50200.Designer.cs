@@ -140,6 +140,7 @@ namespace ComponentSerialLotSelect.UserControls
             // 
             // derivProductionTypeTextBox
             // 
+            this.derivProductionTypeTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mBOM50200BS, "deriv_ProductionType", true));
             this.derivProductionTypeTextBox.BackColor = System.Drawing.SystemColors.Control;
             this.derivProductionTypeTextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.derivProductionTypeTextBox.Enabled = false;

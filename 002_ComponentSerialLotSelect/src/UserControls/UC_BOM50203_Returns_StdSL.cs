@@ -116,7 +116,7 @@ namespace ComponentSerialLotSelect.UserControls
             // Column Name values are compared here, not field names.
             if (e.Column.Name == "colderiv_QtyUsed" ||
                  e.Column.Name == "colderiv_ReturnQty" || 
-                 e.Column.Name == "colQuantity")
+                 e.Column.Name == "colSerltqty")
             {
                 GridView gv = sender as GridView;
 

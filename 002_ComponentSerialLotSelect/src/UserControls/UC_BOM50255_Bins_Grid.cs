@@ -73,8 +73,8 @@ namespace ComponentSerialLotSelect.UserControls
         }
 
         /// <summary>
-        /// Rebuilds the bin list for one component at one location. The sequences are not used in
-        /// the queries here but are kept for the keys used when saving.
+        /// Rebuilds the bin list for one component at one location. The selections are read by the
+        /// same keys they are saved with, sequences included.
         /// </summary>
         public void LoadMainData(string ItemNumber, string WorkOrderNumber, string LocationCode,
             int WorkOrderSequence, int ComponentSequence, string IPrnt)
@@ -113,6 +113,8 @@ namespace ComponentSerialLotSelect.UserControls
                     query2.AddClause(BOM50255DataRow.BinEntityColumn, EntityQueryOp.EQ, tou.Bin.Trim());
                     query2.AddClause(BOM50255DataRow.WorkOrderNumberEntityColumn, EntityQueryOp.EQ, WorkOrderNumber.Trim());
                     query2.AddClause(BOM50255DataRow.IprntEntityColumn, EntityQueryOp.EQ, miprnt);
+                    query2.AddClause(BOM50255DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, mcomponentsequencenumber);
+                    query2.AddClause(BOM50255DataRow.WorkOrderSequenceEntityColumn, EntityQueryOp.EQ, mworkordersequence);
                     mBOM50255.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50255>(query2));
 
                     decimal tem_qty_selected;
@@ -308,6 +310,8 @@ namespace ComponentSerialLotSelect.UserControls
                 BOM50255 tem_BOM50255 = BOM50255.Create(GlobalPersistenceManager.mPersMgr_Global, mcomponentitemnumber, mlocationcode, mBin, mworkordernumber,
                     miprnt, mworkordersequence, mcomponentsequencenumber, mNewValue, TransferTypeSimple.Transfer);
                 GlobalPersistenceManager.mPersMgr_Global.SaveChanges();
+                // Create makes no record for 0, so there is nothing to set then.
+                if (tem_BOM50255 != null)
                 tem_BOM50255.Quantity = mNewValue;
                 GlobalPersistenceManager.mPersMgr_Global.SaveChanges();
                 // Reloading rebuilds every grid row, so row objects held before this call are no

@@ -156,6 +156,8 @@ namespace ComponentSerialLotSelect.UserControls
             q.AddClause(BOM50255DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, ItemNumber.Trim());
             q.AddClause(BOM50255DataRow.WorkOrderNumberEntityColumn, EntityQueryOp.EQ, WorkOrderNumber.Trim());
             q.AddClause(BOM50255DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, mtransfertolocation);
+            q.AddClause(BOM50255DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, mcomponentsequencenumber);
+            q.AddClause(BOM50255DataRow.IprntEntityColumn, EntityQueryOp.EQ, mwofinishedgooditem);
             mBOM50255.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50255>(q));
             decimal x;
             if (mBOM50255.Count != 0)
@@ -250,6 +252,8 @@ namespace ComponentSerialLotSelect.UserControls
             }
             else
             {
+                // The type is not stored; a return posts its total to the quantity to return.
+                mBOM50255[0].deriv_TransferType = TransferTypeSimple.Return;
                 mBOM50255[0].Quantity = mNewValue;
                 GlobalPersistenceManager.mPersMgr_Global.SaveChanges();
             }
@@ -293,14 +297,16 @@ namespace ComponentSerialLotSelect.UserControls
             }
             else
             {
+                // The type is not stored; a return posts its total to the quantity to return.
+                mBOM50255[0].deriv_TransferType = TransferTypeSimple.Return;
                 mBOM50255[0].Quantity = mNewValue;
                 GlobalPersistenceManager.mPersMgr_Global.SaveChanges();
             }
         }
 
         /// <summary>
-        /// Only the first returned record is ever used by callers. This filter adds component
-        /// sequence and parent item, which GetQtySelected does not use.
+        /// Only the first returned record is ever used by callers. This filter has component
+        /// sequence and parent item, as GetQtySelected has.
         /// </summary>
         private EntityList<BOM50255> Get255Records(string mLocation)
         {

@@ -61,7 +61,9 @@ namespace ComponentSerialLotSelect.UserControls
             this.mwofinishedgooditem = FinishedGoodItem;
             // Index 0 assumes the query matched at least one record; an empty list throws.
             EntityList<BOM50272> bom50272Record = GetBom50272Record();
-            this.lblQtyAvailable.Text = bom50272Record[0].deriv_QtyAvailableToReturn.ToString();
+            // The box holds the whole quantity to return, so what is already to be returned counts
+            // as available to it.
+            this.lblQtyAvailable.Text = (bom50272Record[0].deriv_QtyAvailableToReturn + bom50272Record[0].HZQtyToReturn).ToString();
             int decimalPlacesForItem = cls_GpSettings.GetDecimalPlacesForItem(this.mcomponentitemnumber);
             // The mask follows the item's precision, e.g. 2 decimal places gives "n2". It is set
             // before the value below so that value shows at that precision.
@@ -99,7 +101,7 @@ namespace ComponentSerialLotSelect.UserControls
         private void mAllButton_Click(object sender, EventArgs e)
         {
             EntityList<BOM50272> bom50272Record = this.GetBom50272Record();
-            this.txtQtySelected.EditValue = (object)bom50272Record[0].deriv_QtyAvailableToReturn;
+            this.txtQtySelected.EditValue = (object)(bom50272Record[0].deriv_QtyAvailableToReturn + bom50272Record[0].HZQtyToReturn);
         }
 
         /// <summary>

@@ -415,9 +415,9 @@ namespace ComponentSerialLotSelect.UserControls
         {           
             foreach (EVDERA_SerialLotAttrib mHQMSLA in mEVDERA_SerialLotAttribute)
             {
-                // Here a serial is listed only when Serlnsld is 0. The no-attribute path also
-                // lists serials that have a quantity to transfer.
-                if (mIV00200_Entity.Serlnsld == 0)
+                // As on the no-attribute path, a serial is listed when Serlnsld is 0 or when it
+                // already has a quantity to transfer on this work order.
+                if (mIV00200_Entity.Serlnsld == 0 || mQtyToTransfer > 0)
                 {
                     // Must run before workRow[label] is written, because that indexer throws when
                     // the table has no column with that name.

@@ -77,6 +77,14 @@ namespace IdeaBlade.Persistence
             SetColumnValue(pColumn, null);
         }
 
+        internal event EventHandler Deleted;
+
+        internal void RaiseDeleted()
+        {
+            EventHandler handler = Deleted;
+            if (handler != null) handler(this, EventArgs.Empty);
+        }
+
         internal void RaisePropertyChanged(string pPropertyName)
         {
             OnPropertyChanged(new PropertyChangedEventArgs(pPropertyName));

@@ -39,7 +39,42 @@ namespace IdeaBlade.Persistence
             ResetBindings();
         }
 
-        internal void AddInternal(T pEntity) { Items.Add(pEntity); }
+        internal void AddInternal(T pEntity) { Items.Add(pEntity); pEntity.Deleted += EntityDeleted; }
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            item.Deleted += EntityDeleted;
+        }
+
+        protected override void SetItem(int index, T item)
+        {
+            this[index].Deleted -= EntityDeleted;
+            base.SetItem(index, item);
+            item.Deleted += EntityDeleted;
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].Deleted -= EntityDeleted;
+            base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (T e in Items) e.Deleted -= EntityDeleted;
+            base.ClearItems();
+        }
+
+        /// <summary>A deleted entity leaves the list (read-only lists too), so the next one moves up.</summary>
+        private void EntityDeleted(object sender, EventArgs e)
+        {
+            int index = IndexOf((T)sender);
+            if (index < 0) return;
+            ((T)sender).Deleted -= EntityDeleted;
+            Items.RemoveAt(index);
+            if (RaiseListChangedEvents) OnListChanged(new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
+        }
 
         PropertyDescriptorCollection ITypedList.GetItemProperties(PropertyDescriptor[] pListAccessors)
         {

@@ -119,6 +119,8 @@ namespace IdeaBlade.Persistence
 
         public override string ToSql(Func<string, string> pSource, List<KeyValuePair<string, object>> pParams)
         {
+            // A column as the value compares two columns of the same row.
+            if (Value is EntityColumn) return pSource(ColumnName) + " " + Sql[(int)Op] + " " + pSource(((EntityColumn)Value).ColumnName);
             string name = "@p" + pParams.Count;
             pParams.Add(new KeyValuePair<string, object>(name, Value ?? DBNull.Value));
             return pSource(ColumnName) + " " + Sql[(int)Op] + " " + name;
@@ -127,8 +129,9 @@ namespace IdeaBlade.Persistence
         public override bool Matches(DataRow pRow)
         {
             object v = pRow[ColumnName];
-            if (v == DBNull.Value || Value == null) return false;
-            int c = Compare(v, Value);
+            object value = Value is EntityColumn ? pRow[((EntityColumn)Value).ColumnName] : Value;
+            if (v == DBNull.Value || value == null || value == DBNull.Value) return false;
+            int c = Compare(v, value);
             switch (Op)
             {
                 case EntityQueryOp.EQ: return c == 0;

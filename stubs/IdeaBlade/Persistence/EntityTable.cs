@@ -38,6 +38,13 @@ namespace IdeaBlade.Persistence
             mMappingInfo = CreateTableMappingInfo();
         }
 
+        /// <summary>A deleted entity leaves the entity lists that hold it, as the library's lists do.</summary>
+        protected override void OnRowDeleted(DataRowChangeEventArgs e)
+        {
+            base.OnRowDeleted(e);
+            ((Entity)e.Row).RaiseDeleted();
+        }
+
         /// <summary>Called once the columns exist; overrides set captions and the like.</summary>
         public virtual void InitColumnProperties() { }
 
