@@ -24,6 +24,14 @@ internal static class CompanyDb
     // DELETE FROM each table of db/schema.sql (every table of the company database).
     public static void ClearAll()
     {
+        // Windows an earlier test left open close first (saying Yes to their questions), while their rows are there.
+        MessageBoxes.Answer(() =>
+        {
+            Application.DoEvents();
+            foreach (Form form in new List<Form>(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
+                if (form.GetType().Name != "MessageBoxForm") form.Close();
+            Application.DoEvents();
+        }, DialogResult.Yes);
         var tables = new List<string>();
         using (var connection = Open())
         {
