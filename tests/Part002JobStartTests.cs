@@ -43,7 +43,7 @@ public class Part002JobStartTests
             CompanyDb.Insert("BOM50200", new { DOCNUMBR = "WO-J1", SEQNUMBR = 1, ITEMNMBR = "FG-1" });
             var query = new RdbQuery(typeof(BOM50200));
             query.AddClause(BOM50200DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, "WO-J1");
-            Assert.Equal("WO-J1", Assert.Single(GlobalManager().GetEntities<BOM50200>(query)).Docnumbr);
+            Assert.Equal("WO-J1", Assert.Single(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50200>(query)).Docnumbr);
         }
         finally
         {
@@ -280,13 +280,6 @@ public class Part002JobStartTests
     {
         Application.DoEvents();
         return Application.OpenForms.OfType<FormSerialLotSelect>().SingleOrDefault();
-    }
-
-    // The add-in's global persistence manager (an internal class of the add-in).
-    static PersistenceManager GlobalManager()
-    {
-        return (PersistenceManager)typeof(GPAddIn).Assembly.GetType("ComponentSerialLotSelect.GlobalPersistenceManager")
-            .GetProperty("mPersMgr_Global").GetValue(null, null);
     }
 
     static T Find<T>(Control parent, string name) where T : Control

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using ComponentSerialLotSelect;
 using IdeaBlade.Persistence;
 using Xunit;
@@ -40,8 +39,8 @@ public class Part002RuleTests
         CompanyDb.Insert("IV40700", new { LOCNCODE = Site, MATERIALISSUEBIN = "SITEBIN" });
         Host.LogIn();
 
-        Assert.Equal("ITEMBIN", GenericCalls.GetGPDefaultBin("R6 BIN ITEM", Site, Global()).Trim());
-        Assert.Equal("SITEBIN", GenericCalls.GetGPDefaultBin("R6 BIN NONE", Site, Global()).Trim());
+        Assert.Equal("ITEMBIN", GenericCalls.GetGPDefaultBin("R6 BIN ITEM", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
+        Assert.Equal("SITEBIN", GenericCalls.GetGPDefaultBin("R6 BIN NONE", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
     }
 
     [Fact]
@@ -94,21 +93,13 @@ public class Part002RuleTests
     {
         bool error;
         string message;
-        GetWOTransferNumbers.ValidateReturnQuantites(Global(), out error, out message, lineQty, column, newQty, WO, Parent, "R6 RETURN", 16384);
+        GetWOTransferNumbers.ValidateReturnQuantites(GlobalPersistenceManager.mPersMgr_Global, out error, out message, lineQty, column, newQty, WO, Parent, "R6 RETURN", 16384);
         Assert.True(error);
         return message;
     }
 
-    // BOM50272_Logic and GlobalPersistenceManager are internal to the add-in.
     static void AddModify(decimal quantity)
     {
-        typeof(GenericCalls).Assembly.GetType("ComponentSerialLotSelect.BOM50272_Logic").GetMethod("AddModify_Record_BOM50272")
-            .Invoke(null, new object[] { Global(), "R6 LOT ITEM", WO, 16384, Parent, quantity, 1, TransferType.QtyToTransfer });
-    }
-
-    static PersistenceManager Global()
-    {
-        return (PersistenceManager)typeof(GenericCalls).Assembly.GetType("ComponentSerialLotSelect.GlobalPersistenceManager")
-            .GetProperty("mPersMgr_Global", BindingFlags.Public | BindingFlags.Static).GetValue(null, null);
+        BOM50272_Logic.AddModify_Record_BOM50272(GlobalPersistenceManager.mPersMgr_Global, "R6 LOT ITEM", WO, 16384, Parent, quantity, 1, TransferType.QtyToTransfer);
     }
 }

@@ -6,7 +6,6 @@ using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Rdb;
 using Microsoft.Win32;
-using MySqlConnector;
 using Xunit;
 
 // Part 004: the persistence manager finds the key resolver through IdeaBlade.ibconfig (beside the
@@ -15,16 +14,14 @@ using Xunit;
 public class Part004Tests
 {
     const string SoftwareKey = @"SOFTWARE\HORIZONS\SoftwareKey";
-    const string Company = "TWO";
-    const string TestLogin = "Server=127.0.0.1;Database=TWO;User ID=HZS_User;Password=YOUR_PASSWORD";
 
     [Fact]
     public void RegistryCompany_GivesTheManagerTheCompanyDatabase()
     {
         decimal noteIndex = new Random().Next(1000000, int.MaxValue);
-        Execute("INSERT INTO SY03900 (NOTEINDX, TXTFIELD) VALUES (@index, 'note of the test')", noteIndex);
+        CompanyDb.Insert("SY03900", new { NOTEINDX = noteIndex, TXTFIELD = "note of the test" });
         RegistryKey key = Registry.CurrentUser.CreateSubKey(SoftwareKey);
-        key.SetValue("CompanyID", Company);
+        key.SetValue("CompanyID", CompanyDb.Company);
         key.SetValue("Instance", "Data Source=127.0.0.1");
         key.Close();
         var trace = new StringWriter();
@@ -34,7 +31,7 @@ public class Part004Tests
         {
             var query = new RdbQuery(typeof(TestNote));
             query.AddClause(TestNote.NoteindxEntityColumn, EntityQueryOp.EQ, noteIndex);
-            EntityList<TestNote> notes = new PersistenceManager(true, Company).GetEntities<TestNote>(query);
+            EntityList<TestNote> notes = new PersistenceManager(true, CompanyDb.Company).GetEntities<TestNote>(query);
 
             Assert.Equal("note of the test", Assert.Single(notes).Txtfield);
             listener.Flush();
@@ -44,7 +41,7 @@ public class Part004Tests
         {
             Trace.Listeners.Remove(listener);
             Registry.CurrentUser.DeleteSubKeyTree(SoftwareKey, false);
-            Execute("DELETE FROM SY03900 WHERE NOTEINDX = @index", noteIndex);
+            CompanyDb.Scalar("DELETE FROM SY03900 WHERE NOTEINDX = @index", new { index = noteIndex });
         }
     }
 
@@ -56,18 +53,7 @@ public class Part004Tests
         Type type = typeof(AppHelper.Initializer).Assembly.GetType("AppHelper.MyDataSourceKeyResolver");
         var resolver = (IDataSourceKeyResolver)Activator.CreateInstance(type, true);
 
-        Assert.Null(resolver.GetKey("HMS", Company));
-    }
-
-    static void Execute(string sql, decimal noteIndex)
-    {
-        using (var connection = new MySqlConnection(TestLogin))
-        using (var command = new MySqlCommand(sql, connection))
-        {
-            connection.Open();
-            command.Parameters.AddWithValue("@index", noteIndex);
-            command.ExecuteNonQuery();
-        }
+        Assert.Null(resolver.GetKey("HMS", CompanyDb.Company));
     }
 }
 
