@@ -103,20 +103,13 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J6_TypingALotQuantity_AllocatesThroughLotInsert_AndPostsItToTransfer()
+    public void J6_TypingALotQuantity_AllocatesItThroughLotInsert_KeepsItOnReopening_AndFreesItAtZero()
     {
         SeedWorkOrder("J6-LOT", 3, "MAIN", 5);
         CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-LOT", LOCNCODE = "MAIN", QTYONHND = 10m });
         CompanyDb.Insert("IV00300", new { ITEMNMBR = "J6-LOT", LOCNCODE = "MAIN", LOTNUMBR = "LOT-A", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1, QTYRECVD = 10m });
-        var calls = new List<string>();
-        // The host's Lot_Insert allocates the lot to the work order line (its BOM50203 record).
-        LotInsertProcedure.InvokeEventHandler host = (sender, e) =>
-        {
-            calls.Add(string.Join("|", e.inParam1, e.inParam2, e.inParam3, e.inParam4, e.inParam5, e.inParam6.ToString("yyyy-MM-dd"), e.inParam7, e.inParam8, e.inParam9, e.inParam10));
-            CompanyDb.Insert("BOM50203", new { DOCNUMBR = e.inParam1, SEQNUMBR = 1, WIPSeq_QtyUM = (int)e.inParam8, SerialLot_Number = e.inParam3, IPRNT = e.inParam5, ITEMNMBR = e.inParam2, LOCNCODE = e.inParam4, DATERECD = e.inParam6, DTSEQNUM = e.inParam7, SERLTQTY = e.inParam9 });
-            e.outParam11 = 0;
-        };
-        HorizonsManufacturingSuite.Procedures.LotInsert.InvokeAfterOriginal += host;
+        const string selected = "SELECT SERLTQTY FROM BOM50203 WHERE DOCNUMBR=@wo AND SEQNUMBR=1 AND WIPSeq_QtyUM=1 AND IPRNT='" + Parent + "' AND SerialLot_Number='LOT-A' AND LOCNCODE='MAIN'";
+        const string allocated = "SELECT ATYALLOC FROM IV00300 WHERE LOTNUMBR='LOT-A'";
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -127,13 +120,59 @@ public class Part002JobControlTests
 
             Enter(view, 0, "QtySelected", 4m);
 
-            Assert.Equal(new[] { WO + "|J6-LOT|LOT-A|MAIN|" + Parent + "|2024-01-15|1|1|4|1" }, calls.ConvertAll(c => c.Replace(".00000", "")));
+            Assert.Equal(4m, Read(selected));
+            Assert.Equal(4m, Read(allocated));
             Assert.Equal(4m, Read("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR=@wo"));
-            Assert.Equal(4m, Convert.ToDecimal(view.GetRowCellValue(0, "QtySelected")));
         }
         finally
         {
-            HorizonsManufacturingSuite.Procedures.LotInsert.InvokeAfterOriginal -= host;
+            window.Dispose();
+        }
+        window = OpenWindow();
+        try
+        {
+            GridView view = View(Find<Control>(window, "ucLotAttributes3"));
+            Assert.Equal(4m, Convert.ToDecimal(view.GetRowCellValue(0, "QtySelected")));
+
+            Enter(view, 0, "QtySelected", 0m);
+
+            Assert.Null(CompanyDb.Scalar(selected, new { wo = WO }));
+            Assert.Equal(0m, Read(allocated));
+            Assert.Equal(0m, Read("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR=@wo"));
+        }
+        finally
+        {
+            window.Dispose();
+        }
+    }
+
+    [Fact]
+    public void J6_PickingASerial_MarksItSoldThroughLotInsert_AndKeepsItListedOnReopening()
+    {
+        SeedWorkOrder("J6-SERIAL", 2, "MAIN", 2);
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-SERIAL", LOCNCODE = "MAIN", QTYONHND = 1m });
+        CompanyDb.Insert("IV00200", new { ITEMNMBR = "J6-SERIAL", LOCNCODE = "MAIN", SERLNMBR = "SN-1", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1 });
+        FormSerialLotSelect window = OpenWindow();
+        try
+        {
+            Enter(View(Find<Control>(window, "ucLotAttributes3")), 0, "QtySelected", 1m);
+
+            Assert.Equal(1m, Read("SELECT SERLNSLD FROM IV00200 WHERE SERLNMBR='SN-1'"));
+            Assert.Equal(1m, Read("SELECT SERLTQTY FROM BOM50203 WHERE DOCNUMBR=@wo AND SerialLot_Number='SN-1'"));
+        }
+        finally
+        {
+            window.Dispose();
+        }
+        window = OpenWindow();
+        try
+        {
+            GridView view = View(Find<Control>(window, "ucLotAttributes3"));
+            Assert.Equal("SN-1", view.GetRowCellValue(0, "SerialLotNumber").ToString().Trim());
+            Assert.Equal(1m, Convert.ToDecimal(view.GetRowCellValue(0, "QtySelected")));
+        }
+        finally
+        {
             window.Dispose();
         }
     }

@@ -88,7 +88,7 @@ internal static class Host
     static bool initialized;
 
     // What the host does at log-in, through the add-in's own code: creates GPAddIn, calls Initialize()
-    // once per process, sets the global Intercompany ID and closes the Switch_Company form.
+    // and gives Lot_Insert the host's part (stubs/DexterityHost) once per process, sets the global Intercompany ID and closes the Switch_Company form.
     public static void LogIn()
     {
         if (!initialized)
@@ -99,6 +99,7 @@ internal static class Host
             if (!File.Exists(settings))
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IdeaBlade.ibconfig"), settings);
             new ComponentSerialLotSelect.GPAddIn().Initialize();
+            DexterityHost.LotInsert.Attach(new DictionaryRoot(0, true));
             initialized = true;
         }
         ((FieldReadWrite<string>)new DictionaryRoot(0, true).Globals["Intercompany ID"]).Value = CompanyDb.Company;

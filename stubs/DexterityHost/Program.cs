@@ -1,7 +1,8 @@
 // Stand-in for the host ERP's program, which cannot be had here: the part of it that starts an
 // add-in and that a user drives. It loads the add-in assemblies beside it, creates each
-// IDexterityAddIn and calls Initialize; logs in to a company (sets the Intercompany ID global and
-// closes the company switch form); then, on Production Entry, enters the work order number,
+// IDexterityAddIn and calls Initialize; gives the suite's Lot_Insert procedure the host's part
+// (LotInsert.cs); logs in to a company (sets the Intercompany ID global and closes the company
+// switch form); then, on Production Entry, enters the work order number,
 // checks Serial/Lot and picks Go-To item 1, as a user would; and runs the message loop until the
 // add-in's windows are closed. Fields are set through the runtime stand-in's dictionary by their
 // dictionary names, as the host sets its own fields.
@@ -35,6 +36,7 @@ namespace DexterityHost
             }
 
             DictionaryRoot dictionary = new DictionaryRoot(0, true);
+            LotInsert.Attach(dictionary);
 
             // Login: the user picks the company on the company switch form and closes it.
             DictionaryForm switchCompany = dictionary.Forms["Switch_Company"];
