@@ -90,6 +90,7 @@ public class Part002JobStartTests
         CompanyDb.ClearAll();
         SeedWorkOrder("WO-J3", 2);
         SeedPart();
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "FG-1", ITEMDESC = "Finished good" });
         Host.LogIn();
 
         MessageBoxes.Answer(() => GoTo("WO-J3"));
@@ -99,6 +100,7 @@ public class Part002JobStartTests
             Assert.Equal("2", Find<TextBox>(window, "seqnumbrTextBox").Text);
             Assert.Equal(5m, decimal.Parse(Find<TextBox>(window, "workOrderQtyTextBox").Text));
             Assert.Equal("FG-1", Find<TextBox>(window, "iV00101ItemnmbrTextBox").Text.Trim());
+            Assert.Equal("Finished good", Find<TextBox>(window, "iV00101ItemdescTextBox").Text.Trim());
             Assert.Equal("Released", Find<TextBox>(window, "productionStatusTextBox").Text.Trim());
             Assert.Equal("Standard", Find<TextBox>(window, "derivProductionTypeTextBox").Text);
             MessageBoxes.Answer(window.Close);

@@ -30,11 +30,13 @@ namespace ComponentSerialLotSelect.UserControls
             this.iV00101ItemnmbrTextBox = new System.Windows.Forms.TextBox();
             this.iV00101ItemdescLabel = new System.Windows.Forms.Label();
             this.iV00101ItemdescTextBox = new System.Windows.Forms.TextBox();
+            this.mIV00101BS = new System.Windows.Forms.BindingSource(this.components);
             this.btnWorkOrderLookup = new DevExpress.XtraEditors.SimpleButton();
             this.derivProductionTypeTextBox = new System.Windows.Forms.TextBox();
             this.productionStatusTextBox = new System.Windows.Forms.TextBox();
             this.productionStatusLabel = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.mBOM50200BS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mIV00101BS)).BeginInit();
             this.SuspendLayout();
             // 
             // docnumbrLabel
@@ -121,11 +123,18 @@ namespace ComponentSerialLotSelect.UserControls
             // 
             // iV00101ItemdescTextBox
             // 
+            this.iV00101ItemdescTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.mIV00101BS, "Itemdesc", true));
             this.iV00101ItemdescTextBox.Enabled = false;
             this.iV00101ItemdescTextBox.Location = new System.Drawing.Point(129, 79);
             this.iV00101ItemdescTextBox.Name = "iV00101ItemdescTextBox";
             this.iV00101ItemdescTextBox.Size = new System.Drawing.Size(517, 20);
             this.iV00101ItemdescTextBox.TabIndex = 9;
+            // 
+            // mIV00101BS
+            // 
+            // DataSource first: Mono checks DataMember against it at once, even between BeginInit and EndInit.
+            this.mIV00101BS.DataSource = this.mBOM50200BS;
+            this.mIV00101BS.DataMember = "IV00101";
             // 
             // btnWorkOrderLookup
             // 
@@ -189,6 +198,7 @@ namespace ComponentSerialLotSelect.UserControls
             this.Name = "UC_BOM50200";
             this.Size = new System.Drawing.Size(649, 104);
             ((System.ComponentModel.ISupportInitialize)(this.mBOM50200BS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mIV00101BS)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -205,6 +215,7 @@ namespace ComponentSerialLotSelect.UserControls
         private System.Windows.Forms.Label iV00101ItemnmbrLabel;
         private System.Windows.Forms.Label iV00101ItemdescLabel;
         internal System.Windows.Forms.BindingSource mBOM50200BS;
+        private System.Windows.Forms.BindingSource mIV00101BS;
         internal System.Windows.Forms.TextBox docnumbrTextBox;
         private DevExpress.XtraEditors.SimpleButton btnWorkOrderLookup;
         private System.Windows.Forms.TextBox derivProductionTypeTextBox;
