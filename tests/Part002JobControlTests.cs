@@ -398,4 +398,71 @@ public class Part002JobControlTests
             window.Dispose();
         }
     }
+
+    // The user clicks the row-th row of an UltraGrid: the mouse messages reach its view as the system sends them.
+    static void Click(Infragistics.Win.UltraWinGrid.UltraGrid grid, int row)
+    {
+        var surface = (DataGridView)grid.Controls[1];
+        var rectangle = surface.GetCellDisplayRectangle(0, row, false);
+        var at = (IntPtr)(((rectangle.Y + rectangle.Height / 2) << 16) | (rectangle.X + rectangle.Width / 2));
+        var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+        foreach (int message in new[] { 0x201, 0x202 })
+            wndProc.Invoke(surface, new object[] { Message.Create(surface.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), at) });
+        Application.DoEvents();
+    }
+
+    [Fact]
+    public void J10_AfterFindWorkOrder_ClickingTheSecondComponentToReturn_ShowsItsReturn()
+    {
+        // WO-CTL: a lot, then an untracked item in bins. WO-CTL2: the same two, 4 and 3 of them transferred to WIP.
+        SeedWorkOrder("S3-LOT", 3, "MAIN", 4, multiBin: true);
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "S3-PLAIN", ITMTRKOP = 1, DECPLQTY = 1 });
+        CompanyDb.Insert("IV00112", new { ITEMNMBR = "S3-PLAIN", LOCNCODE = "MAIN", BIN = "BIN-1", QTYTYPE = 1, QUANTITY = 6m, ATYALLOC = 0m });
+        CompanyDb.Insert("BOM50206", new { DOCNUMBR = WO, Document_Sequence_Number = 1, SEQNUMBR = 2, CMPNTSEQ = 2, CMPTITNM = "S3-PLAIN", IPRNT = Parent,
+            DECPLQTY = 1, Starting_Location = "MAIN", Location_of_Item_Currently = "MAIN", QTY_Each = 1m, QAU = 4m });
+        CompanyDb.Insert("BOM50200", new { DOCNUMBR = "WO-CTL2", SEQNUMBR = 1, ITEMNMBR = Parent, LOCNCODE = "WIP", Production_Type = 1 });
+        foreach (short line in new short[] { 1, 2 })
+        {
+            string item = line == 1 ? "S3-LOT" : "S3-PLAIN";
+            CompanyDb.Insert("IV00102", new { ITEMNMBR = item, LOCNCODE = "MAIN", MORECEIPTBIN = "MO-MAIN" });
+            CompanyDb.Insert("BOM50206", new { DOCNUMBR = "WO-CTL2", Document_Sequence_Number = 1, SEQNUMBR = line, CMPNTSEQ = line, CMPTITNM = item, IPRNT = Parent,
+                DECPLQTY = 1, Starting_Location = "MAIN", Location_of_Item_Currently = "WIP", QTY_Each = 1m, QAU = 4m, QTY_Transferred = 5m - line });
+            CompanyDb.Insert("BOM50272", new { DOCNUMBR = "WO-CTL2", CMPTITNM = item, IPRNT = Parent, SEQNUMBR = line, QTY_Transferred = 5m - line });
+        }
+        CompanyDb.Insert("BOM50203", new { DOCNUMBR = "WO-CTL2", SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = "LOT-R", IPRNT = Parent, ITEMNMBR = "S3-LOT", LOCNCODE = "WIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = 4m });
+        FormSerialLotSelect window = OpenWindow();
+        try
+        {
+            Click(Find<Infragistics.Win.UltraWinGrid.UltraGrid>(Find<Control>(window, "ucBOM50206"), "mBOM50206UG"), 1);
+            Assert.True(Find<Control>(window, "ucBOM50255BinsGrid").Visible);
+            // The lookup dialog is modal: the user picks WO-CTL2 and presses OK.
+            using (var user = new Timer { Interval = 50 })
+            {
+                user.Tick += delegate
+                {
+                    Form find = Application.OpenForms["UC_Find_WO"];
+                    if (find == null || !find.Visible) return;
+                    user.Stop();
+                    var workOrders = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(find, "mBOM50200ug");
+                    foreach (var row in workOrders.Rows)
+                        if (row.Cells["Docnumbr"].Value.ToString().Trim() == "WO-CTL2") workOrders.ActiveRow = row;
+                    Find<Button>(find, "button1").PerformClick();
+                };
+                user.Start();
+                MessageBoxes.Answer(Find<Button>(window, "btnWorkOrderLookup").PerformClick);
+            }
+            ReturnMode(window);
+            var components = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(Find<Control>(window, "ucBOM50206Returns"), "mBOM50206UG");
+            Assert.True(Find<Control>(window, "ucBOM50203ReturnsStdSL").Visible);
+
+            Click(components, 1);
+
+            Assert.Equal("S3-PLAIN", components.ActiveRow.Cells["Cmptitnm"].Value.ToString().Trim());
+            Assert.True(Find<Control>(window, "ucBOM50255BinsReturns").Visible);
+        }
+        finally
+        {
+            window.Dispose();
+        }
+    }
 }

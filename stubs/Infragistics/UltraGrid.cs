@@ -285,8 +285,9 @@ namespace Infragistics.Win.UltraWinGrid
         private void OnViewCurrentCellChanged(object sender, EventArgs e)
         {
             // Only the user's moves activate a row: Mono's DataGridView also moves the current cell on layout changes.
+            // A click holds the mouse capture even where Mono gave the view no focus (after a modal dialog).
             DataGridViewCell current = view.CurrentCell;
-            if (quiet > 0 || !view.ContainsFocus || current == null || current.RowIndex >= Rows.Count)
+            if (quiet > 0 || !(view.ContainsFocus || view.Capture) || current == null || current.RowIndex >= Rows.Count)
             {
                 return;
             }
