@@ -74,12 +74,13 @@ public class Part001Tests
             string number = window.DocumentNumber.Value;
             window.DocumentNumber.Value = number;
             window.SerialLot.Value = true;
-            window.HzProdGoTo.Value = 1;
+            // Go-To item 2: item 1 would open the add-in's window, once a test has started the add-in.
+            window.HzProdGoTo.Value = 2;
 
             IvProductionEntryForm.ProductionEntryWindow again = HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry;
             Assert.Equal(number, again.DocumentNumber.Value);
             Assert.True(again.SerialLot.Value);
-            Assert.Equal(1, again.HzProdGoTo.Value);
+            Assert.Equal(2, again.HzProdGoTo.Value);
             Assert.Equal(1, changes);
         }
         finally
