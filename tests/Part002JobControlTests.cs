@@ -474,22 +474,7 @@ public class Part002JobControlTests
         {
             Click(Find<Infragistics.Win.UltraWinGrid.UltraGrid>(Find<Control>(window, "ucBOM50206"), "mBOM50206UG"), 1);
             Assert.True(Find<Control>(window, "ucBOM50255BinsGrid").Visible);
-            // The lookup dialog is modal: the user picks WO-CTL2 and presses OK.
-            using (var user = new Timer { Interval = 50 })
-            {
-                user.Tick += delegate
-                {
-                    Form find = Application.OpenForms["UC_Find_WO"];
-                    if (find == null || !find.Visible) return;
-                    user.Stop();
-                    var workOrders = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(find, "mBOM50200ug");
-                    foreach (var row in workOrders.Rows)
-                        if (row.Cells["Docnumbr"].Value.ToString().Trim() == "WO-CTL2") workOrders.ActiveRow = row;
-                    Find<Button>(find, "button1").PerformClick();
-                };
-                user.Start();
-                MessageBoxes.Answer(Find<Button>(window, "btnWorkOrderLookup").PerformClick);
-            }
+            FindWorkOrder.Pick(window, "WO-CTL2");
             ReturnMode(window);
             var components = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(Find<Control>(window, "ucBOM50206Returns"), "mBOM50206UG");
             Assert.True(Find<Control>(window, "ucBOM50203ReturnsStdSL").Visible);

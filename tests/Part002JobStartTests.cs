@@ -118,24 +118,7 @@ public class Part002JobStartTests
         MessageBoxes.Answer(() => GoTo("WO-J4A"));
         using (FormSerialLotSelect window = OpenWindow())
         {
-            string[] listed = null;
-            // The lookup dialog is modal: the user picks the second work order and presses OK.
-            using (var user = new Timer { Interval = 50 })
-            {
-                user.Tick += delegate
-                {
-                    var find = Application.OpenForms.OfType<ComponentSerialLotSelect.UserControls.UC_Find_WO>().FirstOrDefault(f => f.Visible);
-                    if (find == null) return;
-                    user.Stop();
-                    var grid = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(find, "mBOM50200ug");
-                    listed = grid.Rows.Select(r => ((string)r.Cells["Docnumbr"].Value).Trim()).ToArray();
-                    grid.ActiveRow = grid.Rows.Single(r => ((string)r.Cells["Docnumbr"].Value).Trim() == "WO-J4B");
-                    Find<Button>(find, "button1").PerformClick();
-                };
-                user.Start();
-                MessageBoxes.Answer(Find<Button>(window, "btnWorkOrderLookup").PerformClick);
-            }
-            Application.DoEvents();
+            string[] listed = FindWorkOrder.Pick(window, "WO-J4B");
 
             Assert.Equal(new[] { "WO-J4A", "WO-J4B" }, listed.OrderBy(w => w));
             Assert.Equal("WO-J4B", Find<TextBox>(window, "docnumbrTextBox").Text.Trim());

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Dexterity.Bridge;
@@ -88,7 +89,8 @@ internal static class Host
     static bool initialized;
 
     // What the host does at log-in, through the add-in's own code: creates GPAddIn, calls Initialize()
-    // and gives Lot_Insert the host's part (stubs/DexterityHost) once per process, sets the global Intercompany ID and closes the Switch_Company form.
+    // and gives Lot_Insert the host's part (stubs/DexterityHost) once per process, sets the global
+    // Intercompany ID and closes the Switch_Company form.
     public static void LogIn()
     {
         if (!initialized)
@@ -104,6 +106,33 @@ internal static class Host
         }
         ((FieldReadWrite<string>)new DictionaryRoot(0, true).Globals["Intercompany ID"]).Value = CompanyDb.Company;
         Microsoft.Dexterity.Applications.Dynamics.Forms.SwitchCompany.Close();
+    }
+}
+
+internal static class FindWorkOrder
+{
+    // The user presses the window's Find Work Order button, picks `workOrder` in the modal lookup and presses OK.
+    // Returns the work orders the lookup listed.
+    public static string[] Pick(Control window, string workOrder)
+    {
+        string[] listed = null;
+        using (var user = new Timer { Interval = 50 })
+        {
+            user.Tick += delegate
+            {
+                var find = Application.OpenForms.OfType<ComponentSerialLotSelect.UserControls.UC_Find_WO>().FirstOrDefault(f => f.Visible);
+                if (find == null) return;
+                user.Stop();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)find.Controls.Find("mBOM50200ug", true)[0];
+                listed = grid.Rows.Select(r => ((string)r.Cells["Docnumbr"].Value).Trim()).ToArray();
+                grid.ActiveRow = grid.Rows.Single(r => ((string)r.Cells["Docnumbr"].Value).Trim() == workOrder);
+                ((Button)find.Controls.Find("button1", true)[0]).PerformClick();
+            };
+            user.Start();
+            MessageBoxes.Answer(((Button)window.Controls.Find("btnWorkOrderLookup", true)[0]).PerformClick);
+        }
+        Application.DoEvents();
+        return listed;
     }
 }
 
