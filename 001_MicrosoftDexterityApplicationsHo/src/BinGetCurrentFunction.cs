@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 arg_CriticalError = local_CriticalError.GetValueOrDefault();
             }
             else {
-                arg_CriticalError = null;
+                arg_CriticalError = local_CriticalError.GetValueOrDefault();
             }
             FieldReadOnly<bool> arg_AutoProcess;
             Nullable<bool> local_AutoProcess = AutoProcess;
