@@ -107,10 +107,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             this.WrappedScript.Invoke(_parameter, (InvokeOptions.None));
             // The out values are copied back only for unanchored fields. Slot 13 feeds
             // CriticalError, slot 11 feeds Valid, and slot 0 feeds Total.
-            if ((CriticalError.IsAnchored == false)) {
+            if ((((object)(CriticalError)) != null) && (CriticalError.IsAnchored == false)) {
                 CriticalError.Value = ((DexBool)(_parameter[13].Value));
             }
-            if ((Valid.IsAnchored == false)) {
+            if ((((object)(Valid)) != null) && (Valid.IsAnchored == false)) {
                 Valid.Value = ((DexBool)(_parameter[11].Value));
             }
             if ((Total.IsAnchored == false)) {
@@ -139,10 +139,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Field<DexBool> _CriticalError = (CriticalError.HasValue ? ((Field<DexBool>)(CriticalError.GetValueOrDefault())) : null);
             FieldReadOnly<DexBool> _Post = (Post.HasValue ? ((FieldReadOnly<DexBool>)(Post.GetValueOrDefault())) : null);
             decimal _result = this.Invoke(((FieldReadOnly<string>)(_WoNum)), ((FieldReadOnly<string>)(_Item)), ((FieldReadOnly<string>)(_Parent)), ((FieldReadOnly<string>)(_Location)), ((FieldReadOnly<int>)(_WoSeq)), ((FieldReadOnly<int>)(_WipSeq)), ((FieldReadOnly<DexBool>)(_Issue)), ((FieldReadOnly<DexBool>)(_AllowOverrides)), ((FieldReadOnly<short>)(_QtyType)), ((FieldReadOnly<int>)(_ErrorId)), ref _Valid, _IvProductionCalcErrorsTemp, ref _CriticalError, ((FieldReadOnly<DexBool>)(_Post)));
-            // Valid and CriticalError are rebuilt from the fields after the call. The result is
-            // always a Nullable built from the field's value, even when null was passed in.
-            Valid = new Nullable<DexBool>(((DexBool)(_Valid)));
-            CriticalError = new Nullable<DexBool>(((DexBool)(_CriticalError)));
+            // Valid and CriticalError are rebuilt from the fields after the call. A value that was
+            // passed in without a value stays without one.
+            Valid = (Valid.HasValue ? new Nullable<DexBool>(((DexBool)(_Valid))) : Valid);
+            CriticalError = (CriticalError.HasValue ? new Nullable<DexBool>(((DexBool)(_CriticalError))) : CriticalError);
             return _result;
         }
         
