@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 			// Each value is copied back only when its field is detached. Anchored fields keep
 			// their binding.
-			if (!NoCreateDeleteWo.IsAnchored) { NoCreateDeleteWo.Value = (bool) args[3].Value; }
+			if ((object) NoCreateDeleteWo != null && !NoCreateDeleteWo.IsAnchored) { NoCreateDeleteWo.Value = (bool) args[3].Value; }
 			if (!HideCosts.IsAnchored) { HideCosts.Value = (bool) args[2].Value; }
 			if (!LockBoM.IsAnchored) { LockBoM.Value = (bool) args[0].Value; }
 			return LockBoM;
@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			HideCosts = tempHideCosts;
 			// The value is converted back to Nullable<bool> after the call so the caller sees any
 			// value the script wrote.
-			NoCreateDeleteWo = (Nullable<bool>) tempNoCreateDeleteWo;
+			NoCreateDeleteWo = ((object) tempNoCreateDeleteWo != null) ? (Nullable<bool>) tempNoCreateDeleteWo : null;
 			return returnValue;
 		}
 		
