@@ -159,8 +159,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.FieldReadOnly<bool> CheckRejects0 = CheckRejects;
             // Default fields stand in for the optional out parameters, so the procedure is always
             // given all thirteen arguments.
-            Microsoft.Dexterity.Bridge.Field<decimal> RejectQty0 = default(Microsoft.Dexterity.Bridge.Field<decimal>);
-            Microsoft.Dexterity.Bridge.Field<decimal> PostbackQty0 = default(Microsoft.Dexterity.Bridge.Field<decimal>);
+            Microsoft.Dexterity.Bridge.Field<decimal> RejectQty0 = default(decimal);
+            Microsoft.Dexterity.Bridge.Field<decimal> PostbackQty0 = default(decimal);
             this.Invoke(DocNum0, Item0, Parent0, Location0, SerialLot0, WipSeq0, SeqNum0, RecvDate0, DateSeq0, ref Ok0, CheckRejects0, ref RejectQty0, ref PostbackQty0);
             Ok = ((bool)(Ok0));
             // The results are converted to decimal, so a caller always gets a value here and never
