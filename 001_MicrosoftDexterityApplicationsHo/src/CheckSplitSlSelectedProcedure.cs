@@ -136,9 +136,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			FieldReadOnly<decimal /*Number*/ > local10 = DateSeq;
 			Field<bool /*Boolean*/ > local11 = Ok;
 			FieldReadOnly<bool /*Boolean*/ > local12 = CheckRejects;
-			// Starts as null, so the typed overload receives a null RejectQty; what that overload
-			// does with it rests on the bridge's PrimitiveToArgument and IsAnchored handling.
-			Field<decimal /*Number*/ > local13 = null;
+			// Starts as an unanchored field holding the default value, so the typed overload can
+			// copy the procedure's result back into it.
+			Field<decimal /*Number*/ > local13 = default(decimal /*Number*/);
 			Invoke(local2, local3, local4, local5, local6, local7, local8, local9, local10, ref local11, local12, ref local13);
 			Ok = (bool /*Boolean*/)local11;
 			// RejectQty is always given a value here, even though the parameter is declared
