@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Values are copied back only into fields that are not anchored. An anchored field is
             // presumably bound directly to a live window or table field, so the procedure has
             // already updated it and writing it again would be redundant.
-            if (!Counter.IsAnchored) {
+            if (((object)(Counter)) != null && !Counter.IsAnchored) {
                 Counter.Value = ((int)(args[6].Value));
             }
             if (!Material.IsAnchored) {
@@ -280,9 +280,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Labor = labor_local;
             Overhead = overhead_local;
             Material = material_local;
-            // Counter goes back through Nullable. When it was passed as null, this relies on the
-            // Field-to-Nullable conversion yielding null again.
-            Counter = ((Nullable<int>)(counter_local));
+            // Counter goes back through Nullable. When it was passed as null, it stays null.
+            Counter = ((((object)(counter_local)) != null) ? ((Nullable<int>)(counter_local)) : null);
         }
     }
 }
