@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[42] = PrimitiveToArgument(FullCost);
             args[43] = PrimitiveToArgument(PostMpp);
             WrappedScript.Invoke(args, InvokeOptions.None);
-            if (!FullCost.IsAnchored) {
+            if (FullCost != null && !FullCost.IsAnchored) {
                 FullCost.Value = (decimal)args[42].Value;
             }
             if (!CriticalError.IsAnchored) {
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Pr = (decimal)Pr_;
             ExtCost = (decimal)ExtCost_;
             CriticalError = (bool)CriticalError_;
-            FullCost = (decimal?)FullCost_;
+            FullCost = FullCost_ != null ? (decimal?)FullCost_ : null;
         }        
         #endregion
     
