@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             this.WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied back only when the field is not anchored. An anchored field is
             // assumed to have been written directly by the procedure.
-            if ((CriticalError.IsAnchored == false)) {
+            if (((CriticalError != null) && (CriticalError.IsAnchored == false))) {
                 CriticalError.Value = ((bool)(args[14].Value));
             }
         }
@@ -159,9 +159,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // optional argument as omitted.
             Field<bool> __CriticalError = ((CriticalError.HasValue) ? ((Field<bool>)(CriticalError.GetValueOrDefault())) : null);
             this.Invoke(__WoNum, __Cpnt, __NewLocation, __OldLoc, __Parent, __WoSeqNum, __WipSeq, __FromWip, __RemoveOnly, __IsAfg, __DeleteAll, __OneLocation, __CpntQty, __IvProductionCalcErrorsTemp, ref __CriticalError);
-            // CriticalError is always given a value on return. If the field is still null after
-            // the call, the cast to bool depends on the field's conversion operator.
-            CriticalError = ((bool)(__CriticalError));
+            // CriticalError is given a value on return when a field was passed. The cast to bool
+            // depends on the field's conversion operator.
+            CriticalError = ((__CriticalError != null) ? ((bool?)((bool)(__CriticalError))) : CriticalError);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {
