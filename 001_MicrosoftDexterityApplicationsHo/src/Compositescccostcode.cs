@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         internal void synchronize_CcJobPhase(string value, object synchKey) {
             this._CompositeStruct.CcJobPhase = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["CcJobPhase"] = value;
+                this._ComponentCollection["CC Job Phase"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         internal void synchronize_CcJobStep(string value, object synchKey) {
             this._CompositeStruct.CcJobStep = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["CcJobStep"] = value;
+                this._ComponentCollection["CC Job Step"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         internal void synchronize_CcJobDetail(string value, object synchKey) {
             this._CompositeStruct.CcJobDetail = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["CcJobDetail"] = value;
+                this._ComponentCollection["CC Job Detail"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         internal void synchronize_CcComponent(string value, object synchKey) {
             this._CompositeStruct.CcComponent = value;
             if ((this._ComponentCollection != null)) {
-                this._ComponentCollection["CcComponent"] = value;
+                this._ComponentCollection["CC Component"] = value;
             }
             this.synchronize(this._CompositeStruct);
         }
