@@ -145,9 +145,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             IvProductionCalcErrorsTempTable tempIvProductionCalcErrorsTemp = IvProductionCalcErrorsTemp;
             Field<bool> tempCriticalError = ((Field<bool>)(CriticalError));
             FieldReadOnly<int> tempErrorId = ((FieldReadOnly<int>)(ErrorId));
-            // CostCodeOk starts from a default field, so the value in the script's slot 9 is what
+            // CostCodeOk starts from a field holding the default value, so the value in the script's slot 9 is what
             // comes back.
-            Field<bool> tempCostCodeOk = default(Field<bool>);
+            Field<bool> tempCostCodeOk = ((Field<bool>)(default(bool)));
             FieldReadOnly<bool> tempPrintErrors = ((PrintErrors != null) 
                         ? ((FieldReadOnly<bool>)(PrintErrors)) : null);
             this.Invoke(tempCostCode, tempCostElement, tempCmpnt, tempAddMessage, tempIvProductionMstr, tempIvBomSetp, tempIvProductionCalcErrorsTemp, ref tempCriticalError, tempErrorId, ref tempCostCodeOk, tempPrintErrors);
