@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             WrappedScript.Invoke(args);
             // An anchored field is bound directly to the dictionary value, so only an unanchored
             // one needs the result copied back from the argument array.
-            if (LowestLevel.IsAnchored == false)
+            if (LowestLevel != null && LowestLevel.IsAnchored == false)
             {
                 LowestLevel.Value = (short)args[1].Value;
             }
@@ -155,9 +155,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // A null short? becomes a null field, so LowestLevel is passed as omitted.
             Field<short> LowestLevelLocal = LowestLevel.HasValue ? (Field<short>)LowestLevel.Value : null;
             Invoke(CloseProgressLocal, ref LowestLevelLocal);
-            // Converts the field back to short and stores it in the caller's variable, which
-            // overwrites any null the caller passed.
-            LowestLevel = (short)LowestLevelLocal;
+            // Converts the field back to short and stores it in the caller's variable; a null
+            // the caller passed stays null.
+            LowestLevel = LowestLevelLocal == null ? (short?)null : (short)LowestLevelLocal;
         }
     }
 }
