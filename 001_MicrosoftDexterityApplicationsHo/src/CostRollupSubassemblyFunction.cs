@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
       this.WrappedScript.Invoke(args, InvokeOptions.None);
       // Total is written back before the unit cost; each copy happens only for an unanchored
       // field.
-      if (!Total.IsAnchored) { 
+      if ((object)Total != null && !Total.IsAnchored) { 
          Total.Value = (decimal)args[3].Value;
       }
       if (!_UnitCost.IsAnchored) { 
@@ -81,9 +81,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
          FieldReadOnly <string> sl1 = (FieldReadOnly <string>)Factory;
          Field <decimal> sl2 = Total.HasValue ? (Field <decimal>)Total.GetValueOrDefault() : null;
          var r = Invoke(sl0, sl1, ref sl2);
-         // This cast assumes sl2 holds a value after the call; the caller's nullable is always
-         // left with a value.
-         Total = (decimal)sl2;
+         // A null sl2 leaves the caller's nullable null; otherwise it receives the field's value.
+         Total = (object)sl2 == null ? (decimal?)null : (decimal)sl2;
          return r;
       }
       
