@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // int.
                 HoursOut.Value = ((int)(arguments[30].Value));
             }
-            if (!Saved.IsAnchored) {
+            if (((Saved != null) && !Saved.IsAnchored)) {
                 // Index 29 pairs with Saved. It is read back because Saved is an in/out argument
                 // the script may change.
                 Saved.Value = ((bool)(arguments[29].Value));
@@ -186,10 +186,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             else {
                 Saved_inoutTemp = null;
             }
-            // Pure outputs start as null fields. The value the caller supplied is ignored because
-            // the parameter is declared out.
-            Microsoft.Dexterity.Bridge.Field<int> HoursOut_outTemp = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> MinutesOut_outTemp = null;
+            // Pure outputs start as unanchored fields holding zero, so the script's results can be
+            // copied into them. The value the caller supplied is ignored because the parameter is
+            // declared out.
+            Microsoft.Dexterity.Bridge.Field<int> HoursOut_outTemp = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> MinutesOut_outTemp = 0m;
             Microsoft.Dexterity.Bridge.FieldReadOnly<bool> FromRouter_inTemp;
             if ((FromRouter != null)) {
                 FromRouter_inTemp = FromRouter.Value;
@@ -200,11 +201,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Passing by ref lets the field overload set Value on these unanchored temporaries,
             // which then carry the script's results back.
             this.Invoke(WoNum_inTemp, CostCenter_inTemp, EmployeeId_inTemp, WoSeqNumIn_inTemp, StartDate_inTemp, EndDate_inTemp, StartTime_inTemp, EndTime_inTemp, Days_inTemp, Hours_inTemp, Minutes_inTemp, Step_inTemp, UnitsBuilt_inTemp, AddToCost_inTemp, Operation_inTemp, WorkCenter_inTemp, PoNumber_inTemp, Item_inTemp, Location_inTemp, ShiftId_inTemp, StdCost_inTemp, StdLaborBurden_inTemp, ExtendedCost_inTemp, StdDays_inTemp, StdHours_inTemp, StdMins_inTemp, StdFlatDays_inTemp, StdFlatHours_inTemp, StdFlatMins_inTemp, ref Saved_inoutTemp, ref HoursOut_outTemp, ref MinutesOut_outTemp, FromRouter_inTemp);
-            // Converting the temporaries back assumes the wrapped script left a value in each. A
-            // Saved, HoursOut or MinutesOut field that is still null after the call makes this
-            // cast fail, so an optional argument left unset on entry cannot be relied on to come
-            // back filled.
-            Saved = ((bool)(Saved_inoutTemp));
+            // A Saved left unset on entry stays unset; a given one takes the script's value.
+            Saved = ((Saved_inoutTemp != null) ? ((bool)(Saved_inoutTemp)) : Saved);
             // HoursOut and MinutesOut are out parameters, so they are always assigned before
             // return, even when the caller did not intend to use them.
             HoursOut = ((int)(HoursOut_outTemp));
