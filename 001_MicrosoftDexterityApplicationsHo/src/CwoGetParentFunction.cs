@@ -98,9 +98,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // There are six slots: the returned work order in slot 0, then the five inputs in
             // declaration order; reordering them would pass the values to the wrong parameters.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[6];
-            // The result field starts null, so if the host does not set it and it is unanchored,
-            // the method returns a null string.
-            Microsoft.Dexterity.Bridge.Field<string> _SourceWo = null;
+            // The result field starts holding a null string, so if the host does not set it and it
+            // is unanchored, the method returns a null string.
+            Microsoft.Dexterity.Bridge.Field<string> _SourceWo = ((string)(null));
             args[0] = this.PrimitiveToArgument(_SourceWo);
             args[1] = this.PrimitiveToArgument(TopLevelWo);
             args[2] = this.PrimitiveToArgument(FgItem);
