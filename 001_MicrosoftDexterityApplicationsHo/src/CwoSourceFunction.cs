@@ -148,8 +148,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // The plain string is wrapped as a read-only field, so the callee cannot write back
             // into the caller's value.
             FieldReadOnly<string> _WoNum_copy = WoNum;
-            // A null field is passed for Level, which is write-only from the caller's side.
-            Field<int> _Level_copy = null;
+            // A default-valued field is passed for Level, which is write-only from the caller's side.
+            Field<int> _Level_copy = default(int);
             string _result;
             _result = Invoke(_WoNum_copy, ref _Level_copy);
             Level = (int)_Level_copy;
