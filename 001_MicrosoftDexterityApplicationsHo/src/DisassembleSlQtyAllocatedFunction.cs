@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 			this.WrappedScript.Invoke(@__args, default(InvokeOptions));
 			// Copied back before the return value, and only when TotalQty is detached; an anchored
 			// TotalQty is left as the script left it.
-			if ((TotalQty.IsAnchored == false)) {
+			if (((TotalQty != null) && (TotalQty.IsAnchored == false))) {
 				TotalQty.Value = (System.Decimal)(@__args[5].Value);
 			}
 			if ((@_Disassemble_SLQtyAllocated.IsAnchored == false)) {
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 			FieldReadOnly<string> tempBinNumber = ((FieldReadOnly<string>)(BinNumber));
 			decimal tempRetVal = this.Invoke(tempDocNum, tempItem, tempSeqNum, tempAllocated, ref tempTotalQty, tempBinNumber);
 			// The updated TotalQty is written back so the ref parameter shows the script's change.
-			TotalQty = ((System.Nullable<decimal>)(tempTotalQty));
+			TotalQty = ((tempTotalQty != null) ? ((System.Nullable<decimal>)(tempTotalQty)) : TotalQty);
 			return tempRetVal;
 		}
 		
