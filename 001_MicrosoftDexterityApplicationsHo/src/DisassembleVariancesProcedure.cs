@@ -211,7 +211,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
  
             // Copy back only when the field is unanchored; a bound field keeps whatever the
             // binding holds.
-            if (!Errors.IsAnchored)
+            if (Errors != null && !Errors.IsAnchored)
             {
                Errors.Value = (bool)arguments[6].Value;
             }
@@ -232,9 +232,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             Invoke(local_WoNum, local_WoSeq, local_ErrorId, local_QtyToDisassemble, local_IvProductionCalcErrorsTemp, local_CheckOnly, ref local_Errors);
 
-            // The result is cast back to a non-null bool, so Errors always holds a value after a
-            // call that returns normally.
-            Errors = (bool)local_Errors;
+            // The result is cast back to a non-null bool when a field was passed; otherwise Errors
+            // stays without a value.
+            Errors = local_Errors == null ? (Nullable<bool>)null : (bool)local_Errors;
 
         }
 
