@@ -253,14 +253,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // Both arrays are checked before the procedure runs, so a wrong length throws
             // ArgumentException and the wrapped script is never invoked. The script declares them
             // as 50 elements, so a 49 or 51 element array is rejected rather than padded or cut.
-            if (OrigDocNum.Length != 50)
+            if (OrigDocNum != null && OrigDocNum.Length != 50)
             {
                 throw new System.ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "OrigDocNum", "50"), "OrigDocNum");
             }
             // Index 22 must stay the OrigDocNum array and index 23 the RcptQty array, because
             // InvokeEventArgs unpacks both slots as Argument arrays.
             invokeArgs[22] = ArrayOfPrimitivesToArgument(OrigDocNum);
-            if (RcptQty.Length != 50)
+            if (RcptQty != null && RcptQty.Length != 50)
             {
                 throw new System.ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "RcptQty", "50"), "RcptQty");
             }
