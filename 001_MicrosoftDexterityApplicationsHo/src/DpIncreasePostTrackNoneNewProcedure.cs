@@ -199,8 +199,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             else {
                 argDateRecvd = DateRecvd.GetValueOrDefault();
             }
-            // Starts as null because the caller supplies no input for this output-only parameter.
-            Field<decimal> argPurchRcptCost = null;
+            // Starts at zero because the caller supplies no input for this output-only parameter.
+            Field<decimal> argPurchRcptCost = default(decimal);
             FieldReadOnly<string> argSerialLotNumber = SerialLotNumber;
             // The field wrappers are passed by reference so the values written back by the inner
             // call can be read below.
