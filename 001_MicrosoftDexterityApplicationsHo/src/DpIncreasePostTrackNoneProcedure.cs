@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
             // PurchRcptCost is out-only, so no caller value is passed in; the Field overload fills
             // it after the call.
-            Field<decimal> local_PurchRcptCost = null;
+            Field<decimal> local_PurchRcptCost = default(decimal);
             FieldReadOnly<string> local_SerialLotNumber = SerialLotNumber;
             this.Invoke(local_IvItemMstr, local_IvTrxWorkHdr, local_IvTrxWorkLine, local_IvCostVarianceTemp, local_LineSeqExtra, local_BaseQty, ref local_BaseUnitCost, local_ReprintJournal, ref local_SplitReceiptQty, ref local_SplitBaseUnitCost, ref local_SplitReceiptSeqNum, ref local_ReceiptSeqNum, local_TempExtendedCost, local_Location, local_QtyType, local_FloorPlanDate, local_PostDate, local_DisableHistory, ref local_SPerpAdjustTrxSrc, local_JcPosted, local_QtyUpdated, local_PostMpp, local_DateRecvd, ref local_PurchRcptCost, local_SerialLotNumber);
             BaseUnitCost = ((decimal)(local_BaseUnitCost));
