@@ -164,16 +164,16 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // The procedure expects exactly 50 elements, so any other length is rejected before
             // the call. A shorter or longer array throws ArgumentException and the procedure never
             // runs.
-            if (OrigDocNum.Length != 50) throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "OrigDocNum", "50"), "OrigDocNum");
+            if (OrigDocNum != null && OrigDocNum.Length != 50) throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "OrigDocNum", "50"), "OrigDocNum");
             args[9] = ArrayOfPrimitivesToArgument(OrigDocNum);
-            if (RcptQty.Length != 50) throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "RcptQty", "50"), "RcptQty");
+            if (RcptQty != null && RcptQty.Length != 50) throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "RcptQty", "50"), "RcptQty");
             args[10] = ArrayOfPrimitivesToArgument(RcptQty);
         
             WrappedScript.Invoke(args);
             // Values flow back only after the procedure has run, so a caller reading DtlRcptSeq or
             // PostingCost sees what the procedure and any handler wrote into the argument array.
             // An anchored field is left untouched here and is not overwritten from the array.
-            if (!DtlRcptSeq.IsAnchored) DtlRcptSeq.Value = (Int32)args[6].Value;
+            if (DtlRcptSeq != null && !DtlRcptSeq.IsAnchored) DtlRcptSeq.Value = (Int32)args[6].Value;
             if (!PostingCost.IsAnchored) PostingCost.Value = (decimal)args[4].Value;
         }
         
@@ -201,9 +201,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             FieldReadOnly<decimal> _QtyIn = QtyIn;
             Field<decimal> _PostingCost = PostingCost;
             FieldReadOnly<bool> _Override = Override;
-            // The sequence number is output only, so no starting value is supplied. The explicit
-            // Invoke decides what is written back into this field.
-            Field<Int32> _DtlRcptSeq = null;
+            // The sequence number is output only, so it starts at zero. The explicit Invoke
+            // decides what is written back into this field.
+            Field<Int32> _DtlRcptSeq = 0;
             // A missing optional flag is passed as a null field rather than false. This lets the
             // explicit Invoke treat the argument as not supplied.
             FieldReadOnly<bool> _FNegQtyOhPrice = FNegQtyOhPrice.HasValue ? (FieldReadOnly<bool>)FNegQtyOhPrice.Value : null;
@@ -213,9 +213,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Invoke(_IvPurchaseReceipts, _IvTrxWorkLine, _IvTrxWorkHdr, _QtyIn, ref _PostingCost, _Override, ref _DtlRcptSeq, _FNegQtyOhPrice, _FromRemoveOverrides, _OrigDocNum, _RcptQty);
         
             PostingCost = _PostingCost;
-            // _DtlRcptSeq is passed in as null and is only replaced if the by-reference call
-            // assigns it. The cast to Int32 then yields the value the procedure returned in
-            // args[6].
+            // The cast to Int32 yields the value the procedure returned in args[6].
             DtlRcptSeq = (Int32)_DtlRcptSeq;
         }
 
