@@ -107,9 +107,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public string Invoke() {
             // Convert the C# parameters to script.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
-            // The result starts as null and goes in slot 0; the script takes no inputs, so the
+            // The result starts as a new field and goes in slot 0; the script takes no inputs, so the
             // array has only one entry.
-            Microsoft.Dexterity.Bridge.Field<string> tempReturnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> tempReturnValue = new Microsoft.Dexterity.Bridge.Field<string>();
             args[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(tempReturnValue)));
             // Invoke the script.
             this.WrappedScript.Invoke(args);
