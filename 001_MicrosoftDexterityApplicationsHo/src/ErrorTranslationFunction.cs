@@ -101,9 +101,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         public string Invoke(FieldReadOnly<short> Error) {
             Argument[] _args = new Argument[2];
-            // Starts as null; if the script sets nothing, the caller may receive null rather than
-            // an empty string.
-            var _returnValue = (Field<string>)null;
+            // Starts as an empty field; if the script sets nothing, the caller receives an empty
+            // string.
+            var _returnValue = new Field<string>();
             _args[0] = PrimitiveToArgument(_returnValue);
             _args[1] = PrimitiveToArgument(Error);
             WrappedScript.Invoke(_args, InvokeOptions.None);
