@@ -221,10 +221,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             IvFinishedGoodsBomTable _IvFinishedGoodsBom = IvFinishedGoodsBom;
             IvMrpCompileSubQtysTable _IvMrpCompileSubQtys = IvMrpCompileSubQtys;
             FieldReadOnly<bool> _FromCompileSuggested = FromCompileSuggested;
-            // The out field starts as null and is set only by the write-back in the field
-            // overload.
-            Field<int> _TrxEntryOffsetAcct = null;
-            // Passing the local by ref lets the field overload replace it, so the null start value
+            // The out field starts as an unanchored field holding the default value and is set
+            // only by the write-back in the field overload.
+            Field<int> _TrxEntryOffsetAcct = default(int);
+            // Passing the local by ref lets the field overload replace it, so the start value
             // is never read back here.
             this.Invoke(_Item, _Factory, _IvFinishedGoodsBom, _IvMrpCompileSubQtys, _FromCompileSuggested, ref _TrxEntryOffsetAcct);
             // The result is cast to int and then wrapped as a nullable, so this out parameter gets
