@@ -182,10 +182,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public bool Invoke(string Batch, string Cpnt, [Optional()] out Nullable<decimal> OpenQty, [Optional()] out Nullable<decimal> HistQty) {
 			FieldReadOnly<string> arg_Batch = Batch;
 			FieldReadOnly<string> arg_Cpnt = Cpnt;
-			// Both fields start null and are filled by the ref call before being cast back to
+			// Both fields start at zero and are filled by the ref call before being cast back to
 			// decimal.
-			Field<decimal> arg_OpenQty = null;
-			Field<decimal> arg_HistQty = null;
+			Field<decimal> arg_OpenQty = 0m;
+			Field<decimal> arg_HistQty = 0m;
 			bool result = Invoke(arg_Batch, arg_Cpnt, ref arg_OpenQty, ref arg_HistQty);
 			// The explicit decimal cast means both outputs always come back with a value, never
 			// null, even though they are typed as nullable.
