@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Slot 0 carries the return value and slots 1 to 5 the parameters in script order, so
             // the array is one longer than the parameter list.
             Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument[6];
-            Microsoft.Dexterity.Bridge.Field<string> _Factory = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> _Factory = @"";
             _arguments[0] = PrimitiveToArgument<string>(_Factory);
             _arguments[1] = PrimitiveToArgument<string>(Item);
             _arguments[2] = PrimitiveToArgument<string>(Location);
@@ -206,8 +206,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             if ((ForItem.IsAnchored == false)) {
                 ForItem.Value = ((string)(_arguments[4].Value));
             }
-            // _Factory starts as a null field, so this copy-back is what gives it the returned
-            // value.
+            // _Factory starts as an empty unanchored field, so this copy-back is what gives it the
+            // returned value.
             if ((_Factory.IsAnchored == false)) {
                 _Factory.Value = ((string)(_arguments[0].Value));
             }
