@@ -102,8 +102,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public string Invoke([System.Runtime.InteropServices.Optional] Microsoft.Dexterity.Bridge.FieldReadOnly<bool> Startup) {
             Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-            // The return slot starts as null, so a null name comes back when nothing assigns it.
-            Microsoft.Dexterity.Bridge.Field<string> _returnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            // The return slot starts empty, so an empty name comes back when nothing assigns it.
+            Microsoft.Dexterity.Bridge.Field<string> _returnValue = new Microsoft.Dexterity.Bridge.Field<string>();
             _arguments[0] = this.PrimitiveToArgument(_returnValue);
             _arguments[1] = this.PrimitiveToArgument(Startup);
             this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
