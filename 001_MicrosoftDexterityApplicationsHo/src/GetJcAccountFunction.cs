@@ -140,8 +140,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // through PrimitiveToArgument.
             _v2[3] = CostCodeNumber.ToArgument();
             _v2[4] = this.PrimitiveToArgument(AcctType);
-            // StdAcctUsed is optional; when the overload below passes null, this slot carries no
-            // caller field.
+            // StdAcctUsed is optional; the overload below passes a field holding false.
             _v2[5] = this.PrimitiveToArgument(StdAcctUsed);
             this.WrappedScript.Invoke(_v2, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The used flag is an in/out value, so it is copied back like the result, but only
@@ -178,11 +177,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.FieldReadOnly<int> _v5 = StdAcct;
             CpCostCodeCompositeReadOnly _v6 = CostCodeNumber;
             Microsoft.Dexterity.Bridge.FieldReadOnly<short> _v7 = AcctType;
-            // Starts null because the caller has no field to give; the flag comes back through the
+            // Starts false because the caller has no field to give; the flag comes back through the
             // out parameter.
-            Microsoft.Dexterity.Bridge.Field<bool> _v8 = null;
+            Microsoft.Dexterity.Bridge.Field<bool> _v8 = false;
             int _retval = this.Invoke(_v4, _v5, _v6, _v7, ref _v8);
-            // The flag comes back as a nullable so that the caller can tell when no value was set.
+            // The flag the script returned comes back through the nullable out parameter.
             StdAcctUsed = ((System.Nullable<bool>)(_v8));
             return _retval;
         }
