@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public string Invoke(string WoNum, out string SopNumber, [System.Runtime.InteropServices.Optional] out System.Nullable<System.DateTime> SopReqDate) {
 			Microsoft.Dexterity.Bridge.FieldReadOnly<string> inWoNum = WoNum;
 			Microsoft.Dexterity.Bridge.Field<string> outSopNumber = string.Empty;
-			Microsoft.Dexterity.Bridge.Field<System.DateTime> outSopReqDate = null;
+			Microsoft.Dexterity.Bridge.Field<System.DateTime> outSopReqDate = new System.DateTime();
 			string result = this.Invoke(inWoNum, ref outSopNumber, ref outSopReqDate);
 			SopNumber = outSopNumber;
 			SopReqDate = outSopReqDate;
