@@ -70,9 +70,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public string Invoke(FieldReadOnly<short> MapiError)
         {
             Argument[] args = new Argument[2];
-            // Starts as null. The result is taken from slot 0 after the call unless the field is
+            // Starts empty. The result is taken from slot 0 after the call unless the field is
             // anchored.
-            Field<string> result = null;
+            Field<string> result = new Field<string>();
             args[0] = PrimitiveToArgument(result);
             args[1] = PrimitiveToArgument(MapiError);
             WrappedScript.Invoke(args, InvokeOptions.None);
