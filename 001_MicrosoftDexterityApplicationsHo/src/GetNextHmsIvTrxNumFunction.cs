@@ -87,8 +87,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> DocPrefix) {
 			Argument[] args = new Argument[2];
-			// Starts as null, so the caller gets null if the script writes nothing to slot 0.
-			Microsoft.Dexterity.Bridge.Field<string> NextDocNumber = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+			// Starts empty, so the caller gets an empty string if the script writes nothing to slot 0.
+			Microsoft.Dexterity.Bridge.Field<string> NextDocNumber = new Microsoft.Dexterity.Bridge.Field<string>();
 			args[0] = this.PrimitiveToArgument<string>(NextDocNumber);
 			args[1] = this.PrimitiveToArgument<string>(DocPrefix);
 			this.WrappedScript.Invoke(args);
