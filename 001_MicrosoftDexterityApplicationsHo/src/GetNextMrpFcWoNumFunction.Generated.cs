@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             Argument[] args = new Argument[2];
             // Starts as null; the number comes only from slot 0 after the call.
-            Field<string> _NextDocNum = null;
+            Field<string> _NextDocNum = ((string)(null));
             // Slot 0 is reserved for the returned number, so WhichType goes in slot 1.
             args[0] = this.PrimitiveToArgument(_NextDocNum);
             args[1] = this.PrimitiveToArgument(WhichType);
