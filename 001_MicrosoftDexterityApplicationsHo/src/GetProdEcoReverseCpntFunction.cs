@@ -106,8 +106,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
         public string Invoke(FieldReadOnly<string> FgItem, FieldReadOnly<string> Rev) {
             Argument[] _args = new Argument[3];
-            // Starts as null, so the caller receives null if the script returns nothing.
-            var _returnValue = (Field<string>)null;
+            // Starts empty, so the caller receives an empty string if the script returns nothing.
+            var _returnValue = new Field<string>();
             _args[0] = PrimitiveToArgument(_returnValue);
             _args[1] = PrimitiveToArgument(FgItem);
             _args[2] = PrimitiveToArgument(Rev);
