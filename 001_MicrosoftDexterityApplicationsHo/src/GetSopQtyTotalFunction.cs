@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			if ((SopNumberToUse.IsAnchored == false)) {
 				SopNumberToUse.Value = ((string)(arguments[6].Value));
 			}
-			if ((SopTypeToUse.IsAnchored == false)) {
+			if (((SopTypeToUse != null) && (SopTypeToUse.IsAnchored == false))) {
 				SopTypeToUse.Value = ((short)(arguments[5].Value));
 			}
 			if ((_SopQtyTotal.IsAnchored == false)) {
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Microsoft.Dexterity.Bridge.Field<short> outoptSopTypeToUse = (SopTypeToUse.HasValue? (Microsoft.Dexterity.Bridge.Field<short>)SopTypeToUse.GetValueOrDefault() : null);
 			Microsoft.Dexterity.Bridge.Field<string> outoptSopNumberToUse = SopNumberToUse;
 			decimal result = this.Invoke(inMasterNumber, inLineSeq, inCpntSeq, inDeductAllocated, ref outoptSopTypeToUse, ref outoptSopNumberToUse);
-			SopTypeToUse = outoptSopTypeToUse;
+			SopTypeToUse = ((outoptSopTypeToUse != null) ? ((System.Nullable<short>)(outoptSopTypeToUse)) : null);
 			SopNumberToUse = outoptSopNumberToUse;
 			return result;
 		}
