@@ -134,12 +134,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		}
 
 		/// <summary>
-		/// A field of null is passed in, and the result is then cast to short whatever the routine
+		/// A field holding zero is passed in, and the result is then cast to short whatever the routine
 		/// sent back, so AcctType always gets a value and is never null here.
 		/// </summary>
 		public bool Invoke(int Index, [System.Runtime.InteropServices.Optional] out Nullable<short> AcctType) {
 			FieldReadOnly<int> _Index = Index;
-			Field<short> _AcctType = null;
+			Field<short> _AcctType = (short)0;
 			bool retVal = Invoke(_Index, ref _AcctType);
 			AcctType = (short)_AcctType;
 			return retVal;
