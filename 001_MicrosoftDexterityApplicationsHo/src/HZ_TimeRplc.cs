@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         internal void synchronize_HzInt1(short value, object synchKey) {
             this._CompositeStruct.HzInt1 = value;
             if ((this._ComponentCollection != null)) {
-                _ComponentCollection["HzInt1"] = value;
+                _ComponentCollection["HZ_Int_1"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         internal void synchronize_HzInt2(short value, object synchKey) {
             this._CompositeStruct.HzInt2 = value;
             if ((this._ComponentCollection != null)) {
-                _ComponentCollection["HzInt2"] = value;
+                _ComponentCollection["HZ_Int_2"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -455,7 +455,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         internal void synchronize_HzInt3(short value, object synchKey) {
             this._CompositeStruct.HzInt3 = value;
             if ((this._ComponentCollection != null)) {
-                _ComponentCollection["HzInt3"] = value;
+                _ComponentCollection["HZ_Int_3"] = value;
             }
             synchronize(this._CompositeStruct);
         }
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         internal void synchronize_HzStr2(string value, object synchKey) {
             this._CompositeStruct.HzStr2 = value;
             if ((this._ComponentCollection != null)) {
-                _ComponentCollection["HzStr2"] = value;
+                _ComponentCollection["HZ_Str_2"] = value;
             }
             synchronize(this._CompositeStruct);
         }
