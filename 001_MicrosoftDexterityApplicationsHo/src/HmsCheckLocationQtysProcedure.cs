@@ -325,7 +325,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Results are copied back only into fields that are not anchored, because an anchored
 			// field is bound to a window field and the script has already updated it in place.
-			if ((IoInactiveItemSite.IsAnchored == false))
+			if (((IoInactiveItemSite != null) && (IoInactiveItemSite.IsAnchored == false)))
 			{
 				IoInactiveItemSite.Value = ((System.Boolean)(args[7].Value));
 			}
@@ -365,8 +365,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Microsoft.Dexterity.Bridge.Field<System.Decimal> arg5 = new Microsoft.Dexterity.Bridge.Field<System.Decimal>(QtyAvailable);
 			Microsoft.Dexterity.Bridge.Field<System.Decimal> arg6 = new Microsoft.Dexterity.Bridge.Field<System.Decimal>(QtyAllocated);
 			Microsoft.Dexterity.Bridge.Field<System.Decimal> arg7 = new Microsoft.Dexterity.Bridge.Field<System.Decimal>(QtyOnHand);
-			// If no value is given for the optional flag, null is passed in its place, and the
-			// Nullable cast below maps the result back to a missing value.
+			// If no value is given for the optional flag, null is passed in its place, and a null
+			// field is mapped back to a missing value below.
 			Microsoft.Dexterity.Bridge.Field<System.Boolean> arg8 = IoInactiveItemSite.HasValue? new Microsoft.Dexterity.Bridge.Field<System.Boolean>(IoInactiveItemSite.Value) : null;
 			Invoke(arg1, arg2, arg3, ref arg4, ref arg5, ref arg6, ref arg7, ref arg8);
 			// Each result comes from the explicit conversion of the Field wrapper, which reads its
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			QtyAvailable = ((System.Decimal)(arg5));
 			QtyAllocated = ((System.Decimal)(arg6));
 			QtyOnHand = ((System.Decimal)(arg7));
-			IoInactiveItemSite = ((Nullable<System.Boolean>)(arg8));
+			IoInactiveItemSite = arg8 == null ? (Nullable<System.Boolean>)null : ((Nullable<System.Boolean>)(arg8));
 		}
 		
 		#endregion // Standard methods
