@@ -1340,7 +1340,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				WrappedScript.Invoke(args, InvokeOptions.None);
 				// NReturnTo is written back before the result. Both read their own slot, so the
 				// order does not change either value.
-				if (!NReturnTo.IsAnchored)
+				if (NReturnTo != null && !NReturnTo.IsAnchored)
 				{
 					NReturnTo.Value = (short)args[5].Value;
 				}
@@ -1367,9 +1367,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// A null returnTo is passed as is, not as a field holding 0.
 				returnTo = returnToValue.HasValue ? (Field<short>)returnToValue.GetValueOrDefault() : null;
 				result = Invoke(callingWindow, itemId, itemDesc, lastSerialNumber, ref returnTo);
-				// The short read back from returnTo is written into the caller's nullable, so
-				// after the call it always holds a value.
-				NReturnTo = new short?((short)returnTo);
+				// The short read back from returnTo is written into the caller's nullable. When no
+				// value was given, the caller's nullable stays null.
+				NReturnTo = returnTo != null ? new short?((short)returnTo) : returnToValue;
 				return result;
 			}
 
