@@ -211,8 +211,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				useErrorTable = null;
 			}
 			IvProductionCalcErrorsTempTable ivProductionCalcErrorsTemp = IvProductionCalcErrorsTemp;
-			// Starts as null; its value is read after the call, so the call must fill it in.
-			Field<bool> errorsOut = null;
+			// Starts as false; its value is read after the call, which fills it in.
+			Field<bool> errorsOut = false;
 			FieldReadOnly<bool> fromCreateCpnts;
 			if (FromCreateCpnts.HasValue)
 			{
