@@ -84,9 +84,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             args[13] = PrimitiveToArgument (CriticalError);
             args[14] = PrimitiveToArgument (ErrorId);
             this.WrappedScript.Invoke (args, InvokeOptions.None);
-            // Only unanchored fields need the result copied back; this dereferences CriticalError,
-            // so the field form needs a non-null CriticalError.
-            if (!CriticalError.IsAnchored)
+            // Only unanchored fields need the result copied back; a null CriticalError is skipped.
+            if (CriticalError != null && !CriticalError.IsAnchored)
                 CriticalError.Value = (bool)args[13].Value;
             if (!ErrorNumber.IsAnchored)
                 ErrorNumber.Value = (short)args[10].Value;
@@ -105,9 +104,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             FieldReadOnly<int> ErrorIdTemp = ErrorId.HasValue ? (FieldReadOnly<int>)ErrorId.Value : null;
             this.Invoke (WoNumber, Item, SerialNumber, Location, Parent, DateRecvd, DateSeq, WipSeq, QtyRequired, QtyEach, ref ErrorNumberTemp, NoErrors, IvProductionCalcErrorsTemp, ref CriticalErrorTemp, ErrorIdTemp);
             ErrorNumber = (short)ErrorNumberTemp;
-            // A CriticalError that came in null is passed on as a null field, so this conversion
-            // relies on how Field converts null to bool.
-            CriticalError = (bool)CriticalErrorTemp;
+            // A CriticalError that came in null is passed on as a null field and stays null.
+            if (CriticalErrorTemp != null)
+                CriticalError = (bool)CriticalErrorTemp;
         }
 
         public class InvokeEventArgs : ProcedureEventArgs
