@@ -132,15 +132,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			WrappedScript.Invoke(a, 0);
 			// Out values are copied back only into fields that are not anchored. The copy-back
 			// order runs from the last parameter to the first, and then the return value.
-			if ((NoCreateDeleteWo.IsAnchored == false))
+			if ((NoCreateDeleteWo != null) && (NoCreateDeleteWo.IsAnchored == false))
 			{
 				NoCreateDeleteWo.Value = (bool) a[9].Value;
 			}
-			if ((HideCosts.IsAnchored == false))
+			if ((HideCosts != null) && (HideCosts.IsAnchored == false))
 			{
 				HideCosts.Value = (bool) a[8].Value;
 			}
-			if ((LockBoM.IsAnchored == false))
+			if ((LockBoM != null) && (LockBoM.IsAnchored == false))
 			{
 				LockBoM.Value = (bool) a[7].Value;
 			}
@@ -182,11 +182,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Field<bool> HideCosts2 = HideCosts.HasValue ? (Field<bool>) HideCosts.Value : null;
 			Field<bool> NoCreateDeleteWo2 = NoCreateDeleteWo.HasValue ? (Field<bool>) NoCreateDeleteWo.Value : null;
 			bool result = Invoke(FgItem2, ItemClass2, Gd2, CatValue2, CatNumber2, UserType2, ref LockBoM2, ref HideCosts2, ref NoCreateDeleteWo2);
-			// Each ref bool? is always reassigned after the call, so a caller who passed null
-			// still gets a value back.
-			LockBoM = (bool) LockBoM2;
-			HideCosts = (bool) HideCosts2;
-			NoCreateDeleteWo = (bool) NoCreateDeleteWo2;
+			// Each ref bool? is reassigned after the call; a caller who passed null gets null
+			// back.
+			LockBoM = (LockBoM2 != null) ? (bool?) (bool) LockBoM2 : null;
+			HideCosts = (HideCosts2 != null) ? (bool?) (bool) HideCosts2 : null;
+			NoCreateDeleteWo = (NoCreateDeleteWo2 != null) ? (bool?) (bool) NoCreateDeleteWo2 : null;
 			return result;
 		}
 
