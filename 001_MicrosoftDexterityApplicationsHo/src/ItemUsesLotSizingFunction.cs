@@ -182,16 +182,16 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             else {
                 paramUseNewRoutine = null;
             }
-            // LotMultiples is an out parameter, so whatever the caller held is ignored and a null
-            // field is passed.
-            Microsoft.Dexterity.Bridge.Field<bool> paramLotMultiples = ((Microsoft.Dexterity.Bridge.Field<bool>)(null));
+            // LotMultiples is an out parameter, so whatever the caller held is ignored and a field
+            // holding false is passed.
+            Microsoft.Dexterity.Bridge.Field<bool> paramLotMultiples = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
             bool returnvalue = this.Invoke(paramParentItem, paramFactory, paramLocation, ref paramLotQty, ref paramMinQty, ref paramMaxQty, paramUseNewRoutine, ref paramLotMultiples);
             // The casts back assume every field holds a value after the call; if a field that was
             // passed as null is still null, this line may throw instead of returning null.
             LotQty = ((decimal)(paramLotQty));
             MinQty = ((decimal)(paramMinQty));
             MaxQty = ((decimal)(paramMaxQty));
-            // If the routine did not set LotMultiples, the same cast can fail here.
+            // If the routine did not set LotMultiples, false is returned here.
             LotMultiples = ((bool)(paramLotMultiples));
             return returnvalue;
         }
