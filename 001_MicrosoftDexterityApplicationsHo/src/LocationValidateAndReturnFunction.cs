@@ -129,9 +129,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Result in slot 0, then item and the location to check; the script reads them by
             // position.
             Microsoft.Dexterity.Bridge.Argument[] _v2 = new Microsoft.Dexterity.Bridge.Argument[3];
-            // Unlike the numeric wrappers, the result starts as null, so a string result the
-            // script never sets may come back null.
-            Microsoft.Dexterity.Bridge.Field<string> _v3 = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            // The result starts as a free-standing field that the script's result is copied into.
+            Microsoft.Dexterity.Bridge.Field<string> _v3 = new Microsoft.Dexterity.Bridge.Field<string>();
             _v2[0] = this.PrimitiveToArgument(_v3);
             _v2[1] = this.PrimitiveToArgument(Item);
             _v2[2] = this.PrimitiveToArgument(LocationIn);
