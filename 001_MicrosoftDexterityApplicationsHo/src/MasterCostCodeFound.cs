@@ -661,9 +661,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			JcJobDetailMstrTable _arg0_gen = JcJobDetailMstr;
 			Microsoft.Dexterity.Bridge.FieldReadOnly< string > _arg1_gen = Division;
 			Microsoft.Dexterity.Bridge.FieldReadOnly< short > _arg2_gen = CostElement;
-			// Starts as null because the flag is output only. The script fills it through the ref
+			// Starts as false because the flag is output only. The script fills it through the ref
 			// call below.
-			Microsoft.Dexterity.Bridge.Field< bool > _arg3_gen = null;
+			Microsoft.Dexterity.Bridge.Field< bool > _arg3_gen = false;
 			int _retVal_gen = Invoke( _arg0_gen, _arg1_gen, _arg2_gen, ref _arg3_gen );
 			UseDivisionAcct = (bool)_arg3_gen;
 			return _retVal_gen;
