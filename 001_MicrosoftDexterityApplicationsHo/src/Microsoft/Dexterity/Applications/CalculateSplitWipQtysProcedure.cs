@@ -104,10 +104,10 @@ namespace Microsoft.Dexterity.Applications {
                 this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // An anchored field is bound to a live dictionary field and sees the change
                 // directly, so only unanchored fields get the value copied back.
-                if ((Attrition.IsAnchored == false)) {
+                if ((((object)(Attrition)) != null) && (Attrition.IsAnchored == false)) {
                     Attrition.Value = ((decimal)(arguments[12].Value));
                 }
-                if ((AttritionCalcd.IsAnchored == false)) {
+                if ((((object)(AttritionCalcd)) != null) && (AttritionCalcd.IsAnchored == false)) {
                     AttritionCalcd.Value = ((decimal)(arguments[11].Value));
                 }
                 if ((Scrap.IsAnchored == false)) {
@@ -161,10 +161,9 @@ namespace Microsoft.Dexterity.Applications {
                 QtyActuallyUsed = ((decimal)(QtyActuallyUsed_temp));
                 OverageQty = ((decimal)(OverageQty_temp));
                 Scrap = ((decimal)(Scrap_temp));
-                // This casts the field to decimal even when it was created as null, so the result
-                // for an omitted argument rests on how Field converts a null.
-                AttritionCalcd = ((decimal?)(((decimal)(AttritionCalcd_temp))));
-                Attrition = ((decimal?)(((decimal)(Attrition_temp))));
+                // A field created as null stands for an omitted argument, which stays null.
+                AttritionCalcd = AttritionCalcd_temp == null ? null : ((decimal?)(((decimal)(AttritionCalcd_temp))));
+                Attrition = Attrition_temp == null ? null : ((decimal?)(((decimal)(Attrition_temp))));
             }
             
             /// <summary>
