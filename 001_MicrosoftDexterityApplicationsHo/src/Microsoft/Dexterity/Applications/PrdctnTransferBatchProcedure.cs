@@ -146,7 +146,7 @@ namespace HorizonsManufacturingSuiteDictionary {
             this.WrappedScript.Invoke(p, InvokeOptions.None);
             // An anchored field is skipped here and its value is not written from the array. Only
             // unanchored fields take their result from the argument slot.
-            if (!AutoProcessComplete.IsAnchored) {
+            if (AutoProcessComplete != null && !AutoProcessComplete.IsAnchored) {
                 AutoProcessComplete.Value = (bool)p[39].Value;
             }
             if (!ErrorId.IsAnchored) {
@@ -210,8 +210,8 @@ namespace HorizonsManufacturingSuiteDictionary {
             FieldReadOnly<bool> p40 = p39.HasValue ? (FieldReadOnly<bool>)p39.GetValueOrDefault() : null;
             FieldReadOnly<string> p41 = ApUser;
             Nullable<bool> p42 = AutoProcessComplete;
-            // If AutoProcessComplete has no value on entry, p43 is null, so p43.Value at the end
-            // depends on how Field handles a null.
+            // If AutoProcessComplete has no value on entry, p43 is null, and AutoProcessComplete
+            // stays without a value at the end.
             Field<bool> p43 = p42.HasValue ? (Field<bool>)p42.GetValueOrDefault() : null;
             Nullable<short> p44 = WoType;
             FieldReadOnly<short> p45 = p44.HasValue ? (FieldReadOnly<short>)p44.GetValueOrDefault() : null;
@@ -221,7 +221,7 @@ namespace HorizonsManufacturingSuiteDictionary {
             Done = p17.Value;
             CriticalError = p18.Value;
             ErrorId = p35.Value;
-            AutoProcessComplete = p43.Value;
+            AutoProcessComplete = p43 != null ? p43.Value : (Nullable<bool>)null;
         }
 
         /// <summary>
