@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // are skipped here. Each write-back is independent of the others, so the order does
             // not matter. WoNum, WoSeq, UseWoSeq and Item are read-only and are never written
             // back.
-            if (!TotalQty.IsAnchored)
+            if (TotalQty != null && !TotalQty.IsAnchored)
             {
                 TotalQty.Value = ((decimal)(arguments[7].Value));
             }
@@ -293,9 +293,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             TotalOh = ((decimal)(objecttemporaryVariable4));
             TotalMppLabor = ((decimal)(objecttemporaryVariable5));
             TotalMppoh = ((decimal)(objecttemporaryVariable6));
-            // When this line completes, TotalQty always holds a value, even if the caller passed
-            // null.
-            TotalQty = new System.Nullable<decimal>(((decimal)(objecttemporaryVariable7)));
+            // When this line completes, TotalQty holds the returned value if the caller passed
+            // one, and stays null otherwise.
+            if (objecttemporaryVariable7 != null)
+            {
+                TotalQty = new System.Nullable<decimal>(((decimal)(objecttemporaryVariable7)));
+            }
         }
 
         /// <summary>
