@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // A field that is still anchored to a live window or table field is written by the
             // script directly. Only unanchored fields need the value copied back from the
             // argument.
-            if (!TotalQty.IsAnchored)
+            if ((object)TotalQty != null && !TotalQty.IsAnchored)
               TotalQty.Value = ((decimal)(args[9].Value));
             if (!TotalMppoh.IsAnchored)
               TotalMppoh.Value = ((decimal)(args[8].Value));
@@ -322,9 +322,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             TotalOh = ((decimal)(tempTotalOh));
             TotalMppLabor = ((decimal)(tempTotalMppLabor));
             TotalMppoh = ((decimal)(tempTotalMppoh));
-            // This casts tempTotalQty back to decimal, which assumes it is not null. When TotalQty
-            // came in without a value, the field is null here.
-            TotalQty = new Nullable<decimal>(((decimal)(tempTotalQty)));
+            // This casts tempTotalQty back to decimal only when it is not null. When TotalQty
+            // came in without a value, the field is null here and the result stays unset.
+            TotalQty = (object)tempTotalQty != null ? new Nullable<decimal>(((decimal)(tempTotalQty))) : null;
         }
     }
 }
