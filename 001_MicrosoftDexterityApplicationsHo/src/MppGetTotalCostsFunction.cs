@@ -116,10 +116,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 [System.Runtime.InteropServices.Optional()] out System.Nullable<decimal> CostAmount, 
                 [System.Runtime.InteropServices.Optional()] out System.Nullable<decimal> QtyTotal) {
             Microsoft.Dexterity.Bridge.FieldReadOnly<bool> __History = ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(History));
-            // Starting from null, these rely on the conversion inside the main Invoke to supply a
-            // field to carry each value.
-            Microsoft.Dexterity.Bridge.Field<decimal> _CostAmount = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> _QtyTotal = null;
+            // Each output starts as an unanchored field holding zero, which carries its value back
+            // from the main Invoke.
+            Microsoft.Dexterity.Bridge.Field<decimal> _CostAmount = ((Microsoft.Dexterity.Bridge.Field<decimal>)(new decimal(0)));
+            Microsoft.Dexterity.Bridge.Field<decimal> _QtyTotal = ((Microsoft.Dexterity.Bridge.Field<decimal>)(new decimal(0)));
             decimal result = this.Invoke(HmsItemAllocations, HmsItemAllocationHist, __History, ref _CostAmount, ref _QtyTotal);
             // The explicit cast to decimal yields a value, so the nullable outputs never come back
             // null when the call succeeds.
