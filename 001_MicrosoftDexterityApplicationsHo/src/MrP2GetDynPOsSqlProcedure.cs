@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			WrappedScript.Invoke(args);
 			// Only unanchored fields take the returned values; the four read-backs are independent
 			// of one another, so their order does not matter.
-			if (TotalOrdered.IsAnchored == false) TotalOrdered.Value = (decimal) args[19].Value;
+			if (TotalOrdered != null && TotalOrdered.IsAnchored == false) TotalOrdered.Value = (decimal) args[19].Value;
 			if (PoExpiredQty.IsAnchored == false) PoExpiredQty.Value = (decimal) args[18].Value;
 			if (AccumulatedDemand.IsAnchored == false) AccumulatedDemand.Value = (decimal) args[17].Value;
 			if (LastPoDate.IsAnchored == false) LastPoDate.Value = (DateTime) args[16].Value;
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			LastPoDate = tempLastPoDate;
 			AccumulatedDemand = tempAccumulatedDemand;
 			PoExpiredQty = tempPoExpiredQty;
-			TotalOrdered = tempTotalOrdered;
+			if (tempTotalOrdered != null) TotalOrdered = tempTotalOrdered;
 		}
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
