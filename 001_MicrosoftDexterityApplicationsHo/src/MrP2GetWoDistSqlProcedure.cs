@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			WrappedScript.Invoke(args);
 			// Only an unanchored Qty is updated from the procedure's result; an anchored field is
 			// left as it is.
-			if (Qty.IsAnchored == false) Qty.Value = (decimal) args[10].Value;
+			if (Qty != null && Qty.IsAnchored == false) Qty.Value = (decimal) args[10].Value;
 		}
 		
 		/// <summary>
@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			if (Qty != null) { tempQty = (Field<decimal>) Qty; } else { tempQty = null; }
 			
 			this.Invoke(tempReqId, tempItem, tempLocation, tempFactory, tempFromDateIn, tempRequired, tempUseMultiLocs, tempInitialize, tempUseNewRoutine, tempLineSeq, ref tempQty);
-			Qty = tempQty;
+			if (tempQty != null) Qty = tempQty;
 		}
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
