@@ -975,9 +975,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Field<decimal> _QtyOverMax = QtyOverMax.HasValue ? (Field<decimal>)QtyOverMax.GetValueOrDefault() : null;
             FieldReadOnly<short> _WhichBucket = WhichBucket.HasValue ? (FieldReadOnly<short>)WhichBucket.GetValueOrDefault() : null;
             // PrevDate is a C# out parameter, so it cannot be read before it is assigned. Its
-            // field therefore starts out null, and it gets its value only from the copy-back in
-            // the field-based overload.
-            Field<DateTime> _PrevDate = null;
+            // field therefore starts out holding a default date, and it gets its value only from
+            // the copy-back in the field-based overload.
+            Field<DateTime> _PrevDate = (Field<DateTime>)default(DateTime);
             // PoNum is a string, so it can already be null. It is wrapped directly, without the
             // HasValue test used for the other optional parameters.
             FieldReadOnly<string> _PoNum = PoNum;
