@@ -137,16 +137,16 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             this.WrappedScript.Invoke(args, 0);
             // Only the six ref slots are copied back. A field that is anchored is skipped, and the
             // procedure's result for that slot is discarded.
-            if ((InitialByWoQty.IsAnchored == false)) {
+            if (((InitialByWoQty != null) && (InitialByWoQty.IsAnchored == false))) {
                 InitialByWoQty.Value = ((decimal)(args[14].Value));
             }
-            if ((InitialByQtyToPost.IsAnchored == false)) {
+            if (((InitialByQtyToPost != null) && (InitialByQtyToPost.IsAnchored == false))) {
                 InitialByQtyToPost.Value = ((decimal)(args[13].Value));
             }
-            if ((WipByWoQty.IsAnchored == false)) {
+            if (((WipByWoQty != null) && (WipByWoQty.IsAnchored == false))) {
                 WipByWoQty.Value = ((decimal)(args[12].Value));
             }
-            if ((WipByQtyToPost.IsAnchored == false)) {
+            if (((WipByQtyToPost != null) && (WipByQtyToPost.IsAnchored == false))) {
                 WipByQtyToPost.Value = ((decimal)(args[11].Value));
             }
             if ((WoQty.IsAnchored == false)) {
@@ -208,10 +208,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // parameters.
             CpntQty = ((decimal)(_CpntQty));
             WoQty = ((decimal)(_WoQty));
-            WipByQtyToPost = ((decimal)(_WipByQtyToPost));
-            WipByWoQty = ((decimal)(_WipByWoQty));
-            InitialByQtyToPost = ((decimal)(_InitialByQtyToPost));
-            InitialByWoQty = ((decimal)(_InitialByWoQty));
+            if ((_WipByQtyToPost != null)) { WipByQtyToPost = ((decimal)(_WipByQtyToPost)); }
+            if ((_WipByWoQty != null)) { WipByWoQty = ((decimal)(_WipByWoQty)); }
+            if ((_InitialByQtyToPost != null)) { InitialByQtyToPost = ((decimal)(_InitialByQtyToPost)); }
+            if ((_InitialByWoQty != null)) { InitialByWoQty = ((decimal)(_InitialByWoQty)); }
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
