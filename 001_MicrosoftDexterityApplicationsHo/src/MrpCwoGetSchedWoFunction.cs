@@ -96,9 +96,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> DocNum) {
             // Slot 0 holds the returned work order and slot 1 holds the document number.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-            // The result starts null, so an unanchored field the host never sets is returned as
-            // null.
-            Microsoft.Dexterity.Bridge.Field<string> _WoNum = null;
+            // The result starts as a new unanchored field that receives the value from slot 0.
+            Microsoft.Dexterity.Bridge.Field<string> _WoNum = new Microsoft.Dexterity.Bridge.Field<string>();
             args[0] = this.PrimitiveToArgument(_WoNum);
             args[1] = this.PrimitiveToArgument(DocNum);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
