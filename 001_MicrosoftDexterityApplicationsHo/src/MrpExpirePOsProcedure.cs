@@ -562,7 +562,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // If FromSchedQtys is omitted, a null field is passed so the optional script parameter
             // is treated as not supplied.
             FieldReadOnly<System.Boolean> _FromSchedQtys = FromSchedQtys.HasValue ? (FieldReadOnly<System.Boolean>)FromSchedQtys.GetValueOrDefault() : (FieldReadOnly<System.Boolean>)null;
-            Field<System.Decimal> _ExpiredQty = null;
+            Field<System.Decimal> _ExpiredQty = (Field<System.Decimal>)default(System.Decimal);
             Invoke(_Item, _ReqId, _RequiredDate, ref _LastPoDate, _Ordered, _ExceptionId, _QtyApplied, _OriginalQty, _QtyPreviouslyExpired, ref _AccumulatedDemand, ref _PoExpiredQty, _Tracking, _ExpDays, _PopPoLine, _PopPo, _ShowAll, _FromSources, _Initialize, _FromSchedQtys, ref _ExpiredQty);
             // The ref and out parameters receive the values that the field-based Invoke copied
             // back from the script.
