@@ -125,13 +125,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to live storage and already holds the result, so only
             // unanchored fields take the value from the argument slot.
-            if ((LastPoDate.IsAnchored != true)) {
+            if ((((object)(LastPoDate)) != null) && (LastPoDate.IsAnchored != true)) {
                 LastPoDate.Value = ((System.DateTime)(args[16].Value));
             }
-            if ((PoExpiredQty.IsAnchored != true)) {
+            if ((((object)(PoExpiredQty)) != null) && (PoExpiredQty.IsAnchored != true)) {
                 PoExpiredQty.Value = ((decimal)(args[13].Value));
             }
-            if ((AccumulatedDemand.IsAnchored != true)) {
+            if ((((object)(AccumulatedDemand)) != null) && (AccumulatedDemand.IsAnchored != true)) {
                 AccumulatedDemand.Value = ((decimal)(args[11].Value));
             }
             if ((TotalOrdered.IsAnchored != true)) {
@@ -229,11 +229,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // overload's signature.
             this.Invoke(p1, p2, p3, p4, p5, p6, p7, p8, p9, ref p10, p11, ref p12, p13, ref p14, p15, p16, ref p17, p18, p19, p20);
             TotalOrdered = ((decimal)(p10));
-            // The three optional outputs are unwrapped from the fields afterwards, so they come
-            // back with a value even when the caller passed none.
-            AccumulatedDemand = new System.Nullable<decimal>(((decimal)(p12)));
-            PoExpiredQty = new System.Nullable<decimal>(((decimal)(p14)));
-            LastPoDate = new System.Nullable<System.DateTime>(((System.DateTime)(p17)));
+            // The three optional outputs are unwrapped from the fields afterwards; one the caller
+            // passed no value for comes back without one.
+            AccumulatedDemand = (((object)(p12)) != null) ? new System.Nullable<decimal>(((decimal)(p12))) : null;
+            PoExpiredQty = (((object)(p14)) != null) ? new System.Nullable<decimal>(((decimal)(p14))) : null;
+            LastPoDate = (((object)(p17)) != null) ? new System.Nullable<System.DateTime>(((System.DateTime)(p17))) : null;
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
