@@ -294,10 +294,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             if ((LastRecord.IsAnchored == false)) {
                 LastRecord.Value=(bool)(parameters[13].Value);
             }
-            if ((PriorResults.IsAnchored == false)) {
+            if (((PriorResults != null) && (PriorResults.IsAnchored == false))) {
                 PriorResults.Value=(decimal)(parameters[12].Value);
             }
-            if ((PriorQty.IsAnchored == false)) {
+            if (((PriorQty != null) && (PriorQty.IsAnchored == false))) {
                 PriorQty.Value=(decimal)(parameters[11].Value);
             }
             if ((FirstRecord.IsAnchored == false)) {
@@ -332,8 +332,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Field<bool> FirstRecord0 = FirstRecord;
             Microsoft.Dexterity.Bridge.Field<decimal> PriorQty0 = PriorQty.HasValue ? ((Microsoft.Dexterity.Bridge.Field<decimal>)PriorQty.Value) : null;
             Microsoft.Dexterity.Bridge.Field<decimal> PriorResults0 = PriorResults.HasValue ? ((Microsoft.Dexterity.Bridge.Field<decimal>)PriorResults.Value) : null;
-            // LastRecord is out-only, so no incoming value is passed.
-            Microsoft.Dexterity.Bridge.Field<bool> LastRecord0 = null;
+            // LastRecord is out-only, so its incoming value is only a placeholder.
+            Microsoft.Dexterity.Bridge.Field<bool> LastRecord0 = false;
             IvMrpCompileSubQtyPOsTempTable IvMrpCompileSubQtyPOsTemp0 = IvMrpCompileSubQtyPOsTemp;
             // The inputs that are only optional carry no result. Wrapping them only decides
             // whether a value is supplied.
@@ -342,13 +342,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The table is passed through unchanged. Any rows the procedure writes are seen in the
             // caller's table object.
             this.Invoke(ReqId0, Item0, ProcessStartDate0, RequiredDate0, ProcessEndDate0, LineSeq0, ref LastReqDate0, ref EndDate0, CompileLikeTogether0, GetLastOnly0, ref FirstRecord0, ref PriorQty0, ref PriorResults0, ref LastRecord0, IvMrpCompileSubQtyPOsTemp0, UseNewRoutine0, WhichBucket0);
-            // The results are unwrapped back into the caller's variables. Every optional output
-            // comes back as a Nullable that holds a value, even when the caller passed none.
+            // The results are unwrapped back into the caller's variables. LastRecord always comes
+            // back with a value; an omitted PriorQty or PriorResults comes back without one.
             LastReqDate = ((System.DateTime)(LastReqDate0));
             EndDate = ((System.DateTime)(EndDate0));
             FirstRecord = ((bool)(FirstRecord0));
-            PriorQty = new System.Nullable<decimal>(((decimal)(PriorQty0)));
-            PriorResults = new System.Nullable<decimal>(((decimal)(PriorResults0)));
+            PriorQty = (PriorQty0 != null) ? new System.Nullable<decimal>(((decimal)(PriorQty0))) : null;
+            PriorResults = (PriorResults0 != null) ? new System.Nullable<decimal>(((decimal)(PriorResults0))) : null;
             LastRecord = new System.Nullable<bool>(((bool)(LastRecord0)));
         }
 
