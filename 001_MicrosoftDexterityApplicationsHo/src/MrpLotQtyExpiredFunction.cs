@@ -138,9 +138,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Field<decimal> AccumulatedDemandConverted = (Nullable<decimal>)AccumulatedDemand;
 			Field<decimal> OnHandAppliedConverted = (Nullable<decimal>)OnHandApplied;
 			IvProductionCalcErrorsTempTable IvProductionCalcErrorsTempConverted = IvProductionCalcErrorsTemp;
-			// Lots is out only, so it starts as null and takes the value written back after the
+			// Lots is out only, so it starts as false and takes the value written back after the
 			// call.
-			Field<bool> LotsConverted = null;
+			Field<bool> LotsConverted = false;
 			FieldReadOnly<decimal> DemandQtyConverted = (Nullable<decimal>)DemandQty;
 			FieldReadOnly<decimal> OnHandConverted = (Nullable<decimal>)OnHand;
 			FieldReadOnly<bool> FromSourcesConverted = (Nullable<bool>)FromSources;
