@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[3] = PrimitiveToArgument(UseMultipleLoc);
             arguments[4] = PrimitiveToArgument(OnHandOnly);
             WrappedScript.Invoke(arguments, InvokeOptions.None);
-            if ((OnHandOnly.IsAnchored == false)) {
+            if (((OnHandOnly != null) && (OnHandOnly.IsAnchored == false))) {
                 OnHandOnly.Value = ((decimal)(arguments[4].Value));
             }
             if ((result.IsAnchored == false)) {
@@ -83,7 +83,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 OnHandOnly_ = null;
             }
             decimal returnValue = Invoke(Item_, Factory_, UseMultipleLoc_, ref OnHandOnly_);
-            OnHandOnly = ((decimal)(OnHandOnly_));
+            if ((OnHandOnly_ != null)) {
+                OnHandOnly = ((decimal)(OnHandOnly_));
+            }
             return returnValue;
         }
         
