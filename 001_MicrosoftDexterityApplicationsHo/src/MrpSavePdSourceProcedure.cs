@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// Update the field value with any updated value from the return.
-			if (!NewTotal.IsAnchored)
+			if (NewTotal != null && !NewTotal.IsAnchored)
 			{
 				// This is a direct unbox of slot 8, which must hold a boxed Decimal.
 				NewTotal.Value = (System.Decimal)args[8].Value;
@@ -155,8 +155,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Field<decimal> dictField9 = NewTotal.HasValue ? (Field<decimal>)NewTotal.GetValueOrDefault() : null;
 			Invoke(dictField1, dictField2, dictField3, dictField4, dictField5, dictField6, dictField7, dictField8, ref dictField9);
 			// Copies the total back to the caller's nullable decimal, so the procedure's result
-			// replaces the value passed in.
-			NewTotal = dictField9;
+			// replaces the value passed in; an omitted total stays without a value.
+			if (dictField9 != null) NewTotal = dictField9;
 		}
 
 		/// <summary>Provides access to the arguments passed to the before and after invoke event handlers for the MRP_Save_PDSource procedure.</summary>
