@@ -363,13 +363,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             WrappedScript.Invoke(args, InvokeOptions.None);
             // Results are copied back only into fields that are not anchored. An anchored field is
             // not written from the argument slot, so its Value is left as it was.
-            if (!BtsQty.IsAnchored)
+            if (BtsQty != null && !BtsQty.IsAnchored)
             {
                 // The casts assume the procedure leaves a decimal in each in-out slot, because a
                 // plain unboxing cast cannot convert between types.
                 BtsQty.Value = (decimal)args[19].Value;
             }
-            if (!PoQty.IsAnchored)
+            if (PoQty != null && !PoQty.IsAnchored)
             {
                 PoQty.Value = (decimal)args[18].Value;
             }
@@ -448,8 +448,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Total = (decimal)__Total.Value;
             // PoQty and BtsQty are written back the same way. The ref nullable parameters receive
             // the procedure's values.
-            PoQty = (decimal?)__PoQty.Value;
-            BtsQty = (decimal?)__BtsQty.Value;
+            PoQty = __PoQty != null ? (decimal?)__PoQty.Value : null;
+            BtsQty = __BtsQty != null ? (decimal?)__BtsQty.Value : null;
         }
     }
 }
