@@ -112,9 +112,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public string Invoke(FieldReadOnly<string> WoNum, FieldReadOnly<string> WoItem)
         {
             Argument[] args = new Argument[3];
-            // Starts as null, so the result depends entirely on what the function leaves in slot
+            // Starts empty, so the result depends entirely on what the function leaves in slot
             // 0.
-            Field<string> _ParentWoFound = null;
+            Field<string> _ParentWoFound = new Field<string>("");
             // The output occupies slot 0, which moves WoNum to slot 1 and WoItem to slot 2.
             args[0] = this.PrimitiveToArgument(_ParentWoFound);
             args[1] = this.PrimitiveToArgument(WoNum);
