@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			this.WrappedScript.Invoke(args);
 			// An anchored field is bound to a field in the host and already sees the procedure's
 			// change; only an unanchored one needs the result copied back by hand.
-			if ((Done.IsAnchored == false))
+			if ((((object)(Done)) != null) && (Done.IsAnchored == false))
 			{
 				((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(Done)).Value = ((bool)(args[14].Value));
 			}
@@ -414,8 +414,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Microsoft.Dexterity.Bridge.FieldReadOnly<bool> TNoDirectPost = (NoDirectPost.HasValue ? ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(NoDirectPost.GetValueOrDefault())) : null);
 			Microsoft.Dexterity.Bridge.FieldReadOnly<int> TTaltetraJournalEntry = (TaltetraJournalEntry.HasValue ? ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(TaltetraJournalEntry.GetValueOrDefault())) : null);
 			this.Invoke(TDocNum, TBatchId, TBatchNumIn, TSeqNum, TErrorId, TPostDate, TPostGl, TCreateGlBatch, TUseSfc, TDisAssemble, TFromDp, TIvProductionCalcErrorsTemp, TIvProductionTimeAcctTemp, TIvDistributionTemp, ref TDone, TNoDirectPost, TTaltetraJournalEntry);
-			// Done always comes back holding a value after the call, even when it went in empty.
-			Done = new System.Nullable<bool>(((bool)(TDone)));
+			// Done comes back holding a value after the call whenever one went in.
+			if ((((object)(TDone)) != null))
+			{
+				Done = new System.Nullable<bool>(((bool)(TDone)));
+			}
 		}
 	}
 }
