@@ -243,8 +243,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             };
             WrappedScript.Invoke(args, InvokeOptions.None);
             // Converted is an optional ref field, so the script's value in slot 2 is copied back
-            // only when the field is not anchored to the script.
-            if (!Converted.IsAnchored)
+            // only when the field was given and is not anchored to the script.
+            if (Converted != null && !Converted.IsAnchored)
             {
                 Converted.Value = (Boolean)args[2].Value;
             }
@@ -277,9 +277,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             	_NoProgress, 
             	_UseDynamics
             	);
-            // This casts the field even when the caller passed no Converted value; the conversion
+            // The field is cast only when the caller passed a Converted value; the conversion
             // result is written back to the caller's nullable.
-            Converted = (Boolean)_Converted;
+            if (_Converted != null)
+            {
+                Converted = (Boolean)_Converted;
+            }
 		}
         /// <summary>
         /// Parameters are exposed by position: inParam for input, inoutOptionalParam for the
