@@ -117,8 +117,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 		public string Invoke (Microsoft.Dexterity.Bridge.FieldReadOnly<string> TypeString) {
 			// Two slots: 0 for the returned type string and 1 for the input.
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-			// The result field starts as null and keeps that value unless the script fills slot 0.
-			Microsoft.Dexterity.Bridge.Field<string> tmpType = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+			// The result field starts empty and keeps that value unless the script fills slot 0.
+			Microsoft.Dexterity.Bridge.Field<string> tmpType = new Microsoft.Dexterity.Bridge.Field<string>();
 			args[0] = this.PrimitiveToArgument(tmpType);
 			args[1] = this.PrimitiveToArgument(TypeString);
 			this.WrappedScript.Invoke(args);
