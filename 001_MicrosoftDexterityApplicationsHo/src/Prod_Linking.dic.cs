@@ -281,10 +281,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// (L)_View_One_ PushButton
 			/// 
 			/// </summary>
-			[OriginalName("(L) View One")]
+			[OriginalName("(L) View One ")]
 			public PushButton LocalViewOne {
 				get {
-					return (PushButton)(root.Dictionary.Forms["HMS_WO_Linking_Target_Lookup"].Windows["WO_Linking_Target_Lookup"].Fields["(L) View One"]);
+					return (PushButton)(root.Dictionary.Forms["HMS_WO_Linking_Target_Lookup"].Windows["WO_Linking_Target_Lookup"].Fields["(L) View One "]);
 				}
 			}
 			
