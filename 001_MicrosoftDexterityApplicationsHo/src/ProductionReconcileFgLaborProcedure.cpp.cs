@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             // Anchored fields are skipped in the copy-back; only unanchored ones take the returned
             // value.
-            if (!EstFgLabor.IsAnchored)
+            if (EstFgLabor != null && !EstFgLabor.IsAnchored)
             {
                 EstFgLabor.Value = (decimal)arguments[5].Value;
             }
@@ -251,9 +251,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Field<decimal> tempEstFgLabor = EstFgLabor.HasValue ? (Field<decimal>)EstFgLabor.GetValueOrDefault() : null;
             this.Invoke(tempIvFinishedGoodsBom, tempIvItemMstr, tempIvProductionMstr, tempLorO, ref tempFgLaborCost, ref tempEstFgLabor);
             FgLaborCost = tempFgLaborCost;
-            // This cast turns a null result into a null nullable, so an omitted estimate comes
+            // A null result becomes a null nullable, so an omitted estimate comes
             // back as no value.
-            EstFgLabor = (decimal)tempEstFgLabor;
+            EstFgLabor = tempEstFgLabor != null ? (decimal?)(decimal)tempEstFgLabor : null;
         }
     }
 }
