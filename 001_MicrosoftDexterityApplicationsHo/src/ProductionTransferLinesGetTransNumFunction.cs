@@ -142,9 +142,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public string Invoke()
         {
             Argument[] args = new Argument[1];
-            // The field starts from null before the call. If it stays anchored, that initial state
-            // is what is returned.
-            Field<string> TransNum = null;
+            // The field starts empty before the call and, being unanchored, takes the value left in
+            // the out slot.
+            Field<string> TransNum = new Field<string>();
             args[0] = base.PrimitiveToArgument(TransNum);
             this.WrappedScript.Invoke(args, InvokeOptions.None);
             if ((TransNum.IsAnchored == false))
