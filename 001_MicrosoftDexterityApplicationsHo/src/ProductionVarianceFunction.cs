@@ -123,33 +123,61 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[10] = this.PrimitiveToArgument<decimal>(MppStdCost);
             args[11] = this.PrimitiveToArgument<decimal>(MppUnapplVar);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-            // Results are copied back only into fields whose IsAnchored is false. Each copy reads
+            // Results are copied back into fields whose IsAnchored is false, and a null field is
+            // replaced by a new field holding the result. Each copy reads
             // only its own slot, so the order of these blocks does not matter.
-            if ((MppUnapplVar.IsAnchored == false)) {
+            if (((object)(MppUnapplVar) == null)) {
+                MppUnapplVar = ((decimal)(args[11].Value));
+            }
+            else if ((MppUnapplVar.IsAnchored == false)) {
                 MppUnapplVar.Value = ((decimal)(args[11].Value));
             }
-            if ((MppStdCost.IsAnchored == false)) {
+            if (((object)(MppStdCost) == null)) {
+                MppStdCost = ((decimal)(args[10].Value));
+            }
+            else if ((MppStdCost.IsAnchored == false)) {
                 MppStdCost.Value = ((decimal)(args[10].Value));
             }
-            if ((MppFgOffset.IsAnchored == false)) {
+            if (((object)(MppFgOffset) == null)) {
+                MppFgOffset = ((decimal)(args[9].Value));
+            }
+            else if ((MppFgOffset.IsAnchored == false)) {
                 MppFgOffset.Value = ((decimal)(args[9].Value));
             }
-            if ((MppFinal.IsAnchored == false)) {
+            if (((object)(MppFinal) == null)) {
+                MppFinal = ((decimal)(args[8].Value));
+            }
+            else if ((MppFinal.IsAnchored == false)) {
                 MppFinal.Value = ((decimal)(args[8].Value));
             }
-            if ((ReverseVar.IsAnchored == false)) {
+            if (((object)(ReverseVar) == null)) {
+                ReverseVar = ((decimal)(args[7].Value));
+            }
+            else if ((ReverseVar.IsAnchored == false)) {
                 ReverseVar.Value = ((decimal)(args[7].Value));
             }
-            if ((OffsetVar.IsAnchored == false)) {
+            if (((object)(OffsetVar) == null)) {
+                OffsetVar = ((decimal)(args[6].Value));
+            }
+            else if ((OffsetVar.IsAnchored == false)) {
                 OffsetVar.Value = ((decimal)(args[6].Value));
             }
-            if ((LabotOhVar.IsAnchored == false)) {
+            if (((object)(LabotOhVar) == null)) {
+                LabotOhVar = ((decimal)(args[5].Value));
+            }
+            else if ((LabotOhVar.IsAnchored == false)) {
                 LabotOhVar.Value = ((decimal)(args[5].Value));
             }
-            if ((PrVar.IsAnchored == false)) {
+            if (((object)(PrVar) == null)) {
+                PrVar = ((decimal)(args[4].Value));
+            }
+            else if ((PrVar.IsAnchored == false)) {
                 PrVar.Value = ((decimal)(args[4].Value));
             }
-            if ((FgVar.IsAnchored == false)) {
+            if (((object)(FgVar) == null)) {
+                FgVar = ((decimal)(args[3].Value));
+            }
+            else if ((FgVar.IsAnchored == false)) {
                 FgVar.Value = ((decimal)(args[3].Value));
             }
             // The return value is read from slot 0 under the same anchoring rule as the other
