@@ -221,8 +221,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             FieldReadOnly<string> _FgRev = (FieldReadOnly<string>)FgRev;
             FieldReadOnly<string> _Cpnt = (FieldReadOnly<string>)Cpnt;
             FieldReadOnly<string> _CpntRev = (FieldReadOnly<string>)CpntRev;
-            // Starts as null and receives the result through the ref parameter.
-            Field<decimal> _QtyResult = null;
+            // Starts as an unanchored field and receives the result through the ref parameter.
+            Field<decimal> _QtyResult = (Field<decimal>)0m;
 
             Invoke(_RtrSeq, _Type, _Parent, _Router, _FgItem, 
                 _FgRev, _Cpnt, _CpntRev, ref _QtyResult);
