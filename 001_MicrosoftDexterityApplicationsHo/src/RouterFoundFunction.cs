@@ -146,11 +146,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
          Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> __temp__1 = Item;
          Microsoft.Dexterity.Bridge.FieldReadOnly<System.Boolean> __temp__2 = UseSfc;
          Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvFinishedGoodsBomTable __temp__3 = IvFinishedGoodsBom;
-         // Work-centre outputs start empty, but the step outputs start as null fields.
+         // Work-centre outputs start empty, and the step outputs start at zero.
          Microsoft.Dexterity.Bridge.Field<System.String> __temp__4 = string.Empty;
          Microsoft.Dexterity.Bridge.Field<System.String> __temp__5 = string.Empty;
-         Microsoft.Dexterity.Bridge.Field<System.Int16> __temp__6 = null;
-         Microsoft.Dexterity.Bridge.Field<System.Int16> __temp__7 = null;
+         Microsoft.Dexterity.Bridge.Field<System.Int16> __temp__6 = (short) 0;
+         Microsoft.Dexterity.Bridge.Field<System.Int16> __temp__7 = (short) 0;
          bool __retVal = Invoke(__temp__1, __temp__2, __temp__3, ref __temp__4, ref __temp__5, ref __temp__6, ref __temp__7);
          FirstWc = __temp__4;
          LastWc = __temp__5;
