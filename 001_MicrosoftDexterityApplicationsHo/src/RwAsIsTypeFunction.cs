@@ -162,6 +162,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             invokeArgs[1] = this.PrimitiveToArgument<bool>(AsIs);
             invokeArgs[2] = this.PrimitiveToArgument<short>(Scrap);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
+            if ((_ == null)) {
+                return ((string)(invokeArgs[0].Value));
+            }
             // The result is copied back from slot 0 only when the field is not anchored.
             if (!_.IsAnchored) {
                 _.Value = ((string)(invokeArgs[0].Value));
