@@ -38,9 +38,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Slot 0 holds the location result and Fg and Item follow, giving three arguments for
             // two parameters.
             Argument[] _args = new Argument[3];
-            // Starts as a field holding null; the script is expected to fill slot 0 with the
+            // Starts as an empty field; the script is expected to fill slot 0 with the
             // location string.
-            Field<string> _Location = null;
+            Field<string> _Location = string.Empty;
             _args[0] = this.PrimitiveToArgument(_Location);
             _args[1] = this.PrimitiveToArgument(Fg);
             _args[2] = this.PrimitiveToArgument(Item);
