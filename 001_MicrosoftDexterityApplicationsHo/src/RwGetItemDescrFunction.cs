@@ -89,8 +89,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Microsoft.Dexterity.Bridge.Field<System.String> Description = null;
 			arguments[0] = PrimitiveToArgument(Description);
 			arguments[1] = PrimitiveToArgument(Item);
-			// The description written into arguments[0] is copied into the field afterward.
+			// The description written into arguments[0] is copied into the field afterward,
+			// or returned directly when there is no field.
 			WrappedScript.Invoke(arguments);
+			if (Description == null) {
+				return ((System.String)(arguments[0].Value));
+			}
 			if (!Description.IsAnchored) {
 				Description.Value =((System.String)(arguments[0].Value));
 			}
