@@ -93,6 +93,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             this.WrappedScript.Invoke(argumentArray);
             // When the field is not anchored, the returned string is taken from slot 0 after the
             // call.
+            if ((tempReturn == null)) {
+                return ((string)(argumentArray[0].Value));
+            }
             if ((tempReturn.IsAnchored != true)) {
                 tempReturn.Value = ((string)(argumentArray[0].Value));
             }
