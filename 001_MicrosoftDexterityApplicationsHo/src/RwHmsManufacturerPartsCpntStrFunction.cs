@@ -81,8 +81,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// </summary>
 		public string Invoke(FieldReadOnly<string> Cpnt) {
 			Argument[] arguments = new Argument[2];
-			// Null start value: if the script never writes slot 0, callers may receive null.
-			Field<string> local_MpString = ((Field<string>)(null));
+			// Empty start value: if the script never writes slot 0, callers receive an empty string.
+			Field<string> local_MpString = ((Field<string>)(""));
 			arguments[0] = PrimitiveToArgument(((FieldReadOnly<string>)(local_MpString)));
 			arguments[1] = PrimitiveToArgument(((FieldReadOnly<string>)(Cpnt)));
 			WrappedScript.Invoke(arguments, InvokeOptions.None);
