@@ -91,6 +91,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			arguments[1] = PrimitiveToArgument(Item);
 			arguments[2] = PrimitiveToArgument(PrintAll);
 			WrappedScript.Invoke(arguments);
+			if (IsAfg == null) {
+				return ((System.String)(arguments[0].Value));
+			}
 			if (!IsAfg.IsAnchored) {
 				IsAfg.Value =((System.String)(arguments[0].Value));
 			}
