@@ -92,10 +92,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             invokeArgs[1] = this.PrimitiveToArgument<string>(Item);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // Only a field that is not anchored needs the result copied back.
-            if ((Rev.IsAnchored == false)) {
+            if (((Rev != null) && (Rev.IsAnchored == false))) {
                 Rev.Value = ((string)(invokeArgs[0].Value));
             }
-            return ((string)(Rev));
+            return ((string)(invokeArgs[0].Value));
         }
         
         public class InvokeEventArgs : FunctionEventArgs {
