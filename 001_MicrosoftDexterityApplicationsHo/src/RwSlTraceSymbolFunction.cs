@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[2] = PrimitiveToArgument(TraceType);
             WrappedScript.Invoke(_arguments);
             if ((value.IsAnchored == false)) {
-                value.Value = ((Microsoft.Dexterity.Bridge.Field<string>)(_arguments[0].Value));
+                value.Value = ((string)(_arguments[0].Value));
             }
             return ((string)(value));
         }
