@@ -130,8 +130,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// Four slots: the status, then WoNum, RtrStep and WoSeqNum.
 			Argument[] arguments = new Argument[4];
-			// Starts as null; the string is filled from the script's return slot after the call.
-			Field<string> Status = null; 
+			// Starts as an empty string; the string is filled from the script's return slot after the call.
+			Field<string> Status = String.Empty; 
 			arguments[0] = PrimitiveToArgument(Status);
 			arguments[1] = PrimitiveToArgument(WoNum);
 			arguments[2] = PrimitiveToArgument(RtrStep);
