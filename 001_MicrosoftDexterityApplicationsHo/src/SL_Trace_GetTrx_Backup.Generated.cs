@@ -133,7 +133,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
          this.WrappedScript.Invoke(args);
          // Only an unanchored Count gets the value the script wrote into args[13]. An anchored
          // field is left for the bridge to keep in step with the script's own storage.
-         if ((Count.IsAnchored == false)) {
+         if (((Count != null) 
+                     && (Count.IsAnchored == false))) {
             Count.Value = ((int)(args[13].Value));
          }
       }
@@ -175,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
          // Writes the result back through the ref parameter. When Count was passed without a
          // value, tmp_Count stays null and Count ends up with no value, so callers must check
          // HasValue before reading it.
-         Count = tmp_Count;
+         Count = ((tmp_Count != null) ? new Nullable<int>(((int)(tmp_Count))) : null);
       }
       
       /// <summary>
