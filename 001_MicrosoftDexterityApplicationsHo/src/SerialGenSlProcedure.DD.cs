@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // handler that writes through the event args changes what lands in the caller's
             // fields. A field whose IsAnchored is true is skipped and keeps whatever it is bound
             // to.
-            if ((LotsCreated.IsAnchored == false)) {
+            if (((LotsCreated != null) && (LotsCreated.IsAnchored == false))) {
                 // The write-backs use the same indices that were used when filling the array.
                 // Their order among themselves does not matter, because each one reads a different
                 // slot.
@@ -405,7 +405,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // This assigns the field back to a nullable bool. An omitted LotsCreated therefore
             // comes back as null, while a supplied one carries the value the procedure or a
             // handler left in slot 39.
-            LotsCreated = LotsCreatedLocal;
+            LotsCreated = ((LotsCreatedLocal != null) ? new System.Nullable<bool>(((bool)(LotsCreatedLocal))) : null);
         }
         
         /// <summary>
