@@ -67,11 +67,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			args_[12] = PrimitiveToArgument(Error);
 			WrappedScript.Invoke(args_);
 			// Error is written back first, then Qty; fields that are anchored are skipped.
-			if (!Error.IsAnchored) Error.Value = (System.Boolean) args_[12].Value;
+			if (Error != null && !Error.IsAnchored) Error.Value = (System.Boolean) args_[12].Value;
 			if (!Qty.IsAnchored) Qty.Value = (System.Decimal) args_[11].Value;
 		}
 		/// <summary>
-		/// Value overload. Error always starts as a null field, and whatever the call leaves in it
+		/// Value overload. Error always starts as a field holding false, and whatever the call leaves in it
 		/// is then assigned to the out parameter.
 		/// </summary>
 		public void Invoke(System.String DocNum, System.String Item, System.String Parent, System.String SerialLot, System.String Location, System.Decimal WipSeq, System.Decimal RejectQty, System.Decimal QtyAllocated, System.Decimal OldQty, System.DateTime RecvDate, System.Decimal DateSeq, ref System.Decimal Qty, [Optional] out System.Nullable<Boolean> Error) {
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			FieldReadOnly<DateTime> RecvDate_ = RecvDate;
 			FieldReadOnly<Decimal> DateSeq_ = DateSeq;
 			Field<Decimal> Qty_ = Qty;
-			Field<Boolean> Error_ = null;
+			Field<Boolean> Error_ = false;
 			Invoke(DocNum_, Item_, Parent_, SerialLot_, Location_, WipSeq_, RejectQty_, QtyAllocated_, OldQty_, RecvDate_, DateSeq_, ref Qty_, ref Error_);
 			Qty = Qty_;
 			Error = Error_;
