@@ -209,9 +209,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             FieldReadOnly<DateTime> RecvDateAsField = RecvDate;
             FieldReadOnly<decimal> DateSeqAsField = DateSeq;
             Field<decimal> QtyAsField = Qty;
-            // Starts null because the caller supplies no value for Error; the wrapper still passes
+            // Starts false because the caller supplies no value for Error; the wrapper still passes
             // it by reference so the host can set it.
-            Field<bool> ErrorAsField = null;
+            Field<bool> ErrorAsField = false;
 
             this.Invoke(DocNumAsField, ItemAsField, ParentAsField, SerialLotAsField, LocationAsField, WipSeqAsField, RejectQtyAsField, RecvDateAsField, DateSeqAsField, ref QtyAsField, ref ErrorAsField);
             Qty = QtyAsField;
