@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// Three slots: the returned work center, then WoNum and GetLast.
 			Argument[] arguments = new Argument[3];
-			Field<string> WorkCenter = null; 
+			Field<string> WorkCenter = new Field<string>(); 
 			arguments[0] = PrimitiveToArgument(WorkCenter);
 			arguments[1] = PrimitiveToArgument(WoNum);
 			arguments[2] = PrimitiveToArgument(GetLast);
