@@ -93,10 +93,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             invokeArgs[2] = this.PrimitiveToArgument<short>(ProdId);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // Only a field that is not anchored needs the result copied back.
-            if ((Lnames.IsAnchored == false)) {
+            if ((Lnames != null) && (Lnames.IsAnchored == false)) {
                 Lnames.Value = ((string)(invokeArgs[0].Value));
             }
-            return ((string)(Lnames));
+            return ((string)(invokeArgs[0].Value));
         }
         
         public class InvokeEventArgs : FunctionEventArgs {
