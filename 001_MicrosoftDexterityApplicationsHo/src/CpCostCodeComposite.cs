@@ -254,9 +254,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _CompositeStruct.CcPhase = (System.String)value;
             if (_ComponentCollection != null)
             {
-                // The key "CcPhase" differs from the dictionary key "CC_Phase" that ToArgument
-                // writes and FromResult reads, so a separate entry is written.
-                _ComponentCollection["CcPhase"] = (System.String)value;
+                _ComponentCollection["CC_Phase"] = (System.String)value;
             }
 
             // The owner receives the whole struct, not only the phase.
@@ -275,8 +273,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _CompositeStruct.CcStep = (System.String)value;
             if (_ComponentCollection != null)
             {
-                // The key "CcStep" is not the "CC_Step" key used elsewhere.
-                _ComponentCollection["CcStep"] = (System.String)value;
+                _ComponentCollection["CC_Step"] = (System.String)value;
             }
 
             synchronize(_CompositeStruct);
@@ -294,8 +291,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _CompositeStruct.CcDetail = (System.String)value;
             if (_ComponentCollection != null)
             {
-                // The key "CcDetail" is not the "CC_Detail" key used elsewhere.
-                _ComponentCollection["CcDetail"] = (System.String)value;
+                _ComponentCollection["CC_Detail"] = (System.String)value;
             }
 
             synchronize(_CompositeStruct);
@@ -313,8 +309,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _CompositeStruct.CcComponent = (System.String)value;
             if (_ComponentCollection != null)
             {
-                // The key "CcComponent" is not the "CC_Component" key used elsewhere.
-                _ComponentCollection["CcComponent"] = (System.String)value;
+                _ComponentCollection["CC_Component"] = (System.String)value;
             }
 
             synchronize(_CompositeStruct);

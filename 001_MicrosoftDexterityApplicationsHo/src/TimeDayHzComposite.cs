@@ -267,10 +267,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _CompositeStruct.HzcHours = (System.Int32)value;
             if (_ComponentCollection != null)
             {
-                // The key here is the property name "HzcHours", which differs from the dictionary
-                // name "HZC_Hours" used when reading results. This writes a separate entry in the
-                // collection and does not replace the dictionary-named one.
-                _ComponentCollection["HzcHours"] = (System.Int32)value;
+                _ComponentCollection["HZC_Hours"] = (System.Int32)value;
             }
 
             // This notifies the owner with the entire struct, not just the changed component, so
@@ -291,9 +288,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _CompositeStruct.HzcMinutes = (System.Int32)value;
             if (_ComponentCollection != null)
             {
-                // The key "HzcMinutes" is not the dictionary name "HZC_Minutes" used elsewhere, so
-                // the dictionary-named entry keeps its old value.
-                _ComponentCollection["HzcMinutes"] = (System.Int32)value;
+                _ComponentCollection["HZC_Minutes"] = (System.Int32)value;
             }
 
             synchronize(_CompositeStruct);

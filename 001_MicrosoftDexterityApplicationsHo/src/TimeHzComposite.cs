@@ -85,19 +85,19 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         internal void synchronize_HzcDays(int value, object synchKey)
         {
             _CompositeStruct.HzcDays = value;
-            if (null != _ComponentCollection) _ComponentCollection["HzcDays"] = value;
+            if (null != _ComponentCollection) _ComponentCollection["HZC_Days"] = value;
             synchronize(_CompositeStruct);
         }
         internal void synchronize_HzcHours(int value, object synchKey)
         {
             _CompositeStruct.HzcHours = value;
-            if (null != _ComponentCollection) _ComponentCollection["HzcHours"] = value;
+            if (null != _ComponentCollection) _ComponentCollection["HZC_Hours"] = value;
             synchronize(_CompositeStruct);
         }
         internal void synchronize_HzcMinutes(int value, object synchKey)
         {
             _CompositeStruct.HzcMinutes = value;
-            if (null != _ComponentCollection) _ComponentCollection["HzcMinutes"] = value;
+            if (null != _ComponentCollection) _ComponentCollection["HZC_Minutes"] = value;
             synchronize(_CompositeStruct);
         }
 
