@@ -62,6 +62,37 @@ public class Part001Tests
     }
 
     [Fact]
+    public void PlainCalls_ReturnResultsAndOutputs_AndLeaveAnOmittedInOutEmpty()
+    {
+        RwGetItemDescrFunction describe = HorizonsManufacturingSuite.Functions.RwGetItemDescr;
+        RwGetItemDescrFunction.InvokeEventHandler described = (sender, e) => e.result = "DESC-" + e.inParam1;
+        CheckRejectSelectProcedure reject = HorizonsManufacturingSuite.Procedures.CheckRejectSelect;
+        CheckRejectSelectProcedure.InvokeEventHandler rejected = (sender, e) => e.outOptionalParam12 = e.inParam6 + 1m;
+        describe.InvokeAfterOriginal += described;
+        reject.InvokeAfterOriginal += rejected;
+        try
+        {
+            Assert.Equal("DESC-ITEM-1", describe.Invoke("ITEM-1"));
+
+            bool ok = true;
+            decimal? rejectQty, postbackQty;
+            reject.Invoke("WO-1", "ITEM-1", "PARENT-1", "LOC-1", "LOT-1", 2m, 1, DateTime.Today, 0m, ref ok, false, out rejectQty, out postbackQty);
+            Assert.Equal(3m, rejectQty);
+            Assert.Equal(0m, postbackQty);
+            Assert.True(ok);
+
+            decimal? onHandOnly = null;
+            Assert.Equal(0m, HorizonsManufacturingSuite.Functions.MrpResultQtyOnHand.Invoke("ITEM-1", "FACTORY", false, ref onHandOnly));
+            Assert.Null(onHandOnly);
+        }
+        finally
+        {
+            describe.InvokeAfterOriginal -= described;
+            reject.InvokeAfterOriginal -= rejected;
+        }
+    }
+
+    [Fact]
     public void WindowFields_HoldTheirValues_AndRaiseChange()
     {
         IvProductionEntryForm.ProductionEntryWindow window = HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry;
