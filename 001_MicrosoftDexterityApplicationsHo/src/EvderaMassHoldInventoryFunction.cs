@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// There are eleven slots for ten parameters because slot 0 is reserved for the return
 			// code.
 			Argument[] arguments = new Argument[11];
-			Field<string> local_ReturnCode = ((Field<string>)(null));
+			Field<string> local_ReturnCode = ((Field<string>)(string.Empty));
 			arguments[0] = PrimitiveToArgument(((FieldReadOnly<string>)(local_ReturnCode)));
 			arguments[1] = PrimitiveToArgument(((FieldReadOnly<string>)(Item)));
 			arguments[2] = PrimitiveToArgument(((FieldReadOnly<string>)(SerialLot)));

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		public string Invoke(FieldReadOnly<string> FgItem)
 		{
 			var arguments = new Argument[2];
-			var result = (Field<string>)null;
+			var result = (Field<string>)string.Empty;
 			arguments[0] = PrimitiveToArgument(result);
 			arguments[1] = PrimitiveToArgument(FgItem);
 			WrappedScript.Invoke(arguments, InvokeOptions.None);

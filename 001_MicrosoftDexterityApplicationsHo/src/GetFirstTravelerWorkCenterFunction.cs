@@ -118,9 +118,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public string Invoke(FieldReadOnly<string> DocNum)
         {
             Argument[] invokeArgs = new Argument[2];
-            // Starts as null; if the script leaves the return slot unset, the copied-back value
-            // may stay null.
-            Field<string> WorkCenter = ((Field<string>)(null));
+            // Starts empty; the value the script leaves in the return slot is copied back.
+            Field<string> WorkCenter = ((Field<string>)(string.Empty));
             // Return slot first, then the document number; the order must match the script's
             // parameter list.
             invokeArgs[0] = PrimitiveToArgument<string>(WorkCenter);

@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public string Invoke(FieldReadOnly<short> Category) {
             Argument[] _fp_args = new Argument[2];
-            Field<string> Text = null;
+            Field<string> Text = "";
             // Slot 0 carries the function's return value, so the script's own parameters start at
             // slot 1. Event arguments use a different numbering, where args[0] is the first
             // parameter.
@@ -93,8 +93,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 
             internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue) {
                 // The return value is kept apart from args. For a Before handler it still holds
-                // the default that Invoke passed in, for example null here or 0 for a numeric
-                // total.
+                // the default that Invoke passed in, for example an empty string here or 0 for a
+                // numeric total.
                 this._Text = (string)Convert.ChangeType(returnValue.Value, typeof(string));
                 // args[0] is the first script parameter, not the return slot used in Invoke.
                 // Convert.ChangeType throws if the value cannot be converted to short.
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public string Invoke(FieldReadOnly<int> Index) {
             Argument[] _fp_args = new Argument[2];
-            Field<string> Acct = null;
+            Field<string> Acct = "";
             _fp_args[0] = PrimitiveToArgument(Acct);
             _fp_args[1] = PrimitiveToArgument(Index);
             this.WrappedScript.Invoke(_fp_args);
@@ -641,7 +641,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public string Invoke(FieldReadOnly<string> Item, FieldReadOnly<System.DateTime> EffDate) {
             Argument[] _fp_args = new Argument[3];
-            Field<string> Rev = null;
+            Field<string> Rev = "";
             _fp_args[0] = PrimitiveToArgument(Rev);
             _fp_args[1] = PrimitiveToArgument(Item);
             _fp_args[2] = PrimitiveToArgument(EffDate);

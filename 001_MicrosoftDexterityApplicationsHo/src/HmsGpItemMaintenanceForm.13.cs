@@ -304,9 +304,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Only the return slot is needed because the script takes no inputs.
                 Argument[] args = new Argument[1];
-                // The field starts null, so the string slot has no initial value. The script's
-                // value is copied back afterwards.
-                Field<string> Item = null;
+                // The field starts empty. The script's value is copied back afterwards.
+                Field<string> Item = "";
                 args[0] = PrimitiveToArgument(Item);
                 WrappedScript.Invoke(args);
                 // As in BillInUse, an unanchored field receives the value the script left in slot
@@ -439,9 +438,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                // This uses the same single out-slot pattern as GetItemDesc. The value is null
+                // This uses the same single out-slot pattern as GetItemDesc. The value is empty
                 // until the script assigns one.
-                Field<string> Item = null;
+                Field<string> Item = "";
                 args[0] = PrimitiveToArgument(Item);
                 WrappedScript.Invoke(args);
                 if (!Item.IsAnchored) { Item.Value = (string)args[0].Value; }
@@ -569,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> Item = null;
+                Field<string> Item = "";
                 args[0] = PrimitiveToArgument(Item);
                 WrappedScript.Invoke(args);
                 if (!Item.IsAnchored) { Item.Value = (string)args[0].Value; }
@@ -695,7 +694,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public string Invoke()
             {
                 Argument[] args = new Argument[1];
-                Field<string> Item = null;
+                Field<string> Item = "";
                 args[0] = PrimitiveToArgument(Item);
                 WrappedScript.Invoke(args);
                 if (!Item.IsAnchored) { Item.Value = (string)args[0].Value; }

@@ -629,9 +629,9 @@ and returns that value.
          /// </summary>
          public string Invoke(FieldReadOnly<string> WoNum, ref Field<int> LineSeq) {
              var args = new Argument[3];
-             // The return slot starts null. A caller may get null back if the script leaves the
-             // slot unset.
-             Field<string> SopNumber = null;
+             // The return slot starts empty. A caller gets an empty string back if the script
+             // leaves the slot unset.
+             Field<string> SopNumber = "";
              args[0] = PrimitiveToArgument(SopNumber);
              args[1] = PrimitiveToArgument(WoNum);
              args[2] = PrimitiveToArgument(LineSeq);

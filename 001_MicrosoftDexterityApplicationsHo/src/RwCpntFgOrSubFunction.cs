@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Two slots: the return value in slot 0, then Item. The order must match the host
             // function's signature.
             Argument[] invokeArgs = new Argument[2];
-            Field<string> _ = ((Field<string>)(null));
+            Field<string> _ = ((Field<string>)(string.Empty));
             invokeArgs[0] = this.PrimitiveToArgument<string>(_);
             invokeArgs[1] = this.PrimitiveToArgument<string>(Item);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);

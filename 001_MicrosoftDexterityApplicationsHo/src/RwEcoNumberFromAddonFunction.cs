@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public string Invoke(FieldReadOnly<string> Item) {
             Argument[] invokeArgs = new Argument[2];
-            Field<string> Eco = ((Field<string>)(null));
+            Field<string> Eco = ((Field<string>)(string.Empty));
             invokeArgs[0] = this.PrimitiveToArgument<string>(Eco);
             invokeArgs[1] = this.PrimitiveToArgument<string>(Item);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);

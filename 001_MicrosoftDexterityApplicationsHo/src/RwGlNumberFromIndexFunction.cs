@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Two slots: the string result in slot 0, then Index. This must follow the host
             // function's parameter order.
             Argument[] invokeArgs = new Argument[2];
-            Field<string> _ = ((Field<string>)(null));
+            Field<string> _ = ((Field<string>)(string.Empty));
             invokeArgs[0] = this.PrimitiveToArgument<string>(_);
             invokeArgs[1] = this.PrimitiveToArgument<int>(Index);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);

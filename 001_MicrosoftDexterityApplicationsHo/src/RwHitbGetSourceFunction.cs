@@ -111,9 +111,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> SDocType, Microsoft.Dexterity.Bridge.FieldReadOnly<string> SHistMod) {
             // Convert the C# parameters to script.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-            // The result goes in slot 0 and starts as null; SDocType and SHistMod follow in slots
+            // The result goes in slot 0 and starts empty; SDocType and SHistMod follow in slots
             // 1 and 2.
-            Microsoft.Dexterity.Bridge.Field<string> tempReturnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> tempReturnValue = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
             args[0] = this.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)(tempReturnValue)));
             // SDocType is passed as a short, which matches the script's signed integer type; a
             // wider value would need narrowing before the call.

@@ -99,8 +99,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public string Invoke(ref Field<string> TextField) {
             Argument[] args = new Argument[2];
-            // The return slot starts as null, and slot 1 carries the text in and out.
-            Field<string> arg1 = ((Field<string>)(null));
+            // The return slot starts empty, and slot 1 carries the text in and out.
+            Field<string> arg1 = ((Field<string>)(string.Empty));
             args[0] = PrimitiveToArgument<string>(arg1);
             args[1] = PrimitiveToArgument<string>(TextField);
             this.WrappedScript.Invoke(args);

@@ -117,9 +117,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public string Invoke(FieldReadOnly<string> RcptNumber)
         {
             Argument[] invokeArgs = new Argument[2];
-            // Starts as null, so if the script never writes the return slot the result may be
-            // null.
-            Field<string> WoNumber = ((Field<string>)(null));
+            // Starts empty, so if the script never writes the return slot the result is empty.
+            Field<string> WoNumber = ((Field<string>)(string.Empty));
             // Return slot first, receipt number second, matching the script's parameter order.
             invokeArgs[0] = PrimitiveToArgument<string>(WoNumber);
             invokeArgs[1] = PrimitiveToArgument<string>(RcptNumber);

@@ -83,9 +83,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         
         public string Invoke(FieldReadOnly<string> RcptNumber) {
             Argument[] __p = new Argument[2];
-            // Starts as null; the caller gets null back when the field is anchored and the
-            // routine's output is not copied in.
-            Field<string> WoNumber = ((Field<string>)(null));
+            // Starts empty; the routine's output is copied in unless the field is anchored.
+            Field<string> WoNumber = ((Field<string>)(string.Empty));
             __p[0] = this.PrimitiveToArgument<string>(WoNumber);
             // Order matters: the output sits in slot 0 and RcptNumber in slot 1, matching the
             // routine's parameter order.

@@ -177,9 +177,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     global::Microsoft.Dexterity.Bridge.FieldReadOnly<short> RtrSeq) {
             // The array has four slots, one for the result followed by WoNum, Type and RtrSeq.
             global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[4];
-            // The result starts as null, so an unassigned status reaches the caller as null, not
+            // The result starts as an empty string, so an unassigned status reaches the caller
             // as an empty string.
-            global::Microsoft.Dexterity.Bridge.Field<string> _Status = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+            global::Microsoft.Dexterity.Bridge.Field<string> _Status = ((global::Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
             args[0] = this.PrimitiveToArgument<string>(_Status);
             args[1] = this.PrimitiveToArgument<string>(WoNum);
             args[2] = this.PrimitiveToArgument<short>(Type);

@@ -630,9 +630,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		public string Invoke( FieldReadOnly<string> Fg, FieldReadOnly<string> Cpnt )
 		{
 			Argument[] arguments = new Argument[ 3 ];
-			// The location starts as null, so an unanchored field stays null unless the script or
+			// The location starts empty, so an unanchored field stays empty unless the script or
 			// a handler sets slot 0.
-			Field<string> retValInvoke = ( null ); // string _Location
+			Field<string> retValInvoke = ( "" ); // string _Location
 			arguments[ 0 ] = PrimitiveToArgument( retValInvoke ); // string _Location
 			arguments[ 1 ] = PrimitiveToArgument( Fg ); // string _Fg
 			// Finished good and component go in that order in slots 1 and 2, and the handler sees

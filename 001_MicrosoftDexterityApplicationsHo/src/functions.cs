@@ -496,9 +496,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// Slot 0 is the bin returned, followed by location then item; passing them in the
 			// other order swaps the lookup keys.
 			Argument[] args = new Argument[3];
-			// Starts as null rather than an empty string, so a caller can get null back when
-			// nothing sets the bin.
-			Field<string> _Bin = null;
+			// Starts as an empty string, so a caller gets an empty string back when nothing sets
+			// the bin.
+			Field<string> _Bin = "";
 			args[0] = PrimitiveToArgument(_Bin);
 			args[1] = PrimitiveToArgument(Location);
 			args[2] = PrimitiveToArgument(Item);
