@@ -116,13 +116,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[21] = PrimitiveToArgument<string>(SPerpAdjustTrxSrc);
             // Both arrays must hold exactly 50 elements, checked before the call, so a short or
             // long array fails here with an ArgumentException instead of inside the wrapped
-            // procedure. Being optional does not remove the check, so callers must always supply
-            // 50-element arrays.
-            if ((OrigDocNum.Length != 50)) {
+            // procedure. An omitted (null) array skips the check.
+            if (((OrigDocNum != null) && (OrigDocNum.Length != 50))) {
                 throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "OrigDocNum", "50"), "OrigDocNum");
             }
             args[22] = ArrayOfPrimitivesToArgument(OrigDocNum);
-            if ((RcptQty.Length != 50)) {
+            if (((RcptQty != null) && (RcptQty.Length != 50))) {
                 throw new ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "RcptQty", "50"), "RcptQty");
             }
             args[23] = ArrayOfPrimitivesToArgument(RcptQty);
