@@ -79,10 +79,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             funcArgs[3] = this.PrimitiveToArgument(TotalLabor);
             funcArgs[4] = this.PrimitiveToArgument(TotalOverhead);
             this.WrappedScript.Invoke(funcArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-            if ((TotalOverhead.IsAnchored == false)) {
+            if (((TotalOverhead != null) && (TotalOverhead.IsAnchored == false))) {
                 TotalOverhead.Value = ((decimal)(funcArgs[4].Value));
             }
-            if ((TotalLabor.IsAnchored == false)) {
+            if (((TotalLabor != null) && (TotalLabor.IsAnchored == false))) {
                 TotalLabor.Value = ((decimal)(funcArgs[3].Value));
             }
             if ((Total.IsAnchored == false)) {
@@ -109,8 +109,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 TotalOverheadConverted = null;
             }
             decimal Total = this.Invoke(WoNumConverted, SeqNumConverted, ref TotalLaborConverted, ref TotalOverheadConverted);
-            TotalLabor = ((decimal?)(TotalLaborConverted));
-            TotalOverhead = ((decimal?)(TotalOverheadConverted));
+            TotalLabor = ((TotalLaborConverted != null) ? ((decimal?)(TotalLaborConverted)) : null);
+            TotalOverhead = ((TotalOverheadConverted != null) ? ((decimal?)(TotalOverheadConverted)) : null);
             return Total;
         }
         

@@ -122,10 +122,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             this.WrappedScript.Invoke(args, default(InvokeOptions));
             // Values are copied back only into fields that are not anchored; anchored fields are
             // left untouched here.
-            if ((TotalOverhead.IsAnchored == false)) {
+            if (((TotalOverhead != null) && (TotalOverhead.IsAnchored == false))) {
                 TotalOverhead.Value = ((decimal)(args[3].Value));
             }
-            if ((TotalLabor.IsAnchored == false)) {
+            if (((TotalLabor != null) && (TotalLabor.IsAnchored == false))) {
                 TotalLabor.Value = ((decimal)(args[2].Value));
             }
             if ((returnValue.IsAnchored == false)) {
@@ -150,8 +150,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 typedTotalOverhead = null;
             }
             decimal rtn = this.Invoke(typedWoNum, ref typedTotalLabor, ref typedTotalOverhead);
-            TotalLabor = ((decimal)(typedTotalLabor));
-            TotalOverhead = ((decimal)(typedTotalOverhead));
+            TotalLabor = ((typedTotalLabor != null) ? ((decimal?)((decimal)(typedTotalLabor))) : null);
+            TotalOverhead = ((typedTotalOverhead != null) ? ((decimal?)((decimal)(typedTotalOverhead))) : null);
             return rtn;
         }
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

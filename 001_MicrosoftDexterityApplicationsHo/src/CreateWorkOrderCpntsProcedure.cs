@@ -239,7 +239,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// Write the result back only when the caller's field is not anchored. An anchored
 			// field is taken to follow the script's value through the argument itself, so
 			// assigning it again is skipped.
-			if (!ErrorsOut.IsAnchored)
+			if (ErrorsOut != null && !ErrorsOut.IsAnchored)
 			{
 				// Slot 45 carries the error flag back out of the script, so any before or after
 				// handler that set it through the event args is seen here as well.
@@ -371,9 +371,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			// error flag are defined in one place only.
 			Invoke( CmpntLocal, FinishedItemLocal, DocNumLocal, RouterLocal, LocationLocal, UofMLocal, RefDesLocal, StepLocal, WcLocal, GroupLocal, SeqNumLocal, HoursLocal, BuildDateLocal, CpntQtyLocal, QtyToPostLocal, WoQtyLocal, LaborLocal, FohLocal, VohLocal, MinutesLocal, AttritionPercentLocal, RtrSeqLocal, AsIsLocal, DoNotUseWipLocal, IabpPinLocal, UseAsActualLocal, AddCpntsLocal, ProductionTypeLocal, SopTypeLocal, RequestedShipDateLocal, BatchNumberLocal, FgLocationLocal, CustomerLocal, SopNumberLocal, CalculateLocal, MasterNumberLocal, LineItemSeqLocal, ComponentSeqLocal, SopQtyLocal, SourceLocal, InProdAllLocal, BIncludeReorderLevelsLocal, AddCpntsOfSaLocal, UseErrorTableLocal, IvProductionCalcErrorsTempLocal, ref ErrorsOutLocal, ErrorIDinLocal );
 			
-			// A null ErrorsOutLocal reaches this cast when no ErrorsOut value was passed in. The
-			// conversion to bool decides whether that ends in a default or an exception.
-			ErrorsOut = (bool) ErrorsOutLocal;
+			// A null ErrorsOutLocal, when no ErrorsOut value was passed in, leaves ErrorsOut null.
+			ErrorsOut = ErrorsOutLocal == null ? (bool?) null : (bool) ErrorsOutLocal;
 		}
 
 

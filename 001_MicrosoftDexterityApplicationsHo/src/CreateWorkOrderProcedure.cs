@@ -208,9 +208,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 UseErrorTable_local = null;
             }
             IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp_local = IvProductionCalcErrorsTemp;
-            // ErrorsOut starts as a null field because it is output only; the caller's out value
-            // is assigned solely from what the call returns.
-            global::Microsoft.Dexterity.Bridge.Field<bool> ErrorsOut_local = null;
+            // ErrorsOut starts as a field holding false because it is output only; the caller's
+            // out value is assigned solely from what the call returns.
+            global::Microsoft.Dexterity.Bridge.Field<bool> ErrorsOut_local = false;
             global::Microsoft.Dexterity.Bridge.FieldReadOnly<bool> FromCreateCpnts_local;
             if ((FromCreateCpnts != null)) {
                 System.Nullable<bool> temp = FromCreateCpnts;

@@ -263,11 +263,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// Copy-back runs only for unanchored fields; anchored ones were updated by the
 			// procedure itself.
-			if (!(PostBackQty.IsAnchored))
+			if (PostBackQty != null && !(PostBackQty.IsAnchored))
 			{
 				PostBackQty.Value = (decimal)args[8].Value;
 			}
-			if (!(CriticalError.IsAnchored))
+			if (CriticalError != null && !(CriticalError.IsAnchored))
 			{
 				CriticalError.Value = (bool)args[5].Value;
 			}
@@ -313,8 +313,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			this.Invoke(_DocNum, _Batch, ref _Found, _ErrorId, _Post, ref _CriticalError, _IvProductionCalcErrorsTemp, _CpntNum, ref _PostBackQty);
 			Found = _Found;
 			// A null field converts back to null, so an omitted argument comes back still null.
-			CriticalError = _CriticalError;
-			PostBackQty = _PostBackQty;
+			CriticalError = _CriticalError != null ? (bool?)_CriticalError : null;
+			PostBackQty = _PostBackQty != null ? (decimal?)_PostBackQty : null;
 		}
 		#endregion
 

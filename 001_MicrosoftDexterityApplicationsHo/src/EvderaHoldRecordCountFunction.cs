@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			FieldReadOnly<decimal> QtyAllocatedfield = QtyAllocated;
 			// A null CanHold becomes a field here, so the optional parameter can still be passed
 			// by reference.
-			Field<bool> CanHoldfield = CanHold;
+			Field<bool> CanHoldfield = CanHold.GetValueOrDefault();
 
 			string __result = this.Invoke(Itemfield, SerialLotfield, Locationfield, DateRcvdfield, DateSeqfield, QtyTypefield, QtyAllocatedfield, ref CanHoldfield);
 

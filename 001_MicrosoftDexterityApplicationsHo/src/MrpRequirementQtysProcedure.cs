@@ -299,30 +299,30 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// anchored field is left as it is and is not overwritten from the argument array. Each
 			// index here must match the position used when the array was filled above, for example
 			// Variance at 39 and LastSuggPoDate at 36.
-			if ((Variance.IsAnchored == false)) {
+			if (((Variance != null) && (Variance.IsAnchored == false))) {
 				Variance.Value = ((System.Decimal)(args[39].Value));
 			}
-			if ((LastSuggPoDate.IsAnchored == false)) {
+			if (((LastSuggPoDate != null) && (LastSuggPoDate.IsAnchored == false))) {
 				LastSuggPoDate.Value = ((System.DateTime)(args[36].Value));
 			}
-			if ((ActualDemandDate.IsAnchored == false)) {
+			if (((ActualDemandDate != null) && (ActualDemandDate.IsAnchored == false))) {
 				ActualDemandDate.Value = ((System.DateTime)(args[35].Value));
 			}
-			if ((LastPoDate.IsAnchored == false)) {
+			if (((LastPoDate != null) && (LastPoDate.IsAnchored == false))) {
 				LastPoDate.Value = ((System.DateTime)(args[34].Value));
 			}
-			if ((LastLotDateApplied.IsAnchored == false)) {
+			if (((LastLotDateApplied != null) && (LastLotDateApplied.IsAnchored == false))) {
 				LastLotDateApplied.Value = ((System.DateTime)(args[32].Value));
 			}
-			if ((LotOnHandApplied.IsAnchored == false)) {
+			if (((LotOnHandApplied != null) && (LotOnHandApplied.IsAnchored == false))) {
 				LotOnHandApplied.Value = ((System.Decimal)(args[31].Value));
 			}
 			// Index 29 is skipped in this copy-back because it holds the table argument, which has
 			// no value to return.
-			if ((TotalExpiredLotQty.IsAnchored == false)) {
+			if (((TotalExpiredLotQty != null) && (TotalExpiredLotQty.IsAnchored == false))) {
 				TotalExpiredLotQty.Value = ((System.Decimal)(args[30].Value));
 			}
-			if ((TotalIvQty.IsAnchored == false)) {
+			if (((TotalIvQty != null) && (TotalIvQty.IsAnchored == false))) {
 				TotalIvQty.Value = ((System.Decimal)(args[28].Value));
 			}
 			if ((AccumulatedDemand.IsAnchored == false)) {
@@ -609,16 +609,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			RemainingOnHand = v;
 			AccumulatedDemand = w;
 			// The optional results are written back from the same fields that were passed in, so a
-			// caller who gave no value gets back whatever the null field converts to, not a
-			// computed result.
-			TotalIvQty = ac;
-			TotalExpiredLotQty = ae;
-			LotOnHandApplied = af;
-			LastLotDateApplied = ag;
-			LastPoDate = ai;
-			ActualDemandDate = aj;
-			LastSuggPoDate = ak;
-			Variance = an;
+			// caller who gave no value gets back null, not a computed result.
+			TotalIvQty = ((ac != null) ? ((System.Nullable<System.Decimal>)(ac)) : null);
+			TotalExpiredLotQty = ((ae != null) ? ((System.Nullable<System.Decimal>)(ae)) : null);
+			LotOnHandApplied = ((af != null) ? ((System.Nullable<System.Decimal>)(af)) : null);
+			LastLotDateApplied = ((ag != null) ? ((System.Nullable<System.DateTime>)(ag)) : null);
+			LastPoDate = ((ai != null) ? ((System.Nullable<System.DateTime>)(ai)) : null);
+			ActualDemandDate = ((aj != null) ? ((System.Nullable<System.DateTime>)(aj)) : null);
+			LastSuggPoDate = ((ak != null) ? ((System.Nullable<System.DateTime>)(ak)) : null);
+			Variance = ((an != null) ? ((System.Nullable<System.Decimal>)(an)) : null);
 		}
 		
 		/// <summary>

@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             IvProductionCalcErrorsTempTable _IvProductionCalcErrorsTemp = IvProductionCalcErrorsTemp;
             // A null CriticalError becomes a default Field<bool>, which still receives the
             // script's result through the ref call below.
-            Field<bool> _CriticalError = (CriticalError != null ? (Field<bool>)CriticalError.GetValueOrDefault() : default(Field<bool>));
+            Field<bool> _CriticalError = (CriticalError != null ? (Field<bool>)CriticalError.GetValueOrDefault() : (Field<bool>)default(bool));
             FieldReadOnly<string> _StartingLoc = StartingLoc;
             Field<string> _TransferToBin = TransferToBin;
             FieldReadOnly<short> _WhichLocation = (WhichLocation != null ? (FieldReadOnly<short>)WhichLocation.GetValueOrDefault() : default(FieldReadOnly<short>));

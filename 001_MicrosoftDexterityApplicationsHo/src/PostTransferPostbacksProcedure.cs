@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             
             // An anchored field is tied to a live window or table field and receives the result
             // through that link, so the value is copied back only for unanchored fields.
-            if (!PBsFound.IsAnchored) { PBsFound.Value = (bool)__args[15].Value; }
+            if (PBsFound != null && !PBsFound.IsAnchored) { PBsFound.Value = (bool)__args[15].Value; }
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
             // Without this copy the caller's PBsFound would keep its old value, since __PBsFound
             // is a separate Field.
-            PBsFound = (Nullable<bool>) __PBsFound;
+            PBsFound = __PBsFound != null ? (Nullable<bool>) __PBsFound : null;
         }
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

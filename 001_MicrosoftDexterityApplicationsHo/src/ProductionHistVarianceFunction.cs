@@ -169,22 +169,22 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         
         /// <summary>
-        /// Convenience overload for plain values. It wraps the inputs in fields, passes a null
-        /// field for every output, and then copies the resulting fields into the nullable out
-        /// parameters.
+        /// Convenience overload for plain values. It wraps the inputs in fields, passes a field
+        /// holding zero for every output, and then copies the resulting fields into the nullable
+        /// out parameters.
         /// </summary>
         public decimal Invoke(string DocNum, int SeqNum, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> FgVar, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> PrVar, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> LabotOhVar, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> OffsetVar, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> ReverseVar, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> MppFinal, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> MppFgOffset, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> MppStdCost, [System.Runtime.InteropServices.OptionalAttribute()] out System.Nullable<decimal> MppUnapplVar, [System.Runtime.InteropServices.OptionalAttribute()] System.Nullable<bool> HistoryForm) {
             Microsoft.Dexterity.Bridge.FieldReadOnly<string> DocNumInternal = DocNum;
             Microsoft.Dexterity.Bridge.FieldReadOnly<int> SeqNumInternal = SeqNum;
-            Microsoft.Dexterity.Bridge.Field<decimal> FgVarInternal = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> PrVarInternal = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> LabotOhVarInternal = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> OffsetVarInternal = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> ReverseVarInternal = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> MppFinalInternal = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> MppFgOffsetInternal = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> MppStdCostInternal = null;
-            Microsoft.Dexterity.Bridge.Field<decimal> MppUnapplVarInternal = null;
+            Microsoft.Dexterity.Bridge.Field<decimal> FgVarInternal = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> PrVarInternal = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> LabotOhVarInternal = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> OffsetVarInternal = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> ReverseVarInternal = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> MppFinalInternal = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> MppFgOffsetInternal = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> MppStdCostInternal = 0;
+            Microsoft.Dexterity.Bridge.Field<decimal> MppUnapplVarInternal = 0;
             System.Nullable<bool> HistoryFormNullable = HistoryForm;
             // A HistoryForm without a value is passed on as a null field instead of false.
             Microsoft.Dexterity.Bridge.FieldReadOnly<bool> HistoryFormInternal = ((HistoryFormNullable.HasValue == true) ? ((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(HistoryFormNullable.GetValueOrDefault())) : null);

@@ -153,14 +153,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         ///</summary>
         public string Invoke(int Node, [System.Runtime.InteropServices.Optional()] out string ParentDoc, [System.Runtime.InteropServices.Optional()] out System.Nullable<short> Level) {
             Microsoft.Dexterity.Bridge.FieldReadOnly<int> _tmp_Node = Node;
-            // ParentDoc starts as an empty string and Level starts as null; both are out values,
+            // ParentDoc starts as an empty string and Level starts at zero; both are out values,
             // so whatever they hold before the call is overwritten.
             Microsoft.Dexterity.Bridge.Field<string> _tmp_ParentDoc = string.Empty;
-            Microsoft.Dexterity.Bridge.Field<short> _tmp_Level = null;
+            Microsoft.Dexterity.Bridge.Field<short> _tmp_Level = (short)0;
             string returnValue = Invoke(_tmp_Node, ref _tmp_ParentDoc, ref _tmp_Level);
             ParentDoc = _tmp_ParentDoc;
-            // If the field still holds no value when the call returns, the caller gets a null
-            // Level.
             Level = ((System.Nullable<short>)(_tmp_Level));
             return returnValue;
         }

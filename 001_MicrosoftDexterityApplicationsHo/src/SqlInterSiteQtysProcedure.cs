@@ -376,7 +376,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             FieldReadOnly<System.DateTime> tmpToDateIn = (ToDateIn.HasValue ? ((FieldReadOnly<System.DateTime>)(ToDateIn.GetValueOrDefault())) : default(FieldReadOnly<System.DateTime>));
             // The output starts as a default, non-anchored field, so the overload above copies the
             // result into it.
-            Field<decimal> tmpLocationQty = default(Field<decimal>);
+            Field<decimal> tmpLocationQty = ((Field<decimal>)(default(decimal)));
             this.Invoke(tmpItemId, tmpLocation, tmpReqId, tmpFactory, tmpGetFromLocation, tmpFillSchedule, tmpUseTemp, tmpIvMrpCompileSubQtyPOsTemp, tmpFromDateIn, tmpToDateIn, ref tmpLocationQty);
             // The nullable out parameter always ends up with a value here, because the converted
             // field is never null.

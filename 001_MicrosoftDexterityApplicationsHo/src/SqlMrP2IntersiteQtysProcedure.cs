@@ -234,12 +234,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			FieldReadOnly<DateTime> flocalFromDateIn = (FieldReadOnly<DateTime>)FromDateIn;
 			FieldReadOnly<DateTime> flocalToDateIn = (FieldReadOnly<DateTime>)ToDateIn;
 			FieldReadOnly<int> flocalLineSeq = (FieldReadOnly<int>)LineSeq;
-			// Starts as null because the quantity is output-only; no input value is passed to the
+			// Starts at zero because the quantity is output-only; no input value is passed to the
 			// procedure.
-			Field<decimal> flocalLocationQty = null;
+			Field<decimal> flocalLocationQty = 0m;
 			Invoke(flocalItemId, flocalLocation, flocalReqId, flocalFactory, flocalGetFromLocation, flocalMultipleLocations, flocalUseNewRoutine, flocalFromDateIn, flocalToDateIn, flocalLineSeq, ref(flocalLocationQty));
-			// Reads the quantity back after the call; if the field is still null here, this
-			// conversion is the point that fails.
+			// Reads the quantity back after the call.
 			LocationQty = (decimal)flocalLocationQty;
 		}
 

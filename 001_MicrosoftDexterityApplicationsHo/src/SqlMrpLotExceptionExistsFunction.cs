@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			return resultField;
 		}
 		/// <summary>
-		/// Convenience overload for plain values; the out fields start null and are read back as
+		/// Convenience overload for plain values; the out fields start at zero and are read back as
 		/// decimals after the call.
 		/// </summary>
 		public bool Invoke(string ReqId, string Item, string Sl, System.DateTime ExpirationDateIn, [System.Runtime.InteropServices.Optional] out decimal? ExceptionId, [System.Runtime.InteropServices.Optional] out decimal? QtyApplied, [System.Runtime.InteropServices.Optional] bool? POs, [System.Runtime.InteropServices.Optional] out decimal? OriginalQty, [System.Runtime.InteropServices.Optional] out decimal? QtyExpired) {
@@ -210,12 +210,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Microsoft.Dexterity.Bridge.FieldReadOnly<string> InvokeParam1 = Item;
 			Microsoft.Dexterity.Bridge.FieldReadOnly<string> InvokeParam2 = Sl;
 			Microsoft.Dexterity.Bridge.FieldReadOnly<System.DateTime> InvokeParam3 = ExpirationDateIn;
-			Microsoft.Dexterity.Bridge.Field<decimal> InvokeParamField0 = null;
-			Microsoft.Dexterity.Bridge.Field<decimal> InvokeParamField1 = null;
+			Microsoft.Dexterity.Bridge.Field<decimal> InvokeParamField0 = 0m;
+			Microsoft.Dexterity.Bridge.Field<decimal> InvokeParamField1 = 0m;
 			// A missing POs becomes a null field, which leaves the optional parameter unsupplied.
 			Microsoft.Dexterity.Bridge.FieldReadOnly<bool> InvokeParam4 = POs.HasValue ? POs.Value : (Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)null;
-			Microsoft.Dexterity.Bridge.Field<decimal> InvokeParamField2 = null;
-			Microsoft.Dexterity.Bridge.Field<decimal> InvokeParamField3 = null;
+			Microsoft.Dexterity.Bridge.Field<decimal> InvokeParamField2 = 0m;
+			Microsoft.Dexterity.Bridge.Field<decimal> InvokeParamField3 = 0m;
 			bool retVal = Invoke(InvokeParam0, InvokeParam1, InvokeParam2, InvokeParam3, ref InvokeParamField0, ref InvokeParamField1, InvokeParam4, ref InvokeParamField2, ref InvokeParamField3);
 			// This cast assumes the field holds a value after the call; the out values are never
 			// left null here.

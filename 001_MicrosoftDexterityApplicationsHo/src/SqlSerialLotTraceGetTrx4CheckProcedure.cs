@@ -165,9 +165,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			FieldReadOnly<string> LotLocal = ((FieldReadOnly<string>)(Lot));
 			FieldReadOnly<int> RcptSeqLocal = ((FieldReadOnly<int>)(RcptSeq));
 			FieldReadOnly<bool> CheckForRecordsLocal = ((FieldReadOnly<bool>)(CheckForRecords));
-			// Starts as null and is passed by ref, so the field-based Invoke gets a null field to
+			// Starts as false and is passed by ref, so the field-based Invoke gets a field to
 			// work with.
-			Field<bool> RecordsFoundLocal = null;
+			Field<bool> RecordsFoundLocal = false;
 			this.Invoke(DateRcvdLocal, ItemNumberLocal, LotLocal, RcptSeqLocal, CheckForRecordsLocal, ref RecordsFoundLocal);
 			// The result is converted to bool before it is stored, so the nullable out value is
 			// never null after a call that returns normally.

@@ -114,9 +114,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			HmsRcptTempTable HmsRcptTempTable = HmsRcptTemp;
 			FieldReadOnly<int> NodeIdField = NodeId;
 			FieldReadOnly<bool> CheckForRecordsField = CheckForRecords;
-			// Starts null for the optional out parameter; the value assigned to the caller comes
+			// Starts as false for the optional out parameter; the value assigned to the caller comes
 			// from whatever this field holds after the call.
-			Field<bool> RecordsFoundField = null;
+			Field<bool> RecordsFoundField = false;
 			this.Invoke(DateRcvdField, ItemNumberField, LotField, RcptSeqField, HmsRcptTempTable, NodeIdField, CheckForRecordsField, ref RecordsFoundField);
 			RecordsFound = RecordsFoundField;
 		}

@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[24] = PrimitiveToArgument(WoItem);
 			args[25] = PrimitiveToArgument(DocType);
 			WrappedScript.Invoke(args, InvokeOptions.None);
-			if (!Count.IsAnchored) Count.Value = (int)args[15].Value;
+			if (Count != null && !Count.IsAnchored) Count.Value = (int)args[15].Value;
 		}
 
 		/// <summary>
@@ -414,7 +414,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			FieldReadOnly<string> WoItem_cast = WoItem;
 			FieldReadOnly<Int16> DocType_cast = DocType.HasValue ? (FieldReadOnly<Int16>)DocType.GetValueOrDefault() : null;
 			Invoke(TrxType_cast, Item_cast, Lot_cast, LocationIn_cast, WoNumber_cast, RcpNumber_cast, Indicator_cast, DateRcvd_cast, RecptSeqNum_cast, NodeId_cast, HmsLotTemp_cast, HmsRcptTemp_cast, CheckOnly_cast, ShowLocations_cast, GetCount_cast, ref Count_cast, Direction_cast, SoPorWo_cast, AllCustomers_cast, DistinctCustomers_cast, NoTransfers_cast, WoSeq_cast, GetSop_cast, ProdType_cast, WoItem_cast, DocType_cast);
-			Count = new Nullable<int>((int)Count_cast);
+			Count = Count_cast != null ? new Nullable<int>((int)Count_cast) : null;
 		}
 	}
 }

@@ -162,16 +162,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			return StockToIssue;
 		}
 		/// <summary>
-		/// Convenience overload for plain values; AnyItems comes back null when the output is not
-		/// produced.
+		/// Convenience overload for plain values; AnyItems comes back with the value the script
+		/// left in it.
 		/// </summary>
 		public bool Invoke(string WoNum, string WorkCenter, bool CheckBoM, [System.Runtime.InteropServices.Optional]out System.Boolean? AnyItems)
 		{
 			FieldReadOnly<string> arg2 = (FieldReadOnly<string>)WoNum;
 			FieldReadOnly<string> arg3 = (FieldReadOnly<string>)WorkCenter;
 			FieldReadOnly<bool> arg4 = (FieldReadOnly<bool>)CheckBoM;
-			// Passing null leaves the optional output unset, which is why AnyItems is nullable.
-			Field<bool> arg6 = null;
+			Field<bool> arg6 = false;
 			bool result = Invoke(arg2, arg3, arg4, ref arg6);
 			AnyItems = arg6;
 			return result;

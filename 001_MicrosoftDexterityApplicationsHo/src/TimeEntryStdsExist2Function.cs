@@ -131,8 +131,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             FieldReadOnly<bool> _CheckForIncurred = CheckForIncurred;
             FieldReadOnly<bool> _CheckHistory = CheckHistory;
             FieldReadOnly<bool> _CheckCurrent = CheckCurrent;
-            // Starts as null, so IncurredFound can come back null as well as true or false.
-            Field<bool> _IncurredFound = null;
+            Field<bool> _IncurredFound = false;
             bool Invoke_retVal = Invoke(_WoNum, _Step, ref _CostCenter, ref _DateDone, ref _TimeOut, _CheckForIncurred, _CheckHistory, _CheckCurrent, ref _IncurredFound);
             CostCenter = (_CostCenter);
             DateDone = (_DateDone);

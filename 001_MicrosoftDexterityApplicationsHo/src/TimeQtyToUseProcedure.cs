@@ -204,13 +204,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             IvProductionMstrTable IvProductionMstrLocal = IvProductionMstr;
             FieldReadOnly<decimal> BatchQtyLocal = (FieldReadOnly<decimal>)BatchQty;
             Field<decimal> QtyToUseLocal = new decimal();
-            // UnitsBuilt is passed as null, so the procedure sees it as omitted even though the
-            // caller asks for it.
-            Field<decimal> UnitsBuiltLocal = null;
+            Field<decimal> UnitsBuiltLocal = new decimal();
             Invoke(IvProductionTimeLocal, IvProductionMstrLocal, BatchQtyLocal, ref QtyToUseLocal, ref UnitsBuiltLocal);
             QtyToUse = QtyToUseLocal;
-            // This converts a null field to decimal, which depends on the bridge conversion for an
-            // omitted field.
             UnitsBuilt = (decimal)UnitsBuiltLocal;
         }
     }

@@ -229,9 +229,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			FieldReadOnly<string> ItemParam = Item;
 			FieldReadOnly<string> UofMParam = UofM;
-			// Starts null, so Ok is passed as an empty field and any value set by the call is
+			// Starts as false, so Ok is passed as an empty field and any value set by the call is
 			// copied out.
-			Field<bool> OkParam = null;
+			Field<bool> OkParam = false;
 			decimal Result = Invoke(ItemParam, UofMParam, ref OkParam);
 			Ok = OkParam;
 			return Result;

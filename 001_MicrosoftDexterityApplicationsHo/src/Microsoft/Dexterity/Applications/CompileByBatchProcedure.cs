@@ -305,15 +305,15 @@ namespace Microsoft.Dexterity.Applications {
                 FieldReadOnly<bool> _CloseProgress = (CloseProgress.HasValue ? ((FieldReadOnly<bool>)(CloseProgress.Value)) : default(FieldReadOnly<bool>));
                 FieldReadOnly<bool> _SplitWo = (SplitWo.HasValue ? ((FieldReadOnly<bool>)(SplitWo.Value)) : default(FieldReadOnly<bool>));
                 FieldReadOnly<short> _TimeOption = (TimeOption.HasValue ? ((FieldReadOnly<short>)(TimeOption.Value)) : default(FieldReadOnly<short>));
-                // The output starts as a null field in every case, since the procedure only writes
-                // to this parameter.
-                Field<bool> _CriticalErrorsFound = ((Field<bool>)(null));
+                // The output starts as a field holding false in every case, since the procedure
+                // only writes to this parameter.
+                Field<bool> _CriticalErrorsFound = ((Field<bool>)(false));
                 FieldReadOnly<bool> _PostCheckOnly = (PostCheckOnly.HasValue ? ((FieldReadOnly<bool>)(PostCheckOnly.Value)) : default(FieldReadOnly<bool>));
                 FieldReadOnly<int> _ErrorIdIn = (ErrorIdIn.HasValue ? ((FieldReadOnly<int>)(ErrorIdIn.Value)) : default(FieldReadOnly<int>));
                 FieldReadOnly<bool> _FromAutoProcess = (FromAutoProcess.HasValue ? ((FieldReadOnly<bool>)(FromAutoProcess.Value)) : default(FieldReadOnly<bool>));
                 // Completed is in and out. When it has a value, that value is sent in; when it is
                 // null, the default field is sent.
-                Field<bool> _Completed = (Completed.HasValue ? ((Field<bool>)(Completed.Value)) : default(Field<bool>));
+                Field<bool> _Completed = (Completed.HasValue ? ((Field<bool>)(Completed.Value)) : ((Field<bool>)(default(bool))));
                 // All three ref fields are passed by reference, so the copy-back in the other
                 // overload reaches these locals.
                 this.Invoke(_BatchId, _Post, _PostGl, _AnyCpntIn, _UseDps, _XUseWip, _XUseEco, _XUseSl, _XUseMrp, _PrnPurchRcpts, _Append, _CostRpt, _NoWipPost, _NoCompileRpt, _FinalLoc, _DocNumIn, _SeqNum, ref _GlPostDate, _StopAutoSlCalc, _FinalReset, _CloseProgress, _SplitWo, _TimeOption, ref _CriticalErrorsFound, _PostCheckOnly, _ErrorIdIn, _FromAutoProcess, ref _Completed);
