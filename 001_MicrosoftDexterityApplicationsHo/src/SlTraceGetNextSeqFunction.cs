@@ -131,10 +131,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // SymbolDifferent is both input and output, so the caller's value goes in and the
             // script's value comes back unless the field is anchored.
             if ((SymbolDifferent.IsAnchored == false)) {
-                SymbolDifferent.Value = ((Microsoft.Dexterity.Bridge.Field<bool>)(_arguments[2].Value));
+                SymbolDifferent.Value = ((bool)(_arguments[2].Value));
             }
             if ((value.IsAnchored == false)) {
-                value.Value = ((Microsoft.Dexterity.Bridge.Field<int>)(_arguments[0].Value));
+                value.Value = ((int)(_arguments[0].Value));
             }
             return ((int)(value));
         }

@@ -133,13 +133,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Out values are copied back only into fields that are not anchored; the read-only
             // Node is never written back.
             if ((Level.IsAnchored == false)) {
-                Level.Value = ((Microsoft.Dexterity.Bridge.Field<short>)(_arguments[3].Value));
+                Level.Value = ((short)(_arguments[3].Value));
             }
             if ((ParentDoc.IsAnchored == false)) {
-                ParentDoc.Value = ((Microsoft.Dexterity.Bridge.Field<string>)(_arguments[2].Value));
+                ParentDoc.Value = ((string)(_arguments[2].Value));
             }
             if ((value.IsAnchored == false)) {
-                value.Value = ((Microsoft.Dexterity.Bridge.Field<string>)(_arguments[0].Value));
+                value.Value = ((string)(_arguments[0].Value));
             }
             // The return value is read after both out values have been copied back.
             return ((string)(value));

@@ -171,22 +171,22 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             if ((OrigDoc.IsAnchored == false)) {
                 // Anchored fields are skipped, since they are bound to a field elsewhere and take
                 // their value from there.
-                OrigDoc.Value = ((Microsoft.Dexterity.Bridge.Field<string>)(_arguments[5].Value));
+                OrigDoc.Value = ((string)(_arguments[5].Value));
             }
             if ((Indicator.IsAnchored == false)) {
-                Indicator.Value = ((Microsoft.Dexterity.Bridge.Field<string>)(_arguments[4].Value));
+                Indicator.Value = ((string)(_arguments[4].Value));
             }
             if ((TopLot.IsAnchored == false)) {
-                TopLot.Value = ((Microsoft.Dexterity.Bridge.Field<string>)(_arguments[3].Value));
+                TopLot.Value = ((string)(_arguments[3].Value));
             }
             if ((Label.IsAnchored == false)) {
-                Label.Value = ((Microsoft.Dexterity.Bridge.Field<string>)(_arguments[2].Value));
+                Label.Value = ((string)(_arguments[2].Value));
             }
             if ((WindowItem.IsAnchored == false)) {
-                WindowItem.Value = ((Microsoft.Dexterity.Bridge.Field<string>)(_arguments[1].Value));
+                WindowItem.Value = ((string)(_arguments[1].Value));
             }
             if ((value.IsAnchored == false)) {
-                value.Value = ((Microsoft.Dexterity.Bridge.Field<bool>)(_arguments[0].Value));
+                value.Value = ((bool)(_arguments[0].Value));
             }
             // The return value is read last, after all the out values have been copied back to the
             // caller.
