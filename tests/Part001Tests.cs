@@ -84,6 +84,12 @@ public class Part001Tests
             decimal? onHandOnly = null;
             Assert.Equal(0m, HorizonsManufacturingSuite.Functions.MrpResultQtyOnHand.Invoke("ITEM-1", "FACTORY", false, ref onHandOnly));
             Assert.Null(onHandOnly);
+
+            decimal postingCost = 4m;
+            int? receiptSequence;
+            HorizonsManufacturingSuite.Procedures.DpPostQtySold.Invoke(HorizonsManufacturingSuite.Tables.IvPurchaseReceipts, HorizonsManufacturingSuite.Tables.IvTrxWorkLine, HorizonsManufacturingSuite.Tables.IvTrxWorkHdr, 1m, ref postingCost, false, out receiptSequence);
+            Assert.Equal(4m, postingCost);
+            Assert.Equal(0, receiptSequence);
         }
         finally
         {

@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Bridge
             return result;
         }
 
-        public static implicit operator FieldArrayReadOnly<T>(T[] values) { return new FieldArrayReadOnly<T>(values); }
+        public static implicit operator FieldArrayReadOnly<T>(T[] values) { return values == null ? null : new FieldArrayReadOnly<T>(values); }
 
         public static explicit operator T[](FieldArrayReadOnly<T> array) { return array.ToValues(); }
     }
