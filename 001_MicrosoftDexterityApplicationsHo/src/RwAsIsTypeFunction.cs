@@ -157,14 +157,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Slot 0 holds the return value and slots 1 and 2 hold AsIs and Scrap. The order must
             // match the host function's parameter order.
             Argument[] invokeArgs = new Argument[3];
-            Field<string> _ = ((Field<string>)(null));
+            Field<string> _ = ((Field<string>)(string.Empty));
             invokeArgs[0] = this.PrimitiveToArgument<string>(_);
             invokeArgs[1] = this.PrimitiveToArgument<bool>(AsIs);
             invokeArgs[2] = this.PrimitiveToArgument<short>(Scrap);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
-            if ((_ == null)) {
-                return ((string)(invokeArgs[0].Value));
-            }
             // The result is copied back from slot 0 only when the field is not anchored.
             if (!_.IsAnchored) {
                 _.Value = ((string)(invokeArgs[0].Value));

@@ -84,17 +84,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public System.String Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> Item) {
             // Two slots: the description returned at index 0 and the item number at index 1.
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-			// Starts null; if the field is anchored the copy below is skipped and the returned
+			// Starts empty; if the field is anchored the copy below is skipped and the returned
 			// string depends on the anchored field.
-			Microsoft.Dexterity.Bridge.Field<System.String> Description = null;
+			Microsoft.Dexterity.Bridge.Field<System.String> Description = System.String.Empty;
 			arguments[0] = PrimitiveToArgument(Description);
 			arguments[1] = PrimitiveToArgument(Item);
-			// The description written into arguments[0] is copied into the field afterward,
-			// or returned directly when there is no field.
+			// The description written into arguments[0] is copied into the field afterward.
 			WrappedScript.Invoke(arguments);
-			if (Description == null) {
-				return ((System.String)(arguments[0].Value));
-			}
 			if (!Description.IsAnchored) {
 				Description.Value =((System.String)(arguments[0].Value));
 			}

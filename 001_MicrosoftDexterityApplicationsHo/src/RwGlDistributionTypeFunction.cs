@@ -86,16 +86,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public string Invoke(FieldReadOnly<string> ItemTypeStr) {
             // Two slots: slot 0 for the returned string and slot 1 for ItemTypeStr.
             Argument[] argumentArray = new Argument[2];
-            // The return slot starts as null.
-            Field<string> tempReturn = ((Field<string>)(null));
+            // The return slot starts empty.
+            Field<string> tempReturn = ((Field<string>)(string.Empty));
             argumentArray[0] = this.PrimitiveToArgument<string>(tempReturn);
             argumentArray[1] = this.PrimitiveToArgument<string>(ItemTypeStr);
             this.WrappedScript.Invoke(argumentArray);
             // When the field is not anchored, the returned string is taken from slot 0 after the
             // call.
-            if ((tempReturn == null)) {
-                return ((string)(argumentArray[0].Value));
-            }
             if ((tempReturn.IsAnchored != true)) {
                 tempReturn.Value = ((string)(argumentArray[0].Value));
             }

@@ -85,15 +85,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public System.String Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> Item, Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> PrintAll) {
             // Three slots: result at 0, then Item and PrintAll, both passed as strings.
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[3];
-			// Starts null and takes the function's value from arguments[0] only when not anchored.
-			Microsoft.Dexterity.Bridge.Field<System.String> IsAfg = null;
+			// Starts empty and takes the function's value from arguments[0] only when not anchored.
+			Microsoft.Dexterity.Bridge.Field<System.String> IsAfg = System.String.Empty;
 			arguments[0] = PrimitiveToArgument(IsAfg);
 			arguments[1] = PrimitiveToArgument(Item);
 			arguments[2] = PrimitiveToArgument(PrintAll);
 			WrappedScript.Invoke(arguments);
-			if (IsAfg == null) {
-				return ((System.String)(arguments[0].Value));
-			}
 			if (!IsAfg.IsAnchored) {
 				IsAfg.Value =((System.String)(arguments[0].Value));
 			}

@@ -87,15 +87,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public string Invoke(FieldReadOnly<string> Item) {
             Argument[] invokeArgs = new Argument[2];
-            Field<string> Rev = ((Field<string>)(null));
+            Field<string> Rev = ((Field<string>)(string.Empty));
             invokeArgs[0] = this.PrimitiveToArgument<string>(Rev);
             invokeArgs[1] = this.PrimitiveToArgument<string>(Item);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // Only a field that is not anchored needs the result copied back.
-            if (((Rev != null) && (Rev.IsAnchored == false))) {
+            if ((Rev.IsAnchored == false)) {
                 Rev.Value = ((string)(invokeArgs[0].Value));
             }
-            return ((string)(invokeArgs[0].Value));
+            return ((string)(Rev));
         }
         
         public class InvokeEventArgs : FunctionEventArgs {

@@ -175,8 +175,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Slot 0 holds the return value and slots 1 to 4 the parameters, so the array is five
             // long for four inputs.
             Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument[5];
-            // The return field starts as null; the result is read back from slot 0 below.
-            Microsoft.Dexterity.Bridge.Field<string> _Factory = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            // The return field starts empty and is filled by the copy-back below.
+            Microsoft.Dexterity.Bridge.Field<string> _Factory = ((Microsoft.Dexterity.Bridge.Field<string>)(string.Empty));
             _arguments[0] = PrimitiveToArgument<string>(_Factory);
             _arguments[1] = PrimitiveToArgument<string>(DocNum);
             _arguments[2] = PrimitiveToArgument<short>(SopType);
@@ -186,10 +186,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back only when unanchored; an anchored field already holds the script's
             // value.
-            if (((_Factory != null) && (_Factory.IsAnchored == false))) {
+            if ((_Factory.IsAnchored == false)) {
                 _Factory.Value = ((string)(_arguments[0].Value));
             }
-            return ((string)(_arguments[0].Value));
+            return _Factory;
         }
     }
 }

@@ -87,16 +87,16 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public string Invoke(FieldReadOnly<string> TableName, FieldReadOnly<short> ProdId) {
             Argument[] invokeArgs = new Argument[3];
-            Field<string> Lnames = ((Field<string>)(null));
+            Field<string> Lnames = ((Field<string>)(string.Empty));
             invokeArgs[0] = this.PrimitiveToArgument<string>(Lnames);
             invokeArgs[1] = this.PrimitiveToArgument<string>(TableName);
             invokeArgs[2] = this.PrimitiveToArgument<short>(ProdId);
             this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             // Only a field that is not anchored needs the result copied back.
-            if ((Lnames != null) && (Lnames.IsAnchored == false)) {
+            if ((Lnames.IsAnchored == false)) {
                 Lnames.Value = ((string)(invokeArgs[0].Value));
             }
-            return ((string)(invokeArgs[0].Value));
+            return ((string)(Lnames));
         }
         
         public class InvokeEventArgs : FunctionEventArgs {
