@@ -147,7 +147,7 @@ namespace ComponentSerialLotSelect
           UpdateBOM50226_272Table(value);
         }
         catch
-        { }
+        { throw; }
       }
     }
 
