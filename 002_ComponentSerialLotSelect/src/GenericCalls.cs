@@ -64,8 +64,8 @@ namespace ComponentSerialLotSelect
             query.AddClause(IV00102DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, Itemnmbr);
             query.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, StartingLocation);
             ItemList.ReplaceRange(mPersmgr.GetEntities<IV00102>(query));
-            // Throws if no item/site row exists for this item and location.
-            String mBin = ItemList[0].Materialissuebin;
+            // A missing item/site row for this item and location is treated as a blank bin.
+            String mBin = ItemList.Count != 0 ? ItemList[0].Materialissuebin : "";
             if (mBin.Trim() == "")
             {
                 EntityList<IV40700> selectedCompanyIdList = new EntityList<IV40700>();
