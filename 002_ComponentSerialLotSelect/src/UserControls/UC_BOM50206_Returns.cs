@@ -226,10 +226,10 @@ namespace ComponentSerialLotSelect.UserControls
             }
 
             BOM50206 lBOM50206Instance = (BOM50206)mBOM50206BS.Current;
-            // This check runs for every cell update, not only StartingLocation. A tracked item
+            // This check runs only for StartingLocation updates. A tracked item
             // with any serial/lot selections at its current location has each edit cancelled. It
             // reads the binding source's current item, which is taken to be the row being edited.
-            if (lBOM50206Instance.deriv_ItemTracking != BOM50206.ItemTracking.None && lBOM50206Instance.GetBOM50255s(lBOM50206Instance.LocationOfItemCurrently) != 0)
+            if (e.Cell.Column.ToString() == "StartingLocation" && lBOM50206Instance.deriv_ItemTracking != BOM50206.ItemTracking.None && lBOM50206Instance.GetBOM50255s(lBOM50206Instance.LocationOfItemCurrently) != 0)
             {
                 MessageBox.Show("Cannot change the location as serial/lot numbers have been selected", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;
