@@ -272,7 +272,7 @@ namespace ComponentSerialLotSelect.UserControls
             q.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, mBOM50206[0].LocationOfItemCurrently);
             q.AddClause(IV00102DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, mcomponentitemnumber);
             mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(q));
-            string mfbin = mIV00102[0].Moreceiptbin.Trim();
+            string mfbin = mIV00102.Count > 0 ? mIV00102[0].Moreceiptbin.Trim() : "";
             if (mfbin == "")
             {
                 EntityList<IV40700> mIV40700 = new EntityList<IV40700>();
@@ -746,7 +746,7 @@ namespace ComponentSerialLotSelect.UserControls
             // 
             // repositoryItemTextEdit4
             // 
-            this.repositoryItemTextEdit4.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.repositoryItemTextEdit4.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
             this.repositoryItemTextEdit4.AutoHeight = false;
             this.repositoryItemTextEdit4.Mask.BeepOnError = true;
             this.repositoryItemTextEdit4.Mask.EditMask = "n4";
