@@ -142,6 +142,12 @@ namespace ComponentSerialLotSelect.UserControls
             string strErrorMessage = "";
 
             GetWOTransferNumbers.WOButtonSelectNumbers(GlobalPersistenceManager.mPersMgr_Global, mlocationcode, mworkordernumber, mcomponentitemnumber, mcomponentsequencenumber, mwofinishedgooditem, out QtyRequired, out QtyInventory, out QtyToTransfer, QtyToTransferFromInventory, decimal.Zero, DateTime.Now, "", out am_ErrorType, out strErrorMessage, "");
+            if (am_ErrorType != ErrorType.NoError)
+            {
+                MessageBox.Show(strErrorMessage);
+                // Not enough stock still selects everything available, as the message says.
+                if (am_ErrorType != ErrorType.SelectAvailable) return;
+            }
             txtQtySelected.EditValue = QtyToTransfer;
         }
 
