@@ -352,9 +352,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>The focused row's DataRow (of a DataRowView or a DataRow-based item), or null.</summary>
-        public DataRow GetFocusedDataRow()
+        public DataRow GetFocusedDataRow() => GetDataRow(focused);
+
+        /// <summary>A row handle's DataRow, as GetFocusedDataRow gives the focused one's.</summary>
+        public DataRow GetDataRow(int rowHandle)
         {
-            object row = RowObject(focused);
+            object row = RowObject(rowHandle);
             return (row as DataRowView)?.Row ?? row as DataRow;
         }
 

@@ -973,7 +973,7 @@ namespace ComponentSerialLotSelect.UserControls
             }
             if (e.Column.Name == "colButtons")
             {
-                DataRow dr = gridView1.GetFocusedDataRow();
+                DataRow dr = gridView1.GetDataRow(e.RowHandle);
                 if (dr != null)
                 {
                     string txtLocation = dr["Bin"].ToString();
@@ -1024,6 +1024,10 @@ namespace ComponentSerialLotSelect.UserControls
                 // Pending entity changes are saved before the ERP procedure runs.
                 GlobalPersistenceManager.mPersMgr_Global.SaveChanges();
 
+                // The row goes back to the opening value; it takes the new value only when the
+                // allocation succeeds.
+                if (mNewValue != mOldValue)
+                    dr["QtySelected"] = mOldValue;
                 // The change sent for allocation is mNewValue minus mOldValue, captured by
                 // SetOldAndNewValues, not the cell value. Opened at 5 and changed to 12 allocates
                 // 7 more.
