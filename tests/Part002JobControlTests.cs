@@ -19,13 +19,14 @@ public class Part002JobControlTests
     static readonly DateTime Received = new DateTime(2024, 1, 15);
 
     // A work order (sequence 1, finished good Parent, WIP location "WIP") with one component line:
-    // tracking 1 none / 2 serial / 3 lot, whole quantities, needing `need`.
+    // tracking 1 none / 2 serial / 3 lot, whole quantities unless `decplqty` (places + 1) says otherwise,
+    // needing `need`.
     static void SeedWorkOrder(string item, short tracking, string startingLocation, decimal need, decimal transferred = 0,
-        string locationNow = null, short productionType = 1, bool multiBin = false)
+        string locationNow = null, short productionType = 1, bool multiBin = false, short decplqty = 1)
     {
         CompanyDb.ClearAll();
         CompanyDb.Insert("IV40100", new { SETUPKEY = 1, ENABLEMULTIBIN = multiBin ? 1 : 0 });
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = item, ITEMDESC = "component", ITMTRKOP = tracking, DECPLQTY = 1 });
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = item, ITEMDESC = "component", ITMTRKOP = tracking, DECPLQTY = decplqty });
         CompanyDb.Insert("IV00101", new { ITEMNMBR = Parent, ITEMDESC = "finished good", ITMTRKOP = 1, DECPLQTY = 1 });
         CompanyDb.Insert("BOM50200", new { DOCNUMBR = WO, SEQNUMBR = 1, ITEMNMBR = Parent, LOCNCODE = "WIP", Production_Type = productionType });
         CompanyDb.Insert("BOM50206", new
@@ -68,13 +69,15 @@ public class Part002JobControlTests
         Application.DoEvents();
     }
 
-    // The user presses F2 on the cell, enters the value and leaves the cell.
+    // The user presses F2 on the cell, enters the value (a string is typed as the editor's text)
+    // and leaves the cell.
     static void Enter(GridView view, int row, string field, object value)
     {
         view.FocusedRowHandle = row;
         view.FocusedColumn = view.Columns[field];
         Raise(Surface(view), "OnKeyDown", new KeyEventArgs(Keys.F2));
-        view.ActiveEditor.EditValue = value;
+        if (value is string text) view.ActiveEditor.Text = text;
+        else view.ActiveEditor.EditValue = value;
         view.CloseEditor();
         Application.DoEvents();
     }
@@ -147,6 +150,30 @@ public class Part002JobControlTests
     }
 
     [Fact]
+    public void J6_ALotQuantityThatLotInsertRefuses_LeavesTheRowAtItsOldQuantity()
+    {
+        SeedWorkOrder("J6-GONE", 3, "MAIN", 5);
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-GONE", LOCNCODE = "MAIN", QTYONHND = 10m });
+        CompanyDb.Insert("IV00300", new { ITEMNMBR = "J6-GONE", LOCNCODE = "MAIN", LOTNUMBR = "LOT-G", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1, QTYRECVD = 10m });
+        FormSerialLotSelect window = OpenWindow();
+        try
+        {
+            GridView view = View(Find<Control>(window, "ucLotAttributes3"));
+            // The lot is used up elsewhere while the window is open.
+            CompanyDb.Scalar("DELETE FROM IV00300 WHERE LOTNUMBR='LOT-G'");
+
+            List<string> refusals = MessageBoxes.Answer(() => Enter(view, 0, "QtySelected", 4m));
+
+            Assert.Equal(new[] { "Updating the quantity on the lot record failed" }, refusals);
+            Assert.Equal(0m, Convert.ToDecimal(view.GetRowCellValue(0, "QtySelected")));
+        }
+        finally
+        {
+            window.Dispose();
+        }
+    }
+
+    [Fact]
     public void J6_PickingASerial_MarksItSoldThroughLotInsert_AndKeepsItListedOnReopening()
     {
         SeedWorkOrder("J6-SERIAL", 2, "MAIN", 2);
@@ -182,6 +209,7 @@ public class Part002JobControlTests
     {
         SeedWorkOrder("J9-PLAIN", 1, "MAIN", 8);
         CompanyDb.Insert("IV00102", new { ITEMNMBR = "J9-PLAIN", LOCNCODE = "MAIN", QTYONHND = 6m });
+        CompanyDb.Insert("IV10200", new { ITEMNMBR = "J9-PLAIN", TRXLOCTN = "MAIN", QTYTYPE = 1, QTYRECVD = 6m });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -199,6 +227,10 @@ public class Part002JobControlTests
             Assert.Equal(new[] { "Qty Selected cannot be greater than qty available" }, refusals);
             Assert.Equal(0m, Convert.ToDecimal(quantity.EditValue));
             Assert.Equal(0m, Read("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR=@wo"));
+
+            List<string> selectAll = MessageBoxes.Answer(Find<Button>(plain, "mWOButton").PerformClick);
+            Assert.Equal(new[] { "Not enough quantity at location.  Selecting everything available" }, selectAll);
+            Assert.Equal(6m, Read("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR=@wo"));
         }
         finally
         {
@@ -323,9 +355,9 @@ public class Part002JobControlTests
     }
 
     // An untracked component of which 4 went from MAIN to WIP, 2 of them already to be returned.
-    static FormSerialLotSelect SeedUntrackedReturn(string item, bool multiBin = false)
+    static FormSerialLotSelect SeedUntrackedReturn(string item, bool multiBin = false, short decplqty = 1)
     {
-        SeedWorkOrder(item, 1, "MAIN", 4, transferred: 4, locationNow: "WIP", multiBin: multiBin);
+        SeedWorkOrder(item, 1, "MAIN", 4, transferred: 4, locationNow: "WIP", multiBin: multiBin, decplqty: decplqty);
         foreach (string location in new[] { "MAIN", "WIP", "EAST" })
             CompanyDb.Insert("IV00102", new { ITEMNMBR = item, LOCNCODE = location, MORECEIPTBIN = "MO-" + location });
         CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = item, IPRNT = Parent, SEQNUMBR = 1, QTY_Transferred = 4m, HZ_Qty_To_Return = 2m });
@@ -400,6 +432,25 @@ public class Part002JobControlTests
             Assert.Equal("MO-MAIN", CompanyDb.Scalar("SELECT BIN FROM BOM50255 WHERE Work_Order_Number=@wo AND LOCNCODE='MAIN' AND QUANTITY=1", new { wo = WO }));
             Assert.Equal("1.00000/0.00000", CompanyDb.Scalar("SELECT CONCAT(HZ_Qty_To_Return, '/', QTY_To_Transfer) FROM BOM50272 WHERE DOCNUMBR=@wo", new { wo = WO }));
             Assert.Equal(3m, Convert.ToDecimal(view.GetRowCellValue(0, "QtyUsed")));
+        }
+        finally
+        {
+            window.Dispose();
+        }
+    }
+
+    [Fact]
+    public void J13_ClearingAQuantityToReturnOfFourPlaces_ReturnsNothing()
+    {
+        FormSerialLotSelect window = SeedUntrackedReturn("J13-PLACES4", multiBin: true, decplqty: 5);
+        try
+        {
+            GridView view = View(Find<Control>(window, "ucBOM50255BinsReturns"));
+            Enter(view, 0, "QtyReturn", 3m);
+
+            Enter(view, 0, "QtyReturn", "");
+
+            Assert.Equal(0m, Read("SELECT HZ_Qty_To_Return FROM BOM50272 WHERE DOCNUMBR=@wo"));
         }
         finally
         {

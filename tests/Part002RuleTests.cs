@@ -41,6 +41,7 @@ public class Part002RuleTests
 
         Assert.Equal("ITEMBIN", GenericCalls.GetGPDefaultBin("R6 BIN ITEM", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
         Assert.Equal("SITEBIN", GenericCalls.GetGPDefaultBin("R6 BIN NONE", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
+        Assert.Equal("SITEBIN", GenericCalls.GetGPDefaultBin("R6 BIN NOT AT SITE", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
     }
 
     [Fact]
