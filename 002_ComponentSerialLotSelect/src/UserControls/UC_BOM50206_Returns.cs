@@ -223,16 +223,16 @@ namespace ComponentSerialLotSelect.UserControls
                     // serial/lot check reads it.
                     mBOM50206UG.UpdateData();
                 }
-            }
 
-            BOM50206 lBOM50206Instance = (BOM50206)mBOM50206BS.Current;
-            // This check runs only for StartingLocation updates. A tracked item
-            // with any serial/lot selections at its current location has each edit cancelled. It
-            // reads the binding source's current item, which is taken to be the row being edited.
-            if (e.Cell.Column.ToString() == "StartingLocation" && lBOM50206Instance.deriv_ItemTracking != BOM50206.ItemTracking.None && lBOM50206Instance.GetBOM50255s(lBOM50206Instance.LocationOfItemCurrently) != 0)
-            {
-                MessageBox.Show("Cannot change the location as serial/lot numbers have been selected", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                e.Cancel = true;
+                BOM50206 lBOM50206Instance = (BOM50206)mBOM50206BS.Current;
+                // A tracked item with any serial/lot selections at its current location has its
+                // location change cancelled. It reads the binding source's current item, which is
+                // taken to be the row being edited.
+                if (lBOM50206Instance.deriv_ItemTracking != BOM50206.ItemTracking.None && lBOM50206Instance.GetBOM50255s(lBOM50206Instance.LocationOfItemCurrently) != 0)
+                {
+                    MessageBox.Show("Cannot change the location as serial/lot numbers have been selected", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    e.Cancel = true;
+                }
             }
         }
 
