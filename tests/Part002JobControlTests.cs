@@ -106,7 +106,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J6_TypingALotQuantity_AllocatesItThroughLotInsert_KeepsItOnReopening_AndFreesItAtZero()
+    public void TypingALotQuantity_AllocatesItThroughLotInsert_KeepsItOnReopening_AndFreesItAtZero()
     {
         SeedWorkOrder("J6-LOT", 3, "MAIN", 5);
         CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-LOT", LOCNCODE = "MAIN", QTYONHND = 10m });
@@ -150,7 +150,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J6_ALotQuantityThatLotInsertRefuses_LeavesTheRowAtItsOldQuantity()
+    public void ALotQuantityThatLotInsertRefuses_LeavesTheRowAtItsOldQuantity()
     {
         SeedWorkOrder("J6-GONE", 3, "MAIN", 5);
         CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-GONE", LOCNCODE = "MAIN", QTYONHND = 10m });
@@ -174,7 +174,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J6_PickingASerial_MarksItSoldThroughLotInsert_AndKeepsItListedOnReopening()
+    public void PickingASerial_MarksItSoldThroughLotInsert_AndKeepsItListedOnReopening()
     {
         SeedWorkOrder("J6-SERIAL", 2, "MAIN", 2);
         CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-SERIAL", LOCNCODE = "MAIN", QTYONHND = 1m });
@@ -205,7 +205,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J9_UntrackedNoBins_SavesTheQuantityToTransfer_AndRefusesMoreThanIsAvailable()
+    public void UntrackedNoBins_SavesTheQuantityToTransfer_AndRefusesMoreThanIsAvailable()
     {
         SeedWorkOrder("J9-PLAIN", 1, "MAIN", 8);
         CompanyDb.Insert("IV00102", new { ITEMNMBR = "J9-PLAIN", LOCNCODE = "MAIN", QTYONHND = 6m });
@@ -239,7 +239,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J8_PickingByBin_SavesEachBinsSelection_AndPostsTheirTotalToTransfer()
+    public void PickingByBin_SavesEachBinsSelection_AndPostsTheirTotalToTransfer()
     {
         SeedWorkOrder("J8-BINNED", 1, "MAIN", 10, multiBin: true);
         CompanyDb.Insert("IV00102", new { ITEMNMBR = "J8-BINNED", LOCNCODE = "MAIN", QTYONHND = 9m });
@@ -268,7 +268,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J11_ReturningALotOfAStandardWorkOrder_RecordsTheReturn_AndPostsItToReturn()
+    public void ReturningALotOfAStandardWorkOrder_RecordsTheReturn_AndPostsItToReturn()
     {
         SeedWorkOrder("J11-LOT", 3, "MAIN", 5, transferred: 5, locationNow: "WIP");
         CompanyDb.Insert("IV00102", new { ITEMNMBR = "J11-LOT", LOCNCODE = "MAIN", MATERIALISSUEBIN = "ISSUE" });
@@ -314,7 +314,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J5_ChangingTheStartingLocation_MovesTheComponentsRecordsThere()
+    public void ChangingTheStartingLocation_MovesTheComponentsRecordsThere()
     {
         FormSerialLotSelect window;
         var component = SeedRelocation(0, out window);
@@ -336,7 +336,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J5_ChangingTheStartingLocation_IsRefusedWhileAQuantityIsSelectedToTransfer()
+    public void ChangingTheStartingLocation_IsRefusedWhileAQuantityIsSelectedToTransfer()
     {
         FormSerialLotSelect window;
         var component = SeedRelocation(3, out window);
@@ -367,7 +367,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J10_TheReturnToLocation_IsSaved_ButNotTheLocationTheItemIsAt()
+    public void TheReturnToLocation_IsSaved_ButNotTheLocationTheItemIsAt()
     {
         FormSerialLotSelect window = SeedUntrackedReturn("J10-PLAIN");
         try
@@ -389,7 +389,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J14_UntrackedNoBins_SavesTheQuantityToReturn_UpToWhatWasTransferred()
+    public void UntrackedNoBins_SavesTheQuantityToReturn_UpToWhatWasTransferred()
     {
         FormSerialLotSelect window = SeedUntrackedReturn("J14-PLAIN");
         try
@@ -415,7 +415,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J13_ReturningAnUntrackedItemWithBins_RecordsBothBins_AndPostsTheQuantityToReturn()
+    public void ReturningAnUntrackedItemWithBins_RecordsBothBins_AndPostsTheQuantityToReturn()
     {
         FormSerialLotSelect window = SeedUntrackedReturn("J13-BINNED", multiBin: true);
         try
@@ -440,7 +440,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J13_ClearingAQuantityToReturnOfFourPlaces_ReturnsNothing()
+    public void ClearingAQuantityToReturnOfFourPlaces_ReturnsNothing()
     {
         FormSerialLotSelect window = SeedUntrackedReturn("J13-PLACES4", multiBin: true, decplqty: 5);
         try
@@ -459,7 +459,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J12_ReturningLotsOfAnMppWorkOrder_RecordsEachReturn_AndPostsTheirTotalToReturn()
+    public void ReturningLotsOfAnMppWorkOrder_RecordsEachReturn_AndPostsTheirTotalToReturn()
     {
         SeedWorkOrder("J12-LOT", 3, "MAIN", 5, transferred: 5, locationNow: "MPPWIP", productionType: 3);
         CompanyDb.Insert("BOM50511", new { KEYNUMBR = 1, HZ_MPP_WIP_Location = "MPPWIP" });
@@ -502,7 +502,7 @@ public class Part002JobControlTests
     }
 
     [Fact]
-    public void J10_AfterFindWorkOrder_ClickingTheSecondComponentToReturn_ShowsItsReturn()
+    public void AfterFindWorkOrder_ClickingTheSecondComponentToReturn_ShowsItsReturn()
     {
         // WO-CTL: a lot, then an untracked item in bins. WO-CTL2: the same two, 4 and 3 of them transferred to WIP.
         SeedWorkOrder("S3-LOT", 3, "MAIN", 4, multiBin: true);

@@ -22,7 +22,7 @@ public class Part002JobStartTests
     const string SoftwareKey = @"SOFTWARE\HORIZONS\SoftwareKey";
 
     [Fact]
-    public void J1_CompanySwitch_WritesTheRegistryAndConnectsThroughTheResolver()
+    public void CompanySwitch_WritesTheRegistryAndConnectsThroughTheResolver()
     {
         CompanyDb.ClearAll();
         Registry.CurrentUser.DeleteSubKeyTree(SoftwareKey, false);
@@ -52,7 +52,7 @@ public class Part002JobStartTests
     }
 
     [Fact]
-    public void J1_CompanySwitch_ToACompanyWithNoDatabase_SaysNotConnected()
+    public void CompanySwitch_ToACompanyWithNoDatabase_SaysNotConnected()
     {
         Host.LogIn();
         ((FieldReadWrite<string>)new DictionaryRoot(0, true).Globals["Intercompany ID"]).Value = "NODB";
@@ -65,7 +65,7 @@ public class Part002JobStartTests
     }
 
     [Fact]
-    public void J2_GoTo_OpensTheWindowForTheWorkOrder_AndAsksForOneWhenNoneIsEntered()
+    public void GoTo_OpensTheWindowForTheWorkOrder_AndAsksForOneWhenNoneIsEntered()
     {
         CompanyDb.ClearAll();
         SeedWorkOrder("WO-J2", 1);
@@ -85,7 +85,7 @@ public class Part002JobStartTests
     }
 
     [Fact]
-    public void J3_Header_ShowsTheWorkOrder()
+    public void Header_ShowsTheWorkOrder()
     {
         CompanyDb.ClearAll();
         SeedWorkOrder("WO-J3", 2);
@@ -108,7 +108,7 @@ public class Part002JobStartTests
     }
 
     [Fact]
-    public void J4_FindWorkOrder_ListsTheWorkOrders_AndThePickedOneFillsTheHeader()
+    public void FindWorkOrder_ListsTheWorkOrders_AndThePickedOneFillsTheHeader()
     {
         CompanyDb.ClearAll();
         SeedWorkOrder("WO-J4A", 1);
@@ -127,7 +127,7 @@ public class Part002JobStartTests
     }
 
     [Fact]
-    public void J7_SerialLotNote_OpensAHostNoteWindowOnTheLotsNote()
+    public void SerialLotNote_OpensAHostNoteWindowOnTheLotsNote()
     {
         CompanyDb.ClearAll();
         SeedWorkOrder("WO-J7", 1, "LOT-J7");
@@ -173,7 +173,7 @@ public class Part002JobStartTests
     }
 
     [Fact]
-    public void J15_Save_ReconcilesTheSelectionsWithStockAndTheQuantityToTransfer()
+    public void Save_ReconcilesTheSelectionsWithStockAndTheQuantityToTransfer()
     {
         CompanyDb.ClearAll();
         SeedWorkOrder("WO-J15", 1);
@@ -199,7 +199,7 @@ public class Part002JobStartTests
     }
 
     [Fact]
-    public void J15_ClosingWithSomethingSelected_Warns_AndNoKeepsTheWindowOpen()
+    public void ClosingWithSomethingSelected_Warns_AndNoKeepsTheWindowOpen()
     {
         CompanyDb.ClearAll();
         SeedWorkOrder("WO-J15C", 1);
