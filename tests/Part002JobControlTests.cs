@@ -108,9 +108,9 @@ public class Part002JobControlTests
     [Fact]
     public void TypingALotQuantity_AllocatesItThroughLotInsert_KeepsItOnReopening_AndFreesItAtZero()
     {
-        SeedWorkOrder("J6-LOT", 3, "MAIN", 5);
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-LOT", LOCNCODE = "MAIN", QTYONHND = 10m });
-        CompanyDb.Insert("IV00300", new { ITEMNMBR = "J6-LOT", LOCNCODE = "MAIN", LOTNUMBR = "LOT-A", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1, QTYRECVD = 10m });
+        SeedWorkOrder("TYPED-LOT", 3, "MAIN", 5);
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "TYPED-LOT", LOCNCODE = "MAIN", QTYONHND = 10m });
+        CompanyDb.Insert("IV00300", new { ITEMNMBR = "TYPED-LOT", LOCNCODE = "MAIN", LOTNUMBR = "LOT-A", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1, QTYRECVD = 10m });
         const string selected = "SELECT SERLTQTY FROM BOM50203 WHERE DOCNUMBR=@wo AND SEQNUMBR=1 AND WIPSeq_QtyUM=1 AND IPRNT='" + Parent + "' AND SerialLot_Number='LOT-A' AND LOCNCODE='MAIN'";
         const string allocated = "SELECT ATYALLOC FROM IV00300 WHERE LOTNUMBR='LOT-A'";
         FormSerialLotSelect window = OpenWindow();
@@ -152,9 +152,9 @@ public class Part002JobControlTests
     [Fact]
     public void ALotQuantityThatLotInsertRefuses_LeavesTheRowAtItsOldQuantity()
     {
-        SeedWorkOrder("J6-GONE", 3, "MAIN", 5);
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-GONE", LOCNCODE = "MAIN", QTYONHND = 10m });
-        CompanyDb.Insert("IV00300", new { ITEMNMBR = "J6-GONE", LOCNCODE = "MAIN", LOTNUMBR = "LOT-G", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1, QTYRECVD = 10m });
+        SeedWorkOrder("GONE-LOT", 3, "MAIN", 5);
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "GONE-LOT", LOCNCODE = "MAIN", QTYONHND = 10m });
+        CompanyDb.Insert("IV00300", new { ITEMNMBR = "GONE-LOT", LOCNCODE = "MAIN", LOTNUMBR = "LOT-G", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1, QTYRECVD = 10m });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -176,9 +176,9 @@ public class Part002JobControlTests
     [Fact]
     public void PickingASerial_MarksItSoldThroughLotInsert_AndKeepsItListedOnReopening()
     {
-        SeedWorkOrder("J6-SERIAL", 2, "MAIN", 2);
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J6-SERIAL", LOCNCODE = "MAIN", QTYONHND = 1m });
-        CompanyDb.Insert("IV00200", new { ITEMNMBR = "J6-SERIAL", LOCNCODE = "MAIN", SERLNMBR = "SN-1", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1 });
+        SeedWorkOrder("PICKED-SERIAL", 2, "MAIN", 2);
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "PICKED-SERIAL", LOCNCODE = "MAIN", QTYONHND = 1m });
+        CompanyDb.Insert("IV00200", new { ITEMNMBR = "PICKED-SERIAL", LOCNCODE = "MAIN", SERLNMBR = "SN-1", DATERECD = Received, DTSEQNUM = 1m, QTYTYPE = 1 });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -207,9 +207,9 @@ public class Part002JobControlTests
     [Fact]
     public void UntrackedNoBins_SavesTheQuantityToTransfer_AndRefusesMoreThanIsAvailable()
     {
-        SeedWorkOrder("J9-PLAIN", 1, "MAIN", 8);
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J9-PLAIN", LOCNCODE = "MAIN", QTYONHND = 6m });
-        CompanyDb.Insert("IV10200", new { ITEMNMBR = "J9-PLAIN", TRXLOCTN = "MAIN", QTYTYPE = 1, QTYRECVD = 6m });
+        SeedWorkOrder("TRANSFER-PLAIN", 1, "MAIN", 8);
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "TRANSFER-PLAIN", LOCNCODE = "MAIN", QTYONHND = 6m });
+        CompanyDb.Insert("IV10200", new { ITEMNMBR = "TRANSFER-PLAIN", TRXLOCTN = "MAIN", QTYTYPE = 1, QTYRECVD = 6m });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -241,10 +241,10 @@ public class Part002JobControlTests
     [Fact]
     public void PickingByBin_SavesEachBinsSelection_AndPostsTheirTotalToTransfer()
     {
-        SeedWorkOrder("J8-BINNED", 1, "MAIN", 10, multiBin: true);
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J8-BINNED", LOCNCODE = "MAIN", QTYONHND = 9m });
-        CompanyDb.Insert("IV00112", new { ITEMNMBR = "J8-BINNED", LOCNCODE = "MAIN", BIN = "BIN-1", QTYTYPE = 1, QUANTITY = 6m, ATYALLOC = 0m });
-        CompanyDb.Insert("IV00112", new { ITEMNMBR = "J8-BINNED", LOCNCODE = "MAIN", BIN = "BIN-2", QTYTYPE = 1, QUANTITY = 3m, ATYALLOC = 0m });
+        SeedWorkOrder("TRANSFER-BINNED", 1, "MAIN", 10, multiBin: true);
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "TRANSFER-BINNED", LOCNCODE = "MAIN", QTYONHND = 9m });
+        CompanyDb.Insert("IV00112", new { ITEMNMBR = "TRANSFER-BINNED", LOCNCODE = "MAIN", BIN = "BIN-1", QTYTYPE = 1, QUANTITY = 6m, ATYALLOC = 0m });
+        CompanyDb.Insert("IV00112", new { ITEMNMBR = "TRANSFER-BINNED", LOCNCODE = "MAIN", BIN = "BIN-2", QTYTYPE = 1, QUANTITY = 3m, ATYALLOC = 0m });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -270,10 +270,10 @@ public class Part002JobControlTests
     [Fact]
     public void ReturningALotOfAStandardWorkOrder_RecordsTheReturn_AndPostsItToReturn()
     {
-        SeedWorkOrder("J11-LOT", 3, "MAIN", 5, transferred: 5, locationNow: "WIP");
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J11-LOT", LOCNCODE = "MAIN", MATERIALISSUEBIN = "ISSUE" });
-        CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "J11-LOT", IPRNT = Parent, SEQNUMBR = 1, QTY_Transferred = 5m });
-        CompanyDb.Insert("BOM50203", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = "LOT-R", IPRNT = Parent, ITEMNMBR = "J11-LOT", LOCNCODE = "WIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = 5m });
+        SeedWorkOrder("RETURN-LOT", 3, "MAIN", 5, transferred: 5, locationNow: "WIP");
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "RETURN-LOT", LOCNCODE = "MAIN", MATERIALISSUEBIN = "ISSUE" });
+        CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "RETURN-LOT", IPRNT = Parent, SEQNUMBR = 1, QTY_Transferred = 5m });
+        CompanyDb.Insert("BOM50203", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = "LOT-R", IPRNT = Parent, ITEMNMBR = "RETURN-LOT", LOCNCODE = "WIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = 5m });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -299,17 +299,17 @@ public class Part002JobControlTests
     // records that follow its location: an issue line, a running total, a bin selection, a lot line.
     static Infragistics.Win.UltraWinGrid.UltraGridRow SeedRelocation(decimal selected, out FormSerialLotSelect window)
     {
-        SeedWorkOrder("J5-PLAIN", 1, "MAIN", 4);
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J5-PLAIN", LOCNCODE = "MAIN", QTYONHND = 4m, MATERIALISSUEBIN = "M-ISSUE" });
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J5-PLAIN", LOCNCODE = "EAST", QTYONHND = 4m, MATERIALISSUEBIN = "E-ISSUE" });
-        CompanyDb.Insert("BOM50204", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, ITEMNMBR = "J5-PLAIN", IPRNT = Parent, LOCNCODE = "MAIN", QUANTITY = 4m });
-        CompanyDb.Insert("BOM50227", new { DOCNUMBR = WO, WIPSeq_QtyUM = 1, CMPTITNM = "J5-PLAIN", IPRNT = Parent, Location_of_Item_Currently = "MAIN" });
-        CompanyDb.Insert("BOM50255", new { Work_Order_Number = WO, SEQNUMBR = 1, WIP_Sequence_Number = 1, ITEMNMBR = "J5-PLAIN", IPRNT = Parent, LOCNCODE = "MAIN", BIN = "B1" });
-        CompanyDb.Insert("BOM50271", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, ITEMNMBR = "J5-PLAIN", IPRNT = Parent, LOCNCODE = "MAIN", BIN = "M-ISSUE" });
-        CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "J5-PLAIN", IPRNT = Parent, SEQNUMBR = 1, QTY_To_Transfer = selected });
+        SeedWorkOrder("RELOCATED-PLAIN", 1, "MAIN", 4);
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "RELOCATED-PLAIN", LOCNCODE = "MAIN", QTYONHND = 4m, MATERIALISSUEBIN = "M-ISSUE" });
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "RELOCATED-PLAIN", LOCNCODE = "EAST", QTYONHND = 4m, MATERIALISSUEBIN = "E-ISSUE" });
+        CompanyDb.Insert("BOM50204", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, ITEMNMBR = "RELOCATED-PLAIN", IPRNT = Parent, LOCNCODE = "MAIN", QUANTITY = 4m });
+        CompanyDb.Insert("BOM50227", new { DOCNUMBR = WO, WIPSeq_QtyUM = 1, CMPTITNM = "RELOCATED-PLAIN", IPRNT = Parent, Location_of_Item_Currently = "MAIN" });
+        CompanyDb.Insert("BOM50255", new { Work_Order_Number = WO, SEQNUMBR = 1, WIP_Sequence_Number = 1, ITEMNMBR = "RELOCATED-PLAIN", IPRNT = Parent, LOCNCODE = "MAIN", BIN = "B1" });
+        CompanyDb.Insert("BOM50271", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, ITEMNMBR = "RELOCATED-PLAIN", IPRNT = Parent, LOCNCODE = "MAIN", BIN = "M-ISSUE" });
+        CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "RELOCATED-PLAIN", IPRNT = Parent, SEQNUMBR = 1, QTY_To_Transfer = selected });
         window = OpenWindow();
         var components = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(Find<Control>(window, "ucBOM50206"), "mBOM50206UG");
-        Assert.Equal("J5-PLAIN", components.ActiveRow.Cells["Cmptitnm"].Value.ToString().Trim());
+        Assert.Equal("RELOCATED-PLAIN", components.ActiveRow.Cells["Cmptitnm"].Value.ToString().Trim());
         return components.ActiveRow;
     }
 
@@ -369,7 +369,7 @@ public class Part002JobControlTests
     [Fact]
     public void TheReturnToLocation_IsSaved_ButNotTheLocationTheItemIsAt()
     {
-        FormSerialLotSelect window = SeedUntrackedReturn("J10-PLAIN");
+        FormSerialLotSelect window = SeedUntrackedReturn("RETURN-TO-PLAIN");
         try
         {
             var component = Find<Infragistics.Win.UltraWinGrid.UltraGrid>(Find<Control>(window, "ucBOM50206Returns"), "mBOM50206UG").ActiveRow;
@@ -391,7 +391,7 @@ public class Part002JobControlTests
     [Fact]
     public void UntrackedNoBins_SavesTheQuantityToReturn_UpToWhatWasTransferred()
     {
-        FormSerialLotSelect window = SeedUntrackedReturn("J14-PLAIN");
+        FormSerialLotSelect window = SeedUntrackedReturn("RETURN-PLAIN");
         try
         {
             Control plain = Find<Control>(window, "ucBOM50272NoBinNoTrackReturn");
@@ -417,7 +417,7 @@ public class Part002JobControlTests
     [Fact]
     public void ReturningAnUntrackedItemWithBins_RecordsBothBins_AndPostsTheQuantityToReturn()
     {
-        FormSerialLotSelect window = SeedUntrackedReturn("J13-BINNED", multiBin: true);
+        FormSerialLotSelect window = SeedUntrackedReturn("RETURN-BINNED", multiBin: true);
         try
         {
             Control bins = Find<Control>(window, "ucBOM50255BinsReturns");
@@ -442,7 +442,7 @@ public class Part002JobControlTests
     [Fact]
     public void ClearingAQuantityToReturnOfFourPlaces_ReturnsNothing()
     {
-        FormSerialLotSelect window = SeedUntrackedReturn("J13-PLACES4", multiBin: true, decplqty: 5);
+        FormSerialLotSelect window = SeedUntrackedReturn("RETURN-PLACES4", multiBin: true, decplqty: 5);
         try
         {
             GridView view = View(Find<Control>(window, "ucBOM50255BinsReturns"));
@@ -461,13 +461,13 @@ public class Part002JobControlTests
     [Fact]
     public void ReturningLotsOfAnMppWorkOrder_RecordsEachReturn_AndPostsTheirTotalToReturn()
     {
-        SeedWorkOrder("J12-LOT", 3, "MAIN", 5, transferred: 5, locationNow: "MPPWIP", productionType: 3);
+        SeedWorkOrder("MPP-RETURN-LOT", 3, "MAIN", 5, transferred: 5, locationNow: "MPPWIP", productionType: 3);
         CompanyDb.Insert("BOM50511", new { KEYNUMBR = 1, HZ_MPP_WIP_Location = "MPPWIP" });
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "J12-LOT", LOCNCODE = "MAIN", MATERIALISSUEBIN = "ISSUE" });
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "MPP-RETURN-LOT", LOCNCODE = "MAIN", MATERIALISSUEBIN = "ISSUE" });
         CompanyDb.Insert("IV40701", new { LOCNCODE = "MAIN", BIN = "ISSUE" });
-        CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "J12-LOT", IPRNT = Parent, SEQNUMBR = 1, QTY_Transferred = 5m });
+        CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "MPP-RETURN-LOT", IPRNT = Parent, SEQNUMBR = 1, QTY_Transferred = 5m });
         foreach (string lot in new[] { "LOT-M", "LOT-N" })
-            CompanyDb.Insert("BOM50303", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = lot, IPRNT = Parent, ITEMNMBR = "J12-LOT", LOCNCODE = "MPPWIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = lot == "LOT-M" ? 3m : 2m });
+            CompanyDb.Insert("BOM50303", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = lot, IPRNT = Parent, ITEMNMBR = "MPP-RETURN-LOT", LOCNCODE = "MPPWIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = lot == "LOT-M" ? 3m : 2m });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -505,21 +505,21 @@ public class Part002JobControlTests
     public void AfterFindWorkOrder_ClickingTheSecondComponentToReturn_ShowsItsReturn()
     {
         // WO-CTL: a lot, then an untracked item in bins. WO-CTL2: the same two, 4 and 3 of them transferred to WIP.
-        SeedWorkOrder("S3-LOT", 3, "MAIN", 4, multiBin: true);
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = "S3-PLAIN", ITMTRKOP = 1, DECPLQTY = 1 });
-        CompanyDb.Insert("IV00112", new { ITEMNMBR = "S3-PLAIN", LOCNCODE = "MAIN", BIN = "BIN-1", QTYTYPE = 1, QUANTITY = 6m, ATYALLOC = 0m });
-        CompanyDb.Insert("BOM50206", new { DOCNUMBR = WO, Document_Sequence_Number = 1, SEQNUMBR = 2, CMPNTSEQ = 2, CMPTITNM = "S3-PLAIN", IPRNT = Parent,
+        SeedWorkOrder("FIND-LOT", 3, "MAIN", 4, multiBin: true);
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "FIND-PLAIN", ITMTRKOP = 1, DECPLQTY = 1 });
+        CompanyDb.Insert("IV00112", new { ITEMNMBR = "FIND-PLAIN", LOCNCODE = "MAIN", BIN = "BIN-1", QTYTYPE = 1, QUANTITY = 6m, ATYALLOC = 0m });
+        CompanyDb.Insert("BOM50206", new { DOCNUMBR = WO, Document_Sequence_Number = 1, SEQNUMBR = 2, CMPNTSEQ = 2, CMPTITNM = "FIND-PLAIN", IPRNT = Parent,
             DECPLQTY = 1, Starting_Location = "MAIN", Location_of_Item_Currently = "MAIN", QTY_Each = 1m, QAU = 4m });
         CompanyDb.Insert("BOM50200", new { DOCNUMBR = "WO-CTL2", SEQNUMBR = 1, ITEMNMBR = Parent, LOCNCODE = "WIP", Production_Type = 1 });
         foreach (short line in new short[] { 1, 2 })
         {
-            string item = line == 1 ? "S3-LOT" : "S3-PLAIN";
+            string item = line == 1 ? "FIND-LOT" : "FIND-PLAIN";
             CompanyDb.Insert("IV00102", new { ITEMNMBR = item, LOCNCODE = "MAIN", MORECEIPTBIN = "MO-MAIN" });
             CompanyDb.Insert("BOM50206", new { DOCNUMBR = "WO-CTL2", Document_Sequence_Number = 1, SEQNUMBR = line, CMPNTSEQ = line, CMPTITNM = item, IPRNT = Parent,
                 DECPLQTY = 1, Starting_Location = "MAIN", Location_of_Item_Currently = "WIP", QTY_Each = 1m, QAU = 4m, QTY_Transferred = 5m - line });
             CompanyDb.Insert("BOM50272", new { DOCNUMBR = "WO-CTL2", CMPTITNM = item, IPRNT = Parent, SEQNUMBR = line, QTY_Transferred = 5m - line });
         }
-        CompanyDb.Insert("BOM50203", new { DOCNUMBR = "WO-CTL2", SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = "LOT-R", IPRNT = Parent, ITEMNMBR = "S3-LOT", LOCNCODE = "WIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = 4m });
+        CompanyDb.Insert("BOM50203", new { DOCNUMBR = "WO-CTL2", SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = "LOT-R", IPRNT = Parent, ITEMNMBR = "FIND-LOT", LOCNCODE = "WIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = 4m });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -532,7 +532,7 @@ public class Part002JobControlTests
 
             Click(components, 1);
 
-            Assert.Equal("S3-PLAIN", components.ActiveRow.Cells["Cmptitnm"].Value.ToString().Trim());
+            Assert.Equal("FIND-PLAIN", components.ActiveRow.Cells["Cmptitnm"].Value.ToString().Trim());
             Assert.True(Find<Control>(window, "ucBOM50255BinsReturns").Visible);
         }
         finally

@@ -40,10 +40,10 @@ public class Part002JobStartTests
             }
             listener.Flush();
             Assert.Contains("Data Source=127.0.0.1;Initial Catalog=TWO;User Id=HZS_User;Password=encrypted", trace.ToString());
-            CompanyDb.Insert("BOM50200", new { DOCNUMBR = "WO-J1", SEQNUMBR = 1, ITEMNMBR = "FG-1" });
+            CompanyDb.Insert("BOM50200", new { DOCNUMBR = "WO-SWITCH", SEQNUMBR = 1, ITEMNMBR = "FG-1" });
             var query = new RdbQuery(typeof(BOM50200));
-            query.AddClause(BOM50200DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, "WO-J1");
-            Assert.Equal("WO-J1", Assert.Single(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50200>(query)).Docnumbr);
+            query.AddClause(BOM50200DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, "WO-SWITCH");
+            Assert.Equal("WO-SWITCH", Assert.Single(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50200>(query)).Docnumbr);
         }
         finally
         {
@@ -68,18 +68,18 @@ public class Part002JobStartTests
     public void GoTo_OpensTheWindowForTheWorkOrder_AndAsksForOneWhenNoneIsEntered()
     {
         CompanyDb.ClearAll();
-        SeedWorkOrder("WO-J2", 1);
+        SeedWorkOrder("WO-GOTO", 1);
         SeedPart();
         Host.LogIn();
 
         Assert.Equal(new[] { "Please select a work order number" }, MessageBoxes.Answer(() => GoTo("")));
         Assert.Null(OpenWindow());
 
-        Assert.Empty(MessageBoxes.Answer(() => GoTo("WO-J2")));
+        Assert.Empty(MessageBoxes.Answer(() => GoTo("WO-GOTO")));
         using (FormSerialLotSelect window = OpenWindow())
         {
             Assert.NotNull(window);
-            Assert.Equal("WO-J2", Find<TextBox>(window, "docnumbrTextBox").Text.Trim());
+            Assert.Equal("WO-GOTO", Find<TextBox>(window, "docnumbrTextBox").Text.Trim());
             MessageBoxes.Answer(window.Close);
         }
     }
@@ -88,15 +88,15 @@ public class Part002JobStartTests
     public void Header_ShowsTheWorkOrder()
     {
         CompanyDb.ClearAll();
-        SeedWorkOrder("WO-J3", 2);
+        SeedWorkOrder("WO-HEADER", 2);
         SeedPart();
         CompanyDb.Insert("IV00101", new { ITEMNMBR = "FG-1", ITEMDESC = "Finished good" });
         Host.LogIn();
 
-        MessageBoxes.Answer(() => GoTo("WO-J3"));
+        MessageBoxes.Answer(() => GoTo("WO-HEADER"));
         using (FormSerialLotSelect window = OpenWindow())
         {
-            Assert.Equal("WO-J3", Find<TextBox>(window, "docnumbrTextBox").Text.Trim());
+            Assert.Equal("WO-HEADER", Find<TextBox>(window, "docnumbrTextBox").Text.Trim());
             Assert.Equal("2", Find<TextBox>(window, "seqnumbrTextBox").Text);
             Assert.Equal(5m, decimal.Parse(Find<TextBox>(window, "workOrderQtyTextBox").Text));
             Assert.Equal("FG-1", Find<TextBox>(window, "iV00101ItemnmbrTextBox").Text.Trim());
@@ -111,17 +111,17 @@ public class Part002JobStartTests
     public void FindWorkOrder_ListsTheWorkOrders_AndThePickedOneFillsTheHeader()
     {
         CompanyDb.ClearAll();
-        SeedWorkOrder("WO-J4A", 1);
-        SeedWorkOrder("WO-J4B", 1);
+        SeedWorkOrder("WO-FIND-A", 1);
+        SeedWorkOrder("WO-FIND-B", 1);
         SeedPart();
         Host.LogIn();
-        MessageBoxes.Answer(() => GoTo("WO-J4A"));
+        MessageBoxes.Answer(() => GoTo("WO-FIND-A"));
         using (FormSerialLotSelect window = OpenWindow())
         {
-            string[] listed = FindWorkOrder.Pick(window, "WO-J4B");
+            string[] listed = FindWorkOrder.Pick(window, "WO-FIND-B");
 
-            Assert.Equal(new[] { "WO-J4A", "WO-J4B" }, listed.OrderBy(w => w));
-            Assert.Equal("WO-J4B", Find<TextBox>(window, "docnumbrTextBox").Text.Trim());
+            Assert.Equal(new[] { "WO-FIND-A", "WO-FIND-B" }, listed.OrderBy(w => w));
+            Assert.Equal("WO-FIND-B", Find<TextBox>(window, "docnumbrTextBox").Text.Trim());
             MessageBoxes.Answer(window.Close);
         }
     }
@@ -130,15 +130,15 @@ public class Part002JobStartTests
     public void SerialLotNote_OpensAHostNoteWindowOnTheLotsNote()
     {
         CompanyDb.ClearAll();
-        SeedWorkOrder("WO-J7", 1, "LOT-J7");
+        SeedWorkOrder("WO-NOTE", 1, "NOTED-LOT");
         var received = new DateTime(2024, 3, 1);
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = "LOT-J7", ITMTRKOP = 3, DECPLQTY = 1 });
-        CompanyDb.Insert("IV00300", new { ITEMNMBR = "LOT-J7", LOCNCODE = "MAIN", LOTNUMBR = "LOT-A", DATERECD = received, DTSEQNUM = 1m, QTYTYPE = 1, QTYRECVD = 10m });
-        CompanyDb.Insert("BOM50203", new { DOCNUMBR = "WO-J7", SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = "LOT-A", IPRNT = "FG-1",
-            ITEMNMBR = "LOT-J7", LOCNCODE = "MAIN", DATERECD = received, DTSEQNUM = 1m, SERLTQTY = 2m, NOTEINDX = 4711m });
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "NOTED-LOT", ITMTRKOP = 3, DECPLQTY = 1 });
+        CompanyDb.Insert("IV00300", new { ITEMNMBR = "NOTED-LOT", LOCNCODE = "MAIN", LOTNUMBR = "LOT-A", DATERECD = received, DTSEQNUM = 1m, QTYTYPE = 1, QTYRECVD = 10m });
+        CompanyDb.Insert("BOM50203", new { DOCNUMBR = "WO-NOTE", SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = "LOT-A", IPRNT = "FG-1",
+            ITEMNMBR = "NOTED-LOT", LOCNCODE = "MAIN", DATERECD = received, DTSEQNUM = 1m, SERLTQTY = 2m, NOTEINDX = 4711m });
         CompanyDb.Insert("SY03900", new { NOTEINDX = 4711m, TXTFIELD = "checked on receipt" });
         Host.LogIn();
-        Assert.Empty(MessageBoxes.Answer(() => GoTo("WO-J7")));
+        Assert.Empty(MessageBoxes.Answer(() => GoTo("WO-NOTE")));
         using (FormSerialLotSelect window = OpenWindow())
         {
             var grid = Find<DevExpress.XtraGrid.GridControl>(Find<Control>(window, "ucLotAttributes3"), "gridControl1");
@@ -155,7 +155,7 @@ public class Part002JobStartTests
             try
             {
                 Assert.True(notes[0].IsOpen);
-                Assert.Equal("WO-J7", note.FormNote1.NoteId.Value.Trim());
+                Assert.Equal("WO-NOTE", note.FormNote1.NoteId.Value.Trim());
                 Assert.Equal("HMS Serial/Lot note", note.FormNote1.DisplayName.Value);
                 Assert.True(note.FormNote1.RecordNote.Value);
                 Assert.Equal("checked on receipt", CompanyDb.Scalar("SELECT TXTFIELD FROM SY03900 WHERE NOTEINDX = @index", new { index = note.FormNote1.NoteIndex.Value }));
@@ -176,24 +176,24 @@ public class Part002JobStartTests
     public void Save_ReconcilesTheSelectionsWithStockAndTheQuantityToTransfer()
     {
         CompanyDb.ClearAll();
-        SeedWorkOrder("WO-J15", 1);
+        SeedWorkOrder("WO-SAVE", 1);
         SeedPart();
         CompanyDb.Insert("IV40100", new { SETUPKEY = 1, ENABLEMULTIBIN = 1 });
         CompanyDb.Insert("IV00112", new { ITEMNMBR = "PART-1", LOCNCODE = "MAIN", BIN = "B1", QTYTYPE = 1, QUANTITY = 10m });
         CompanyDb.Insert("IV00112", new { ITEMNMBR = "PART-1", LOCNCODE = "MAIN", BIN = "B2", QTYTYPE = 1, QUANTITY = 1m });
         // Bin selections with no quantity to transfer posted; B2 now holds less, B3 nothing.
-        SeedSelection("WO-J15", "B1", 4m);
-        SeedSelection("WO-J15", "B2", 3m);
-        SeedSelection("WO-J15", "B3", 2m);
+        SeedSelection("WO-SAVE", "B1", 4m);
+        SeedSelection("WO-SAVE", "B2", 3m);
+        SeedSelection("WO-SAVE", "B3", 2m);
         Host.LogIn();
-        Assert.Empty(MessageBoxes.Answer(() => GoTo("WO-J15")));
+        Assert.Empty(MessageBoxes.Answer(() => GoTo("WO-SAVE")));
         using (FormSerialLotSelect window = OpenWindow())
         {
-            Assert.Equal(0L, Convert.ToInt64(CompanyDb.Scalar("SELECT COUNT(*) FROM BOM50272 WHERE DOCNUMBR = 'WO-J15'")));
+            Assert.Equal(0L, Convert.ToInt64(CompanyDb.Scalar("SELECT COUNT(*) FROM BOM50272 WHERE DOCNUMBR = 'WO-SAVE'")));
             Assert.Empty(MessageBoxes.Answer(Find<Button>(window, "btnSave").PerformClick));
 
-            Assert.Equal(4m, Convert.ToDecimal(CompanyDb.Scalar("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR = 'WO-J15' AND CMPTITNM = 'PART-1'")));
-            Assert.Equal("B1", ((string)CompanyDb.Scalar("SELECT GROUP_CONCAT(BIN) FROM BOM50255 WHERE Work_Order_Number = 'WO-J15'")).Trim());
+            Assert.Equal(4m, Convert.ToDecimal(CompanyDb.Scalar("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR = 'WO-SAVE' AND CMPTITNM = 'PART-1'")));
+            Assert.Equal("B1", ((string)CompanyDb.Scalar("SELECT GROUP_CONCAT(BIN) FROM BOM50255 WHERE Work_Order_Number = 'WO-SAVE'")).Trim());
             MessageBoxes.Answer(window.Close, DialogResult.Yes);
         }
     }
@@ -202,17 +202,17 @@ public class Part002JobStartTests
     public void ClosingWithSomethingSelected_Warns_AndNoKeepsTheWindowOpen()
     {
         CompanyDb.ClearAll();
-        SeedWorkOrder("WO-J15C", 1);
+        SeedWorkOrder("WO-CLOSE", 1);
         SeedPart();
-        SeedSelection("WO-J15C", "", 2m);
+        SeedSelection("WO-CLOSE", "", 2m);
         Host.LogIn();
-        MessageBoxes.Answer(() => GoTo("WO-J15C"));
+        MessageBoxes.Answer(() => GoTo("WO-CLOSE"));
         using (FormSerialLotSelect window = OpenWindow())
         {
             List<string> warnings = MessageBoxes.Answer(window.Close, DialogResult.No);
 
             Assert.Single(warnings);
-            Assert.StartsWith("Quantities are selected to transfer on work order WO-J15C", warnings[0]);
+            Assert.StartsWith("Quantities are selected to transfer on work order WO-CLOSE", warnings[0]);
             Assert.True(window.Visible && !window.IsDisposed);
             MessageBoxes.Answer(window.Close, DialogResult.Yes);
             Assert.True(window.IsDisposed);

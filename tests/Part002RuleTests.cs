@@ -8,9 +8,9 @@ using Xunit;
 // repeated queries answer from its cache, so each item number here is used by one test only.
 public class Part002RuleTests
 {
-    const string WO = "WO-R6";
-    const string Parent = "R6 FINISHED";
-    const string Site = "R6SITE";
+    const string WO = "WO-RULES";
+    const string Parent = "RULES FINISHED";
+    const string Site = "RULESITE";
 
     public Part002RuleTests()
     {
@@ -20,50 +20,50 @@ public class Part002RuleTests
     [Fact]
     public void ItemTrackingType_FollowsTheItemsTrackingOption()
     {
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = "R6 TRACK NONE", ITMTRKOP = 1 });
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = "R6 TRACK SERIAL", ITMTRKOP = 2 });
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = "R6 TRACK LOT", ITMTRKOP = 3 });
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "TRACK NONE", ITMTRKOP = 1 });
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "TRACK SERIAL", ITMTRKOP = 2 });
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "TRACK LOT", ITMTRKOP = 3 });
         Host.LogIn();
 
-        Assert.Equal(GenericCalls.ItemTrackingType.None, GenericCalls.GetItemTrackingType("R6 TRACK NONE"));
-        Assert.Equal(GenericCalls.ItemTrackingType.Serial, GenericCalls.GetItemTrackingType("R6 TRACK SERIAL"));
-        Assert.Equal(GenericCalls.ItemTrackingType.Lot, GenericCalls.GetItemTrackingType("R6 TRACK LOT"));
-        Assert.Equal(GenericCalls.ItemTrackingType.None, GenericCalls.GetItemTrackingType("R6 NO SUCH ITEM"));
+        Assert.Equal(GenericCalls.ItemTrackingType.None, GenericCalls.GetItemTrackingType("TRACK NONE"));
+        Assert.Equal(GenericCalls.ItemTrackingType.Serial, GenericCalls.GetItemTrackingType("TRACK SERIAL"));
+        Assert.Equal(GenericCalls.ItemTrackingType.Lot, GenericCalls.GetItemTrackingType("TRACK LOT"));
+        Assert.Equal(GenericCalls.ItemTrackingType.None, GenericCalls.GetItemTrackingType("NO SUCH ITEM"));
     }
 
     [Fact]
     public void DefaultBin_IsTheItemsIssueBin_ElseTheSites()
     {
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "R6 BIN ITEM", LOCNCODE = Site, MATERIALISSUEBIN = "ITEMBIN" });
-        CompanyDb.Insert("IV00102", new { ITEMNMBR = "R6 BIN NONE", LOCNCODE = Site, MATERIALISSUEBIN = "" });
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "BIN ITEM", LOCNCODE = Site, MATERIALISSUEBIN = "ITEMBIN" });
+        CompanyDb.Insert("IV00102", new { ITEMNMBR = "BIN NONE", LOCNCODE = Site, MATERIALISSUEBIN = "" });
         CompanyDb.Insert("IV40700", new { LOCNCODE = Site, MATERIALISSUEBIN = "SITEBIN" });
         Host.LogIn();
 
-        Assert.Equal("ITEMBIN", GenericCalls.GetGPDefaultBin("R6 BIN ITEM", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
-        Assert.Equal("SITEBIN", GenericCalls.GetGPDefaultBin("R6 BIN NONE", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
-        Assert.Equal("SITEBIN", GenericCalls.GetGPDefaultBin("R6 BIN NOT AT SITE", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
+        Assert.Equal("ITEMBIN", GenericCalls.GetGPDefaultBin("BIN ITEM", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
+        Assert.Equal("SITEBIN", GenericCalls.GetGPDefaultBin("BIN NONE", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
+        Assert.Equal("SITEBIN", GenericCalls.GetGPDefaultBin("BIN NOT AT SITE", Site, GlobalPersistenceManager.mPersMgr_Global).Trim());
     }
 
     [Fact]
     public void QtyMaskAndFormat_FollowTheItemsDecimalPlaces()
     {
         // Decplqty is one more than the places: 3 gives two places, 1 gives none.
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = "R6 PLACES 2", DECPLQTY = 3 });
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = "R6 PLACES 0", DECPLQTY = 1 });
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "PLACES 2", DECPLQTY = 3 });
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "PLACES 0", DECPLQTY = 1 });
         // Log-in connects the global manager: no "Not Connected" message comes up.
         Assert.Empty(MessageBoxes.Answer(Host.LogIn));
 
-        Assert.Equal("nnn,nnn,nnn,nnn.nn", cls_GpSettings.GetItemQtyMaskString("R6 PLACES 2"));
-        Assert.Equal("###,###,##0.00", cls_GpSettings.GetItemQtyFormatString("R6 PLACES 2"));
-        Assert.Equal("nnn,nnn,nnn,nnn", cls_GpSettings.GetItemQtyMaskString("R6 PLACES 0"));
-        Assert.Equal("###,###,##0", cls_GpSettings.GetItemQtyFormatString("R6 PLACES 0"));
+        Assert.Equal("nnn,nnn,nnn,nnn.nn", cls_GpSettings.GetItemQtyMaskString("PLACES 2"));
+        Assert.Equal("###,###,##0.00", cls_GpSettings.GetItemQtyFormatString("PLACES 2"));
+        Assert.Equal("nnn,nnn,nnn,nnn", cls_GpSettings.GetItemQtyMaskString("PLACES 0"));
+        Assert.Equal("###,###,##0", cls_GpSettings.GetItemQtyFormatString("PLACES 0"));
     }
 
     [Fact]
     public void ReturnQuantities_AreCheckedAgainstTheLineAndWhatIsLeft()
     {
         // Transferred 10, returned 2, to return 3: 8 may come back, 5 may still be used.
-        CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "R6 RETURN", IPRNT = Parent, SEQNUMBR = 16384, QTY_Transferred = 10, QTYRTRND = 2, HZ_Qty_To_Return = 3 });
+        CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "RETURN LINE", IPRNT = Parent, SEQNUMBR = 16384, QTY_Transferred = 10, QTYRTRND = 2, HZ_Qty_To_Return = 3 });
         Host.LogIn();
 
         Assert.Equal("Negative numbers are not allowed", Validate(mColumnName.colderiv_ReturnQty, 20, -1));
@@ -75,32 +75,32 @@ public class Part002RuleTests
     [Fact]
     public void QtyToTransfer_IsTheSumOfTheSelectedSerialsOrLots()
     {
-        CompanyDb.Insert("IV00101", new { ITEMNMBR = "R6 LOT ITEM", ITMTRKOP = 3 });
-        CompanyDb.Insert("BOM50206", new { DOCNUMBR = WO, Document_Sequence_Number = 1, CMPTITNM = "R6 LOT ITEM", IPRNT = Parent, SEQNUMBR = 16384, Starting_Location = Site });
-        CompanyDb.Insert("BOM50203", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 16384, Serial_Lot_Sequence = 1, ITEMNMBR = "R6 LOT ITEM", IPRNT = Parent, LOCNCODE = Site, SerialLot_Number = "LOT A", SERLTQTY = 4 });
+        CompanyDb.Insert("IV00101", new { ITEMNMBR = "SUMMED LOT ITEM", ITMTRKOP = 3 });
+        CompanyDb.Insert("BOM50206", new { DOCNUMBR = WO, Document_Sequence_Number = 1, CMPTITNM = "SUMMED LOT ITEM", IPRNT = Parent, SEQNUMBR = 16384, Starting_Location = Site });
+        CompanyDb.Insert("BOM50203", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 16384, Serial_Lot_Sequence = 1, ITEMNMBR = "SUMMED LOT ITEM", IPRNT = Parent, LOCNCODE = Site, SerialLot_Number = "LOT A", SERLTQTY = 4 });
         Host.LogIn();
 
         // No row yet: one is created with the sum; the quantity passed in is not used.
         AddModify(1);
-        Assert.Equal(4m, CompanyDb.Scalar("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR = @wo AND CMPTITNM = 'R6 LOT ITEM'", new { wo = WO }));
+        Assert.Equal(4m, CompanyDb.Scalar("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR = @wo AND CMPTITNM = 'SUMMED LOT ITEM'", new { wo = WO }));
 
         // A row exists: it is updated to the new sum.
-        CompanyDb.Insert("BOM50203", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 16384, Serial_Lot_Sequence = 2, ITEMNMBR = "R6 LOT ITEM", IPRNT = Parent, LOCNCODE = Site, SerialLot_Number = "LOT B", SERLTQTY = 6 });
+        CompanyDb.Insert("BOM50203", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 16384, Serial_Lot_Sequence = 2, ITEMNMBR = "SUMMED LOT ITEM", IPRNT = Parent, LOCNCODE = Site, SerialLot_Number = "LOT B", SERLTQTY = 6 });
         AddModify(1);
-        Assert.Equal(10m, CompanyDb.Scalar("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR = @wo AND CMPTITNM = 'R6 LOT ITEM'", new { wo = WO }));
+        Assert.Equal(10m, CompanyDb.Scalar("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR = @wo AND CMPTITNM = 'SUMMED LOT ITEM'", new { wo = WO }));
     }
 
     static string Validate(mColumnName column, decimal lineQty, decimal newQty)
     {
         bool error;
         string message;
-        GetWOTransferNumbers.ValidateReturnQuantites(GlobalPersistenceManager.mPersMgr_Global, out error, out message, lineQty, column, newQty, WO, Parent, "R6 RETURN", 16384);
+        GetWOTransferNumbers.ValidateReturnQuantites(GlobalPersistenceManager.mPersMgr_Global, out error, out message, lineQty, column, newQty, WO, Parent, "RETURN LINE", 16384);
         Assert.True(error);
         return message;
     }
 
     static void AddModify(decimal quantity)
     {
-        BOM50272_Logic.AddModify_Record_BOM50272(GlobalPersistenceManager.mPersMgr_Global, "R6 LOT ITEM", WO, 16384, Parent, quantity, 1, TransferType.QtyToTransfer);
+        BOM50272_Logic.AddModify_Record_BOM50272(GlobalPersistenceManager.mPersMgr_Global, "SUMMED LOT ITEM", WO, 16384, Parent, quantity, 1, TransferType.QtyToTransfer);
     }
 }
