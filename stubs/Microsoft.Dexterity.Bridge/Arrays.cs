@@ -1,5 +1,5 @@
 // Stand-in for the host ERP's Dexterity runtime (Microsoft.Dexterity.Bridge): array fields. An
-// ArrayField is the dictionary's array arrayField (its elements are fields); the FieldArray* and
+// ArrayField is the dictionary's array field (its elements are fields); the FieldArray* and
 // CompositeFieldArray types are the typed views the wrappers put over it, or over plain values.
 using System;
 using System.Collections.Generic;
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    /// <summary>An array of composites: over an array arrayField, or over plain composite values.</summary>
+    /// <summary>An array of composites: over an array field, or over plain composite values.</summary>
     public class CompositeFieldArray<TComposite, TData>
     {
         internal readonly ArrayField arrayField;
