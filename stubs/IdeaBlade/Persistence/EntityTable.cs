@@ -98,14 +98,13 @@ namespace IdeaBlade.Persistence
         {
             if (pType == typeof(string)) return "";
             if (pType == typeof(DateTime)) return new DateTime(1900, 1, 1);
-            return pType.IsValueType ? Activator.CreateInstance(pType) : (object)DBNull.Value;
+            return pType.IsValueType ? Activator.CreateInstance(pType) : DBNull.Value;
         }
 
         /// <summary>The database column a DataColumn maps to.</summary>
         internal string SourceColumn(string pColumnName)
         {
-            var mappings = Mapping.TableMapping.ColumnMappings;
-            foreach (System.Data.Common.DataColumnMapping m in mappings)
+            foreach (System.Data.Common.DataColumnMapping m in Mapping.TableMapping.ColumnMappings)
                 if (string.Equals(m.DataSetColumn, pColumnName, StringComparison.OrdinalIgnoreCase)) return m.SourceColumn;
             return pColumnName;
         }

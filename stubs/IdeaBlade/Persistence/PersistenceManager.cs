@@ -367,7 +367,7 @@ namespace IdeaBlade.Persistence
         private static string RowKey(EntityTable pTable, DataRow pRow)
         {
             DataRowVersion version = pRow.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default;
-            IList<DataColumn> keys = pTable.KeyColumns.Count > 0 ? pTable.KeyColumns : (IList<DataColumn>)new List<DataColumn>(pTable.PersistedColumns());
+            IList<DataColumn> keys = pTable.KeyColumns.Count > 0 ? pTable.KeyColumns : new List<DataColumn>(pTable.PersistedColumns());
             var values = new object[keys.Count];
             for (int i = 0; i < keys.Count; i++) values[i] = pRow[keys[i], version];
             return KeyString(values);
