@@ -21,12 +21,12 @@ namespace DexterityHost
             dictionary.Procedures["Lot_Insert"].Body = arguments => arguments[10].Value = Run(dictionary, arguments);
         }
 
-        private static short Run(DictionaryRoot dictionary, Argument[] a)
+        private static short Run(DictionaryRoot dictionary, Argument[] arguments)
         {
             var values = new
             {
-                wo = a[0].Value, item = a[1].Value, number = a[2].Value, location = a[3].Value, parent = a[4].Value,
-                received = a[5].Value, dateSeq = a[6].Value, wipSeq = a[7].Value, qty = Convert.ToDecimal(a[8].Value),
+                wo = arguments[0].Value, item = arguments[1].Value, number = arguments[2].Value, location = arguments[3].Value, parent = arguments[4].Value,
+                received = arguments[5].Value, dateSeq = arguments[6].Value, wipSeq = arguments[7].Value, qty = Convert.ToDecimal(arguments[8].Value),
             };
             using (MySqlConnection connection = Open(((FieldReadWrite<string>)dictionary.Globals["Intercompany ID"]).Value))
             {
