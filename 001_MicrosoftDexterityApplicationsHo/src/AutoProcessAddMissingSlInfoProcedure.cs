@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		
 		/// <summary>
-		/// Runs before the wrapped procedure, as a Monitor attach.
+		/// Runs before the wrapped procedure.
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		}
 		
 		/// <summary>
-		/// Runs after the wrapped procedure has finished, as an Attach.
+		/// Runs after the wrapped procedure has finished.
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{

@@ -136,8 +136,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // read back below.
             _Arguments[12] = this.PrimitiveToArgument(CriticalError);
             _Arguments[13] = this.PrimitiveToArgument(AutoProcess);
-            // InvokeOptions.Local runs the script in the current client rather than sending it
-            // elsewhere.
             this.WrappedScript.Invoke(_Arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound straight to dictionary storage and already holds the
             // script's result, so only an unanchored field needs the value copied back from slot

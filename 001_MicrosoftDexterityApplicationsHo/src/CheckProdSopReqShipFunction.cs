@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         
         /// <summary>
-        /// Handlers added here are attached as Prefix, so they run before the host function.
+        /// Handlers added here run before the host function.
         /// Removing a handler goes through the same call for both events.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         
         /// <summary>
-        /// Handlers added here are attached as Postfix, so they run after the host function.
+        /// Handlers added here run after the host function.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {

@@ -85,7 +85,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Argument[] args = new Argument[2];
 			args[0] = PrimitiveToArgument<string>(DocNum);
 			args[1] = PrimitiveToArgument<int>(SeqNum);
-			// ThrowOnError turns a script failure into an exception instead of a silent return.
 			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 

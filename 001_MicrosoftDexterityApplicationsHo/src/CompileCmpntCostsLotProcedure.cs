@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Dexterity type is IV_BomSetup, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable.
         /// </param>
         /// <param name="IvItemMstr">
-        /// Dexterity type is IvItemMstr, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable.
+        /// Dexterity type is IvItemMstr, and the C# type is Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable.
         /// </param>
         /// <remarks>
         /// Compile_Cmpnt_Costs_Lot
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Dexterity type is IV_BomSetup, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable.
         /// </param>
         /// <param name="IvItemMstr">
-        /// Dexterity type is IvItemMstr, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable.
+        /// Dexterity type is IvItemMstr, and the C# type is Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable.
         /// </param>
         /// <remarks>
         /// Compile_Cmpnt_Costs_Lot
@@ -504,7 +504,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable.
         /// 
         /// IvItemMstr: Dexterity type is IvItemMstr, and the C# type is
-        /// Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable.
+        /// Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable.
         /// </remarks>
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
             

@@ -246,8 +246,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _args[7] = base.PrimitiveToArgument(RequiredQty);
             _args[8] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvFinishedGoodsBom);
             _args[9] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionMstr);
-            // StandardUserCheck is passed on every call, so the procedure runs under the
-            // platform's usual user and security checks.
             this.WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The returned lot number is copied back only when the field is not anchored. An
             // anchored field is assumed to be bound to the procedure's storage and already holds

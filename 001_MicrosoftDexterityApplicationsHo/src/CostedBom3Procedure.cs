@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			invokeArgs[14] = this.PrimitiveToArgument((FieldReadOnly<Decimal>)TotalMc);
 			invokeArgs[15] = this.PrimitiveToArgument(DefaultQty);
 			invokeArgs[16] = this.PrimitiveToArgument((FieldReadOnly<Decimal>)SaNonLbLabor);
-			// Synchronous, so the results are in invokeArgs when the copy-back below runs.
+			// The results are in invokeArgs when the copy-back below runs.
 			this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
 			// Anchored fields are left untouched; the copy-back only writes fields that are not
 			// anchored.

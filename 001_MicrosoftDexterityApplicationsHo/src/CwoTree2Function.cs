@@ -241,7 +241,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[6] = PrimitiveToArgument<string>(Cpnt);
             _arguments[7] = PrimitiveToArgument<bool>(Subs);
             _arguments[8] = PrimitiveToArgument<bool>(GetNext);
-            // DisplayErrors lets the script's own error dialogs appear.
             this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Each ref field is copied back only when unanchored; its slot is one higher than its
             // parameter number, for example Subs, parameter seven, is read from slot 7.

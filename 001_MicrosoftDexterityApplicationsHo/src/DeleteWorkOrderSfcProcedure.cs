@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // InvokeEventArgs.
             arguments_[0] = PrimitiveToArgument(WoNum); 
             arguments_[1] = PrimitiveToArgument(SeqNum); 
-            // Synchronous call; handlers have run by the time it returns.
+            // Handlers have run by the time the call returns.
             WrappedScript.Invoke(arguments_, InvokeOptions.None);
             
         }

@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            // Local attachment makes these handlers run before the wrapped script.
+            // These handlers run before the wrapped script.
             add
             {
                 AddEventHandler(value, AttachType.Before);
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            // Remote attachment makes these handlers run after the wrapped script has returned.
+            // These handlers run after the wrapped script has returned.
             add
             {
                 AddEventHandler(value, AttachType.After);

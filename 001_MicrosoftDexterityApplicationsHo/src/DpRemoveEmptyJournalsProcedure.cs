@@ -74,8 +74,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // number.
             arguments_[0] = PrimitiveToArgument(GlSource); 
             arguments_[1] = PrimitiveToArgument(BatchNumber); 
-            // Synchronous, so the procedure and its after handlers have finished when Invoke
-            // returns.
+            // The procedure and its after handlers have finished when Invoke returns.
             WrappedScript.Invoke(arguments_, InvokeOptions.None);
             
         }

@@ -102,8 +102,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			Argument[] args = new Argument[2];
 			args[0] = PrimitiveToArgument(ServiceIndex);
 			args[1] = PrimitiveToArgument(ServerCount);
-			// ThrowException turns a host script failure into a managed exception, so the
-			// copy-back below is skipped on failure.
 			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Anchored fields already reflect the host value, so only unanchored ones get the
 			// result copied in.

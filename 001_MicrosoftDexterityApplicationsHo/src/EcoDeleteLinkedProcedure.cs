@@ -13,8 +13,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Handlers are added with the Original flag, so they attach to the procedure in the
-			// original dictionary.
 			add { this.AddEventHandler(value, AttachType.Before | AttachType.Before); }
 			remove { this.RemoveEventHandler(value); }
 		}

@@ -198,8 +198,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[3] = PrimitiveToArgument<short>(WhichOption);
             _arguments[4] = PrimitiveToArgument<string>(ForItem);
             _arguments[5] = PrimitiveToArgument<short>(LocationType);
-            // DisplayErrors lets the script show its own error dialogs rather than having them
-            // suppressed.
             this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a live window or table field and already holds the
             // script's value, so only an unanchored one is copied back.

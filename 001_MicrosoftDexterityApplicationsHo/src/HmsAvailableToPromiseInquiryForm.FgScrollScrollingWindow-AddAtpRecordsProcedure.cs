@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             }
 
             /// <summary>
-            /// InvokeOptions.Normal is passed unchanged to the wrapped script. Any attached Before
+            /// InvokeOptions.None is passed unchanged to the wrapped script. Any attached Before
             /// and After handlers take part in the call through the base class.
             /// </summary>
             public void Invoke() {

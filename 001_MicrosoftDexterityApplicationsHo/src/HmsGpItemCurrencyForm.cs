@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			#region InvokeBeforeOriginal
 
 			/// <summary>
-			/// Handlers added here run before the script's own code; AttachType.OriginalBefore
+			/// Handlers added here run before the script's own code; AttachType.Before
 			/// selects that position.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal

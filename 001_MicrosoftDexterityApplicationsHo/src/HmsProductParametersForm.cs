@@ -1143,7 +1143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				// InvokeEventArgs reads index 0.
 				Microsoft.Dexterity.Bridge.Argument[] _args_ = new Microsoft.Dexterity.Bridge.Argument[1];
 				_args_[0] = this.PrimitiveToArgument<string>(ItemNumber);
-				// InvokeDefault runs the script the same way a normal call to OPEN would, so
+				// The script runs the same way a normal call to OPEN would, so
 				// handlers attached through InvokeBeforeOriginal and InvokeAfterOriginal fire
 				// around it.
 				WrappedScript.Invoke(_args_, Microsoft.Dexterity.Bridge.InvokeOptions.None);

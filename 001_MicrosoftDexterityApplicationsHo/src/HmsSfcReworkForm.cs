@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             	// dispose managed resources
     			if(!Disposed_)
     			{
-    				// The form is looked up by name and removed from Application.Dictionary.Forms.
+    				// The form is looked up by name and removed from root.Dictionary.Forms.
     				// Any later name lookup of "HMS_SFC_Rework" in this proxy's getters goes
     				// through that collection again.
     				root.Dictionary.Forms.Remove(root.Dictionary.Forms["HMS_SFC_Rework"]);

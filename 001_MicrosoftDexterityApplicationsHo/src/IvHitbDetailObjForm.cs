@@ -346,7 +346,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 
             /// <summary>
-            /// CoverBefore runs the handler before the host script each time the script runs,
+            /// Runs the handler before the host script each time the script runs,
             /// including calls from the host itself.
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
 
             /// <summary>
-            /// CoverAfter runs the handler once the host script has completed.
+            /// Runs the handler once the host script has completed.
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal
             {

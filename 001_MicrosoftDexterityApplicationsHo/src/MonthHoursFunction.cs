@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
         
         /// <summary>
-        /// Handlers added here are attached as Prefix and run before the host function.
+        /// Handlers added here run before the host function.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         
         /// <summary>
-        /// Handlers added here are attached as Postfix and run after the host function.
+        /// Handlers added here run after the host function.
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {

@@ -855,7 +855,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[44] = Table.ToArgument(SopHdrWork);
 			args[45] = PrimitiveToArgument<System.Boolean>(PlannedWo);
 			args[46] = PrimitiveToArgument<System.Int16>(ForecastType);
-			// The call is made with InvokeOptions.Synchronous, so by the time it returns, args 7
+			// By the time the call returns, args 7
 			// and 36 already hold the procedure's output values. The copy-back below depends on
 			// that.
 			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -24,8 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				// Supersede attachment lets the handler run in place of the procedure's own script
-				// rather than alongside it.
+				// The handler runs before the procedure's own script.
 				this.AddEventHandler(value, AttachType.Before);
 			}
 

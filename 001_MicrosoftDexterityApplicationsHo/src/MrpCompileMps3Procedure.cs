@@ -16,7 +16,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		private string documentation;
 
 		/// <summary>
-		/// BeforeOrInstead handlers run before the procedure; removing uses the same base call for
+		/// Handlers run before the procedure; removing uses the same base call for
 		/// both events.
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		}
 
 		/// <summary>
-		/// AfterSuccess handlers run only when the procedure completes without failing.
+		/// Handlers run after the procedure.
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{

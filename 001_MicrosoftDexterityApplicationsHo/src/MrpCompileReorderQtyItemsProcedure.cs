@@ -185,8 +185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[32] = this.PrimitiveToArgument(ToDate);
             arguments[33] = this.PrimitiveToArgument(UseNewRoutine);
             arguments[34] = this.PrimitiveToArgument(ErrorId);
-            // InvokeOptions.AsIs runs the script under its current state; registered before and
-            // after handlers fire around this call.
+            // Registered before and after handlers fire around this call.
             this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// The write-back is skipped when the caller's field is anchored, since an anchored
 			// field is bound to a window field in the running application; only a free-standing

@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private string documentation;
         
         /// <summary>
-        /// Handlers added here are attached as Pre, so they run before the wrapped procedure.
+        /// Handlers added here run before the wrapped procedure.
         /// Removing a handler detaches it whichever way it was attached.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {

@@ -146,10 +146,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Dexterity type is IV_BomSetup, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable.
         /// </param>
         /// <param name="IvItemMstr">
-        /// Dexterity type is IvItemMstr, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable.
+        /// Dexterity type is IvItemMstr, and the C# type is Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable.
         /// </param>
         /// <param name="SopLineWork">
-        /// Dexterity type is SopLineWork, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable.
+        /// Dexterity type is SopLineWork, and the C# type is Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable.
         /// </param>
         /// <param name="Category">
         /// Dexterity type is CHAR, and the C# type is string.
@@ -181,10 +181,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Dexterity type is IV_BomSetup, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable.
         /// </param>
         /// <param name="IvItemMstr">
-        /// Dexterity type is IvItemMstr, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable.
+        /// Dexterity type is IvItemMstr, and the C# type is Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable.
         /// </param>
         /// <param name="SopLineWork">
-        /// Dexterity type is SopLineWork, and the C# type is Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable.
+        /// Dexterity type is SopLineWork, and the C# type is Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable.
         /// </param>
         /// <param name="Category">
         /// Dexterity type is CHAR, and the C# type is string.
@@ -212,10 +212,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvBomSetpTable.
         /// 
         /// IvItemMstr: Dexterity type is IvItemMstr, and the C# type is
-        /// Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.IvItemMstrTable.
+        /// Microsoft.Dexterity.Applications.DynamicsDictionary.IvItemMstrTable.
         /// 
         /// SopLineWork: Dexterity type is SopLineWork, and the C# type is
-        /// Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary.SopLineWorkTable.
+        /// Microsoft.Dexterity.Applications.DynamicsDictionary.SopLineWorkTable.
         /// 
         /// Category: Dexterity type is CHAR, and the C# type is string.
         /// </remarks>

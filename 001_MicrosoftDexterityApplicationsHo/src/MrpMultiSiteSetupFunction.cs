@@ -134,7 +134,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Starts as false, so if the value is not copied back the caller sees false.
             Microsoft.Dexterity.Bridge.Field<bool> _Use = false;
             _arguments[0] = PrimitiveToArgument<bool>(_Use);
-            // DisplayErrors lets the script's own error dialogs appear.
             this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back only when unanchored; an anchored field already holds the script's
             // value.

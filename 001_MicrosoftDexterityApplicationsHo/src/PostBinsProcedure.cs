@@ -117,9 +117,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[20] = PrimitiveToArgument(Rejects);
             args[21] = PrimitiveToArgument(Postbacks);
             args[22] = PrimitiveToArgument(PostMpp);
-            // ThrowOnError turns a script failure into an exception. The copy-back below then
-            // never runs, and CriticalError and TransferToBin keep their values from before the
-            // call.
             WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is already bound to a field in the application, so the script
             // wrote to it directly. Only an unanchored local wrapper needs the value copied out of

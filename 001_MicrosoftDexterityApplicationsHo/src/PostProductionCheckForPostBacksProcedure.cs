@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				// Supersede attachment runs the handler in place of the procedure's own script.
+				// The handler runs before the procedure's own script.
 				this.AddEventHandler(value, AttachType.Before);
 			}
 

@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // AttachType.First registers the handler to run before the procedure's own script,
+                // AttachType.Before registers the handler to run before the procedure's own script,
                 // so it sees and may change the incoming arguments.
                 this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // AttachType.Last registers the handler to run after the procedure's own script,
+                // AttachType.After registers the handler to run after the procedure's own script,
                 // so it sees the results and may change IN/OUT values before they return to the
                 // caller.
                 this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		
 		/// <summary>
-		/// Handlers added here run before the wrapped procedure, as a Monitor attach; they see the
+		/// Handlers added here run before the wrapped procedure; they see the
 		/// arguments but this event gives them no way to change them.
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		}
 		
 		/// <summary>
-		/// Handlers added here use AttachType.Attach and run after the wrapped procedure has
+		/// Handlers added here run after the wrapped procedure has
 		/// finished.
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal

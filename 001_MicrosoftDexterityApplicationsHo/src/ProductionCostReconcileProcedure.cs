@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         private string documentation;
 
         /// <summary>
-        /// Handlers added here are attached as Pre, so they run before the wrapped procedure and
+        /// Handlers added here run before the wrapped procedure and
         /// see its arguments as passed in.
         /// </summary>
         public event ProductionCostReconcileProcedure.InvokeEventHandler InvokeBeforeOriginal
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
         /// <summary>
-        /// Handlers added here are attached as Post, so they run after the wrapped procedure and
+        /// Handlers added here run after the wrapped procedure and
         /// can read values it set.
         /// </summary>
         public event ProductionCostReconcileProcedure.InvokeEventHandler InvokeAfterOriginal

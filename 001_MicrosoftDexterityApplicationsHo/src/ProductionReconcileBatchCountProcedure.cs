@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			add
 			{
-				// Supersede attachment lets the handler replace the procedure's own script.
+				// The handler runs before the procedure's own script.
 				this.AddEventHandler(value, AttachType.Before);
 			}
 

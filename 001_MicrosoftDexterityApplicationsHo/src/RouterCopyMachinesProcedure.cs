@@ -121,8 +121,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			args[1] = PrimitiveToArgument(NewRtr);
 			args[2] = PrimitiveToArgument(RtrSeq);
 			args[3] = PrimitiveToArgument(NewRtrSeq);
-			// InvokeSingle runs the procedure once with these four values; nothing is read back
-			// because every parameter is input only.
+			// Nothing is read back because every parameter is input only.
 			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         ///This event runs first, before the function is invoked
         ///</summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
-            // Handlers added here are attached with AttachType.BeforeOriginal, so they see the
+            // Handlers added here are attached with AttachType.Before, so they see the
             // inputs before RW_Get_SubReqDate has computed the date.
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             add {

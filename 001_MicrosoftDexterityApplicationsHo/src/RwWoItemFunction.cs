@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public string Invoke(FieldReadOnly<String> WoNum, FieldReadOnly<int> SeqNum) {
 			Argument[] arguments = new Argument[3];
 			// Slot 0 is kept for the return value and must come before the inputs, matching the
-			// routine's order under InvokeOptions.Exact.
+			// routine's order.
 			Field<String> returnValue = (string)null;
 			arguments[0] = PrimitiveToArgument(returnValue);
 			arguments[1] = PrimitiveToArgument(WoNum);

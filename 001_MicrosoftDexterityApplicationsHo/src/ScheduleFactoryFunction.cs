@@ -182,7 +182,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[2] = PrimitiveToArgument<short>(SopType);
             _arguments[3] = PrimitiveToArgument<int>(CpntSeq);
             _arguments[4] = PrimitiveToArgument<int>(LineSeq);
-            // DisplayErrors lets the script's own error dialogs appear.
             this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back only when unanchored; an anchored field already holds the script's
             // value.

@@ -89,7 +89,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 args[4] = PrimitiveToArgument<bool>(CpntCostOnly);
                 args[5] = PrimitiveToArgument<int>(Journal);
                 args[6] = PrimitiveToArgument<int>(LoJournal);
-                // The call runs with InvokeOptions.AutoCommit.
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // The three outputs are copied back from slots 3, 2 and 1. Any field that is
                 // anchored is left unchanged.

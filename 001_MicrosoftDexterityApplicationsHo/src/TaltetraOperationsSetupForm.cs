@@ -594,7 +594,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					return this.documentation;
 				}
 			}
-			/// InvokeBefore, when added via += , will be triggered before the original 4GL code is called.
+			/// InvokeBeforeOriginal, when added via += , will be triggered before the original 4GL code is called.
 			public event InvokeEventHandler InvokeBeforeOriginal
 			{
 				add
@@ -609,7 +609,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 					base.RemoveEventHandler(value);
 				}
 			}
-			/// InvokeAfter, when added via += , will be triggered after the original 4GL code.
+			/// InvokeAfterOriginal, when added via += , will be triggered after the original 4GL code.
 			public event InvokeEventHandler InvokeAfterOriginal
 			{
 				add

@@ -1153,8 +1153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 invokeArgs[3] = PrimitiveToArgument(Variant);
                 // The sequence number is passed as Int16, so values above 32767 cannot be sent.
                 invokeArgs[4] = PrimitiveToArgument(SeqNum);
-                // The call runs with InvokeOptions.Normal, and any Pre and Post handlers attached
-                // above fire around it.
+                // Any handlers attached above fire around the call.
                 this.WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
             }
             /// <summary>

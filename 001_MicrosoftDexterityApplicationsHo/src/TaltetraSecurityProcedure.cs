@@ -96,8 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// <remarks><para>When adding beforeevent handlers, your handler will execute before GP executes its own handler for this event.  Consequently your handler can either modify or cancel the event.</para></remarks>
 		public new event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Forward attachment runs the handler before the procedure's own script. Reverse
-			// attachment, used for InvokeAfterOriginal, runs it afterwards.
+			// The handler runs before the procedure's own script.
 			add { base.AddEventHandler(value, AttachType.Before); }
 			// Removal does not take the attach type, so the same method can be removed from either
 			// event.

@@ -174,7 +174,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _arguments[1]  = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionYieldCTemp);
             _arguments[2]  = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionCpntIssue);
             _arguments[3]  = Microsoft.Dexterity.Bridge.Table.ToArgument(IvTrxWorkLine);
-            // DisplayErrors lets the script's own error dialogs appear.
             this.WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only the return flag needs copying back, and only when it is unanchored.
             if ((_Done.IsAnchored == false)) {

@@ -19,8 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// Slot 0 is the procedure's only parameter, so the argument array has exactly one
 			// entry.
 			arguments[0] = PrimitiveToArgument(WoNum);
-			// InvokeOptions.Original runs the wrapped procedure itself, with handlers registered
-			// on this wrapper attached before or after it.
+			// Handlers registered on this wrapper run before or after the procedure.
 			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Copy the value back if necessary.
 			if (!WoNum.IsAnchored)

@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                         this.wrappedTable = root.Dictionary.Tables[@"Z71_IV_Production_Cpnt_Issue_HIST_DUP"];
                     }
                     else {
-                        // The form lookup goes through Application.Dictionary.Forms with the
+                        // The form lookup goes through root.Dictionary.Forms with the
                         // stored name, so the form must exist in this dictionary when the first
                         // field is touched.
                         this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"Z71_IV_Production_Cpnt_Issue_HIST_DUP"];

@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         private string documentation;
         
         /// <summary>
-        /// Pre attachment means these handlers run before the wrapped procedure.
+        /// These handlers run before the wrapped procedure.
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {

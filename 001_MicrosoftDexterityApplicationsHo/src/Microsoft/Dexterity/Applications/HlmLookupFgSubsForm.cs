@@ -50,7 +50,7 @@ public class HlmLookupFgSubsForm : Dex.FormProxy, IDisposable {
         // The flag makes a second Dispose a no-op, so the form is removed from the dictionary's
         // form collection at most once.
         if ((this.Disposed_ == false)) {
-            // This removes the form from Dex.Dictionary.Forms. Any later lookup by
+            // This removes the form from root.Dictionary.Forms. Any later lookup by
             // "HLM_Lookup_FG_Subs", including the one in the constructor and in every field
             // property, depends on the form being present in that collection.
             root.Dictionary.Forms.Remove(root.Dictionary.Forms["HLM_Lookup_FG_Subs"]);

@@ -431,5 +431,5 @@ namespace Microsoft.Dexterity.Applications
 
       #endregion // Commands
     } // HmsReworkWorkOrderLookupForm
-  } // TelroZaDictionary
+  } // HorizonsManufacturingSuiteDictionary
 } // Microsoft.Dexterity.Applications

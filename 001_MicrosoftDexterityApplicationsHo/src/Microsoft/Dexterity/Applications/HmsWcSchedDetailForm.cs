@@ -724,5 +724,5 @@ namespace Microsoft.Dexterity.Applications
                 }
             }
         } // end class HmsWcSchedDetailForm
-    } // end namespace TelroZaDictionary
+    } // end namespace HorizonsManufacturingSuiteDictionary
 }

@@ -249,5 +249,5 @@ namespace Microsoft.Dexterity.Applications
 				protected internal FormCommands() {}
 			} // class FormCommands
 		} // class TaltetraRouterSetupPaletteForm
-	} // namespace TelroZaDictionary
+	} // namespace HorizonsManufacturingSuiteDictionary
 } // namespace Microsoft.Dexterity.Applications

@@ -7,7 +7,7 @@ namespace Microsoft.Dexterity.Applications {
    namespace HorizonsManufacturingSuiteDictionary {
 
       // Summary:
-      //     Represents an instance of a Dynamics.Z71_HMS_Routing_Steps_DUP.
+      //     Represents an instance of the Z71_HMS_Routing_Steps_DUP table.
       public class Z71HmsRoutingStepsDupTable : TableProxy {
          // Summary:
          //     Gets an instance of the table with default access.
@@ -112,52 +112,52 @@ namespace Microsoft.Dexterity.Applications {
          }
 
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Item_Finished_Item, physical name = Item_Num
+         /// Gets a field of type dictionary: txt, user name = Item_Finished_Item, physical name = Item_Num
          /// </summary>
          [OriginalName("Item Finished_Item")]
          public FieldReadWrite<String> ItemFinishedItem { get { return (FieldReadWrite<String>)WrappedTable.Fields["Item Finished_Item"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Routing_ID, physical name = Routing_ID
+         /// Gets a field of type dictionary: txt, user name = Routing_ID, physical name = Routing_ID
          /// </summary>
          [OriginalName("Routing ID")]
          public FieldReadWrite<String> RoutingId { get { return (FieldReadWrite<String>)WrappedTable.Fields["Routing ID"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Router_Variant_Description, physical name = Router_Variant_Description
+         /// Gets a field of type dictionary: txt, user name = Router_Variant_Description, physical name = Router_Variant_Description
          /// </summary>
          [OriginalName("Router_Variant_Description")]
          public FieldReadWrite<String> RouterVariantDescription { get { return (FieldReadWrite<String>)WrappedTable.Fields["Router_Variant_Description"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: num1, user name = Routing_Seq_Number, physical name = Routing_Seq_Number
+         /// Gets a field of type dictionary: num1, user name = Routing_Seq_Number, physical name = Routing_Seq_Number
          /// </summary>
          [OriginalName("Routing Seq Number")]
          public FieldReadWrite<Int16> RoutingSeqNumber { get { return (FieldReadWrite<Int16>)WrappedTable.Fields["Routing Seq Number"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Routing_Step_ID, physical name = Routing_Step_ID
+         /// Gets a field of type dictionary: txt, user name = Routing_Step_ID, physical name = Routing_Step_ID
          /// </summary>
          [OriginalName("Routing Step ID")]
          public FieldReadWrite<String> RoutingStepId { get { return (FieldReadWrite<String>)WrappedTable.Fields["Routing Step ID"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Work_Center_ID, physical name = Work_Center_ID
+         /// Gets a field of type dictionary: txt, user name = Work_Center_ID, physical name = Work_Center_ID
          /// </summary>
          [OriginalName("Work Center ID")]
          public FieldReadWrite<String> WorkCenterId { get { return (FieldReadWrite<String>)WrappedTable.Fields["Work Center ID"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Operation_ID, physical name = Operation_ID
+         /// Gets a field of type dictionary: txt, user name = Operation_ID, physical name = Operation_ID
          /// </summary>
          [OriginalName("Operation ID")]
          public FieldReadWrite<String> OperationId { get { return (FieldReadWrite<String>)WrappedTable.Fields["Operation ID"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Cost_Center_ID, physical name = Cost_Center_ID
+         /// Gets a field of type dictionary: txt, user name = Cost_Center_ID, physical name = Cost_Center_ID
          /// </summary>
          [OriginalName("Cost Center ID")]
          public FieldReadWrite<String> CostCenterId { get { return (FieldReadWrite<String>)WrappedTable.Fields["Cost Center ID"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: num 13,5, user name = Std_Units_Per_Hour, physical name = Std_Units_Per_Hour
+         /// Gets a field of type dictionary: num 13,5, user name = Std_Units_Per_Hour, physical name = Std_Units_Per_Hour
          /// </summary>
          [OriginalName("Std Units Per Hour")]
          public FieldReadWrite<decimal> StdUnitsPerHour { get { return (FieldReadWrite<decimal>)WrappedTable.Fields["Std Units Per Hour"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: yn, user name = Use_Calc_Cost_as_Actual_Cost, physical name = Use_Calc_Cost_as_Actual_Cost
+         /// Gets a field of type dictionary: yn, user name = Use_Calc_Cost_as_Actual_Cost, physical name = Use_Calc_Cost_as_Actual_Cost
          /// </summary>
          [OriginalName("Use Calc. Cost as Actual Cost")]
          public FieldReadWrite<bool> UseCalcCostAsActualCost { get { return (FieldReadWrite<bool>)WrappedTable.Fields["Use Calc. Cost as Actual Cost"]; } }
@@ -197,92 +197,92 @@ namespace Microsoft.Dexterity.Applications {
          [OriginalName("Total LeadCycle Time")]
          public TimeHzComposite TotalLeadCycleTime { get { return new TimeHzComposite((CompositeField)WrappedTable.Fields["Total LeadCycle Time"]); } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: yn, user name = Routing_Inactive, physical name = Routing_Inactive
+         /// Gets a field of type dictionary: yn, user name = Routing_Inactive, physical name = Routing_Inactive
          /// </summary>
          [OriginalName("Routing Inactive")]
          public FieldReadWrite<bool> RoutingInactive { get { return (FieldReadWrite<bool>)WrappedTable.Fields["Routing Inactive"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: yn, user name = Attach_Revision_Notes, physical name = Attach_Revision_Notes
+         /// Gets a field of type dictionary: yn, user name = Attach_Revision_Notes, physical name = Attach_Revision_Notes
          /// </summary>
          [OriginalName("Attach Revision Notes")]
          public FieldReadWrite<bool> AttachRevisionNotes { get { return (FieldReadWrite<bool>)WrappedTable.Fields["Attach Revision Notes"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Percent_Calculation_Record, physical name = Percent_Calculation_Record
+         /// Gets a field of type dictionary: txt, user name = Percent_Calculation_Record, physical name = Percent_Calculation_Record
          /// </summary>
          [OriginalName("Percent Calculation Record")]
          public FieldReadWrite<String> PercentCalculationRecord { get { return (FieldReadWrite<String>)WrappedTable.Fields["Percent Calculation Record"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: int, user name = Sequence_Number, physical name = Sequence_Number
+         /// Gets a field of type dictionary: int, user name = Sequence_Number, physical name = Sequence_Number
          /// </summary>
          [OriginalName("Sequence Number")]
          public FieldReadWrite<int> SequenceNumber { get { return (FieldReadWrite<int>)WrappedTable.Fields["Sequence Number"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: sht, user name = Production_Status, physical name = Production_Status
+         /// Gets a field of type dictionary: sht, user name = Production_Status, physical name = Production_Status
          /// </summary>
          [OriginalName("Production Status")]
          public FieldReadWrite<String> ProductionStatus { get { return (FieldReadWrite<String>)WrappedTable.Fields["Production Status"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: sht, user name = Concurrent_Run_ID, physical name = Concurrent_Run_ID
+         /// Gets a field of type dictionary: sht, user name = Concurrent_Run_ID, physical name = Concurrent_Run_ID
          /// </summary>
          [OriginalName("Concurrent Run ID")]
          public FieldReadWrite<String> ConcurrentRunId { get { return (FieldReadWrite<String>)WrappedTable.Fields["Concurrent Run ID"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: int, user name = Sequence_Overlap_Percent, physical name = Sequence_Overlap_Percent
+         /// Gets a field of type dictionary: int, user name = Sequence_Overlap_Percent, physical name = Sequence_Overlap_Percent
          /// </summary>
          [OriginalName("Sequence Overlap Percent")]
          public FieldReadWrite<int> SequenceOverlapPercent { get { return (FieldReadWrite<int>)WrappedTable.Fields["Sequence Overlap Percent"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: num 13,5, user name = Sequence_Overlap_Quantity, physical name = Sequence_Overlap_Quantity
+         /// Gets a field of type dictionary: num 13,5, user name = Sequence_Overlap_Quantity, physical name = Sequence_Overlap_Quantity
          /// </summary>
          [OriginalName("Sequence Overlap Quantity")]
          public FieldReadWrite<decimal> SequenceOverlapQuantity { get { return (FieldReadWrite<decimal>)WrappedTable.Fields["Sequence Overlap Quantity"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: num 13,5, user name = TALTETRA_Percent_Complete, physical name = TALTETRA_Percent_Complete
+         /// Gets a field of type dictionary: num 13,5, user name = TALTETRA_Percent_Complete, physical name = TALTETRA_Percent_Complete
          /// </summary>
          [OriginalName("TALTETRA_Percent_Complete")]
          public FieldReadWrite<decimal> TaltetraPercentComplete { get { return (FieldReadWrite<decimal>)WrappedTable.Fields["TALTETRA_Percent_Complete"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = FG_Revision_Number, physical name = FG_Revision_Number
+         /// Gets a field of type dictionary: txt, user name = FG_Revision_Number, physical name = FG_Revision_Number
          /// </summary>
          [OriginalName("FG Revision Number")]
          public FieldReadWrite<String> FgRevisionNumber { get { return (FieldReadWrite<String>)WrappedTable.Fields["FG Revision Number"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: num 13,5, user name = Capacity_Factor, physical name = Capacity_Factor
+         /// Gets a field of type dictionary: num 13,5, user name = Capacity_Factor, physical name = Capacity_Factor
          /// </summary>
          [OriginalName("Capacity_Factor")]
          public FieldReadWrite<decimal> CapacityFactor { get { return (FieldReadWrite<decimal>)WrappedTable.Fields["Capacity_Factor"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: num 13,5, user name = Extended_Cost, physical name = Extended_Cost
+         /// Gets a field of type dictionary: num 13,5, user name = Extended_Cost, physical name = Extended_Cost
          /// </summary>
          [OriginalName("Extended Cost")]
          public FieldReadWrite<decimal> ExtendedCost { get { return (FieldReadWrite<decimal>)WrappedTable.Fields["Extended Cost"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: num28ripd, user name = Note_Index, physical name = Note_Index
+         /// Gets a field of type dictionary: num28ripd, user name = Note_Index, physical name = Note_Index
          /// </summary>
          [OriginalName("Note Index")]
          public FieldReadWrite<decimal> NoteIndex { get { return (FieldReadWrite<decimal>)WrappedTable.Fields["Note Index"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: dt, user name = Modified_Date, physical name = Modified_Date
+         /// Gets a field of type dictionary: dt, user name = Modified_Date, physical name = Modified_Date
          /// </summary>
          [OriginalName("Modified Date")]
          public FieldReadWrite<DateTime> ModifiedDate { get { return (FieldReadWrite<DateTime>)WrappedTable.Fields["Modified Date"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Modified_User_ID, physical name = Modified_User_ID
+         /// Gets a field of type dictionary: txt, user name = Modified_User_ID, physical name = Modified_User_ID
          /// </summary>
          [OriginalName("Modified User ID")]
          public FieldReadWrite<String> ModifiedUserId { get { return (FieldReadWrite<String>)WrappedTable.Fields["Modified User ID"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: chr, user name = User_To_Enter, physical name = User_To_Enter
+         /// Gets a field of type dictionary: chr, user name = User_To_Enter, physical name = User_To_Enter
          /// </summary>
          [OriginalName("User To Enter")]
          public FieldReadWrite<String> UserToEnter { get { return (FieldReadWrite<String>)WrappedTable.Fields["User To Enter"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: dt, user name = Created_Date, physical name = Created_Date
+         /// Gets a field of type dictionary: dt, user name = Created_Date, physical name = Created_Date
          /// </summary>
          [OriginalName("Created Date")]
          public FieldReadWrite<DateTime> CreatedDate { get { return (FieldReadWrite<DateTime>)WrappedTable.Fields["Created Date"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Router_Operation_Note, physical name = Router_Operation_Note
+         /// Gets a field of type dictionary: txt, user name = Router_Operation_Note, physical name = Router_Operation_Note
          /// </summary>
          [OriginalName("Router Operation Note")]
          public FieldReadWrite<String> RouterOperationNote { get { return (FieldReadWrite<String>)WrappedTable.Fields["Router Operation Note"]; } }

@@ -7,7 +7,7 @@ namespace Microsoft.Dexterity.Applications {
    namespace HorizonsManufacturingSuiteDictionary {
 
       // Summary:
-      //     Represents an instance of a Dynamics.Z71_IV_Production_Location_Dist_DUP.
+      //     Represents an instance of the Z71_IV_Production_Location_Dist_DUP table.
       public class Z71IvProductionLocationDistDupTable : TableProxy {
          // Summary:
          //     Gets an instance of the table with default access.
@@ -90,32 +90,32 @@ namespace Microsoft.Dexterity.Applications {
          }
 
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Document_Number, physical name = DOCNUMBR
+         /// Gets a field of type dictionary: txt, user name = Document_Number, physical name = DOCNUMBR
          /// </summary>
          [OriginalName("Document Number")]
          public FieldReadWrite<String> DocumentNumber { get { return (FieldReadWrite<String>)WrappedTable.Fields["Document Number"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: int, user name = Sequence_Number, physical name = Sequence_Number
+         /// Gets a field of type dictionary: int, user name = Sequence_Number, physical name = Sequence_Number
          /// </summary>
          [OriginalName("Sequence Number")]
          public FieldReadWrite<int> SequenceNumber { get { return (FieldReadWrite<int>)WrappedTable.Fields["Sequence Number"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Location_Code, physical name = LOCNCODE
+         /// Gets a field of type dictionary: txt, user name = Location_Code, physical name = LOCNCODE
          /// </summary>
          [OriginalName("Location Code")]
          public FieldReadWrite<String> LocationCode { get { return (FieldReadWrite<String>)WrappedTable.Fields["Location Code"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: txt, user name = Item_Number, physical name = ITEMNMBR
+         /// Gets a field of type dictionary: txt, user name = Item_Number, physical name = ITEMNMBR
          /// </summary>
          [OriginalName("Item Number")]
          public FieldReadWrite<String> ItemNumber { get { return (FieldReadWrite<String>)WrappedTable.Fields["Item Number"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: qty, user name = Qty_to_Post/Complete, physical name = BRDNCSTLC
+         /// Gets a field of type dictionary: qty, user name = Qty_to_Post/Complete, physical name = BRDNCSTLC
          /// </summary>
          [OriginalName("Qty to Post/Complete")]
          public FieldReadWrite<decimal> QtyToPostComplete { get { return (FieldReadWrite<decimal>)WrappedTable.Fields["Qty to Post/Complete"]; } }
          /// <summary>
-         /// Gets a Dynamics.Field of type dictionary: int, user name = IV_IV_Index, physical name = IV_IV_Index
+         /// Gets a field of type dictionary: int, user name = IV_IV_Index, physical name = IV_IV_Index
          /// </summary>
          [OriginalName("IV IV Index")]
          public FieldReadWrite<int> IvIvIndex { get { return (FieldReadWrite<int>)WrappedTable.Fields["IV IV Index"]; } }
