@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			array[3] = PrimitiveToArgument(Bin);
 			array[4] = PrimitiveToArgument(QtyType);
 			array[5] = PrimitiveToArgument((FieldReadOnly<decimal>)(object)QtyOut);
-			WrappedScript.Invoke(array, (InvokeOptions)0);
+			WrappedScript.Invoke(array, InvokeOptions.None);
 			if (!((FieldReadOnly<decimal>)QtyOut).IsAnchored)
 			{
 				((FieldReadWrite<decimal>)(object)QtyOut).Value = (decimal)array[5].Value;

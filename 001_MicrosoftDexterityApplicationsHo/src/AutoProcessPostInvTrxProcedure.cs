@@ -114,8 +114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		public void Invoke()
 		{
 			Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(arguments, (InvokeOptions)(0 
-						| 0));
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : ProcedureEventArgs

@@ -106,8 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			arguments[4] = PrimitiveToArgument<decimal>(((FieldReadOnly<decimal>)(OldQtyPost)));
 			// After the call the ref fields are refreshed from the argument slots, since the
 			// procedure or its handlers may change them.
-			WrappedScript.Invoke(arguments, (InvokeOptions)(0 
-						| 0));
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Anchored fields are skipped so values bound to the dictionary are not overwritten;
 			// each unanchored field reads its own slot (OldQtyPost is slot 4).
 			if (!((FieldReadOnly<decimal>)(OldQtyPost)).IsAnchored)

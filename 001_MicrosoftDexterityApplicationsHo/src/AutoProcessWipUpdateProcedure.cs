@@ -117,9 +117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			arguments[9] = Microsoft.Dexterity.Bridge.Table.ToArgument(((TableProxy)(IvBomSetp2)));
 			arguments[10] = Microsoft.Dexterity.Bridge.Table.ToArgument(((TableProxy)(HmsItemTmp)));
 			arguments[11] = Microsoft.Dexterity.Bridge.Table.ToArgument(((TableProxy)(HmsSelectWOs)));
-			// Both option flags are zero, so the call is made with no invoke options.
-			WrappedScript.Invoke(arguments, (InvokeOptions)(0 
-						| 0));
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// Only the six ref fields are read back, each from its own slot, and only when not
 			// anchored so values bound to the dictionary stay unchanged.
 			if (!((FieldReadOnly<DateTime>)(NoDate)).IsAnchored)

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Field<bool> val = (Field<bool>)false;
 			array[0] = PrimitiveToArgument((FieldReadOnly<bool>)(object)val);
 			array[1] = PrimitiveToArgument(Item);
-			WrappedScript.Invoke(array, (InvokeOptions)0);
+			WrappedScript.Invoke(array, InvokeOptions.None);
 			if (!((FieldReadOnly<bool>)val).IsAnchored)
 			{
 				((FieldReadWrite<bool>)(object)val).Value = (bool)array[0].Value;

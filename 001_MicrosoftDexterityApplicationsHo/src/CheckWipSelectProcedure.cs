@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Ok is passed through a read-only view so its current value goes in; the value the
             // procedure leaves is copied back below.
             _argume_[8] = this.PrimitiveToArgument(((FieldReadOnly<bool>)(Ok)));
-            WrappedScript.Invoke(_argume_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(_argume_, InvokeOptions.None);
             // An anchored field is bound to the procedure's own storage, so the procedure has
             // already written it and copying back is skipped.
             if ((Ok).IsAnchored == false) {

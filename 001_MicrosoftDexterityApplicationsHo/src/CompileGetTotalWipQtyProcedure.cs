@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _argume_[3] = this.PrimitiveToArgument(QtyPosted);
             _argume_[4] = this.PrimitiveToArgument(Post);
             _argume_[5] = this.PrimitiveToArgument(((FieldReadOnly<decimal>)(Qty)));
-            WrappedScript.Invoke(_argume_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(_argume_, InvokeOptions.None);
             // Skipped for an anchored field, which the procedure writes directly.
             if ((Qty).IsAnchored == false) {
                 Qty.Value = ((decimal)(_argume_[5].Value));

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(args, (InvokeOptions)0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to the running script's own data, so the procedure
             // updates it directly; only unanchored fields are copied back by hand.
             if (!LConverted.IsAnchored) {

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(args, (InvokeOptions)0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Anchored fields are already updated by the script, so only unanchored ones copy back
             // argument 0.
             if (!LConverted.IsAnchored) {

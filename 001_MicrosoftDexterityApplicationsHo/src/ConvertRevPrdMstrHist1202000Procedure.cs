@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(args, (InvokeOptions)0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The copy-back is skipped for anchored fields because the script already wrote to
             // them.
             if (!LConverted.IsAnchored) {

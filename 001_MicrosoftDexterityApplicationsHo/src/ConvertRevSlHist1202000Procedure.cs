@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(ref Field<bool> LConverted) {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument(LConverted);
-            WrappedScript.Invoke(args, (InvokeOptions)0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // For unanchored fields the result is copied from argument 0; anchored ones are
             // already current.
             if (!LConverted.IsAnchored) {

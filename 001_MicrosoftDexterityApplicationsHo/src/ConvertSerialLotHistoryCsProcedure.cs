@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The flag's current value goes in; the value left by the procedure is copied back
             // unless the field is anchored.
             _argume_[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>)(LConverted)));
-            WrappedScript.Invoke(_argume_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(_argume_, InvokeOptions.None);
             if ((LConverted).IsAnchored == false) {
                 LConverted.Value = ((bool)(_argume_[0].Value));
             }

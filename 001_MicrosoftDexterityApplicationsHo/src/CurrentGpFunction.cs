@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			Argument[] array = new Argument[1];
 			Field<string> val = (Field<string>)(string)null;
 			array[0] = PrimitiveToArgument((FieldReadOnly<string>)(object)val);
-			WrappedScript.Invoke(array, (InvokeOptions)0);
+			WrappedScript.Invoke(array, InvokeOptions.None);
 			if (!((FieldReadOnly<string>)val).IsAnchored)
 			{
 				((FieldReadWrite<string>)(object)val).Value = (string)array[0].Value;

@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(FieldReadOnly<string> WoNum) {
             Argument[] _argume_ = new Argument[1];
             _argume_[0] = this.PrimitiveToArgument(WoNum);
-            WrappedScript.Invoke(_argume_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(_argume_, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             proc_args_[2] = this.PrimitiveToArgument(Type);
             proc_args_[3] = this.PrimitiveToArgument(SeqNum);
             proc_args_[4] = Table.ToArgument(IvBomCostedBomTemp);
-            WrappedScript.Invoke(proc_args_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(proc_args_, InvokeOptions.None);
             // Anchored fields are left unchanged; only unanchored ones get the returned number.
             if ((SeqNum.IsAnchored == false)) {
                 SeqNum.Value = ((int)(proc_args_[3].Value));

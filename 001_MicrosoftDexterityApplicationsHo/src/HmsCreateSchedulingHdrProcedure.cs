@@ -135,8 +135,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[1] = this.PrimitiveToArgument(ItemDescription);
             args[2] = this.PrimitiveToArgument(MrpCategory);
             args[3] = this.PrimitiveToArgument(CategoryError);
-            // Passing zero selects no invoke options.
-            this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Results are copied back only into fields that are not anchored, so an anchored field
             // is not overwritten by the procedure's output.
             if ((CategoryError.IsAnchored != true)) {

@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // values start at slot 1. Any handlers attached before or after the routine run
                 // during this call.
                 WrappedScript.Invoke(argumentsArray
-                , (InvokeOptions)0);
+                , InvokeOptions.None);
 
                 // An anchored field is bound to a window field, so its value is left alone here.
                 // Only a plain local field is refreshed with the result the routine wrote into
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 argumentsArray[3] = PrimitiveToArgument<string>(Message);
 
                 WrappedScript.Invoke(argumentsArray
-                , (InvokeOptions)0);
+                , InvokeOptions.None);
 
                 // Message is returned through slot 3. As with the return value, an anchored field
                 // keeps its own value and only an unanchored one is overwritten.
@@ -556,7 +556,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 argumentsArray[9] = PrimitiveToArgument<string>(CcUofM);
 
                 WrappedScript.Invoke(argumentsArray
-                , (InvokeOptions)0);
+                , InvokeOptions.None);
 
                 if (!Done.IsAnchored)
                     Done.Value = (System.Boolean)argumentsArray[0].Value;
@@ -808,7 +808,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 argumentsArray[9] = PrimitiveToArgument<string>(CcUofM);
 
                 WrappedScript.Invoke(argumentsArray
-                , (InvokeOptions)0);
+                , InvokeOptions.None);
 
                 if (!Done.IsAnchored)
                     Done.Value = (System.Boolean)argumentsArray[0].Value;

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             args[0] = this.PrimitiveToArgument(FieldName);
             args[1] = this.PrimitiveToArgument(Required);
-            this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The Required flag is updated only when the field is not anchored, which leaves
             // anchored fields under the caller's control.
             if ((Required.IsAnchored != true)) {

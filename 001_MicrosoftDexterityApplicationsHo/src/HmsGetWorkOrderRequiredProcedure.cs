@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             args[0] = this.PrimitiveToArgument(InFieldName);
             args[1] = this.PrimitiveToArgument(Required);
-            this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Anchored fields keep their own value; only unanchored ones receive the procedure's
             // result.
             if ((Required.IsAnchored != true)) {

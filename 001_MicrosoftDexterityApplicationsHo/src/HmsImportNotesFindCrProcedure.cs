@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[3] = this.PrimitiveToArgument(Delimiter);
             args[4] = this.PrimitiveToArgument(PosCr);
             args[5] = this.PrimitiveToArgument(LastQPos);
-            this.WrappedScript.Invoke(args, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The two positions are copied back only into unanchored fields. Their order here does
             // not matter because each reads its own index.
             if ((LastQPos.IsAnchored != true)) {

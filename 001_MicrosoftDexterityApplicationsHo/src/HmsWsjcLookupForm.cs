@@ -506,9 +506,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 				arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 				// assign the 'inout Job' argument
 				arguments[0] = PrimitiveToArgument(Job);
-				// Zero means no invoke options are set; the call uses the procedure's default
-				// behaviour.
-				InvokeOptions options = 0;
+				InvokeOptions options = InvokeOptions.None;
 				// invoke the Dexterity procedure
 				dexProc.Invoke(arguments, options);
 				if (!Job.IsAnchored)

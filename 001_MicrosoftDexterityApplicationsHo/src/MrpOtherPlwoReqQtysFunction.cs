@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			array[0] = PrimitiveToArgument((FieldReadOnly<decimal>)(object)val);
 			array[1] = PrimitiveToArgument(Item);
 			array[2] = PrimitiveToArgument(ReqId);
-			WrappedScript.Invoke(array, (InvokeOptions)0);
+			WrappedScript.Invoke(array, InvokeOptions.None);
 			if (!((FieldReadOnly<decimal>)val).IsAnchored)
 			{
 				((FieldReadWrite<decimal>)(object)val).Value = (decimal)array[0].Value;

@@ -129,8 +129,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[9] = this.PrimitiveToArgument(UseNewRoutine);
             arguments[10] = this.PrimitiveToArgument(MarkDate);
             arguments[11] = this.PrimitiveToArgument(ReqId);
-            // Option 0 passes no special invoke options.
-            this.WrappedScript.Invoke(arguments, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound directly to a live field and already holds the result, so
             // only an unanchored wrapper needs the value copied back from the argument.
             if ((NextSeqNum.IsAnchored == false))

@@ -106,8 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             arguments[2] = IvMrpCompileSubQtysTemP6.ToArgument();
             arguments[3] = this.PrimitiveToArgument(ReqId);
             arguments[4] = this.PrimitiveToArgument(DocNum);
-            // Option 0 passes no special invoke options.
-            this.WrappedScript.Invoke(arguments, ((Microsoft.Dexterity.Bridge.InvokeOptions)(0)));
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>
         /// Read-only view for handlers: the two strings have no setters, so only the cloned tables

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             _argume_[1] = this.PrimitiveToArgument(Location);
             _argume_[2] = this.PrimitiveToArgument(RecvDate);
             _argume_[3] = this.PrimitiveToArgument(((FieldReadOnly<int>)(RcptSeq)));
-            WrappedScript.Invoke(_argume_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(_argume_, InvokeOptions.None);
             // Skipped for an anchored field, which the procedure writes directly.
             if ((RcptSeq).IsAnchored == false) {
                 RcptSeq.Value = ((int)(_argume_[3].Value));

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // event arguments read.
             args[1] = Table.ToArgument(IvProductionCpntIssue);
             args[2] = Table.ToArgument(IvItemCpntWorkCentersBom);
-            WrappedScript.Invoke(args, (InvokeOptions)0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 }

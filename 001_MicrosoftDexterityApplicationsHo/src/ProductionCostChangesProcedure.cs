@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Zero-length array: the procedure takes no arguments and there is nothing to copy
             // back.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, (InvokeOptions)0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 }

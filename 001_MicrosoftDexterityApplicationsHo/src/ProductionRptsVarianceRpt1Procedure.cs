@@ -125,8 +125,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The table goes in as a table reference, not as a primitive value like the fields
             // before it.
             proc_args_[15] = Table.ToArgument(IvBomSetp);
-            // Options of zero request a plain call with no special invoke flags.
-            WrappedScript.Invoke(proc_args_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(proc_args_, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

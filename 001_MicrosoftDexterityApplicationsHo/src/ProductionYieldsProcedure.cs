@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             proc_args_[9] = this.PrimitiveToArgument(ToWc);
             // Sort is a short and goes last at index 10.
             proc_args_[10] = this.PrimitiveToArgument(Sort);
-            WrappedScript.Invoke(proc_args_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(proc_args_, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			array[1] = PrimitiveToArgument(AmountIn);
 			array[2] = PrimitiveToArgument(DecPlaces);
 			array[3] = PrimitiveToArgument(WhichTaxRound);
-			WrappedScript.Invoke(array, (InvokeOptions)0);
+			WrappedScript.Invoke(array, InvokeOptions.None);
 			if (!((FieldReadOnly<decimal>)val).IsAnchored)
 			{
 				((FieldReadWrite<decimal>)(object)val).Value = (decimal)array[0].Value;

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             proc_args_[9] = this.PrimitiveToArgument(NoneSelected);
             proc_args_[10] = this.PrimitiveToArgument(Found);
             // Output values are only readable from the argument array after this call returns.
-            WrappedScript.Invoke(proc_args_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(proc_args_, InvokeOptions.None);
             // An anchored field is tied to a live field in the application, so it is left alone
             // here; only unanchored fields are given the result.
             if ((Found.IsAnchored == false)) {

@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             args[10] = PrimitiveToArgument(WipSeq);
             // The four inout values come back in the same array slots they were sent in, 6 through
             // 9.
-            WrappedScript.Invoke(args, (InvokeOptions)0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // Anchored fields are bound to a live field and are updated through that binding, so
             // only unanchored fields take the copied-back value.
             if (!ExtCost.IsAnchored) {

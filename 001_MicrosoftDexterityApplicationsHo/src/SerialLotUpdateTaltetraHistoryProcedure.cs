@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // An empty array rather than null, because the procedure is still invoked through the
             // argument-array interface.
             Argument[] _argume_ = new Argument[0];
-            WrappedScript.Invoke(_argume_, ((InvokeOptions)(0)));
+            WrappedScript.Invoke(_argume_, InvokeOptions.None);
         }
         
         /// <summary>

@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Argument[] args = new Argument[0];
             // Handlers added through InvokeBeforeOriginal or InvokeAfterOriginal run around this
             // call with empty arguments.
-            WrappedScript.Invoke(args, (InvokeOptions)0);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
     }
 }
