@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             ErrorId = ((int)(ErrorId_local));
             // ErrorsOut always comes back with a value after a call, never null, even when the
             // caller had no use for the error table.
-            ErrorsOut = ((System.Nullable<bool>)(new System.Nullable<bool>(((bool)(ErrorsOut_local)))));
+            ErrorsOut = new System.Nullable<bool>(((bool)(ErrorsOut_local)));
         }
         
         /// <summary>

@@ -254,8 +254,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		        _FirstDateRcvd = (System.DateTime)Convert.ChangeType(args[11].Value, typeof (System.DateTime));
 		        _FirstRcptSeq = (int)Convert.ChangeType(args[12].Value, typeof (int));
 		        _NQtyRemovedForR9Records = (decimal)Convert.ChangeType(args[13].Value, typeof (decimal));
-		        _OrigDocNum = (Microsoft.Dexterity.Bridge.SanScriptArray<string>)new Microsoft.Dexterity.Bridge.SanScriptArray<string>((Microsoft.Dexterity.Bridge.Argument[])args[14].Value);
-		        _RcptQty = (Microsoft.Dexterity.Bridge.SanScriptArray<decimal>)new Microsoft.Dexterity.Bridge.SanScriptArray<decimal>((Microsoft.Dexterity.Bridge.Argument[])args[15].Value);
+		        _OrigDocNum = new Microsoft.Dexterity.Bridge.SanScriptArray<string>((Microsoft.Dexterity.Bridge.Argument[])args[14].Value);
+		        _RcptQty = new Microsoft.Dexterity.Bridge.SanScriptArray<decimal>((Microsoft.Dexterity.Bridge.Argument[])args[15].Value);
 		    }
 			
 			[DexType("WA05391", 1)]

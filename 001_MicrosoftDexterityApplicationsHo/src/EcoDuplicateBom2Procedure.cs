@@ -15,13 +15,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// Before handlers run ahead of the original procedure; after handlers see the same
 			// input values once it returns.
-			add { this.AddEventHandler(value, AttachType.Before | AttachType.Before); }
+			add { this.AddEventHandler(value, AttachType.Before); }
 			remove { this.RemoveEventHandler(value); }
 		}
 
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { this.AddEventHandler(value, AttachType.After | AttachType.After); }
+			add { this.AddEventHandler(value, AttachType.After); }
 			remove { this.RemoveEventHandler(value); }
 		}
 

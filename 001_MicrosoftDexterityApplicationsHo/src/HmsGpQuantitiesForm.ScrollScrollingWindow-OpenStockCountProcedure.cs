@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("Decimal Places QTYS")]
             public SingleSelectList<short> DecimalPlacesQtys {
                 get {
-                    return (SingleSelectList<short>)((SingleSelectList<short>)(root.Dictionary.Forms["HMS_GP_Quantities"].Windows["ivItemSiteDefaultBins"].ScrollingWindows["Scroll"].Fields["Decimal Places QTYS"]));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["HMS_GP_Quantities"].Windows["ivItemSiteDefaultBins"].ScrollingWindows["Scroll"].Fields["Decimal Places QTYS"]));
                 }
             }
         }

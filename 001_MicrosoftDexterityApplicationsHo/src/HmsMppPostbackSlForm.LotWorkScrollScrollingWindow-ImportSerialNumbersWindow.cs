@@ -83,49 +83,49 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [OriginalNameAttribute("SerialLot Number")]
             public FieldWithEvents<string> SerialLotNumber
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(this.scroll.Fields["SerialLot Number"]))));
+                get { return ((FieldWithEvents<string>)(this.scroll.Fields["SerialLot Number"]));
 }
             }
 
             [OriginalNameAttribute("Serial/Lot QTY")]
             public FieldWithEvents<decimal> SerialLotQty
             {
-                get { return ((FieldWithEvents<decimal>)(((FieldWithEvents<decimal>)(this.scroll.Fields["Serial/Lot QTY"]))));
+                get { return ((FieldWithEvents<decimal>)(this.scroll.Fields["Serial/Lot QTY"]));
 }
             }
 
             [OriginalNameAttribute("Date Received")]
             public FieldWithEvents<System.DateTime> DateReceived
             {
-                get { return ((FieldWithEvents<System.DateTime>)(((FieldWithEvents<System.DateTime>)(this.scroll.Fields["Date Received"]))));
+                get { return ((FieldWithEvents<System.DateTime>)(this.scroll.Fields["Date Received"]));
 }
             }
 
             [OriginalNameAttribute("Finished Good Serial Number")]
             public FieldWithEvents<string> FinishedGoodSerialNumber
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(this.scroll.Fields["Finished Good Serial Number"]))));
+                get { return ((FieldWithEvents<string>)(this.scroll.Fields["Finished Good Serial Number"]));
 }
             }
 
             [OriginalNameAttribute("Parent Serial/Lot #")]
             public FieldWithEvents<string> ParentSerialLot
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(this.scroll.Fields["Parent Serial/Lot #"]))));
+                get { return ((FieldWithEvents<string>)(this.scroll.Fields["Parent Serial/Lot #"]));
 }
             }
 
             [OriginalNameAttribute("Location Code")]
             public FieldWithEvents<string> LocationCode
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(this.scroll.Fields["Location Code"]))));
+                get { return ((FieldWithEvents<string>)(this.scroll.Fields["Location Code"]));
 }
             }
 
             [OriginalNameAttribute("Date SEQ Number")]
             public FieldWithEvents<decimal> DateSeqNumber
             {
-                get { return ((FieldWithEvents<decimal>)(((FieldWithEvents<decimal>)(this.scroll.Fields["Date SEQ Number"]))));
+                get { return ((FieldWithEvents<decimal>)(this.scroll.Fields["Date SEQ Number"]));
 }
             }
 
@@ -139,91 +139,91 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [OriginalNameAttribute("Note Index")]
             public FieldWithEvents<decimal> NoteIndex
             {
-                get { return ((FieldWithEvents<decimal>)(((FieldWithEvents<decimal>)(this.scroll.Fields["Note Index"]))));
+                get { return ((FieldWithEvents<decimal>)(this.scroll.Fields["Note Index"]));
 }
             }
 
             [OriginalNameAttribute("Note Name")]
             public FieldWithEvents<string> NoteName
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(this.scroll.Fields["Note Name"]))));
+                get { return ((FieldWithEvents<string>)(this.scroll.Fields["Note Name"]));
 }
             }
 
             [OriginalNameAttribute("Dummy Record Note Show Hide")]
             public FieldWithEvents<short> DummyRecordNoteShowHide
             {
-                get { return ((FieldWithEvents<short>)(((FieldWithEvents<short>)(this.scroll.Fields["Dummy Record Note Show Hide"]))));
+                get { return ((FieldWithEvents<short>)(this.scroll.Fields["Dummy Record Note Show Hide"]));
 }
             }
 
             [OriginalNameAttribute("Item Number")]
             public FieldWithEvents<string> ItemNumber
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(this.scroll.Fields["Item Number"]))));
+                get { return ((FieldWithEvents<string>)(this.scroll.Fields["Item Number"]));
 }
             }
 
             [OriginalNameAttribute("(L) Old Quantity")]
             public FieldWithEvents<decimal> LocalOldQuantity
             {
-                get { return ((FieldWithEvents<decimal>)(((FieldWithEvents<decimal>)(this.scroll.Fields["(L) Old Quantity"]))));
+                get { return ((FieldWithEvents<decimal>)(this.scroll.Fields["(L) Old Quantity"]));
 }
             }
 
             [OriginalNameAttribute("Override Serial/Lot")]
             public FieldWithEvents<short> OverrideSerialLot
             {
-                get { return ((FieldWithEvents<short>)(((FieldWithEvents<short>)(this.scroll.Fields["Override Serial/Lot"]))));
+                get { return ((FieldWithEvents<short>)(this.scroll.Fields["Override Serial/Lot"]));
 }
             }
 
             [OriginalNameAttribute("Applied")]
             public FieldWithEvents<short> Applied
             {
-                get { return ((FieldWithEvents<short>)(((FieldWithEvents<short>)(this.scroll.Fields["Applied"]))));
+                get { return ((FieldWithEvents<short>)(this.scroll.Fields["Applied"]));
 }
             }
 
             [OriginalNameAttribute("Serial_Lot Sequence")]
             public FieldWithEvents<int> SerialLotSequence
             {
-                get { return ((FieldWithEvents<int>)(((FieldWithEvents<int>)(this.scroll.Fields["Serial_Lot Sequence"]))));
+                get { return ((FieldWithEvents<int>)(this.scroll.Fields["Serial_Lot Sequence"]));
 }
             }
 
             [OriginalNameAttribute("Unit Cost")]
             public FieldWithEvents<decimal> UnitCost
             {
-                get { return ((FieldWithEvents<decimal>)(((FieldWithEvents<decimal>)(this.scroll.Fields["Unit Cost"]))));
+                get { return ((FieldWithEvents<decimal>)(this.scroll.Fields["Unit Cost"]));
 }
             }
 
             [OriginalNameAttribute("Bin")]
             public FieldWithEvents<string> Bin
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(this.scroll.Fields["Bin"]))));
+                get { return ((FieldWithEvents<string>)(this.scroll.Fields["Bin"]));
 }
             }
 
             [OriginalNameAttribute("Lookup Button 1")]
             public PushButton LookupButton1
             {
-                get { return ((PushButton)(((PushButton)(this.scroll.Fields["Lookup Button 1"]))));
+                get { return ((PushButton)(this.scroll.Fields["Lookup Button 1"]));
 }
             }
 
             [OriginalNameAttribute("Expiration Date")]
             public FieldWithEvents<System.DateTime> ExpirationDate
             {
-                get { return ((FieldWithEvents<System.DateTime>)(((FieldWithEvents<System.DateTime>)(this.scroll.Fields["Expiration Date"]))));
+                get { return ((FieldWithEvents<System.DateTime>)(this.scroll.Fields["Expiration Date"]));
 }
             }
 
             [OriginalNameAttribute("Manufacture Date")]
             public FieldWithEvents<System.DateTime> ManufactureDate
             {
-                get { return ((FieldWithEvents<System.DateTime>)(((FieldWithEvents<System.DateTime>)(this.scroll.Fields["Manufacture Date"]))));
+                get { return ((FieldWithEvents<System.DateTime>)(this.scroll.Fields["Manufacture Date"]));
 }
             }
 
@@ -246,42 +246,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             [OriginalNameAttribute("Comment 128")]
             public FieldWithEvents<string> Comment128
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["Comment 128"]))));
+                get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["Comment 128"]));
 }
             }
 
             [OriginalNameAttribute("(L) Delimiter")]
             public FieldWithEvents<string> LocalDelimiter
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["(L) Delimiter"]))));
+                get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["(L) Delimiter"]));
 }
             }
 
             [OriginalNameAttribute("(L) Tab Delimited")]
             public FieldWithEvents<bool> LocalTabDelimited
             {
-                get { return ((FieldWithEvents<bool>)(((FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["(L) Tab Delimited"]))));
+                get { return ((FieldWithEvents<bool>)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["(L) Tab Delimited"]));
 }
             }
 
             [OriginalNameAttribute("Path Button[1]")]
             public PushButton PathButton1
             {
-                get { return ((PushButton)(((PushButton)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["Path Button[1]"]))));
+                get { return ((PushButton)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["Path Button[1]"]));
 }
             }
 
             [OriginalNameAttribute("Item Number")]
             public FieldWithEvents<string> ItemNumber
             {
-                get { return ((FieldWithEvents<string>)(((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["Item Number"]))));
+                get { return ((FieldWithEvents<string>)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["Item Number"]));
 }
             }
 
             [OriginalNameAttribute("(L) Import Button")]
             public PushButton LocalImportButton
             {
-                get { return ((PushButton)(((PushButton)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["(L) Import Button"]))));
+                get { return ((PushButton)(root.Dictionary.Forms["HMS_MPP_Postback_SL"].Windows["Import Serial Numbers"].Fields["(L) Import Button"]));
 }
             }
         }

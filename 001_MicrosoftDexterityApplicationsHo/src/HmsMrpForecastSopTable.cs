@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// because the wrapped table is already bound.
         /// </summary>
         public HmsMrpForecastSopTable Clone() {
-            HmsMrpForecastSopTable result = (HmsMrpForecastSopTable) (new HmsMrpForecastSopTable());
+            HmsMrpForecastSopTable result = new HmsMrpForecastSopTable();
             result.wrappedTable = this.WrappedTable.Clone();
             return result;
         }
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Clones from the given table reference rather than from this proxy's own table.
         /// </summary>
         public HmsMrpForecastSopTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
-            HmsMrpForecastSopTable result = (HmsMrpForecastSopTable) (new HmsMrpForecastSopTable());
+            HmsMrpForecastSopTable result = new HmsMrpForecastSopTable();
             result.wrappedTable = this.WrappedTable.Clone(arg);
             return result;
         }

@@ -575,7 +575,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The composite cast fails if the dictionary field named NoteObject is not a
                     // composite field.
-                    return ((Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents)(new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)(root.Dictionary.Forms["HMS_Service_POs"].Windows["Service POs"].Fields["NoteObject"]))));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)(root.Dictionary.Forms["HMS_Service_POs"].Windows["Service POs"].Fields["NoteObject"]));
                 }
             }
             
@@ -1107,7 +1107,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [OriginalNameAttribute("NoteObject")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents NoteObject {
                 get {
-                    return ((Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents)(new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)(root.Dictionary.Forms["HMS_Service_POs"].Windows["Post POs"].Fields["NoteObject"]))));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents((CompositeField)(root.Dictionary.Forms["HMS_Service_POs"].Windows["Post POs"].Fields["NoteObject"]));
                 }
             }
             

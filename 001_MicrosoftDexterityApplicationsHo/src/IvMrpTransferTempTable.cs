@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The singleton is always created without a form name, so it never refers to a
                 // form-owned table.
-                instance = (IvMrpTransferTempTable)new IvMrpTransferTempTable();
+                instance = new IvMrpTransferTempTable();
             }
 
             return instance;

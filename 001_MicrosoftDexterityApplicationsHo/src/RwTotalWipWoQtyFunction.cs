@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Argument[] arguments = new Argument[4];
             #region Argument Initialization
             //Initialize return value and parameters
-            Field<Decimal> TotalQty = (Decimal)new Decimal(0);
+            Field<Decimal> TotalQty = new Decimal(0);
             arguments[0] = PrimitiveToArgument(TotalQty);
             // The tables go in as table references through Table.ToArgument, unlike the scalar
             // values, which go through PrimitiveToArgument.

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             if (!Valid.IsAnchored)
                 Valid.Value = (bool)(System.Boolean)args[4].Value;
             if (!DateIn.IsAnchored)
-                DateIn.Value = (System.DateTime)(System.DateTime)args[2].Value;
+                DateIn.Value = (System.DateTime)args[2].Value;
         }
 
         /// <summary>

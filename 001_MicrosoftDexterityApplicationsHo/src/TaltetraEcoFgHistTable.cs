@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // string must match the table definition exactly, including spaces and
                 // punctuation. The two casts name the same type, string and String, so no
                 // conversion happens.
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Item Finished_Item"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Item Finished_Item"]));
             }
         }
         
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Date fields are exposed as DateTime through the same field lookup. The value
                 // lives in whichever table buffer this proxy is bound to.
-                return ((FieldReadWrite<System.DateTime>)(((FieldReadWrite<DateTime>)(WrappedTable.Fields["Modified Date"]))));
+                return ((FieldReadWrite<System.DateTime>)(WrappedTable.Fields["Modified Date"]));
             }
         }
         
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Modified User ID")]
         public FieldReadWrite<string> ModifiedUserId {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Modified User ID"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Modified User ID"]));
             }
         }
         
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Item Type String")]
         public FieldReadWrite<string> ItemTypeString {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Item Type String"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Item Type String"]));
             }
         }
         
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Item Revision Number")]
         public FieldReadWrite<string> ItemRevisionNumber {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Item Revision Number"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Item Revision Number"]));
             }
         }
         
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("ECO Number")]
         public FieldReadWrite<string> EcoNumber {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["ECO Number"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["ECO Number"]));
             }
         }
         
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("ECO_Item")]
         public FieldReadWrite<string> EcoItem {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["ECO_Item"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["ECO_Item"]));
             }
         }
         
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Drawing_ID_HZ")]
         public FieldReadWrite<string> DrawingIdHz {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Drawing_ID_HZ"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Drawing_ID_HZ"]));
             }
         }
         
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Effective Date")]
         public FieldReadWrite<System.DateTime> EffectiveDate {
             get {
-                return ((FieldReadWrite<System.DateTime>)(((FieldReadWrite<DateTime>)(WrappedTable.Fields["Effective Date"]))));
+                return ((FieldReadWrite<System.DateTime>)(WrappedTable.Fields["Effective Date"]));
             }
         }
         
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Current Revision")]
         public FieldReadWrite<bool> CurrentRevision {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Current Revision"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Current Revision"]));
             }
         }
         
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Item Description")]
         public FieldReadWrite<string> ItemDescription {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Item Description"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Item Description"]));
             }
         }
         
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Hours to Build")]
         public FieldReadWrite<int> HoursToBuild {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["Hours to Build"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["Hours to Build"]));
             }
         }
         
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Minutes to Build")]
         public FieldReadWrite<decimal> MinutesToBuild {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Minutes to Build"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Minutes to Build"]));
             }
         }
         
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Capacity in Units")]
         public FieldReadWrite<decimal> CapacityInUnits {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Capacity in Units"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Capacity in Units"]));
             }
         }
         
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Work Hours In A Day")]
         public FieldReadWrite<decimal> WorkHoursInADay {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Work Hours In A Day"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Work Hours In A Day"]));
             }
         }
         
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name contains a period and spaces, and it must stay exactly as the
                 // dictionary spells it for the lookup to find the field.
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Overhead Amt. Fixed"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Overhead Amt. Fixed"]));
             }
         }
         
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Overhead Amt. Variable")]
         public FieldReadWrite<decimal> OverheadAmtVariable {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Overhead Amt. Variable"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Overhead Amt. Variable"]));
             }
         }
         
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("OH_Percent")]
         public FieldReadWrite<int> OhPercent {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["OH_Percent"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["OH_Percent"]));
             }
         }
         
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The field is read as a 16-bit value. The codes listed above are not checked
                 // here, so any short can be written.
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["Overhead Type Variable"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Overhead Type Variable"]));
             }
         }
         
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Overhead Type Fixed")]
         public FieldReadWrite<short> OverheadTypeFixed {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["Overhead Type Fixed"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Overhead Type Fixed"]));
             }
         }
         
@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Include Labor In Overhead Percent Calc")]
         public FieldReadWrite<bool> IncludeLaborInOverheadPercentCalc {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Include Labor In Overhead Percent Calc"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Include Labor In Overhead Percent Calc"]));
             }
         }
         
@@ -375,7 +375,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Labor Amount")]
         public FieldReadWrite<decimal> LaborAmount {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Labor Amount"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Labor Amount"]));
             }
         }
         
@@ -392,7 +392,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Labor Type")]
         public FieldReadWrite<short> LaborType {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["Labor Type"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Labor Type"]));
             }
         }
         
@@ -402,7 +402,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Last Serial Number")]
         public FieldReadWrite<string> LastSerialNumber {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Last Serial Number"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Last Serial Number"]));
             }
         }
         
@@ -412,7 +412,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Location Code for Production")]
         public FieldReadWrite<string> LocationCodeForProduction {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Location Code for Production"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Location Code for Production"]));
             }
         }
         
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("QTY Default for Production")]
         public FieldReadWrite<decimal> QtyDefaultForProduction {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["QTY Default for Production"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["QTY Default for Production"]));
             }
         }
         
@@ -438,7 +438,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Production Type")]
         public FieldReadWrite<short> ProductionType {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["Production Type"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Production Type"]));
             }
         }
         
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("IV IV Index")]
         public FieldReadWrite<int> IvIvIndex {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["IV IV Index"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["IV IV Index"]));
             }
         }
         
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("IV IV Offset Index")]
         public FieldReadWrite<int> IvIvOffsetIndex {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["IV IV Offset Index"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["IV IV Offset Index"]));
             }
         }
         
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("IV Scrapped Index")]
         public FieldReadWrite<int> IvScrappedIndex {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["IV Scrapped Index"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["IV Scrapped Index"]));
             }
         }
         
@@ -478,7 +478,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("IV Labor Index")]
         public FieldReadWrite<int> IvLaborIndex {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["IV Labor Index"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["IV Labor Index"]));
             }
         }
         
@@ -488,7 +488,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("IV Overhead Index")]
         public FieldReadWrite<int> IvOverheadIndex {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["IV Overhead Index"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["IV Overhead Index"]));
             }
         }
         
@@ -498,7 +498,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("IV Variances Index")]
         public FieldReadWrite<int> IvVariancesIndex {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["IV Variances Index"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["IV Variances Index"]));
             }
         }
         
@@ -511,7 +511,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // This is a boolean field, so it holds only true or false even though the summary
                 // lists two numbered cases.
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Use Calc. Cost as Actual Cost"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Use Calc. Cost as Actual Cost"]));
             }
         }
         
@@ -522,7 +522,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Decimal Places Currency")]
         public FieldReadWrite<short> DecimalPlacesCurrency {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["Decimal Places Currency"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Decimal Places Currency"]));
             }
         }
         
@@ -533,7 +533,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Decimal Places QTYS")]
         public FieldReadWrite<short> DecimalPlacesQtys {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["Decimal Places QTYS"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Decimal Places QTYS"]));
             }
         }
         
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("U Of M")]
         public FieldReadWrite<string> UOfM {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["U Of M"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["U Of M"]));
             }
         }
         
@@ -553,7 +553,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("QTY In Base U Of M")]
         public FieldReadWrite<decimal> QtyInBaseUOfM {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["QTY In Base U Of M"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["QTY In Base U Of M"]));
             }
         }
         
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Include Saturday in Capacity Plan")]
         public FieldReadWrite<bool> IncludeSaturdayInCapacityPlan {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Include Saturday in Capacity Plan"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Include Saturday in Capacity Plan"]));
             }
         }
         
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Include Sunday in Capacity Plan")]
         public FieldReadWrite<bool> IncludeSundayInCapacityPlan {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Include Sunday in Capacity Plan"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Include Sunday in Capacity Plan"]));
             }
         }
         
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Include Monday in Capacity Plan")]
         public FieldReadWrite<bool> IncludeMondayInCapacityPlan {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Include Monday in Capacity Plan"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Include Monday in Capacity Plan"]));
             }
         }
         
@@ -593,7 +593,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Include Tuesday in Capacity Plan")]
         public FieldReadWrite<bool> IncludeTuesdayInCapacityPlan {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Include Tuesday in Capacity Plan"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Include Tuesday in Capacity Plan"]));
             }
         }
         
@@ -603,7 +603,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Include Wednesday in Capacity Plan")]
         public FieldReadWrite<bool> IncludeWednesdayInCapacityPlan {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Include Wednesday in Capacity Plan"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Include Wednesday in Capacity Plan"]));
             }
         }
         
@@ -613,7 +613,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Include Thursday in Capacity Plan")]
         public FieldReadWrite<bool> IncludeThursdayInCapacityPlan {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Include Thursday in Capacity Plan"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Include Thursday in Capacity Plan"]));
             }
         }
         
@@ -623,7 +623,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Include Friday in Capacity Plan")]
         public FieldReadWrite<bool> IncludeFridayInCapacityPlan {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Include Friday in Capacity Plan"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Include Friday in Capacity Plan"]));
             }
         }
         
@@ -635,7 +635,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Build Lead Time")]
         public FieldReadWrite<decimal> BuildLeadTime {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Build Lead Time"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Build Lead Time"]));
             }
         }
         
@@ -646,7 +646,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Minimum Build Qty")]
         public FieldReadWrite<decimal> MinimumBuildQty {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Minimum Build Qty"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Minimum Build Qty"]));
             }
         }
         
@@ -656,7 +656,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Approval")]
         public FieldReadWrite<bool> Approval {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Approval"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Approval"]));
             }
         }
         
@@ -666,7 +666,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Approval Date")]
         public FieldReadWrite<System.DateTime> ApprovalDate {
             get {
-                return ((FieldReadWrite<System.DateTime>)(((FieldReadWrite<DateTime>)(WrappedTable.Fields["Approval Date"]))));
+                return ((FieldReadWrite<System.DateTime>)(WrappedTable.Fields["Approval Date"]));
             }
         }
         
@@ -676,7 +676,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Approval User ID")]
         public FieldReadWrite<string> ApprovalUserId {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Approval User ID"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Approval User ID"]));
             }
         }
         
@@ -689,7 +689,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Router Restrict to BoM Qty")]
         public FieldReadWrite<bool> RouterRestrictToBoMQty {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Router Restrict to BoM Qty"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Router Restrict to BoM Qty"]));
             }
         }
         
@@ -701,7 +701,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Single Lot Only CB")]
         public FieldReadWrite<bool> SingleLotOnlyCb {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Single Lot Only CB"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Single Lot Only CB"]));
             }
         }
         
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Produce All")]
         public FieldReadWrite<bool> ProduceAll {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Produce All"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Produce All"]));
             }
         }
         
@@ -723,7 +723,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Issue All But Post Partials")]
         public FieldReadWrite<bool> IssueAllButPostPartials {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Issue All But Post Partials"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Issue All But Post Partials"]));
             }
         }
         
@@ -733,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Batch Quantity")]
         public FieldReadWrite<decimal> BatchQuantity {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Batch Quantity"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Batch Quantity"]));
             }
         }
         
@@ -743,7 +743,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Decimal Factor")]
         public FieldReadWrite<decimal> DecimalFactor {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Decimal Factor"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Decimal Factor"]));
             }
         }
         
@@ -753,7 +753,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Add_Incurred_Cost_To_FG")]
         public FieldReadWrite<bool> AddIncurredCostToFg {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Add_Incurred_Cost_To_FG"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Add_Incurred_Cost_To_FG"]));
             }
         }
         
@@ -763,7 +763,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Use BoM Percentage Method")]
         public FieldReadWrite<bool> UseBoMPercentageMethod {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Use BoM Percentage Method"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Use BoM Percentage Method"]));
             }
         }
         
@@ -773,7 +773,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Specific Gravity")]
         public FieldReadWrite<decimal> SpecificGravity {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Specific Gravity"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Specific Gravity"]));
             }
         }
         
@@ -784,7 +784,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("BoM Percent Method UofM")]
         public FieldReadWrite<string> BoMPercentMethodUofM {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["BoM Percent Method UofM"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["BoM Percent Method UofM"]));
             }
         }
         
@@ -794,7 +794,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Labor Burden Percent")]
         public FieldReadWrite<int> LaborBurdenPercent {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["Labor Burden Percent"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["Labor Burden Percent"]));
             }
         }
         
@@ -804,7 +804,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Labor Burden GL Account")]
         public FieldReadWrite<int> LaborBurdenGlAccount {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["Labor Burden GL Account"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["Labor Burden GL Account"]));
             }
         }
         
@@ -814,7 +814,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Last Indented BoM Recalc")]
         public FieldReadWrite<System.DateTime> LastIndentedBoMRecalc {
             get {
-                return ((FieldReadWrite<System.DateTime>)(((FieldReadWrite<DateTime>)(WrappedTable.Fields["Last Indented BoM Recalc"]))));
+                return ((FieldReadWrite<System.DateTime>)(WrappedTable.Fields["Last Indented BoM Recalc"]));
             }
         }
         
@@ -826,7 +826,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("TALTETRA_Make_Or_Buy")]
         public FieldReadWrite<short> TaltetraMakeOrBuy {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["TALTETRA_Make_Or_Buy"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["TALTETRA_Make_Or_Buy"]));
             }
         }
         
@@ -837,7 +837,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Always_Build_Std_Lot_Qty")]
         public FieldReadWrite<bool> AlwaysBuildStdLotQty {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["Always_Build_Std_Lot_Qty"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["Always_Build_Std_Lot_Qty"]));
             }
         }
         
@@ -847,7 +847,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Maximum_Qty")]
         public FieldReadWrite<decimal> MaximumQty {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Maximum_Qty"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Maximum_Qty"]));
             }
         }
         
@@ -859,7 +859,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The '#' is part of the dictionary field name, while the property name leaves it
                 // out.
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Drawing Seq #"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Drawing Seq #"]));
             }
         }
         
@@ -869,7 +869,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Use_Batch_Calculation")]
         public FieldReadWrite<bool> HzUseBatchCalculation {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Use_Batch_Calculation"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Use_Batch_Calculation"]));
             }
         }
         
@@ -879,7 +879,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Ask_SubOption")]
         public FieldReadWrite<bool> HzAskSubOption {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Ask_SubOption"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Ask_SubOption"]));
             }
         }
         
@@ -891,7 +891,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_BoM_Type")]
         public FieldReadWrite<short> HzBoMType {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["HZ_BoM_Type"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["HZ_BoM_Type"]));
             }
         }
         
@@ -901,7 +901,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_OverheadOnLaborOnly")]
         public FieldReadWrite<bool> HzOverheadOnLaborOnly {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_OverheadOnLaborOnly"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_OverheadOnLaborOnly"]));
             }
         }
         
@@ -911,7 +911,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Print_On_SubPartsList")]
         public FieldReadWrite<bool> HzPrintOnSubPartsList {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Print_On_SubPartsList"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Print_On_SubPartsList"]));
             }
         }
         
@@ -921,7 +921,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AutoCreateWO_FromSOP")]
         public FieldReadWrite<bool> HzAutoCreateWoFromSop {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCreateWO_FromSOP"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCreateWO_FromSOP"]));
             }
         }
         
@@ -931,7 +931,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_UseSalesOrderForWONum")]
         public FieldReadWrite<bool> HzUseSalesOrderForWoNum {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_UseSalesOrderForWONum"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_UseSalesOrderForWONum"]));
             }
         }
         
@@ -941,7 +941,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Batch Number")]
         public FieldReadWrite<string> BatchNumber {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Batch Number"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Batch Number"]));
             }
         }
         
@@ -951,7 +951,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Factory_HMS")]
         public FieldReadWrite<string> FactoryHms {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Factory_HMS"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Factory_HMS"]));
             }
         }
         
@@ -962,7 +962,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_WO_Ship_Days")]
         public FieldReadWrite<short> HzWoShipDays {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["HZ_WO_Ship_Days"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["HZ_WO_Ship_Days"]));
             }
         }
         
@@ -972,7 +972,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Routing ID")]
         public FieldReadWrite<string> RoutingId {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Routing ID"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Routing ID"]));
             }
         }
         
@@ -982,7 +982,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Equivalent_Units")]
         public FieldReadWrite<decimal> EquivalentUnits {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Equivalent_Units"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Equivalent_Units"]));
             }
         }
         
@@ -1017,7 +1017,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Router_Variant_Description")]
         public FieldReadWrite<string> RouterVariantDescription {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Router_Variant_Description"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Router_Variant_Description"]));
             }
         }
         
@@ -1027,7 +1027,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_NoPhantomSACosts")]
         public FieldReadWrite<bool> HzNoPhantomSaCosts {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_NoPhantomSACosts"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_NoPhantomSACosts"]));
             }
         }
         
@@ -1037,7 +1037,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AutoCreateAllSA")]
         public FieldReadWrite<bool> HzAutoCreateAllSa {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCreateAllSA"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCreateAllSA"]));
             }
         }
         
@@ -1047,7 +1047,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_UnitAccount")]
         public FieldReadWrite<int> HzUnitAccount {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["HZ_UnitAccount"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["HZ_UnitAccount"]));
             }
         }
         
@@ -1057,7 +1057,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_NoMinLotSizeRestrict")]
         public FieldReadWrite<bool> HzNoMinLotSizeRestrict {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_NoMinLotSizeRestrict"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_NoMinLotSizeRestrict"]));
             }
         }
         
@@ -1068,7 +1068,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_LaborOHEstGB")]
         public FieldReadWrite<short> HzLaborOhEstGb {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["HZ_LaborOHEstGB"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["HZ_LaborOHEstGB"]));
             }
         }
         
@@ -1081,7 +1081,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AutoCreateWO")]
         public FieldReadWrite<bool> HzAutoCreateWo {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCreateWO"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCreateWO"]));
             }
         }
         
@@ -1091,7 +1091,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AskToCreateWO")]
         public FieldReadWrite<bool> HzAskToCreateWo {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AskToCreateWO"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AskToCreateWO"]));
             }
         }
         
@@ -1103,7 +1103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_DoNotUseRouterTime")]
         public FieldReadWrite<bool> HzDoNotUseRouterTime {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotUseRouterTime"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotUseRouterTime"]));
             }
         }
         
@@ -1113,7 +1113,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AutoAddStandards")]
         public FieldReadWrite<bool> HzAutoAddStandards {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoAddStandards"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoAddStandards"]));
             }
         }
         
@@ -1123,7 +1123,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("WIP Account Index")]
         public FieldReadWrite<int> WipAccountIndex {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["WIP Account Index"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["WIP Account Index"]));
             }
         }
         
@@ -1133,7 +1133,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Job Number")]
         public FieldReadWrite<string> JobNumber {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Job Number"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Job Number"]));
             }
         }
         
@@ -1143,7 +1143,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("SOP Number")]
         public FieldReadWrite<string> SopNumber {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["SOP Number"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["SOP Number"]));
             }
         }
         
@@ -1153,7 +1153,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("SOP Type")]
         public FieldReadWrite<short> SopType {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["SOP Type"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["SOP Type"]));
             }
         }
         
@@ -1163,7 +1163,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Master Number")]
         public FieldReadWrite<int> MasterNumber {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["Master Number"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["Master Number"]));
             }
         }
         
@@ -1209,7 +1209,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Cost Code Type")]
         public FieldReadWrite<short> CostCodeType {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["Cost Code Type"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["Cost Code Type"]));
             }
         }
         
@@ -1226,7 +1226,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_WSJC_PostMethod")]
         public FieldReadWrite<short> HzWsjcPostMethod {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["HZ_WSJC_PostMethod"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["HZ_WSJC_PostMethod"]));
             }
         }
         
@@ -1236,7 +1236,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Line Item Sequence")]
         public FieldReadWrite<int> LineItemSequence {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["Line Item Sequence"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["Line Item Sequence"]));
             }
         }
         
@@ -1246,7 +1246,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_DoNotPostFG")]
         public FieldReadWrite<bool> HzDoNotPostFg {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotPostFG"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotPostFG"]));
             }
         }
         
@@ -1256,7 +1256,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_DoNotPostLaborToJC")]
         public FieldReadWrite<bool> HzDoNotPostLaborToJc {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotPostLaborToJC"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotPostLaborToJC"]));
             }
         }
         
@@ -1266,7 +1266,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_DoNotPostMaterialToJC")]
         public FieldReadWrite<bool> HzDoNotPostMaterialToJc {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotPostMaterialToJC"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotPostMaterialToJC"]));
             }
         }
         
@@ -1276,7 +1276,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_DoNotPostOHToJC")]
         public FieldReadWrite<bool> HzDoNotPostOhToJc {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotPostOHToJC"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotPostOHToJC"]));
             }
         }
         
@@ -1286,7 +1286,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Longest Lead Time")]
         public FieldReadWrite<int> LongestLeadTime {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["Longest Lead Time"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["Longest Lead Time"]));
             }
         }
         
@@ -1296,7 +1296,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("LLT_Component")]
         public FieldReadWrite<string> LltComponent {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["LLT_Component"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["LLT_Component"]));
             }
         }
         
@@ -1306,7 +1306,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Scheduling_Factor")]
         public FieldReadWrite<decimal> HzSchedulingFactor {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["HZ_Scheduling_Factor"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["HZ_Scheduling_Factor"]));
             }
         }
         
@@ -1316,7 +1316,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_NotReadyForMRP")]
         public FieldReadWrite<bool> HzNotReadyForMrp {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_NotReadyForMRP"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_NotReadyForMRP"]));
             }
         }
         
@@ -1329,7 +1329,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_PostFGCostsToJobSeparate")]
         public FieldReadWrite<bool> HzPostFgCostsToJobSeparate {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_PostFGCostsToJobSeparate"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_PostFGCostsToJobSeparate"]));
             }
         }
         
@@ -1339,7 +1339,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_UseFG_JCDefaults")]
         public FieldReadWrite<bool> HzUseFgJcDefaults {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_UseFG_JCDefaults"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_UseFG_JCDefaults"]));
             }
         }
         
@@ -1349,7 +1349,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_NoBoMCpntsForCustomWO")]
         public FieldReadWrite<bool> HzNoBoMCpntsForCustomWo {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_NoBoMCpntsForCustomWO"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_NoBoMCpntsForCustomWO"]));
             }
         }
         
@@ -1359,7 +1359,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_MoreThan100Percent")]
         public FieldReadWrite<bool> HzMoreThan100Percent {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_MoreThan100Percent"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_MoreThan100Percent"]));
             }
         }
         
@@ -1369,7 +1369,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_RevCostAllocationMethod")]
         public FieldReadWrite<short> HzRevCostAllocationMethod {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["HZ_RevCostAllocationMethod"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["HZ_RevCostAllocationMethod"]));
             }
         }
         
@@ -1379,7 +1379,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AddRevStdLaborOHAsIncurred")]
         public FieldReadWrite<bool> HzAddRevStdLaborOhAsIncurred {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AddRevStdLaborOHAsIncurred"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AddRevStdLaborOHAsIncurred"]));
             }
         }
         
@@ -1389,7 +1389,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_ReverseValuationMethod")]
         public FieldReadWrite<short> HzReverseValuationMethod {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["HZ_ReverseValuationMethod"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["HZ_ReverseValuationMethod"]));
             }
         }
         
@@ -1399,7 +1399,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AutoCreateSA_WOs")]
         public FieldReadWrite<bool> HzAutoCreateSaWOs {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCreateSA_WOs"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCreateSA_WOs"]));
             }
         }
         
@@ -1409,7 +1409,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AutoApply")]
         public FieldReadWrite<bool> HzAutoApply {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoApply"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoApply"]));
             }
         }
         
@@ -1419,7 +1419,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Require_Apply")]
         public FieldReadWrite<bool> HzRequireApply {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Require_Apply"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Require_Apply"]));
             }
         }
         
@@ -1429,7 +1429,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_DoNotAutoMarkWOsToPost")]
         public FieldReadWrite<bool> HzDoNotAutoMarkWOsToPost {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotAutoMarkWOsToPost"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_DoNotAutoMarkWOsToPost"]));
             }
         }
         
@@ -1439,7 +1439,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HMS_Schedule_Offset")]
         public FieldReadWrite<short> HmsScheduleOffset {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["HMS_Schedule_Offset"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["HMS_Schedule_Offset"]));
             }
         }
         
@@ -1449,7 +1449,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Operation ID")]
         public FieldReadWrite<string> OperationId {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Operation ID"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Operation ID"]));
             }
         }
         
@@ -1462,7 +1462,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AutoCompleteWO")]
         public FieldReadWrite<bool> HzAutoCompleteWo {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCompleteWO"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCompleteWO"]));
             }
         }
         
@@ -1472,7 +1472,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Rejected Location")]
         public FieldReadWrite<string> RejectedLocation {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Rejected Location"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Rejected Location"]));
             }
         }
         
@@ -1482,7 +1482,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_ExcludeLaborFromWO")]
         public FieldReadWrite<bool> HzExcludeLaborFromWo {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_ExcludeLaborFromWO"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_ExcludeLaborFromWO"]));
             }
         }
         
@@ -1492,7 +1492,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_AutoCalculate")]
         public FieldReadWrite<bool> HzAutoCalculate {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCalculate"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_AutoCalculate"]));
             }
         }
         
@@ -1502,7 +1502,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_PlanningLevel_ID")]
         public FieldReadWrite<string> HzPlanningLevelId {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["HZ_PlanningLevel_ID"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["HZ_PlanningLevel_ID"]));
             }
         }
         
@@ -1512,7 +1512,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_RevSeqNumber")]
         public FieldReadWrite<int> HzRevSeqNumber {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["HZ_RevSeqNumber"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["HZ_RevSeqNumber"]));
             }
         }
         
@@ -1522,7 +1522,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Final_Location")]
         public FieldReadWrite<string> HzFinalLocation {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["HZ_Final_Location"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["HZ_Final_Location"]));
             }
         }
         
@@ -1532,7 +1532,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Starting Location")]
         public FieldReadWrite<string> StartingLocation {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Starting Location"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Starting Location"]));
             }
         }
         
@@ -1542,7 +1542,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Yield_Percent_LI")]
         public FieldReadWrite<int> HzYieldPercentLi {
             get {
-                return ((FieldReadWrite<int>)(((FieldReadWrite<Int32>)(WrappedTable.Fields["HZ_Yield_Percent_LI"]))));
+                return ((FieldReadWrite<int>)(WrappedTable.Fields["HZ_Yield_Percent_LI"]));
             }
         }
         
@@ -1552,7 +1552,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Created Date")]
         public FieldReadWrite<System.DateTime> CreatedDate {
             get {
-                return ((FieldReadWrite<System.DateTime>)(((FieldReadWrite<DateTime>)(WrappedTable.Fields["Created Date"]))));
+                return ((FieldReadWrite<System.DateTime>)(WrappedTable.Fields["Created Date"]));
             }
         }
         
@@ -1562,7 +1562,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("User To Enter")]
         public FieldReadWrite<string> UserToEnter {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["User To Enter"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["User To Enter"]));
             }
         }
         
@@ -1572,7 +1572,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("Note Index")]
         public FieldReadWrite<decimal> NoteIndex {
             get {
-                return ((FieldReadWrite<decimal>)(((FieldReadWrite<Decimal>)(WrappedTable.Fields["Note Index"]))));
+                return ((FieldReadWrite<decimal>)(WrappedTable.Fields["Note Index"]));
             }
         }
         
@@ -1582,7 +1582,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("FormulaCode")]
         public FieldReadWrite<string> FormulaCode {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["FormulaCode"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["FormulaCode"]));
             }
         }
         
@@ -1592,7 +1592,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("FormulaDescription")]
         public FieldReadWrite<string> FormulaDescription {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["FormulaDescription"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["FormulaDescription"]));
             }
         }
         
@@ -1602,7 +1602,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Testing_BoM")]
         public FieldReadWrite<bool> HzTestingBoM {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Testing_BoM"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Testing_BoM"]));
             }
         }
         
@@ -1612,7 +1612,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Formulator_BoM")]
         public FieldReadWrite<bool> HzFormulatorBoM {
             get {
-                return ((FieldReadWrite<bool>)(((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Formulator_BoM"]))));
+                return ((FieldReadWrite<bool>)(WrappedTable.Fields["HZ_Formulator_BoM"]));
             }
         }
         
@@ -1622,7 +1622,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_Common_UofM")]
         public FieldReadWrite<string> HzCommonUofM {
             get {
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["HZ_Common_UofM"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["HZ_Common_UofM"]));
             }
         }
         
@@ -1633,7 +1633,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [OriginalNameAttribute("HZ_BoM_Purpose")]
         public FieldReadWrite<short> HzBoMPurpose {
             get {
-                return ((FieldReadWrite<short>)(((FieldReadWrite<Int16>)(WrappedTable.Fields["HZ_BoM_Purpose"]))));
+                return ((FieldReadWrite<short>)(WrappedTable.Fields["HZ_BoM_Purpose"]));
             }
         }
         
@@ -1645,7 +1645,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The field name ends in 32000. This is only part of the dictionary name, and the
                 // getter places no length limit on the value.
-                return ((FieldReadWrite<string>)(((FieldReadWrite<String>)(WrappedTable.Fields["Comment Text 32000"]))));
+                return ((FieldReadWrite<string>)(WrappedTable.Fields["Comment Text 32000"]));
             }
         }
     }

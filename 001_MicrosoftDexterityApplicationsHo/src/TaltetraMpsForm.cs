@@ -2015,8 +2015,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _Total; }
           set
           {
-            // The double decimal cast leaves the value unchanged.
-            _Total = (decimal)((decimal)(value));
+            _Total = value;
             _arguments[27].Value = value;
           }
         }
@@ -2027,7 +2026,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _PlanLeadDays; }
           set
           {
-            _PlanLeadDays = (decimal)((decimal)(value));
+            _PlanLeadDays = value;
             _arguments[28].Value = value;
           }
         }
@@ -2038,7 +2037,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _DayDlr; }
           set
           {
-            _DayDlr = (decimal)((decimal)(value));
+            _DayDlr = value;
             _arguments[29].Value = value;
           }
         }
@@ -2049,7 +2048,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _TwoWeek; }
           set
           {
-            _TwoWeek = (decimal)((decimal)(value));
+            _TwoWeek = value;
             _arguments[30].Value = value;
           }
         }
@@ -2060,7 +2059,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _WoQty1; }
           set
           {
-            _WoQty1 = (decimal)((decimal)(value));
+            _WoQty1 = value;
             _arguments[31].Value = value;
           }
         }
@@ -2071,7 +2070,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _SopQty1; }
           set
           {
-            _SopQty1 = (decimal)((decimal)(value));
+            _SopQty1 = value;
             _arguments[32].Value = value;
           }
         }
@@ -2082,7 +2081,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _FcQty1; }
           set
           {
-            _FcQty1 = (decimal)((decimal)(value));
+            _FcQty1 = value;
             _arguments[33].Value = value;
           }
         }
@@ -2093,7 +2092,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _NetQty1; }
           set
           {
-            _NetQty1 = (decimal)((decimal)(value));
+            _NetQty1 = value;
             _arguments[34].Value = value;
           }
         }
@@ -2104,7 +2103,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _OnHand; }
           set
           {
-            _OnHand = (decimal)((decimal)(value));
+            _OnHand = value;
             _arguments[35].Value = value;
           }
         }
@@ -2115,7 +2114,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _OnOrder; }
           set
           {
-            _OnOrder = (decimal)((decimal)(value));
+            _OnOrder = value;
             _arguments[36].Value = value;
           }
         }
@@ -2126,7 +2125,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _Allocated; }
           set
           {
-            _Allocated = (decimal)((decimal)(value));
+            _Allocated = value;
             _arguments[37].Value = value;
           }
         }
@@ -2137,7 +2136,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _ProdCpntQty; }
           set
           {
-            _ProdCpntQty = (decimal)((decimal)(value));
+            _ProdCpntQty = value;
             _arguments[38].Value = value;
           }
         }
@@ -2148,7 +2147,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _SopQty2; }
           set
           {
-            _SopQty2 = (decimal)((decimal)(value));
+            _SopQty2 = value;
             _arguments[39].Value = value;
           }
         }
@@ -2159,7 +2158,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _ForecastQty; }
           set
           {
-            _ForecastQty = (decimal)((decimal)(value));
+            _ForecastQty = value;
             _arguments[40].Value = value;
           }
         }
@@ -2170,7 +2169,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _Extended; }
           set
           {
-            _Extended = (decimal)((decimal)(value));
+            _Extended = value;
             _arguments[41].Value = value;
           }
         }
@@ -2181,7 +2180,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
           get{ return _Extended2; }
           set
           {
-            _Extended2 = (decimal)((decimal)(value));
+            _Extended2 = value;
             _arguments[42].Value = value;
           }
         }

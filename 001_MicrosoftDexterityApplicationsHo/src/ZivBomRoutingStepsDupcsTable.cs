@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // The singleton never has a form name, so it always wraps the dictionary-wide
                 // table, never a form's copy.
-                instance = (ZivBomRoutingStepsDupcsTable)new ZivBomRoutingStepsDupcsTable();
+                instance = new ZivBomRoutingStepsDupcsTable();
             }
 
             return instance;

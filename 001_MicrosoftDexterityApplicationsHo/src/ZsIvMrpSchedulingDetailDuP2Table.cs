@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public ZsIvMrpSchedulingDetailDuP2Table Clone() {
             // Built with the private constructor, so formName stays null; the clone is bound only
             // through the wrappedTable assigned below.
-            ZsIvMrpSchedulingDetailDuP2Table result = (ZsIvMrpSchedulingDetailDuP2Table) (new ZsIvMrpSchedulingDetailDuP2Table());
+            ZsIvMrpSchedulingDetailDuP2Table result = new ZsIvMrpSchedulingDetailDuP2Table();
             // Reading WrappedTable rather than the field forces the lazy lookup first, so cloning
             // a proxy that has not yet touched its table still works.
             result.wrappedTable = this.WrappedTable.Clone();
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// of a fresh copy of this proxy's table.
         /// </summary>
         public ZsIvMrpSchedulingDetailDuP2Table Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
-            ZsIvMrpSchedulingDetailDuP2Table result = (ZsIvMrpSchedulingDetailDuP2Table) (new ZsIvMrpSchedulingDetailDuP2Table());
+            ZsIvMrpSchedulingDetailDuP2Table result = new ZsIvMrpSchedulingDetailDuP2Table();
             result.wrappedTable = this.WrappedTable.Clone(arg);
             return result;
         }
