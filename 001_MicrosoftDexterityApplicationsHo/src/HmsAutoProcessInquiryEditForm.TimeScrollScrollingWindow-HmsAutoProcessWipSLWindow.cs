@@ -199,8 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // Each field is cast to the type it has in the dictionary. If the dictionary
                     // field's type differs, the cast throws InvalidCastException on access rather
                     // than at load.
-                    FieldWithEvents<string> tmp = ((FieldWithEvents<string>)(this.scroll.Fields["Document Number"]));
-                    return tmp;
+                    return ((FieldWithEvents<string>)(this.scroll.Fields["Document Number"]));
                 }
             }
             
@@ -209,8 +208,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<string> tmp = ((FieldWithEvents<string>)(this.scroll.Fields["Cost Center ID"]));
-                    return tmp;
+                    return ((FieldWithEvents<string>)(this.scroll.Fields["Cost Center ID"]));
                 }
             }
             
@@ -219,8 +217,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<DateTime> tmp = ((FieldWithEvents<DateTime>)(this.scroll.Fields["Date Done"]));
-                    return tmp;
+                    return ((FieldWithEvents<DateTime>)(this.scroll.Fields["Date Done"]));
                 }
             }
             
@@ -233,8 +230,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<DateTime> tmp = ((FieldWithEvents<DateTime>)(this.scroll.Fields["End Date TALTETRA"]));
-                    return tmp;
+                    return ((FieldWithEvents<DateTime>)(this.scroll.Fields["End Date TALTETRA"]));
                 }
             }
             
@@ -243,8 +239,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<DateTime> tmp = ((FieldWithEvents<DateTime>)(this.scroll.Fields["Start Time TALTETRA"]));
-                    return tmp;
+                    return ((FieldWithEvents<DateTime>)(this.scroll.Fields["Start Time TALTETRA"]));
                 }
             }
             
@@ -253,8 +248,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<DateTime> tmp = ((FieldWithEvents<DateTime>)(this.scroll.Fields["End Time TALTETRA"]));
-                    return tmp;
+                    return ((FieldWithEvents<DateTime>)(this.scroll.Fields["End Time TALTETRA"]));
                 }
             }
             
@@ -268,8 +262,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<int> tmp = ((FieldWithEvents<int>)(this.scroll.Fields["Hours to Build"]));
-                    return tmp;
+                    return ((FieldWithEvents<int>)(this.scroll.Fields["Hours to Build"]));
                 }
             }
             
@@ -278,8 +271,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<decimal> tmp = ((FieldWithEvents<decimal>)(this.scroll.Fields["Minutes to Build"]));
-                    return tmp;
+                    return ((FieldWithEvents<decimal>)(this.scroll.Fields["Minutes to Build"]));
                 }
             }
             
@@ -288,8 +280,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<string> tmp = ((FieldWithEvents<string>)(this.scroll.Fields["Employee ID"]));
-                    return tmp;
+                    return ((FieldWithEvents<string>)(this.scroll.Fields["Employee ID"]));
                 }
             }
             
@@ -302,8 +293,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<bool> tmp = ((FieldWithEvents<bool>)(this.scroll.Fields["(L) Post CB"]));
-                    return tmp;
+                    return ((FieldWithEvents<bool>)(this.scroll.Fields["(L) Post CB"]));
                 }
             }
             
@@ -312,8 +302,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<bool> tmp = ((FieldWithEvents<bool>)(this.scroll.Fields["Completed CB"]));
-                    return tmp;
+                    return ((FieldWithEvents<bool>)(this.scroll.Fields["Completed CB"]));
                 }
             }
             
@@ -322,8 +311,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<int> tmp = ((FieldWithEvents<int>)(this.scroll.Fields["Sequence Number"]));
-                    return tmp;
+                    return ((FieldWithEvents<int>)(this.scroll.Fields["Sequence Number"]));
                 }
             }
             
@@ -332,8 +320,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<DateTime> tmp = ((FieldWithEvents<DateTime>)(this.scroll.Fields["Time"]));
-                    return tmp;
+                    return ((FieldWithEvents<DateTime>)(this.scroll.Fields["Time"]));
                 }
             }
             
@@ -342,8 +329,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<DateTime> tmp = ((FieldWithEvents<DateTime>)(this.scroll.Fields["Created Date"]));
-                    return tmp;
+                    return ((FieldWithEvents<DateTime>)(this.scroll.Fields["Created Date"]));
                 }
             }
         }
@@ -390,8 +376,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // The window's fields are read through the base WindowProxy's Window, which
                     // was set in the constructor. The type cast carries the same mismatch risk as
                     // in the scrolling windows.
-                    PushButton tmp = ((PushButton)(this.Window.Fields["Exit Button HZ"]));
-                    return tmp;
+                    return ((PushButton)(this.Window.Fields["Exit Button HZ"]));
                 }
             }
             
@@ -400,8 +385,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    PushButton tmp = ((PushButton)(this.Window.Fields["Redisplay Button"]));
-                    return tmp;
+                    return ((PushButton)(this.Window.Fields["Redisplay Button"]));
                 }
             }
             
@@ -414,8 +398,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    SingleSelectList<short> tmp = ((SingleSelectList<short>)(this.Window.Fields["Scroll Shrink Switch"]));
-                    return tmp;
+                    return ((SingleSelectList<short>)(this.Window.Fields["Scroll Shrink Switch"]));
                 }
             }
             
@@ -424,8 +407,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    SingleSelectList<short> tmp = ((SingleSelectList<short>)(this.Window.Fields["Scroll Expand Switch"]));
-                    return tmp;
+                    return ((SingleSelectList<short>)(this.Window.Fields["Scroll Expand Switch"]));
                 }
             }
             
@@ -434,8 +416,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    PushButton tmp = ((PushButton)(this.Window.Fields["HZ_X_Out"]));
-                    return tmp;
+                    return ((PushButton)(this.Window.Fields["HZ_X_Out"]));
                 }
             }
             
@@ -444,8 +425,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    PushButton tmp = ((PushButton)(this.Window.Fields["Delete Row Button"]));
-                    return tmp;
+                    return ((PushButton)(this.Window.Fields["Delete Row Button"]));
                 }
             }
         }
@@ -643,8 +623,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<string> tmp = ((FieldWithEvents<string>)(this.scroll.Fields["Document Number"]));
-                    return tmp;
+                    return ((FieldWithEvents<string>)(this.scroll.Fields["Document Number"]));
                 }
             }
             
@@ -653,8 +632,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<string> tmp = ((FieldWithEvents<string>)(this.scroll.Fields["Item Number"]));
-                    return tmp;
+                    return ((FieldWithEvents<string>)(this.scroll.Fields["Item Number"]));
                 }
             }
             
@@ -667,8 +645,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 get
                 {
-                    FieldWithEvents<decimal> tmp = ((FieldWithEvents<decimal>)(this.scroll.Fields["WIPSeq_QtyUM"]));
-                    return tmp;
+                    return ((FieldWithEvents<decimal>)(this.scroll.Fields["WIPSeq_QtyUM"]));
                 }
             }
         }

@@ -328,8 +328,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A new composite wrapper is built on every read, so two reads return distinct
                     // wrapper objects over the same underlying field; compare the field contents,
                     // not the wrappers.
-                    var fieldClassInstance = new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["NoteObject"])));
-                    return fieldClassInstance;
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["NoteObject"])));
                 }
             }
             
@@ -352,8 +351,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Same per-read wrapping as NoteObject, over the window-local price level note
                     // field.
-                    var fieldClassInstance = new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) PriceLevelNote"])));
-                    return fieldClassInstance;
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((CompositeField)(Dictionary.Forms["HMS_Vendor_Pricing"].Windows["HMS_VendorContract_Maintenance"].Fields["(L) PriceLevelNote"])));
                 }
             }
             

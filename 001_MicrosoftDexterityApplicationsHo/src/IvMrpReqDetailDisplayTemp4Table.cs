@@ -129,24 +129,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Each field getter looks the field up by name and casts it to the typed wrapper
                 // on every call. The generic type has to agree with the field's type in the
                 // dictionary, or the cast throws InvalidCastException here and not at load time.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["User ID"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["User ID"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Requirements ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> RequirementsId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Requirements ID"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Requirements ID"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Item Number")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ComponentItemNumber {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Component Item Number"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Component Item Number"]));
             }
         }
         
@@ -155,80 +152,70 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Line Item Sequence is read as int, while Line SEQ Number below is read as
                 // decimal, so the two sequence fields are not interchangeable in code.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<int> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(this.WrappedTable.Fields["Line Item Sequence"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(this.WrappedTable.Fields["Line Item Sequence"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Required Date TALTETRA")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> RequiredDateTaltetra {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Required Date TALTETRA"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Required Date TALTETRA"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Location Code")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> LocationCode {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Location Code"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Location Code"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Vendor ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> VendorId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Vendor ID"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Vendor ID"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Average Lead Time")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<int> AverageLeadTime {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<int> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(this.WrappedTable.Fields["Average Lead Time"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(this.WrappedTable.Fields["Average Lead Time"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Purchase Order Number")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> PurchaseOrderNumber {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Purchase Order Number"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Purchase Order Number"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cost Amount")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> CostAmount {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["Cost Amount"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["Cost Amount"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Forecasted")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> QtyForecasted {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY Forecasted"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY Forecasted"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("U Of M")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> UOfM {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["U Of M"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["U Of M"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY In Base U Of M")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> QtyInBaseUOfM {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY In Base U Of M"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY In Base U Of M"]));
             }
         }
         
@@ -239,64 +226,56 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use Reorder Level in Prod. Calc.")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<bool> UseReorderLevelInProdCalc {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<bool> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["Use Reorder Level in Prod. Calc."]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["Use Reorder Level in Prod. Calc."]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Keep Regardless CB")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<bool> KeepRegardlessCb {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<bool> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["Keep Regardless CB"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["Keep Regardless CB"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Posted Date")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> PostedDate {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Posted Date"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Posted Date"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Posted User ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> PostedUserId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Posted User ID"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Posted User ID"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Marked To Post")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<bool> MarkedToPost {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<bool> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["Marked To Post"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["Marked To Post"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Keep Post Mark CB")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<bool> KeepPostMarkCb {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<bool> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["Keep Post Mark CB"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["Keep Post Mark CB"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Extended")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> QtyExtended {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY Extended"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY Extended"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY Available")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> QtyAvailable {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY Available"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY Available"]));
             }
         }
         
@@ -307,56 +286,49 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QtyOnHand_Applied")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> QtyOnHandApplied {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QtyOnHand_Applied"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QtyOnHand_Applied"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Modified Date")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> ModifiedDate {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Modified Date"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Modified Date"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Modified User ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ModifiedUserId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Modified User ID"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Modified User ID"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("User To Enter")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> UserToEnter {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["User To Enter"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["User To Enter"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Created Date")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> CreatedDate {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Created Date"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Created Date"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("PO_Date_HZ")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> PoDateHz {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["PO_Date_HZ"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["PO_Date_HZ"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("End Date TALTETRA")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> EndDateTaltetra {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["End Date TALTETRA"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["End Date TALTETRA"]));
             }
         }
         
@@ -367,8 +339,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Transport_Days")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<short> HzTransportDays {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<short> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(this.WrappedTable.Fields["HZ_Transport_Days"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(this.WrappedTable.Fields["HZ_Transport_Days"]));
             }
         }
         
@@ -379,16 +350,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Exception_ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> HzExceptionId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["HZ_Exception_ID"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["HZ_Exception_ID"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Reorder Variance QTY")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> ReorderVarianceQty {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["Reorder Variance QTY"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["Reorder Variance QTY"]));
             }
         }
         
@@ -399,16 +368,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Forecast Type")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<short> ForecastType {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<short> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(this.WrappedTable.Fields["Forecast Type"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(this.WrappedTable.Fields["Forecast Type"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Number")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> DocumentNumber {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Document Number"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Document Number"]));
             }
         }
         
@@ -429,24 +396,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Finished_Item")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ItemFinishedItem {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Item Finished_Item"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Item Finished_Item"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> Qty {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["QTY"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Message7")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> HzMessage7 {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["HZ_Message7"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["HZ_Message7"]));
             }
         }
         
@@ -455,24 +419,21 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Decimal rather than int, matching the field's type in the dictionary. The cast
                 // in this getter depends on that type staying decimal.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["Line SEQ Number"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["Line SEQ Number"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Original Forecast QTY")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> OriginalForecastQty {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["Original Forecast QTY"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(this.WrappedTable.Fields["Original Forecast QTY"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Projected_Delivery")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> HzProjectedDelivery {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["HZ_Projected_Delivery"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["HZ_Projected_Delivery"]));
             }
         }
         
@@ -482,48 +443,42 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The array field is wrapped in a new FieldArrayReadWrite on every read, so
                 // callers get a fresh wrapper each time over the same underlying ArrayField. Keep
                 // the result in a local when reading several elements.
-                Microsoft.Dexterity.Bridge.FieldArrayReadWrite<string> field = new Microsoft.Dexterity.Bridge.FieldArrayReadWrite<string>(((Microsoft.Dexterity.Bridge.ArrayField)(this.WrappedTable.Fields["HZ_Text30_5_Array"])));
-                return field;
+                return new Microsoft.Dexterity.Bridge.FieldArrayReadWrite<string>(((Microsoft.Dexterity.Bridge.ArrayField)(this.WrappedTable.Fields["HZ_Text30_5_Array"])));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top_Level_Item")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> TopLevelItem {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Top_Level_Item"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Top_Level_Item"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> RoutingId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Routing ID"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Routing ID"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Apply_CB")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<bool> HzApplyCb {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<bool> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["HZ_Apply_CB"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(this.WrappedTable.Fields["HZ_Apply_CB"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Price Level")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> PriceLevel {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Price Level"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["Price Level"]));
             }
         }
         
         [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Vendor_UofM")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> HzVendorUofM {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> field = ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["HZ_Vendor_UofM"]));
-                return field;
+                return ((Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(this.WrappedTable.Fields["HZ_Vendor_UofM"]));
             }
         }
     }

@@ -18,8 +18,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public Z65IvBomSetpDupcsTable Clone() {
             // Sets the backing field directly instead of going through formName, so the clone has
             // no form name and relies only on the cloned Table.
-            var clone = new Z65IvBomSetpDupcsTable {wrappedTable = WrappedTable.Clone()};
-            return clone;
+            return new Z65IvBomSetpDupcsTable {wrappedTable = WrappedTable.Clone()};
         }
 
         /// <summary>
@@ -27,8 +26,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Table.Clone, so the copy is created from the table that reference points to.
         /// </summary>
         public Z65IvBomSetpDupcsTable Clone(TableReferenceValue arg) {
-            var clone = new Z65IvBomSetpDupcsTable { wrappedTable = WrappedTable.Clone(arg) };
-            return clone;
+            return new Z65IvBomSetpDupcsTable { wrappedTable = WrappedTable.Clone(arg) };
         }
 
         #endregion

@@ -22,8 +22,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// Reading WrappedTable here forces the lazy lookup on this instance first, so cloning
 			// an instance whose form name cannot be resolved fails at this point.
-			var rv = new Z71IvProductionMstrDupcsTable{wrappedTable = WrappedTable.Clone()};
-			return rv;
+			return new Z71IvProductionMstrDupcsTable{wrappedTable = WrappedTable.Clone()};
 		}
 		/// <summary>
 		/// Same as Clone() but passes the table reference through to the underlying clone, so the
@@ -31,8 +30,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		/// </summary>
 		public Z71IvProductionMstrDupcsTable Clone(TableReferenceValue arg)
 		{
-			var rv = new Z71IvProductionMstrDupcsTable{wrappedTable = WrappedTable.Clone(arg)};
-			return rv;
+			return new Z71IvProductionMstrDupcsTable{wrappedTable = WrappedTable.Clone(arg)};
 		}
 		/// <summary>
 		/// Used for the form-scoped copy of the table; the name is only stored here and is not

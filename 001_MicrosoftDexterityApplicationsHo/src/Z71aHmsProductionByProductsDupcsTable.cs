@@ -93,8 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // Each access looks the field up by its dictionary name again and returns a typed
                 // view of it; the cast through object only works when the field's storage type
                 // matches the generic argument, string here.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Work Order Number"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Work Order Number"];
             }
         }
 
@@ -106,8 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The int field is read through a 32-bit type, so the typed view must stay int;
                 // short would not match this field.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<int> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(object)this.WrappedTable.Fields["Sequence Number"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(object)this.WrappedTable.Fields["Sequence Number"];
             }
         }
 
@@ -117,8 +115,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("Routing ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> RoutingId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Routing ID"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Routing ID"];
             }
         }
 
@@ -130,8 +127,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Routing Seq Number is a 16-bit field, so values must fit in the short range of
                 // -32768 to 32767.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<short> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(object)this.WrappedTable.Fields["Routing Seq Number"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(object)this.WrappedTable.Fields["Routing Seq Number"];
             }
         }
 
@@ -141,8 +137,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("Component Item Number")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ComponentItemNumber {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Component Item Number"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Component Item Number"];
             }
         }
 
@@ -152,8 +147,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("Scrap Item Number")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ScrapItemNumber {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Scrap Item Number"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Scrap Item Number"];
             }
         }
 
@@ -165,8 +159,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Sequence Integer is also short, unlike Sequence Number above, which is int; the
                 // two are not interchangeable.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<short> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(object)this.WrappedTable.Fields["Sequence Integer"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(object)this.WrappedTable.Fields["Sequence Integer"];
             }
         }
 
@@ -176,8 +169,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("U Of M")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> UOfM {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["U Of M"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["U Of M"];
             }
         }
 
@@ -187,8 +179,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("Location Code")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> LocationCode {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Location Code"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Location Code"];
             }
         }
 
@@ -200,8 +191,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The dictionary name is QTY even though the property is Qty, and the lookup key
                 // must use the dictionary spelling.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(object)this.WrappedTable.Fields["QTY"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(object)this.WrappedTable.Fields["QTY"];
             }
         }
 
@@ -213,8 +203,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Cost Amount is read as decimal, so any rounding to the field's stored precision
                 // happens in the table, not here.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<decimal> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(object)this.WrappedTable.Fields["Cost Amount"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(object)this.WrappedTable.Fields["Cost Amount"];
             }
         }
 
@@ -225,8 +214,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public Microsoft.Dexterity.Bridge.FieldReadWrite<int> IvIvIndex {
             get {
                 // The dictionary name repeats IV, and the property keeps that as IvIvIndex.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<int> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(object)this.WrappedTable.Fields["IV IV Index"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(object)this.WrappedTable.Fields["IV IV Index"];
             }
         }
 
@@ -236,8 +224,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("Item Parent")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ItemParent {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Item Parent"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Item Parent"];
             }
         }
 
@@ -248,8 +235,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public Microsoft.Dexterity.Bridge.FieldReadWrite<int> WipSeqNumLong {
             get {
                 // Despite the Long in its name, this field is an int, which is 32 bits.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<int> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(object)this.WrappedTable.Fields["WIP_Seq_Num_Long"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(object)this.WrappedTable.Fields["WIP_Seq_Num_Long"];
             }
         }
 
@@ -261,8 +247,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The property keeps the HZ prefix from the dictionary name HZ_Scrap_Type, while
                 // the summary drops it.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<short> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(object)this.WrappedTable.Fields["HZ_Scrap_Type"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(object)this.WrappedTable.Fields["HZ_Scrap_Type"];
             }
         }
 
@@ -274,8 +259,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Modified Date and Created Date are exposed as DateTime; any time part is subject
                 // to the table's own date storage.
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(object)this.WrappedTable.Fields["Modified Date"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(object)this.WrappedTable.Fields["Modified Date"];
             }
         }
 
@@ -285,8 +269,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("Modified User ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> ModifiedUserId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Modified User ID"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Modified User ID"];
             }
         }
 
@@ -296,8 +279,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("Created Date")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> CreatedDate {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(object)this.WrappedTable.Fields["Created Date"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(object)this.WrappedTable.Fields["Created Date"];
             }
         }
 
@@ -307,8 +289,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         [Microsoft.Dexterity.Bridge.OriginalName("Created User ID")]
         public Microsoft.Dexterity.Bridge.FieldReadWrite<string> CreatedUserId {
             get {
-                Microsoft.Dexterity.Bridge.FieldReadWrite<string> result = (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Created User ID"];
-                return result;
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(object)this.WrappedTable.Fields["Created User ID"];
             }
         }
     }
