@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using DexBool = System.Boolean;
     
     
     /// <summary>
@@ -83,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Fifteen slots: slot 0 is Total, slots 1–10 are the required inputs, and slots 11–14 are
         /// Valid, the error table, CriticalError and Post. Positions must match the script.
         /// </summary>
-        public decimal Invoke(FieldReadOnly<string> WoNum, FieldReadOnly<string> Item, FieldReadOnly<string> Parent, FieldReadOnly<string> Location, FieldReadOnly<int> WoSeq, FieldReadOnly<int> WipSeq, FieldReadOnly<DexBool> Issue, FieldReadOnly<DexBool> AllowOverrides, FieldReadOnly<short> QtyType, FieldReadOnly<int> ErrorId, [Optional()] ref Field<DexBool> Valid, [Optional()] IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, [Optional()] ref Field<DexBool> CriticalError, [Optional()] FieldReadOnly<DexBool> Post) {
+        public decimal Invoke(FieldReadOnly<string> WoNum, FieldReadOnly<string> Item, FieldReadOnly<string> Parent, FieldReadOnly<string> Location, FieldReadOnly<int> WoSeq, FieldReadOnly<int> WipSeq, FieldReadOnly<bool> Issue, FieldReadOnly<bool> AllowOverrides, FieldReadOnly<short> QtyType, FieldReadOnly<int> ErrorId, [Optional()] ref Field<bool> Valid, [Optional()] IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, [Optional()] ref Field<bool> CriticalError, [Optional()] FieldReadOnly<bool> Post) {
             Argument[] _parameter = new Argument [15];
             // Total starts at 0, so 0 is returned if the script never assigns it.
             Field<decimal> Total = ((decimal)(0));
@@ -108,10 +107,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // The out values are copied back only for unanchored fields. Slot 13 feeds
             // CriticalError, slot 11 feeds Valid, and slot 0 feeds Total.
             if ((((object)(CriticalError)) != null) && (CriticalError.IsAnchored == false)) {
-                CriticalError.Value = ((DexBool)(_parameter[13].Value));
+                CriticalError.Value = ((bool)(_parameter[13].Value));
             }
             if ((((object)(Valid)) != null) && (Valid.IsAnchored == false)) {
-                Valid.Value = ((DexBool)(_parameter[11].Value));
+                Valid.Value = ((bool)(_parameter[11].Value));
             }
             if ((Total.IsAnchored == false)) {
                 Total.Value = ((decimal)(_parameter[0].Value));
@@ -123,26 +122,26 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Convenience overload taking plain values. An optional nullable without a value becomes a
         /// null field before the field-based Invoke is called.
         /// </summary>
-        public decimal Invoke(string WoNum, string Item, string Parent, string Location, int WoSeq, int WipSeq, DexBool Issue, DexBool AllowOverrides, short QtyType, int ErrorId, [Optional()] ref Nullable<DexBool> Valid, [Optional()] IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, [Optional()] ref Nullable<DexBool> CriticalError, [Optional()] Nullable<DexBool> Post) {
+        public decimal Invoke(string WoNum, string Item, string Parent, string Location, int WoSeq, int WipSeq, bool Issue, bool AllowOverrides, short QtyType, int ErrorId, [Optional()] ref Nullable<bool> Valid, [Optional()] IvProductionCalcErrorsTempTable IvProductionCalcErrorsTemp, [Optional()] ref Nullable<bool> CriticalError, [Optional()] Nullable<bool> Post) {
             FieldReadOnly<string> _WoNum = ((FieldReadOnly<string>)(WoNum));
             FieldReadOnly<string> _Item = ((FieldReadOnly<string>)(Item));
             FieldReadOnly<string> _Parent = ((FieldReadOnly<string>)(Parent));
             FieldReadOnly<string> _Location = ((FieldReadOnly<string>)(Location));
             FieldReadOnly<int> _WoSeq = ((FieldReadOnly<int>)(WoSeq));
             FieldReadOnly<int> _WipSeq = ((FieldReadOnly<int>)(WipSeq));
-            FieldReadOnly<DexBool> _Issue = ((FieldReadOnly<DexBool>)(Issue));
-            FieldReadOnly<DexBool> _AllowOverrides = ((FieldReadOnly<DexBool>)(AllowOverrides));
+            FieldReadOnly<bool> _Issue = ((FieldReadOnly<bool>)(Issue));
+            FieldReadOnly<bool> _AllowOverrides = ((FieldReadOnly<bool>)(AllowOverrides));
             FieldReadOnly<short> _QtyType = ((FieldReadOnly<short>)(QtyType));
             FieldReadOnly<int> _ErrorId = ((FieldReadOnly<int>)(ErrorId));
-            Field<DexBool> _Valid = (Valid.HasValue ? ((Field<DexBool>)(Valid.GetValueOrDefault())) : null);
+            Field<bool> _Valid = (Valid.HasValue ? ((Field<bool>)(Valid.GetValueOrDefault())) : null);
             IvProductionCalcErrorsTempTable _IvProductionCalcErrorsTemp = IvProductionCalcErrorsTemp;
-            Field<DexBool> _CriticalError = (CriticalError.HasValue ? ((Field<DexBool>)(CriticalError.GetValueOrDefault())) : null);
-            FieldReadOnly<DexBool> _Post = (Post.HasValue ? ((FieldReadOnly<DexBool>)(Post.GetValueOrDefault())) : null);
-            decimal _result = this.Invoke(((FieldReadOnly<string>)(_WoNum)), ((FieldReadOnly<string>)(_Item)), ((FieldReadOnly<string>)(_Parent)), ((FieldReadOnly<string>)(_Location)), ((FieldReadOnly<int>)(_WoSeq)), ((FieldReadOnly<int>)(_WipSeq)), ((FieldReadOnly<DexBool>)(_Issue)), ((FieldReadOnly<DexBool>)(_AllowOverrides)), ((FieldReadOnly<short>)(_QtyType)), ((FieldReadOnly<int>)(_ErrorId)), ref _Valid, _IvProductionCalcErrorsTemp, ref _CriticalError, ((FieldReadOnly<DexBool>)(_Post)));
+            Field<bool> _CriticalError = (CriticalError.HasValue ? ((Field<bool>)(CriticalError.GetValueOrDefault())) : null);
+            FieldReadOnly<bool> _Post = (Post.HasValue ? ((FieldReadOnly<bool>)(Post.GetValueOrDefault())) : null);
+            decimal _result = this.Invoke(((FieldReadOnly<string>)(_WoNum)), ((FieldReadOnly<string>)(_Item)), ((FieldReadOnly<string>)(_Parent)), ((FieldReadOnly<string>)(_Location)), ((FieldReadOnly<int>)(_WoSeq)), ((FieldReadOnly<int>)(_WipSeq)), ((FieldReadOnly<bool>)(_Issue)), ((FieldReadOnly<bool>)(_AllowOverrides)), ((FieldReadOnly<short>)(_QtyType)), ((FieldReadOnly<int>)(_ErrorId)), ref _Valid, _IvProductionCalcErrorsTemp, ref _CriticalError, ((FieldReadOnly<bool>)(_Post)));
             // Valid and CriticalError are rebuilt from the fields after the call. A value that was
             // passed in without a value stays without one.
-            Valid = (Valid.HasValue ? new Nullable<DexBool>(((DexBool)(_Valid))) : Valid);
-            CriticalError = (CriticalError.HasValue ? new Nullable<DexBool>(((DexBool)(_CriticalError))) : CriticalError);
+            Valid = (Valid.HasValue ? new Nullable<bool>(((bool)(_Valid))) : Valid);
+            CriticalError = (CriticalError.HasValue ? new Nullable<bool>(((bool)(_CriticalError))) : CriticalError);
             return _result;
         }
         
@@ -154,14 +153,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             private string _Location;
             private int _WoSeq;
             private int _WipSeq;
-            private DexBool _Issue;
-            private DexBool _AllowOverrides;
+            private bool _Issue;
+            private bool _AllowOverrides;
             private short _QtyType;
             private int _ErrorId;
-            private DexBool _Valid;
+            private bool _Valid;
             private IvProductionCalcErrorsTempTable _IvProductionCalcErrorsTemp;
-            private DexBool _CriticalError;
-            private DexBool _Post;
+            private bool _CriticalError;
+            private bool _Post;
             
             /// <summary>
             /// args omits the return slot, so each index is one lower than in Invoke. For example,
@@ -176,16 +175,16 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 this._Location = ((string)(Convert.ChangeType(args[3].Value, typeof(string))));
                 this._WoSeq = ((int)(Convert.ChangeType(args[4].Value, typeof(int))));
                 this._WipSeq = ((int)(Convert.ChangeType(args[5].Value, typeof(int))));
-                this._Issue = ((DexBool)(Convert.ChangeType(args[6].Value, typeof(DexBool))));
-                this._AllowOverrides = ((DexBool)(Convert.ChangeType(args[7].Value, typeof(DexBool))));
+                this._Issue = ((bool)(Convert.ChangeType(args[6].Value, typeof(bool))));
+                this._AllowOverrides = ((bool)(Convert.ChangeType(args[7].Value, typeof(bool))));
                 this._QtyType = ((short)(Convert.ChangeType(args[8].Value, typeof(short))));
                 this._ErrorId = ((int)(Convert.ChangeType(args[9].Value, typeof(int))));
-                this._Valid = ((DexBool)(Convert.ChangeType(args[10].Value, typeof(DexBool))));
+                this._Valid = ((bool)(Convert.ChangeType(args[10].Value, typeof(bool))));
                 // The table argument is wrapped through Clone of the shared instance, so handlers
                 // work with a table object bound to the caller's table reference.
                 this._IvProductionCalcErrorsTemp = IvProductionCalcErrorsTempTable._Instance.Clone(((TableReferenceValue)(args[11].Value)));
-                this._CriticalError = ((DexBool)(Convert.ChangeType(args[12].Value, typeof(DexBool))));
-                this._Post = ((DexBool)(Convert.ChangeType(args[13].Value, typeof(DexBool))));
+                this._CriticalError = ((bool)(Convert.ChangeType(args[12].Value, typeof(bool))));
+                this._Post = ((bool)(Convert.ChangeType(args[13].Value, typeof(bool))));
             }
             
             public virtual decimal result {
@@ -235,13 +234,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 }
             }
             
-            public virtual DexBool inParam7 {
+            public virtual bool inParam7 {
                 get {
                     return this._Issue;
                 }
             }
             
-            public virtual DexBool inParam8 {
+            public virtual bool inParam8 {
                 get {
                     return this._AllowOverrides;
                 }
@@ -259,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 }
             }
             
-            public virtual DexBool inoutOptionalParam11 {
+            public virtual bool inoutOptionalParam11 {
                 get {
                     return this._Valid;
                 }
@@ -277,7 +276,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 }
             }
             
-            public virtual DexBool inoutOptionalParam13 {
+            public virtual bool inoutOptionalParam13 {
                 get {
                     return this._CriticalError;
                 }
@@ -289,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 }
             }
             
-            public virtual DexBool inOptionalParam14 {
+            public virtual bool inOptionalParam14 {
                 get {
                     return this._Post;
                 }

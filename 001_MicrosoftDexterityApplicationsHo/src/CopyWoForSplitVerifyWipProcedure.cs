@@ -3,7 +3,6 @@ using System.Security.Permissions;
 using System.Collections.Generic;
 
 using Microsoft.Dexterity.Bridge;
-using StringBuilderInternal = System.Text.StringBuilder;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	/// <summary>

@@ -6,14 +6,6 @@ using System.Diagnostics.CodeAnalysis;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
-using SqlDateTime = System.DateTime;
-using SqlDouble = System.Double;
-using SqlInt16 = System.Int16;
-using SqlInt32 = System.Int32;
-using SqlInt64 = System.Int64;
-using SqlMoney = System.Decimal;
-using SqlSingle = System.Single;
-using SqlString = System.String;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 [OriginalName("HMS_Event_Maintenance")]
@@ -175,18 +167,18 @@ public class HmsEventMaintenanceForm : FormProxy, IDisposable {
 		private EventScrollScrollingWindow _EventScroll;
 
 		[OriginalName("HZ_Trace_Event_ID")]
-		public FieldWithEvents<SqlInt32> HzTraceEventId {
+		public FieldWithEvents<int> HzTraceEventId {
 			get
 			{
-				return (FieldWithEvents<SqlInt32>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["HZ_Trace_Event_ID"];
+				return (FieldWithEvents<int>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["HZ_Trace_Event_ID"];
 			}
 		}
 
 		[OriginalName("HZ_Exception_Message")]
-		public FieldWithEvents<SqlString> HzExceptionMessage {
+		public FieldWithEvents<string> HzExceptionMessage {
 			get
 			{
-				return (FieldWithEvents<SqlString>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["HZ_Exception_Message"];
+				return (FieldWithEvents<string>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["HZ_Exception_Message"];
 			}
 		}
 
@@ -239,10 +231,10 @@ public class HmsEventMaintenanceForm : FormProxy, IDisposable {
 		}
 
 		[OriginalName("Date Done")]
-		public FieldWithEvents<SqlDateTime> DateDone {
+		public FieldWithEvents<DateTime> DateDone {
 			get
 			{
-				return (FieldWithEvents<SqlDateTime>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["Date Done"];
+				return (FieldWithEvents<DateTime>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["Date Done"];
 			}
 		}
 
@@ -263,18 +255,18 @@ public class HmsEventMaintenanceForm : FormProxy, IDisposable {
 		}
 
 		[OriginalName("Scroll Shrink Switch")]
-		public SingleSelectList<SqlInt16> ScrollShrinkSwitch {
+		public SingleSelectList<short> ScrollShrinkSwitch {
 			get
 			{
-				return (SingleSelectList<SqlInt16>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["Scroll Shrink Switch"];
+				return (SingleSelectList<short>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["Scroll Shrink Switch"];
 			}
 		}
 
 		[OriginalName("Scroll Expand Switch")]
-		public SingleSelectList<SqlInt16> ScrollExpandSwitch {
+		public SingleSelectList<short> ScrollExpandSwitch {
 			get
 			{
-				return (SingleSelectList<SqlInt16>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["Scroll Expand Switch"];
+				return (SingleSelectList<short>)root.Dictionary.Forms["HMS_Event_Maintenance"].Windows["HMS Event Maintenance"].Fields["Scroll Expand Switch"];
 			}
 		}
 
@@ -471,66 +463,66 @@ public class HmsEventMaintenanceForm : FormProxy, IDisposable {
 		}
 
 		[OriginalName("Document Number")]
-		public FieldWithEvents<SqlString> DocumentNumber {
+		public FieldWithEvents<string> DocumentNumber {
 			get
 			{
-				return (FieldWithEvents<SqlString>)scroll.Fields["Document Number"];
+				return (FieldWithEvents<string>)scroll.Fields["Document Number"];
 			}
 		}
 
 		[OriginalName("Customer Number")]
-		public FieldWithEvents<SqlString> CustomerNumber {
+		public FieldWithEvents<string> CustomerNumber {
 			get
 			{
-				return (FieldWithEvents<SqlString>)scroll.Fields["Customer Number"];
+				return (FieldWithEvents<string>)scroll.Fields["Customer Number"];
 			}
 		}
 
 		[OriginalName("Originating Document Number")]
-		public FieldWithEvents<SqlString> OriginatingDocumentNumber {
+		public FieldWithEvents<string> OriginatingDocumentNumber {
 			get
 			{
-				return (FieldWithEvents<SqlString>)scroll.Fields["Originating Document Number"];
+				return (FieldWithEvents<string>)scroll.Fields["Originating Document Number"];
 			}
 		}
 
 		[OriginalName("Receipt Number")]
-		public FieldWithEvents<SqlString> ReceiptNumber {
+		public FieldWithEvents<string> ReceiptNumber {
 			get
 			{
-				return (FieldWithEvents<SqlString>)scroll.Fields["Receipt Number"];
+				return (FieldWithEvents<string>)scroll.Fields["Receipt Number"];
 			}
 		}
 
 		[OriginalName("Lot Number")]
-		public FieldWithEvents<SqlString> LotNumber {
+		public FieldWithEvents<string> LotNumber {
 			get
 			{
-				return (FieldWithEvents<SqlString>)scroll.Fields["Lot Number"];
+				return (FieldWithEvents<string>)scroll.Fields["Lot Number"];
 			}
 		}
 
 		[OriginalName("HZ_Exception_Message")]
-		public FieldWithEvents<SqlString> HzExceptionMessage {
+		public FieldWithEvents<string> HzExceptionMessage {
 			get
 			{
-				return (FieldWithEvents<SqlString>)scroll.Fields["HZ_Exception_Message"];
+				return (FieldWithEvents<string>)scroll.Fields["HZ_Exception_Message"];
 			}
 		}
 
 		[OriginalName("Node ID")]
-		public FieldWithEvents<SqlInt32> NodeId {
+		public FieldWithEvents<int> NodeId {
 			get
 			{
-				return (FieldWithEvents<SqlInt32>)scroll.Fields["Node ID"];
+				return (FieldWithEvents<int>)scroll.Fields["Node ID"];
 			}
 		}
 
 		[OriginalName("HZ_Parent_Node_ID")]
-		public FieldWithEvents<SqlInt32> HzParentNodeId {
+		public FieldWithEvents<int> HzParentNodeId {
 			get
 			{
-				return (FieldWithEvents<SqlInt32>)scroll.Fields["HZ_Parent_Node_ID"];
+				return (FieldWithEvents<int>)scroll.Fields["HZ_Parent_Node_ID"];
 			}
 		}
 

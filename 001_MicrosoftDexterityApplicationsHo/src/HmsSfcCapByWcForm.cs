@@ -4,7 +4,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
 
-    using Field = Microsoft.Dexterity.Bridge.FieldBase;
 
     /// <summary>
     /// Represents the HMS_SFC_CapByWC dictionary form.

@@ -1,5 +1,4 @@
 using System;
-using system = global::System;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
@@ -178,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately before Microsoft Dexterity moves on to another line in the scroll.
 			/// </summary>
-			public event system.ComponentModel.CancelEventHandler LineChangeBeforeOriginal
+			public event System.ComponentModel.CancelEventHandler LineChangeBeforeOriginal
 			{
 				// A handler that sets Cancel on the CancelEventArgs can stop the move to another
 				// line. The same applies to every Before event of this scroll.
@@ -198,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately after Microsoft Dexterity moves on to another line in the scroll. 
 			/// </summary>
-			public event system.EventHandler LineChangeAfterOriginal
+			public event System.EventHandler LineChangeAfterOriginal
 			{
 				add
 				{
@@ -213,7 +212,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately before an existing record has been deleted from the scroll.
 			/// </summary>
-			public event system.ComponentModel.CancelEventHandler LineDeleteBeforeOriginal
+			public event System.ComponentModel.CancelEventHandler LineDeleteBeforeOriginal
 			{
 				add
 				{
@@ -228,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately after an existing record has been deleted from the scroll.
 			/// </summary>
-			public event system.EventHandler LineDeleteAfterOriginal
+			public event System.EventHandler LineDeleteAfterOriginal
 			{
 				add
 				{
@@ -243,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately before fields are read into the scroll.
 			/// </summary>
-			public event system.ComponentModel.CancelEventHandler LineFillBeforeOriginal
+			public event System.ComponentModel.CancelEventHandler LineFillBeforeOriginal
 			{
 				add
 				{
@@ -258,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately after fields are read into the scroll.
 			/// </summary>
-			public event system.EventHandler LineFillAfterOriginal
+			public event System.EventHandler LineFillAfterOriginal
 			{
 				add
 				{
@@ -273,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately before a new record has been inserted into the scroll.
 			/// </summary>
-			public event system.ComponentModel.CancelEventHandler LineInsertBeforeOriginal
+			public event System.ComponentModel.CancelEventHandler LineInsertBeforeOriginal
 			{
 				add
 				{
@@ -288,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately after a new record has been inserted into the scroll.
 			/// </summary>
-			public event system.EventHandler LineInsertAfterOriginal
+			public event System.EventHandler LineInsertAfterOriginal
 			{
 				add
 				{
@@ -303,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Occurs immediately before the scrolling window is exited and after LineChangeBefore. LineLeaveBefore is called regardless of whether any field in the scroll was changed.
 			/// </summary>
-			public event system.ComponentModel.CancelEventHandler LineLeaveBeforeOriginal
+			public event System.ComponentModel.CancelEventHandler LineLeaveBeforeOriginal
 			{
 				add
 				{
@@ -318,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Occurs immediately after the scrolling window is exited and after the LineChangeAfter event occurs. LineLeaveAfter is called regardless of whether any field in the scroll was changed.
 			/// </summary>
-			public event system.EventHandler LineLeaveAfterOriginal
+			public event System.EventHandler LineLeaveAfterOriginal
 			{
 				add
 				{
@@ -333,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Invokes code immediately before the cursor enters the scrolling window. This event is triggered once, when the window is entered. Once the cursor enters the window, it can move between fields without triggering any more LineEnterBefore events.
 			/// </summary>
-			public event system.ComponentModel.CancelEventHandler LineEnterBeforeOriginal
+			public event System.ComponentModel.CancelEventHandler LineEnterBeforeOriginal
 			{
 				add
 				{
@@ -348,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			/// <summary>
 			/// Occurs immediately after the cursor enters the scrolling window. The event is triggered once, when the cursor enters the window. While the cursor is in the scrolling window, it can move between fields without triggering any more LineEnterAfter events.
 			/// </summary>
-			public event system.EventHandler LineEnterAfterOriginal
+			public event System.EventHandler LineEnterAfterOriginal
 			{
 				add
 				{

@@ -6,7 +6,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 	using Microsoft.Dexterity.Bridge;
-	using DictionaryStringDictionary = System.Collections.Generic.Dictionary<string, string>;
 	
 	
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge.SqlTypes;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using SysMath = System.Math;
 
 
 

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Linq;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using CodeType = System.Int16;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {

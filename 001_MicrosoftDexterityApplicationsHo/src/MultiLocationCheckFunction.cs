@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.Collections.Generic;
-    using DexBool = System.Boolean;
     
     
     /// <summary>
@@ -90,10 +89,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Cpnt, Parent, Location and SeqNum, in that order. The order must match the script's
         /// parameter list.
         /// </summary>
-        public DexBool Invoke(FieldReadOnly<string> WoNumber, FieldReadOnly<string> Cpnt, FieldReadOnly<string> Parent, FieldReadOnly<string> Location, FieldReadOnly<int> SeqNum) {
+        public bool Invoke(FieldReadOnly<string> WoNumber, FieldReadOnly<string> Cpnt, FieldReadOnly<string> Parent, FieldReadOnly<string> Location, FieldReadOnly<int> SeqNum) {
             Argument[] _parameter = new Argument [6];
             // The result starts as false, so false is returned if the script never sets slot 0.
-            Field<DexBool> SomeFound = false;
+            Field<bool> SomeFound = false;
             _parameter[0] = this.PrimitiveToArgument(SomeFound);
             _parameter[1] = this.PrimitiveToArgument(WoNumber);
             _parameter[2] = this.PrimitiveToArgument(Cpnt);
@@ -103,13 +102,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             this.WrappedScript.Invoke(_parameter, (InvokeOptions.None));
             // The value is read back from slot 0 only when SomeFound is unanchored.
             if ((SomeFound.IsAnchored == false)) {
-                SomeFound.Value = ((DexBool)(_parameter[0].Value));
+                SomeFound.Value = ((bool)(_parameter[0].Value));
             }
             return SomeFound;
         }
         
         public class InvokeEventArgs : FunctionEventArgs {
-            private DexBool _SomeFound;
+            private bool _SomeFound;
             private string _WoNumber;
             private string _Cpnt;
             private string _Parent;
@@ -123,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                     base(args, returnValue) {
-                this._SomeFound = ((DexBool)(Convert.ChangeType(returnValue.Value, typeof(DexBool))));
+                this._SomeFound = ((bool)(Convert.ChangeType(returnValue.Value, typeof(bool))));
                 this._WoNumber = ((string)(Convert.ChangeType(args[0].Value, typeof(string))));
                 this._Cpnt = ((string)(Convert.ChangeType(args[1].Value, typeof(string))));
                 this._Parent = ((string)(Convert.ChangeType(args[2].Value, typeof(string))));
@@ -131,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 this._SeqNum = ((int)(Convert.ChangeType(args[4].Value, typeof(int))));
             }
             
-            public virtual DexBool result {
+            public virtual bool result {
                 get {
                     return this._SomeFound;
                 }

@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
     using Microsoft.Dexterity.Bridge;
     using System;
     using System.Collections.Generic;
-    using DexBool = System.Boolean;
     
     
     /// <summary>
@@ -88,22 +87,22 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// Slot 0 of the argument array carries the return value, and the inputs follow in script
         /// order. Reordering the slots would bind the values to the wrong script parameters.
         /// </summary>
-        public DexBool Invoke(FieldReadOnly<string> DocNum, FieldReadOnly<int> SeqNum) {
+        public bool Invoke(FieldReadOnly<string> DocNum, FieldReadOnly<int> SeqNum) {
             Argument[] _parameter = new Argument [3];
-            Field<DexBool> PostedToWip = false;
+            Field<bool> PostedToWip = false;
             _parameter[0] = this.PrimitiveToArgument(PostedToWip);
             _parameter[1] = this.PrimitiveToArgument(DocNum);
             _parameter[2] = this.PrimitiveToArgument(SeqNum);
             this.WrappedScript.Invoke(_parameter, (InvokeOptions.None));
             // The result is copied back from slot 0 only when the field is not anchored.
             if ((PostedToWip.IsAnchored == false)) {
-                PostedToWip.Value = ((DexBool)(_parameter[0].Value));
+                PostedToWip.Value = ((bool)(_parameter[0].Value));
             }
             return PostedToWip;
         }
         
         public class InvokeEventArgs : FunctionEventArgs {
-            private DexBool _PostedToWip;
+            private bool _PostedToWip;
             private string _DocNum;
             private int _SeqNum;
             
@@ -113,12 +112,12 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             /// </summary>
             internal InvokeEventArgs(Argument[] args, Argument returnValue) : 
                     base(args, returnValue) {
-                this._PostedToWip = ((DexBool)(Convert.ChangeType(returnValue.Value, typeof(DexBool))));
+                this._PostedToWip = ((bool)(Convert.ChangeType(returnValue.Value, typeof(bool))));
                 this._DocNum = ((string)(Convert.ChangeType(args[0].Value, typeof(string))));
                 this._SeqNum = ((int)(Convert.ChangeType(args[1].Value, typeof(int))));
             }
             
-            public virtual DexBool result {
+            public virtual bool result {
                 get {
                     return this._PostedToWip;
                 }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Microsoft.Dexterity.Bridge;
-using StringBuilderInternal = System.Text.StringBuilder;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using SystemX = System;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary {
     /// <summary>

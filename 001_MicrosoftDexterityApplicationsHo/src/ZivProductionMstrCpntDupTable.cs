@@ -11,9 +11,6 @@
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary{
 	using System;
-	using DexField=Microsoft.Dexterity.Bridge.FieldBase;
-	using DexAttribute=System.Attribute;
-	using DexType=System.Type;
 	using Microsoft.Dexterity.Bridge;
 	
 

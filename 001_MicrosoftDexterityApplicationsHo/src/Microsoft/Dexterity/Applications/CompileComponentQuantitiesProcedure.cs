@@ -5,7 +5,6 @@ using Microsoft.Win32;
 using System.Runtime.InteropServices;
 
 using Microsoft.Dexterity.Bridge;
-using DexScript = Microsoft.Dexterity.Bridge.Script;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace HorizonsManufacturingSuiteDictionary {
@@ -35,7 +34,7 @@ namespace Microsoft.Dexterity.Applications {
 			private static CompileComponentQuantitiesProcedure instance;
 			private CompileComponentQuantitiesProcedure() : base () {}
 
-			protected override DexScript WrappedScript {
+			protected override Script WrappedScript {
 				// The script is looked up by name on every access, so renaming the procedure in
 				// the dictionary breaks this lookup at run time rather than at compile time.
 				get { return root.Dictionary.Procedures["Compile_Component_Quantities"];}

@@ -3,7 +3,6 @@ using System.Windows;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
-using G = System.Collections.Generic;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace HorizonsManufacturingSuiteDictionary {

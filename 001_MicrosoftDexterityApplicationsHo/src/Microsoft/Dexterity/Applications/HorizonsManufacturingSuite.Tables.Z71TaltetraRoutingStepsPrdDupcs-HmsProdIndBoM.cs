@@ -1,6 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using FS = System.IO.FileStream;
-using SIO = System.IO;
 
 namespace Microsoft.Dexterity.Applications {
 	/// <summary>
