@@ -56,8 +56,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			get {
 				// Created on first read, so callers never receive null.
 				if (userProperties == null) {
-					Dictionary<string, string> mv__tmp__tmp = new Dictionary<string, string>();
-					userProperties = mv__tmp__tmp;
+					Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
+					userProperties = tempUserProperties;
 				}
 				return userProperties;
 			}

@@ -37,9 +37,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
         {
-            InvokeEventHandler tyepdHandler = (InvokeEventHandler)handler;
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
             // Event arguments carry the empty argument array, so handlers receive no values.
-            tyepdHandler.Invoke(this, new InvokeEventArgs(args));
+            typedHandler.Invoke(this, new InvokeEventArgs(args));
         }
 
         public void Invoke()

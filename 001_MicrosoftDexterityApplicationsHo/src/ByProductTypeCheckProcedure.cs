@@ -35,8 +35,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
         {
-            InvokeEventHandler tyepdHandler = (InvokeEventHandler)handler;
-            tyepdHandler.Invoke(this, new InvokeEventArgs(args));
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
+            typedHandler.Invoke(this, new InvokeEventArgs(args));
         }
 
         /// <summary>

@@ -53,8 +53,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public Dictionary<string, string> UserProperties {
 			get {
 				if (userProperties == null) {
-					Dictionary<string, string> mv__tmp__tmp = new Dictionary<string, string>();
-					userProperties = mv__tmp__tmp;
+					Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
+					userProperties = tempUserProperties;
 				}
 				return userProperties;
 			}

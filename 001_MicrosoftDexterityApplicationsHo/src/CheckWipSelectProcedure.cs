@@ -97,23 +97,23 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(FieldReadOnly<string> DocNum, FieldReadOnly<string> Item, FieldReadOnly<string> Parent, FieldReadOnly<string> Location, FieldReadOnly<string> SerialLot, FieldReadOnly<decimal> WipSeq, FieldReadOnly<System.DateTime> RecvDate, FieldReadOnly<decimal> DateSeq, ref Field<bool> Ok) {
             // Argument order must match the procedure's parameter order exactly, since the
             // arguments are matched by position, not by name.
-            Argument[] _argume_ = new Argument[9];
-            _argume_[0] = this.PrimitiveToArgument(DocNum);
-            _argume_[1] = this.PrimitiveToArgument(Item);
-            _argume_[2] = this.PrimitiveToArgument(Parent);
-            _argume_[3] = this.PrimitiveToArgument(Location);
-            _argume_[4] = this.PrimitiveToArgument(SerialLot);
-            _argume_[5] = this.PrimitiveToArgument(WipSeq);
-            _argume_[6] = this.PrimitiveToArgument(RecvDate);
-            _argume_[7] = this.PrimitiveToArgument(DateSeq);
+            Argument[] arguments = new Argument[9];
+            arguments[0] = this.PrimitiveToArgument(DocNum);
+            arguments[1] = this.PrimitiveToArgument(Item);
+            arguments[2] = this.PrimitiveToArgument(Parent);
+            arguments[3] = this.PrimitiveToArgument(Location);
+            arguments[4] = this.PrimitiveToArgument(SerialLot);
+            arguments[5] = this.PrimitiveToArgument(WipSeq);
+            arguments[6] = this.PrimitiveToArgument(RecvDate);
+            arguments[7] = this.PrimitiveToArgument(DateSeq);
             // Ok is passed through a read-only view so its current value goes in; the value the
             // procedure leaves is copied back below.
-            _argume_[8] = this.PrimitiveToArgument(((FieldReadOnly<bool>)(Ok)));
-            WrappedScript.Invoke(_argume_, InvokeOptions.None);
+            arguments[8] = this.PrimitiveToArgument(((FieldReadOnly<bool>)(Ok)));
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is bound to the procedure's own storage, so the procedure has
             // already written it and copying back is skipped.
             if ((Ok).IsAnchored == false) {
-                Ok.Value = ((bool)(_argume_[8].Value));
+                Ok.Value = ((bool)(arguments[8].Value));
             }
         }
         

@@ -87,17 +87,17 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke(FieldReadOnly<string> DocNum, FieldReadOnly<string> Item, FieldReadOnly<string> CpntLocation, FieldReadOnly<decimal> QtyPosted, FieldReadOnly<bool> Post, ref Field<decimal> Qty) {
             // Six arguments in the procedure's positional order; Qty is last and is both read and
             // written by the procedure.
-            Argument[] _argume_ = new Argument[6];
-            _argume_[0] = this.PrimitiveToArgument(DocNum);
-            _argume_[1] = this.PrimitiveToArgument(Item);
-            _argume_[2] = this.PrimitiveToArgument(CpntLocation);
-            _argume_[3] = this.PrimitiveToArgument(QtyPosted);
-            _argume_[4] = this.PrimitiveToArgument(Post);
-            _argume_[5] = this.PrimitiveToArgument(((FieldReadOnly<decimal>)(Qty)));
-            WrappedScript.Invoke(_argume_, InvokeOptions.None);
+            Argument[] arguments = new Argument[6];
+            arguments[0] = this.PrimitiveToArgument(DocNum);
+            arguments[1] = this.PrimitiveToArgument(Item);
+            arguments[2] = this.PrimitiveToArgument(CpntLocation);
+            arguments[3] = this.PrimitiveToArgument(QtyPosted);
+            arguments[4] = this.PrimitiveToArgument(Post);
+            arguments[5] = this.PrimitiveToArgument(((FieldReadOnly<decimal>)(Qty)));
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Skipped for an anchored field, which the procedure writes directly.
             if ((Qty).IsAnchored == false) {
-                Qty.Value = ((decimal)(_argume_[5].Value));
+                Qty.Value = ((decimal)(arguments[5].Value));
             }
         }
         

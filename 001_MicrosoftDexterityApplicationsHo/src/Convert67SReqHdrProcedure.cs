@@ -78,8 +78,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			{
 				if (userProperties == null)
 				{
-					Dictionary<string, string> null1 = new Dictionary<string, string>();
-					userProperties = null1;
+					Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
+					userProperties = tempUserProperties;
 				}
 				return userProperties;
 			}

@@ -38,9 +38,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
         {
-            InvokeEventHandler tyepdHandler = (InvokeEventHandler)handler;
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
             // The arguments wrap the live array, so a handler's setter affects the call.
-            tyepdHandler.Invoke(this, new InvokeEventArgs(args));
+            typedHandler.Invoke(this, new InvokeEventArgs(args));
         }
 
         public void Invoke(ref Field<bool> LConverted)

@@ -39,10 +39,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
         {
-            InvokeEventHandler tyepdHandler = (InvokeEventHandler)handler;
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
             // Each firing builds new event arguments over the same argument array, so a handler's
             // setter writes straight into what the procedure receives or returns.
-            tyepdHandler.Invoke(this, new InvokeEventArgs(args));
+            typedHandler.Invoke(this, new InvokeEventArgs(args));
         }
 
         public void Invoke(ref Field<bool> LConverted)

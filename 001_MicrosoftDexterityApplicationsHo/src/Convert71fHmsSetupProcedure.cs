@@ -38,10 +38,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
         {
-            InvokeEventHandler tyepdHandler = (InvokeEventHandler)handler;
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
             // Handler arguments wrap the live argument array, so setter changes flow into the
             // call.
-            tyepdHandler.Invoke(this, new InvokeEventArgs(args));
+            typedHandler.Invoke(this, new InvokeEventArgs(args));
         }
 
         public void Invoke(ref Field<bool> LConverted)

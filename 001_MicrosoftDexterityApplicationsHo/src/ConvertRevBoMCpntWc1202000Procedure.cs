@@ -154,9 +154,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		{
 			// The bool is wrapped in a temporary field and the converted flag is copied back after
 			// the call.
-			Field<bool> maskedLConverted = (Field<bool>)LConverted;
-			Invoke(ref maskedLConverted);
-			LConverted = (bool)maskedLConverted;
+			Field<bool> LConvertedField = (Field<bool>)LConverted;
+			Invoke(ref LConvertedField);
+			LConverted = (bool)LConvertedField;
 		}
 	}
 }

@@ -80,13 +80,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         
         public void Invoke(ref Field<bool> LConverted) {
-            Argument[] _argume_ = new Argument[1];
+            Argument[] arguments = new Argument[1];
             // The flag's current value goes in; the value left by the procedure is copied back
             // unless the field is anchored.
-            _argume_[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>)(LConverted)));
-            WrappedScript.Invoke(_argume_, InvokeOptions.None);
+            arguments[0] = this.PrimitiveToArgument(((FieldReadOnly<bool>)(LConverted)));
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             if ((LConverted).IsAnchored == false) {
-                LConverted.Value = ((bool)(_argume_[0].Value));
+                LConverted.Value = ((bool)(arguments[0].Value));
             }
         }
         

@@ -85,9 +85,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// implicitly, as the other wrappers' plain overloads rely on.
         /// </summary>
         public void Invoke(FieldReadOnly<string> WoNum) {
-            Argument[] _argume_ = new Argument[1];
-            _argume_[0] = this.PrimitiveToArgument(WoNum);
-            WrappedScript.Invoke(_argume_, InvokeOptions.None);
+            Argument[] arguments = new Argument[1];
+            arguments[0] = this.PrimitiveToArgument(WoNum);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

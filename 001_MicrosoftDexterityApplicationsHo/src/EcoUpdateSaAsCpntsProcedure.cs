@@ -36,9 +36,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
     {
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
         {
-            InvokeEventHandler tyepdHandler = (InvokeEventHandler)handler;
+            InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
             // The arguments wrap an empty array; handlers have no values to read.
-            tyepdHandler.Invoke(this, new InvokeEventArgs(args));
+            typedHandler.Invoke(this, new InvokeEventArgs(args));
         }
 
         public void Invoke()

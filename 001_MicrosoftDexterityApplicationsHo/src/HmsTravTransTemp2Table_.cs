@@ -24,9 +24,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public HmsTravTransTemp2Table_ Clone()
         {
-            HmsTravTransTemp2Table_ thereturn = new HmsTravTransTemp2Table_();
-            thereturn.wrappedTable = this.WrappedTable.Clone();
-            return thereturn;
+            HmsTravTransTemp2Table_ clone = new HmsTravTransTemp2Table_();
+            clone.wrappedTable = this.WrappedTable.Clone();
+            return clone;
         }
         
         internal HmsTravTransTemp2Table_(string formName)
@@ -44,9 +44,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 
         public HmsTravTransTemp2Table_ Clone(TableReferenceValue arg)
         {
-            HmsTravTransTemp2Table_ thereturn = new HmsTravTransTemp2Table_();
-            thereturn.wrappedTable = this.WrappedTable.Clone(arg);
-            return thereturn;
+            HmsTravTransTemp2Table_ clone = new HmsTravTransTemp2Table_();
+            clone.wrappedTable = this.WrappedTable.Clone(arg);
+            return clone;
         }
         
         /// <summary>

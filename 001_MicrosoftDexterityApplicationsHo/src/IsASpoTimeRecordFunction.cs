@@ -70,8 +70,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public Dictionary<string, string> UserProperties {
             get {
                 if ((this.userProperties == null)) {
-                    Dictionary<string, string> tempSystemObject = new Dictionary<string, string>();
-                    this.userProperties = tempSystemObject;
+                    Dictionary<string, string> tempUserProperties = new Dictionary<string, string>();
+                    this.userProperties = tempUserProperties;
                 }
                 return this.userProperties;
             }

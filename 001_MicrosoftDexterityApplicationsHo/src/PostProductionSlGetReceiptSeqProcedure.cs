@@ -85,15 +85,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         /// though the plain overload always sends zero.
         /// </summary>
         public void Invoke(FieldReadOnly<string> Item, FieldReadOnly<string> Location, FieldReadOnly<System.DateTime> RecvDate, ref Field<int> RcptSeq) {
-            Argument[] _argume_ = new Argument[4];
-            _argume_[0] = this.PrimitiveToArgument(Item);
-            _argume_[1] = this.PrimitiveToArgument(Location);
-            _argume_[2] = this.PrimitiveToArgument(RecvDate);
-            _argume_[3] = this.PrimitiveToArgument(((FieldReadOnly<int>)(RcptSeq)));
-            WrappedScript.Invoke(_argume_, InvokeOptions.None);
+            Argument[] arguments = new Argument[4];
+            arguments[0] = this.PrimitiveToArgument(Item);
+            arguments[1] = this.PrimitiveToArgument(Location);
+            arguments[2] = this.PrimitiveToArgument(RecvDate);
+            arguments[3] = this.PrimitiveToArgument(((FieldReadOnly<int>)(RcptSeq)));
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // Skipped for an anchored field, which the procedure writes directly.
             if ((RcptSeq).IsAnchored == false) {
-                RcptSeq.Value = ((int)(_argume_[3].Value));
+                RcptSeq.Value = ((int)(arguments[3].Value));
             }
         }
         

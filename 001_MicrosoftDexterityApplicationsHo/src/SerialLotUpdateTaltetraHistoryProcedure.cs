@@ -83,8 +83,8 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public void Invoke() {
             // An empty array rather than null, because the procedure is still invoked through the
             // argument-array interface.
-            Argument[] _argume_ = new Argument[0];
-            WrappedScript.Invoke(_argume_, InvokeOptions.None);
+            Argument[] arguments = new Argument[0];
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         /// <summary>

@@ -35,22 +35,22 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // records through it does not disturb this instance's current record. Its form name
             // stays null, which does not matter because the cached table is already set and
             // WrappedTable never resolves it again.
-            Z67IvItemCpntWorkCentersBomDupTable theClontable = new Z67IvItemCpntWorkCentersBomDupTable();
+            Z67IvItemCpntWorkCentersBomDupTable clone = new Z67IvItemCpntWorkCentersBomDupTable();
             // Going through WrappedTable rather than the field makes sure this instance's table is
             // resolved before it is cloned, even if no field has been used yet.
-            theClontable.wrappedTable = this.WrappedTable.Clone();
-            return theClontable;
+            clone.wrappedTable = this.WrappedTable.Clone();
+            return clone;
         }
 
         /// <summary>
         /// Clone this table without any locks using the specified table as reference.
         /// </summary>
         public Z67IvItemCpntWorkCentersBomDupTable Clone(TableReferenceValue arg) {
-            Z67IvItemCpntWorkCentersBomDupTable theClontable = new Z67IvItemCpntWorkCentersBomDupTable();
+            Z67IvItemCpntWorkCentersBomDupTable clone = new Z67IvItemCpntWorkCentersBomDupTable();
             // Same as the parameterless clone, but the new table is tied to the given table
             // reference instead of copied from this instance's own state.
-            theClontable.wrappedTable = this.WrappedTable.Clone(arg);
-            return theClontable;
+            clone.wrappedTable = this.WrappedTable.Clone(arg);
+            return clone;
         }
 
         /// <summary>
