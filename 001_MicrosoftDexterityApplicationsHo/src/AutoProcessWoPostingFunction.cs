@@ -104,7 +104,7 @@ public class AutoProcessWoPostingFunction : FunctionBase {
 	{
 		// Two slots: 0 is the Posting result that the script fills, and 1 is DocNum.
 		Argument[] args = new Argument[2];
-		Microsoft.Dexterity.Bridge.Field<bool> Posting = (bool)false;
+		Microsoft.Dexterity.Bridge.Field<bool> Posting = false;
 		args[0] = PrimitiveToArgument<bool>(Posting);
 		args[1] = PrimitiveToArgument(DocNum);
 		WrappedScript.Invoke(args);

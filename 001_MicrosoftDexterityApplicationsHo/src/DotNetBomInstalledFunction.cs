@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         public bool Invoke() {
             Argument[] arguments = new Argument[1];
-            Field<bool> result = ((bool)(false));
+            Field<bool> result = false;
             arguments[0] = PrimitiveToArgument(result);
             WrappedScript.Invoke(arguments, InvokeOptions.None);
             if ((result.IsAnchored == false)) {

@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public decimal Invoke(FieldReadOnly<string> BatchId) {
 			Argument[] args = new Argument[2];
 			// Starts at 0, so 0 comes back if the script never assigns the total.
-			Field<decimal> TotalFgCost = new decimal(((int)(0)));
+			Field<decimal> TotalFgCost = new decimal(0);
 			args[0] = PrimitiveToArgument(TotalFgCost);
 			args[1] = PrimitiveToArgument(BatchId);
 			this.WrappedScript.Invoke(args, InvokeOptions.None);

@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             IvItemMstrTable _IvItemMstr = IvItemMstr;
             // UofM always starts as an empty string, so the procedure never sees the caller's
             // previous value.
-            Dex.Field<string> _UofM = (System.String)string.Empty;
+            Dex.Field<string> _UofM = string.Empty;
             // UofMQty passes the caller's value in, so it is both input and result.
             Dex.Field<decimal> _UofMQty = UofMQty;
             this.Invoke(_Item, _IvItemMstr, ref _UofM, ref _UofMQty);

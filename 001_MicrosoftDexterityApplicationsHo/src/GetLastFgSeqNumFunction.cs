@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return root.Dictionary.Functions[((string)("Get_Last_FG_SeqNum"))];
+                return root.Dictionary.Functions["Get_Last_FG_SeqNum"];
             }
         }
         

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 			FieldReadOnly<string> parent = Parent;
 			// Seeded with 0 because the value is out-only and the procedure is expected to
 			// overwrite it.
-			Field<int> seqNum = (int)0;
+			Field<int> seqNum = 0;
 			Invoke(woNum, item, parent, ref seqNum);
 			SeqNum = seqNum;
 		}

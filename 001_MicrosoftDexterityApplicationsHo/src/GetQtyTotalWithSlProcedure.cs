@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Dex.FieldReadOnly<short> _Tracking = Tracking;
             // LocationFound always starts as false, so the procedure never sees the caller's
             // previous value.
-            Dex.Field<bool> _LocationFound = (System.Boolean)false;
+            Dex.Field<bool> _LocationFound = false;
             // Qty passes the caller's value in, so it is both input and result.
             Dex.Field<decimal> _Qty = Qty;
             this.Invoke(_DocNum, _Item, _Location, _Reorder, _Tracking, ref _LocationFound, ref _Qty);

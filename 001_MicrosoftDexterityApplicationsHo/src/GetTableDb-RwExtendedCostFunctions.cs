@@ -199,7 +199,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Argument[] args = new Argument[3];
             // Starts as false, so false is returned unless the script sets slot 0 or the field is
             // anchored.
-            Field<bool> Ok = (bool)false;
+            Field<bool> Ok = false;
             args[0] = PrimitiveToArgument(Ok);
             args[1] = PrimitiveToArgument(EcoItem);
             args[2] = PrimitiveToArgument(Item);
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public bool Invoke(FieldReadOnly<string> EcoItem, FieldReadOnly<string> Item) {
             // Slot 0 receives the flag and slots 1 and 2 carry EcoItem and Item in that order.
             Argument[] args = new Argument[3];
-            Field<bool> Ok = (bool)false;
+            Field<bool> Ok = false;
             args[0] = PrimitiveToArgument(Ok);
             args[1] = PrimitiveToArgument(EcoItem);
             args[2] = PrimitiveToArgument(Item);
@@ -420,7 +420,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         public bool Invoke(FieldReadOnly<string> FgItem, FieldReadOnly<string> Item) {
             Argument[] args = new Argument[3];
-            Field<bool> Ok = (bool)false;
+            Field<bool> Ok = false;
             args[0] = PrimitiveToArgument(Ok);
             // FgItem must sit before Item, since the script reads its inputs by position and both
             // are strings, so a swap still compiles.
@@ -528,7 +528,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         public bool Invoke(FieldReadOnly<string> FgItem, FieldReadOnly<string> Item) {
             Argument[] args = new Argument[3];
-            Field<bool> Ok = (bool)false;
+            Field<bool> Ok = false;
             args[0] = PrimitiveToArgument(Ok);
             // The order FgItem then Item must match the script's parameters; a swap compiles but
             // passes the items into the wrong parameters.

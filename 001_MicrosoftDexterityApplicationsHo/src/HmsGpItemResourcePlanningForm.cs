@@ -2165,7 +2165,7 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
       // One slot, used only for the return value.
       Argument[] args = new Argument[1];
       // The result defaults to false if the script does not set it.
-      Field<Boolean> result_phantom_field = ((Boolean)(false));
+      Field<Boolean> result_phantom_field = false;
       args[0] = this.PrimitiveToArgument<Boolean>(result_phantom_field);
       this.WrappedScript.Invoke(args, 0);
       if ((result_phantom_field.IsAnchored==false)) {
@@ -2282,7 +2282,7 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     public Boolean Invoke() {
       // One slot, used only for the return value, which starts as false.
       Argument[] args = new Argument[1];
-      Field<Boolean> result_phantom_field = ((Boolean)(false));
+      Field<Boolean> result_phantom_field = false;
       args[0] = this.PrimitiveToArgument<Boolean>(result_phantom_field);
       this.WrappedScript.Invoke(args, 0);
       if ((result_phantom_field.IsAnchored==false)) {
@@ -2411,7 +2411,7 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
       // Two slots: the return value at 0 and CalledFrom at 1.
       Argument[] args = new Argument[2];
       // The result starts as false and is replaced by what the script leaves in slot 0.
-      Field<Boolean> result_phantom_field = ((Boolean)(false));
+      Field<Boolean> result_phantom_field = false;
       args[0] = this.PrimitiveToArgument<Boolean>(result_phantom_field);
       args[1] = this.PrimitiveToArgument<Int16>(CalledFrom);
       this.WrappedScript.Invoke(args, 0);
@@ -2529,7 +2529,7 @@ public class HmsGpItemResourcePlanningForm : FormProxy, IDisposable {
     public Boolean Invoke() {
       // One slot for the return value, which starts as false.
       Argument[] args = new Argument[1];
-      Field<Boolean> result_phantom_field = ((Boolean)(false));
+      Field<Boolean> result_phantom_field = false;
       args[0] = this.PrimitiveToArgument<Boolean>(result_phantom_field);
       this.WrappedScript.Invoke(args, 0);
       if ((result_phantom_field.IsAnchored==false)) {

@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // function's parameter order.
             Argument[] args = new Argument[4];
             // Defaults to false, so false is returned if the script leaves the return slot unset.
-            Field<bool> Found = (bool)false;
+            Field<bool> Found = false;
             args[0] = PrimitiveToArgument(Found);
             args[1] = PrimitiveToArgument(WoNum);
             args[2] = PrimitiveToArgument(Item);

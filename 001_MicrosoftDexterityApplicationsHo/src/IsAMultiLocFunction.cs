@@ -56,7 +56,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         public bool Invoke(FieldReadOnly<string> Item, FieldReadOnly<string> Location, FieldReadOnly<string> Factory, [Optional()] FieldReadOnly<short> SchedType, [Optional()] FieldReadOnly<string> WoNum, [Optional()] FieldReadOnly<short> SchedStatus, [Optional()] FieldReadOnly<string> CustNum, [Optional()] FieldReadOnly<int> LineSeq, [Optional()] FieldReadOnly<bool> OnlyCheckFactory, [Optional()] FieldReadOnly<System.DateTime> RequiredDate) {
             Argument[] arguments = new Argument[11];
-            Field<bool> result = ((bool)(false));
+            Field<bool> result = false;
             arguments[0] = PrimitiveToArgument(result);
             arguments[1] = PrimitiveToArgument(Item);
             arguments[2] = PrimitiveToArgument(Location);

@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                     // property never returns null.
                     if (documentation == null)
                     {
-                        documentation = (System.String)"";
+                        documentation = "";
                     }
                     return documentation;
                 }

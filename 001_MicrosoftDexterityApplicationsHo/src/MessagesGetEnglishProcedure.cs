@@ -126,10 +126,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         public void Invoke(int Id,out string Message,out string Wind,out string Process,out string Exp)
         {
             FieldReadOnly<int> p0 = Id;
-            Field<string> p1 = (string)string.Empty;
-            Field<string> p2 = (string)string.Empty;
-            Field<string> p3 = (string)string.Empty;
-            Field<string> p4 = (string)string.Empty;
+            Field<string> p1 = string.Empty;
+            Field<string> p2 = string.Empty;
+            Field<string> p3 = string.Empty;
+            Field<string> p4 = string.Empty;
             this.Invoke(p0,ref p1,ref p2,ref p3,ref p4);
             Message = (string)p1;
             Wind = (string)p2;

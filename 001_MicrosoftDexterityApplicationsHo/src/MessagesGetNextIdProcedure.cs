@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// </summary>
         public void Invoke(out int Id)
         {
-            Field<int> p0 = (int)0;
+            Field<int> p0 = 0;
             this.Invoke(ref p0);
             Id = (int)p0;
         }

@@ -109,7 +109,7 @@ public class MppCheckPrimaryItemFunction : FunctionBase {
 		// The Found output takes slot 0 and FgItem, MppItem and WhichCheck follow in slots 1 to 3;
 		// the script binds them by position.
 		Argument[] args = new Argument[4];
-		Microsoft.Dexterity.Bridge.Field<bool> Found = (bool)false;
+		Microsoft.Dexterity.Bridge.Field<bool> Found = false;
 		args[0] = PrimitiveToArgument<bool>(Found);
 		args[1] = PrimitiveToArgument(FgItem);
 		args[2] = PrimitiveToArgument(MppItem);

@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Argument[] args = new Argument[1];
             // Starts as false, so false is what comes back if the script never writes the return
             // slot.
-            Field<bool> UseNew = (bool)false;
+            Field<bool> UseNew = false;
             args[0] = PrimitiveToArgument(UseNew);
             WrappedScript.Invoke(args);
             // Only an unanchored field is refreshed from the argument slot after the call. An

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return root.Dictionary.Functions[((string)("MRP_GetPrevPLWO_SchedSeq"))];
+                return root.Dictionary.Functions["MRP_GetPrevPLWO_SchedSeq"];
             }
         }
         

@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             Argument[] args = new Argument[2];
             // A starting value of 0 is what the caller gets back if the script leaves the return
             // untouched.
-            Field<Int32> Item_Output_0 = ((Int32) (0));
+            Field<Int32> Item_Output_0 = 0;
             args[0] = /* SeqNum */ PrimitiveToArgument(Item_Output_0);
             // The table is cast to TableProxy to build its argument; a null table fails here,
             // before the script runs.

@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // must match the dictionary function's parameter list.
             Argument[] args = new Argument[6];
             // Defaults to false, so false is returned if the script leaves the return slot unset.
-            Field<bool> Overlap = (bool)false;
+            Field<bool> Overlap = false;
             args[0] = PrimitiveToArgument(Overlap);
             args[1] = PrimitiveToArgument(Item);
             args[2] = PrimitiveToArgument(Vendor);

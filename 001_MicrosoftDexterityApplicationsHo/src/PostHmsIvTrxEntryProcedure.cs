@@ -154,14 +154,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 // Argument indexes must match the Dexterity parameter order: batch 0, document
                 // number 1, doc type 2, posting date 3, auto-process flag 4, critical error 5,
                 // error id 6, show progress 7.
-                _Batch = (System.String)System.Convert.ChangeType(args[(Int32) 0].Value, typeof(System.String));
-                _DocNumber = (System.String)System.Convert.ChangeType(args[(Int32) 1].Value, typeof(System.String));
-                _DocType = (System.Int16)System.Convert.ChangeType(args[(Int32) 2].Value, typeof(System.Int16));
-_GlPostDateIn = (System.DateTime)System.Convert.ChangeType(args[(Int32) 3].Value, typeof(System.DateTime));
-                _FromAutoProcess = (System.Boolean)System.Convert.ChangeType(args[(Int32) 4].Value, typeof(System.Boolean));
-_CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value, typeof(System.Boolean));
-                _ErrorIdIn = (System.Int32)System.Convert.ChangeType(args[(Int32) 6].Value, typeof(System.Int32));
-                _ShowProgress = (System.Boolean)System.Convert.ChangeType(args[(Int32) 7].Value, typeof(System.Boolean));
+                _Batch = (System.String)System.Convert.ChangeType(args[0].Value, typeof(System.String));
+                _DocNumber = (System.String)System.Convert.ChangeType(args[1].Value, typeof(System.String));
+                _DocType = (System.Int16)System.Convert.ChangeType(args[2].Value, typeof(System.Int16));
+_GlPostDateIn = (System.DateTime)System.Convert.ChangeType(args[3].Value, typeof(System.DateTime));
+                _FromAutoProcess = (System.Boolean)System.Convert.ChangeType(args[4].Value, typeof(System.Boolean));
+_CriticalError = (System.Boolean)System.Convert.ChangeType(args[5].Value, typeof(System.Boolean));
+                _ErrorIdIn = (System.Int32)System.Convert.ChangeType(args[6].Value, typeof(System.Int32));
+                _ShowProgress = (System.Boolean)System.Convert.ChangeType(args[7].Value, typeof(System.Boolean));
             }
             
             /// <summary>
@@ -196,7 +196,7 @@ _CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value
                 get {return _GlPostDateIn;}
                 // Writing back to the shared argument array, not only the field, is what lets a
                 // before handler change the posting date the procedure sees.
-                set {_GlPostDateIn = value; _arguments[(Int32) 3].Value = value;}
+                set {_GlPostDateIn = value; _arguments[3].Value = value;}
             }
                         
             /// <summary>
@@ -215,7 +215,7 @@ _CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value
                 get {return _CriticalError;}
                 // Setting this to true in a before handler passes a critical error flag into the
                 // procedure through argument 5.
-                set {_CriticalError = value; _arguments[(Int32) 5].Value = value;}
+                set {_CriticalError = value; _arguments[5].Value = value;}
             }
                         
             /// <summary>
@@ -255,16 +255,16 @@ _CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value
             Dex.Argument[] arguments = new Dex.Argument[8];
             // The order of this array must match the Dexterity parameter list; swapping two
             // entries of the same type would pass values silently to the wrong parameters.
-            arguments[(Int32) 0] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) Batch);
-            arguments[(Int32) 1] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) DocNumber);
-            arguments[(Int32) 2] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int16>) DocType);
+            arguments[0] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) Batch);
+            arguments[1] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) DocNumber);
+            arguments[2] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int16>) DocType);
             // The in/out field is passed as read-only for the call and its new value is read back
             // from the array afterwards.
-            arguments[(Int32) 3] = PrimitiveToArgument((Dex.FieldReadOnly<System.DateTime>) GlPostDateIn);
-            arguments[(Int32) 4] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) FromAutoProcess);
-            arguments[(Int32) 5] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) CriticalError);
-            arguments[(Int32) 6] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int32>) ErrorIdIn);
-            arguments[(Int32) 7] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) ShowProgress);
+            arguments[3] = PrimitiveToArgument((Dex.FieldReadOnly<System.DateTime>) GlPostDateIn);
+            arguments[4] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) FromAutoProcess);
+            arguments[5] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) CriticalError);
+            arguments[6] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int32>) ErrorIdIn);
+            arguments[7] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) ShowProgress);
             
             // Invoke
             WrappedScript.Invoke(arguments);
@@ -275,14 +275,14 @@ _CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value
             {
                 // An anchored field is tied to a Dexterity window or table field and is presumably
                 // updated in place, so only unanchored fields are copied back from the array.
-                CriticalError.Value = (System.Boolean)arguments[(Int32) 5].Value;
+                CriticalError.Value = (System.Boolean)arguments[5].Value;
             }
             
             if ( !GlPostDateIn.IsAnchored )
             {
                 // The array holds the value after the procedure and any after handlers, so this
                 // may differ from what was passed in.
-                GlPostDateIn.Value = (System.DateTime)arguments[(Int32) 3].Value;
+                GlPostDateIn.Value = (System.DateTime)arguments[3].Value;
             }
         }
         

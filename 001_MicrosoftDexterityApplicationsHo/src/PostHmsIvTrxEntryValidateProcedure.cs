@@ -146,13 +146,13 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Unlike the posting procedure there is no show-progress argument; indexes run
                 // batch 0 to error id 6 and must match the Dexterity parameter order.
-                _Batch = (System.String)System.Convert.ChangeType(args[(Int32) 0].Value, typeof(System.String));
-                _DocNumber = (System.String)System.Convert.ChangeType(args[(Int32) 1].Value, typeof(System.String));
-                _DocType = (System.Int16)System.Convert.ChangeType(args[(Int32) 2].Value, typeof(System.Int16));
-_GlPostDate = (System.DateTime)System.Convert.ChangeType(args[(Int32) 3].Value, typeof(System.DateTime));
-                _FromAutoProcess = (System.Boolean)System.Convert.ChangeType(args[(Int32) 4].Value, typeof(System.Boolean));
-_CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value, typeof(System.Boolean));
-                _ErrorId = (System.Int32)System.Convert.ChangeType(args[(Int32) 6].Value, typeof(System.Int32));
+                _Batch = (System.String)System.Convert.ChangeType(args[0].Value, typeof(System.String));
+                _DocNumber = (System.String)System.Convert.ChangeType(args[1].Value, typeof(System.String));
+                _DocType = (System.Int16)System.Convert.ChangeType(args[2].Value, typeof(System.Int16));
+_GlPostDate = (System.DateTime)System.Convert.ChangeType(args[3].Value, typeof(System.DateTime));
+                _FromAutoProcess = (System.Boolean)System.Convert.ChangeType(args[4].Value, typeof(System.Boolean));
+_CriticalError = (System.Boolean)System.Convert.ChangeType(args[5].Value, typeof(System.Boolean));
+                _ErrorId = (System.Int32)System.Convert.ChangeType(args[6].Value, typeof(System.Int32));
             }
             
             /// <summary>
@@ -187,7 +187,7 @@ _CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value
                 get {return _GlPostDate;}
                 // Writing to argument 3 is what makes a changed posting date reach the procedure
                 // when set before it runs.
-                set {_GlPostDate = value; _arguments[(Int32) 3].Value = value;}
+                set {_GlPostDate = value; _arguments[3].Value = value;}
             }
                         
             /// <summary>
@@ -206,7 +206,7 @@ _CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value
                 get {return _CriticalError;}
                 // Argument 5 carries the critical error flag that validation reports back, so an
                 // after handler setting it changes what the caller receives.
-                set {_CriticalError = value; _arguments[(Int32) 5].Value = value;}
+                set {_CriticalError = value; _arguments[5].Value = value;}
             }
                         
             /// <summary>
@@ -237,13 +237,13 @@ _CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value
             Dex.Argument[] arguments = new Dex.Argument[7];
             // The array has seven entries in Dexterity parameter order; sharing code with the
             // eight-argument posting wrapper would misplace values.
-            arguments[(Int32) 0] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) Batch);
-            arguments[(Int32) 1] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) DocNumber);
-            arguments[(Int32) 2] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int16>) DocType);
-            arguments[(Int32) 3] = PrimitiveToArgument((Dex.FieldReadOnly<System.DateTime>) GlPostDate);
-            arguments[(Int32) 4] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) FromAutoProcess);
-            arguments[(Int32) 5] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) CriticalError);
-            arguments[(Int32) 6] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int32>) ErrorId);
+            arguments[0] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) Batch);
+            arguments[1] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) DocNumber);
+            arguments[2] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int16>) DocType);
+            arguments[3] = PrimitiveToArgument((Dex.FieldReadOnly<System.DateTime>) GlPostDate);
+            arguments[4] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) FromAutoProcess);
+            arguments[5] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) CriticalError);
+            arguments[6] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int32>) ErrorId);
             
             // Invoke
             WrappedScript.Invoke(arguments);
@@ -254,12 +254,12 @@ _CriticalError = (System.Boolean)System.Convert.ChangeType(args[(Int32) 5].Value
             {
                 // The flag is read back after the call, so anchored fields are skipped because
                 // they are bound to a Dexterity field.
-                CriticalError.Value = (System.Boolean)arguments[(Int32) 5].Value;
+                CriticalError.Value = (System.Boolean)arguments[5].Value;
             }
             
             if ( !GlPostDate.IsAnchored )
             {
-                GlPostDate.Value = (System.DateTime)arguments[(Int32) 3].Value;
+                GlPostDate.Value = (System.DateTime)arguments[3].Value;
             }
         }
         

@@ -145,15 +145,15 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             {
                 // Argument order is document number 0, batch 1, use WIP 2, no WIP 3, sequence
                 // number 4, transaction total 5, production master table 6.
-                _IvDocNum = (System.String)System.Convert.ChangeType(args[(Int32) 0].Value, typeof(System.String));
-                _IvBatch = (System.String)System.Convert.ChangeType(args[(Int32) 1].Value, typeof(System.String));
-                _UseWip = (System.Boolean)System.Convert.ChangeType(args[(Int32) 2].Value, typeof(System.Boolean));
-                _NoWip = (System.Boolean)System.Convert.ChangeType(args[(Int32) 3].Value, typeof(System.Boolean));
-_SeqNum = (System.Int32)System.Convert.ChangeType(args[(Int32) 4].Value, typeof(System.Int32));
-_TrxTotal = (System.Decimal)System.Convert.ChangeType(args[(Int32) 5].Value, typeof(System.Decimal));
+                _IvDocNum = (System.String)System.Convert.ChangeType(args[0].Value, typeof(System.String));
+                _IvBatch = (System.String)System.Convert.ChangeType(args[1].Value, typeof(System.String));
+                _UseWip = (System.Boolean)System.Convert.ChangeType(args[2].Value, typeof(System.Boolean));
+                _NoWip = (System.Boolean)System.Convert.ChangeType(args[3].Value, typeof(System.Boolean));
+_SeqNum = (System.Int32)System.Convert.ChangeType(args[4].Value, typeof(System.Int32));
+_TrxTotal = (System.Decimal)System.Convert.ChangeType(args[5].Value, typeof(System.Decimal));
 // The table argument is turned into a separate table object through the singleton's Clone, so
 // handlers read the record buffer passed to the procedure rather than the singleton table.
-_IvProductionMstr = IvProductionMstrTable._Instance.Clone((Dex.TableReferenceValue) args[(Int32) 6].Value);
+_IvProductionMstr = IvProductionMstrTable._Instance.Clone((Dex.TableReferenceValue) args[6].Value);
             }
             
             /// <summary>
@@ -196,7 +196,7 @@ _IvProductionMstr = IvProductionMstrTable._Instance.Clone((Dex.TableReferenceVal
                 get {return _SeqNum;}
                 // Updating argument 4 as well as the field is what makes a before handler's
                 // sequence number reach the procedure.
-                set {_SeqNum = value; _arguments[(Int32) 4].Value = value;}
+                set {_SeqNum = value; _arguments[4].Value = value;}
             }
                         
             /// <summary>
@@ -207,7 +207,7 @@ _IvProductionMstr = IvProductionMstrTable._Instance.Clone((Dex.TableReferenceVal
                 get {return _TrxTotal;}
                 // The decimal total is written to argument 5 so the procedure and later handlers
                 // see the changed value.
-                set {_TrxTotal = value; _arguments[(Int32) 5].Value = value;}
+                set {_TrxTotal = value; _arguments[5].Value = value;}
             }
                         
             /// <summary>
@@ -238,15 +238,15 @@ _IvProductionMstr = IvProductionMstrTable._Instance.Clone((Dex.TableReferenceVal
             Dex.Argument[] arguments = new Dex.Argument[7];
             // This order must match the Dexterity parameter list, and the two booleans at 2 and 3
             // are easy to swap without any type error.
-            arguments[(Int32) 0] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) IvDocNum);
-            arguments[(Int32) 1] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) IvBatch);
-            arguments[(Int32) 2] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) UseWip);
-            arguments[(Int32) 3] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) NoWip);
-            arguments[(Int32) 4] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int32>) SeqNum);
-            arguments[(Int32) 5] = PrimitiveToArgument((Dex.FieldReadOnly<System.Decimal>) TrxTotal);
+            arguments[0] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) IvDocNum);
+            arguments[1] = PrimitiveToArgument((Dex.FieldReadOnly<System.String>) IvBatch);
+            arguments[2] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) UseWip);
+            arguments[3] = PrimitiveToArgument((Dex.FieldReadOnly<System.Boolean>) NoWip);
+            arguments[4] = PrimitiveToArgument((Dex.FieldReadOnly<System.Int32>) SeqNum);
+            arguments[5] = PrimitiveToArgument((Dex.FieldReadOnly<System.Decimal>) TrxTotal);
             // The table goes in as a table reference, not a value, so the procedure works on the
             // caller's table buffer.
-            arguments[(Int32) 6] = Dex.Table.ToArgument(IvProductionMstr);
+            arguments[6] = Dex.Table.ToArgument(IvProductionMstr);
             
             // Invoke
             WrappedScript.Invoke(arguments);
@@ -257,12 +257,12 @@ _IvProductionMstr = IvProductionMstrTable._Instance.Clone((Dex.TableReferenceVal
             {
                 // Only unanchored fields receive the result, since anchored fields are bound to a
                 // Dexterity field.
-                TrxTotal.Value = (System.Decimal)arguments[(Int32) 5].Value;
+                TrxTotal.Value = (System.Decimal)arguments[5].Value;
             }
             
             if ( !SeqNum.IsAnchored )
             {
-                SeqNum.Value = (System.Int32)arguments[(Int32) 4].Value;
+                SeqNum.Value = (System.Int32)arguments[4].Value;
             }
         }
         

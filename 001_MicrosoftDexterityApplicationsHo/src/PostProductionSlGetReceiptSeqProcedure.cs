@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             FieldReadOnly<string> ItemField = Item;
             FieldReadOnly<string> LocationField = Location;
             FieldReadOnly<System.DateTime> RecvDateField = RecvDate;
-            Field<int> RcptSeqField = ((int)(0));
+            Field<int> RcptSeqField = 0;
             Invoke(ItemField, LocationField, RecvDateField, ref RcptSeqField);
             RcptSeq = ((int)(RcptSeqField));
         }

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         public bool Invoke(FieldReadOnly<string> WoNum, FieldReadOnly<int> SeqNum, FieldReadOnly<int> Acct) {
             Argument[] arguments = new Argument[4];
-            Field<bool> result = ((bool)(false));
+            Field<bool> result = false;
             arguments[0] = PrimitiveToArgument(result);
             arguments[1] = PrimitiveToArgument(WoNum);
             arguments[2] = PrimitiveToArgument(SeqNum);

@@ -132,10 +132,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			/// UseSbf defaults to true here, unlike the other flags; the constructor always
 			/// overwrites it with the passed value.
 			/// </summary>
-			bool _UseSbf = ((bool)(true));
-			bool _InvalidUofMs = ((bool)(false));
+			bool _UseSbf = true;
+			bool _InvalidUofMs = false;
 			IvProductionCalcErrorsTempTable _IvProductionCalcErrorsTemp = null;
-			int _ErrorId = ((int)(0));
+			int _ErrorId = 0;
     
 			public virtual string inParam1 {
 				get {

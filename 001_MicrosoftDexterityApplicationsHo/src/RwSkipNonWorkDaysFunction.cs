@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             Argument[] arguments = new Argument[4];
             #region Argument Initialization
             //Initialize return value and parameters
-            Field<Int32> DaysToUse = (Int32)0;
+            Field<Int32> DaysToUse = 0;
             // Starts at 0, which is what comes back if the script leaves slot 0 untouched.
             arguments[0] = PrimitiveToArgument(DaysToUse);
             arguments[1] = PrimitiveToArgument(CurrentDate);

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			// Five slots: return value in slot 0, then component, vendor, factory and location in
 			// slots 1 to 4. The order must match the script's parameter list.
 			var args = new Argument[5];
-			var _LeadTime = (Field<System.Int32>)(System.Int32)0;
+			var _LeadTime = (Field<System.Int32>)0;
 			args[0] = PrimitiveToArgument(_LeadTime);
 			args[1] = PrimitiveToArgument(Cpnt);
 			args[2] = PrimitiveToArgument(Vendor);

@@ -149,9 +149,9 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 			string _ItemParent = string.Empty;
 			string _RejectLocation = string.Empty;
 			decimal _WipSeq = ((decimal)(0.00m));
-			int _WoSeq = ((int)(0));
-			int _ProdIvIndex = ((int)(0));
-			int _ProdScrapIndex = ((int)(0));
+			int _WoSeq = 0;
+			int _ProdIvIndex = 0;
+			int _ProdScrapIndex = 0;
 			string _Source = string.Empty;
 			string _Location = string.Empty;
 			string _UofM = string.Empty;

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return root.Dictionary.Functions[((string)("SQL_Get_MPP_PurchRcptTotal"))];
+                return root.Dictionary.Functions["SQL_Get_MPP_PurchRcptTotal"];
             }
         }
         

@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return root.Dictionary.Functions[((string)("SQL_MPP_Common_UofM"))];
+                return root.Dictionary.Functions["SQL_MPP_Common_UofM"];
             }
         }
         

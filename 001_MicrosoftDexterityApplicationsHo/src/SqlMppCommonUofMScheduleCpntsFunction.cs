@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 		
             // Three slots: the return value, DocNum, and the UofMSched out value.
             Argument[] args = new Argument[3];
-            Field<Boolean> Item_Output_0 = ((Boolean) (false));
+            Field<Boolean> Item_Output_0 = false;
             args[0] = /* NumberOfDifferentSchedules */ PrimitiveToArgument(Item_Output_0);
             args[1] = /* DocNum */ PrimitiveToArgument(DocNum);
             args[2] = /* UofMSched */ PrimitiveToArgument(UofMSched);

@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         }
         public int Invoke(FieldReadOnly<string> SprocName, FieldReadOnly<short> WhichSproc) {
             Argument[] arguments = new Argument[3];
-            Field<int> result = ((int)(0));
+            Field<int> result = 0;
             arguments[0] = PrimitiveToArgument(result);
             arguments[1] = PrimitiveToArgument(SprocName);
             arguments[2] = PrimitiveToArgument(WhichSproc);

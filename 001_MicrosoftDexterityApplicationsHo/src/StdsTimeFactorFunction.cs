@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		public decimal Invoke(IvProductionTimeTable IvProductionTime, IvProductionMstrTable IvProductionMstr, [System.Runtime.InteropServices.Optional] FieldReadOnly<bool> InitialCalc) {
 			Argument[] args = new Argument[4];
 			// Starts at 0, so 0 comes back if the script never assigns Qty_To_Use.
-			Field<decimal> QtyToUse = new decimal(((int)(0)));
+			Field<decimal> QtyToUse = new decimal(0);
 			args[0] = PrimitiveToArgument(QtyToUse);
 			// Table.ToArgument converts the table object into an argument, keeping the script's
 			// parameter order: out value, Stds_Time, WODef_No_of_Entries, Initial_Calc.

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         {
             get
             {
-                return root.Dictionary.Functions[((string)("Valid_UofM"))];
+                return root.Dictionary.Functions["Valid_UofM"];
             }
         }
         

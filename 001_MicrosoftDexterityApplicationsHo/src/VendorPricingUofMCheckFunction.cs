@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             // function's parameters.
             Argument[] args = new Argument[8];
             // Defaults to false, so false is returned if the script leaves the return slot unset.
-            Field<bool> UofMFound = (bool)false;
+            Field<bool> UofMFound = false;
             args[0] = PrimitiveToArgument(UofMFound);
             args[1] = PrimitiveToArgument(Item);
             args[2] = PrimitiveToArgument(Vendor);

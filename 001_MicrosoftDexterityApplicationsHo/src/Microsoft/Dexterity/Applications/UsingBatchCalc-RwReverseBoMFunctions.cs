@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications{
 			public bool Invoke(FieldReadOnly<short> InDictId) {
 				var __args = new Argument[2];
 				// The result starts as false, so false is returned unless the script sets it.
-				Field<bool> __result = (bool)false;
+				Field<bool> __result = false;
 				__args[0] = this.PrimitiveToArgument(__result);
 				__args[1] = this.PrimitiveToArgument(InDictId);
 				this.WrappedScript.Invoke(__args, InvokeOptions.None);
