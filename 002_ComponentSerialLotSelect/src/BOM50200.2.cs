@@ -66,34 +66,34 @@ namespace ComponentSerialLotSelect {
         string calc_TransferToLocation() {
             string lc_transferTo = "";
             int found_count = 0; 
-            bool no_user_final = false;
+            bool several_locations = false;
 
             EntityList<BOM50206> BOM50206s = new EntityList<BOM50206>();
             RdbQuery query = new RdbQuery(typeof(BOM50206));
             query.QueryStrategy = QueryStrategy.DataSourceOnly;
 
             // No filter is applied, so this reads every BOM50206 row. That row set only seeds the
-            // comparison value y; the loop itself walks this record's own BOM50206s. An empty
-            // table makes x[0] throw.
+            // comparison value moved_to; the loop itself walks this record's own BOM50206s. An
+            // empty table makes x[0] throw.
             BOM50206s.ReplaceRange(PersistenceManager.GetEntities<BOM50206>(query));
 
             EntityList<BOM50206> x = BOM50206s;
 
-            String y = x[0].LocationOfItemCurrently;
+            String moved_to = x[0].LocationOfItemCurrently;
 
             // Components still at their starting location are ignored. The first moved location
-            // that differs from the seed replaces it. A second differing location clears y and
-            // stops the loop.
+            // that differs from the seed replaces it. A second differing location clears moved_to
+            // and stops the loop.
             foreach (BOM50206 BOM50206 in this.BOM50206s) {
                 if (BOM50206.StartingLocation != BOM50206.LocationOfItemCurrently) {
-                    if (BOM50206.LocationOfItemCurrently != y) {
+                    if (BOM50206.LocationOfItemCurrently != moved_to) {
 
                         if (found_count > 0) {
-                            y = "";
-                            no_user_final = true;
+                            moved_to = "";
+                            several_locations = true;
                             break;
                         } else {
-                            y = BOM50206.LocationOfItemCurrently;
+                            moved_to = BOM50206.LocationOfItemCurrently;
                             found_count++;
                         }
                     } else {
@@ -101,9 +101,9 @@ namespace ComponentSerialLotSelect {
                     }
                 }                
             }
-            if ((y == "") || (found_count == 0) || no_user_final) {
+            if ((moved_to == "") || (found_count == 0) || several_locations) {
                 lc_transferTo = this.Locncode;
-            } else { lc_transferTo = y; }
+            } else { lc_transferTo = moved_to; }
             return lc_transferTo;
         }
 

@@ -18,15 +18,15 @@ namespace ComponentSerialLotSelect
                 var mQTYToTransfer = new EntityList<BOM50206>();
                 // DataSourceOnly sends the query to the database, so rows already cached in the
                 // manager cannot hide newer values.
-                var mWOlogSfcs = new RdbQuery(typeof (BOM50206))
+                var mQuery = new RdbQuery(typeof (BOM50206))
                 {
                     QueryStrategy = QueryStrategy.DataSourceOnly
                 };
-                mWOlogSfcs.AddClause(BOM50206DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, mWorkOrderNumber);
+                mQuery.AddClause(BOM50206DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, mWorkOrderNumber);
                 // Only rows with a quantity above zero are fetched, so rows already at zero are
                 // never loaded or saved again.
-                mWOlogSfcs.AddClause(BOM50206DataRow.QTYToTransferEntityColumn, EntityQueryOp.GT, 0);
-                mQTYToTransfer.ReplaceRange(mPersMgr.GetEntities<BOM50206>(mWOlogSfcs));
+                mQuery.AddClause(BOM50206DataRow.QTYToTransferEntityColumn, EntityQueryOp.GT, 0);
+                mQTYToTransfer.ReplaceRange(mPersMgr.GetEntities<BOM50206>(mQuery));
 
                 foreach (var mQTYToTransferRow in mQTYToTransfer)
                 {

@@ -59,7 +59,7 @@ namespace ComponentSerialLotSelect {
         this.PersistenceManager.SaveChanges();
 
         EntityList<BOM50255> mBOM50255 = new EntityList<BOM50255>();
-        decimal mTemp = 0;
+        decimal mTotal = 0;
         // The total is the sum of all requests for the same work order, sequence, item, parent,
         // location and component sequence, whatever the bin. For example, bins holding 3 and 2
         // give a total of 5.
@@ -67,13 +67,13 @@ namespace ComponentSerialLotSelect {
         // If the query finds nothing, the value just set is used as the whole total.
         if (mBOM50255.Count == 0)
         {
-          mTemp = value;
+          mTotal = value;
         }
         else
         {
           foreach (BOM50255 mentity in mBOM50255)
           {
-            mTemp = mTemp + mentity.Quantity;
+            mTotal = mTotal + mentity.Quantity;
           }
         }
 
@@ -81,10 +81,10 @@ namespace ComponentSerialLotSelect {
         switch (this.deriv_TransferType)
         {
           case TransferTypeSimple.Transfer:
-            BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.WorkOrderNumber, this.ComponentWIPSeq, this.Iprnt, mTemp, this.WorkOrderSequence, TransferType.QtyToTransfer);
+            BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.WorkOrderNumber, this.ComponentWIPSeq, this.Iprnt, mTotal, this.WorkOrderSequence, TransferType.QtyToTransfer);
             break;
           default:
-            BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.WorkOrderNumber, this.ComponentWIPSeq, this.Iprnt, mTemp, this.WorkOrderSequence, TransferType.QtyToReturn);
+            BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.WorkOrderNumber, this.ComponentWIPSeq, this.Iprnt, mTotal, this.WorkOrderSequence, TransferType.QtyToReturn);
             break;
         }
       }
@@ -92,15 +92,15 @@ namespace ComponentSerialLotSelect {
 
     private void ReturnBOM50255RecordsSimple(EntityList<BOM50255> mBOM50255)
     {
-      RdbQuery BOM50272_GEN_Query = new RdbQuery(typeof(BOM50255));
-      BOM50272_GEN_Query.QueryStrategy = QueryStrategy.DataSourceOnly;
-      BOM50272_GEN_Query.AddClause(BOM50255DataRow.WorkOrderNumberEntityColumn, EntityQueryOp.EQ, this.WorkOrderNumber);
-      BOM50272_GEN_Query.AddClause(BOM50255DataRow.WorkOrderSequenceEntityColumn, EntityQueryOp.EQ, this.WorkOrderSequence);
-      BOM50272_GEN_Query.AddClause(BOM50255DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, this.Itemnmbr);
-      BOM50272_GEN_Query.AddClause(BOM50255DataRow.IprntEntityColumn, EntityQueryOp.EQ, this.Iprnt);
-      BOM50272_GEN_Query.AddClause(BOM50255DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, this.Locncode);
-      BOM50272_GEN_Query.AddClause(BOM50255DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, this.ComponentWIPSeq);
-      mBOM50255.ReplaceRange(this.PersistenceManager.GetEntities<BOM50255>(BOM50272_GEN_Query));
+      RdbQuery BOM50255_GEN_Query = new RdbQuery(typeof(BOM50255));
+      BOM50255_GEN_Query.QueryStrategy = QueryStrategy.DataSourceOnly;
+      BOM50255_GEN_Query.AddClause(BOM50255DataRow.WorkOrderNumberEntityColumn, EntityQueryOp.EQ, this.WorkOrderNumber);
+      BOM50255_GEN_Query.AddClause(BOM50255DataRow.WorkOrderSequenceEntityColumn, EntityQueryOp.EQ, this.WorkOrderSequence);
+      BOM50255_GEN_Query.AddClause(BOM50255DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, this.Itemnmbr);
+      BOM50255_GEN_Query.AddClause(BOM50255DataRow.IprntEntityColumn, EntityQueryOp.EQ, this.Iprnt);
+      BOM50255_GEN_Query.AddClause(BOM50255DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, this.Locncode);
+      BOM50255_GEN_Query.AddClause(BOM50255DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, this.ComponentWIPSeq);
+      mBOM50255.ReplaceRange(this.PersistenceManager.GetEntities<BOM50255>(BOM50255_GEN_Query));
     }
   }
 }

@@ -20,9 +20,9 @@ namespace ComponentSerialLotSelect
             // Matches zero and negative lot quantities, so over-returned rows are cleared too.
             mQuery.AddClause(BOM50271DataRow.SerltqtyEntityColumn, EntityQueryOp.LE, 0);
             mBOM50271ListTemp.ReplaceRange(mPersMgr.GetEntities<BOM50271>(mQuery));
-            int mCountz;
-            mCountz = mBOM50271ListTemp.Count;
-            for (int x = 0; x < mCountz; x++)
+            int mCount;
+            mCount = mBOM50271ListTemp.Count;
+            for (int x = 0; x < mCount; x++)
             {
                 // Each pass deletes the first entry; the count is taken before the loop so it runs
                 // once per matching row even as entries leave the list.

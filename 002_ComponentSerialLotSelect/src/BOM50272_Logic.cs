@@ -150,7 +150,7 @@ namespace ComponentSerialLotSelect
         /// </summary>
         private static decimal GetSerialLotQtyToTransfer(PersistenceManager mPersMgr, string mComponentItemNumber, string mWorkOrderNumber, int mCmptSeqNumber, string mIPrnt, int mWorkOrderSequence, TransferType mTransferType)
         {
-            decimal qtyToReturn = 0;
+            decimal qtyToTransfer = 0;
 
             // This first query gets one clause and is then replaced below, so only the second
             // query is run.
@@ -174,14 +174,14 @@ namespace ComponentSerialLotSelect
             mBOM50203records.ReplaceRange(mPersMgr.GetEntities<BOM50203>(qryGetBOM50203));
 
 
-            qtyToReturn = 0;
+            qtyToTransfer = 0;
             foreach (BOM50203 qryrecord in mBOM50203records)
             {
                 // The quantity to transfer is the total of Serltqty; for example, lots of 4 and 6
                 // give 10. If no rows match, the result is 0.
-                qtyToReturn += qryrecord.Serltqty;
+                qtyToTransfer += qryrecord.Serltqty;
             }
-            return qtyToReturn;
+            return qtyToTransfer;
 
         }
 

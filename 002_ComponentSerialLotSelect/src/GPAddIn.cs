@@ -191,12 +191,12 @@ namespace ComponentSerialLotSelect
                 // runs if the registry write fails.
                 AddToRegistry();
                 HZS_Log.WriteToLogFile(true, "After AddToRegistry", "", "", "");
-                String mToken = Dynamics.Globals.IntercompanyId.Value.ToString();
-                HZS_Log.WriteToLogFile(true, "Company ID: " + mToken, "", "", "");
+                String companyId = Dynamics.Globals.IntercompanyId.Value.ToString();
+                HZS_Log.WriteToLogFile(true, "Company ID: " + companyId, "", "", "");
                 // The intercompany ID is used as the data source key, so the ibconfig file must
                 // define a key with that name.
-                GlobalPersistenceManager.mPersMgr_Global = new PersistenceManager(true, mToken);
-                HZS_Log.WriteToLogFile(false, "Created global persmgr for " + mToken, "", "", "");
+                GlobalPersistenceManager.mPersMgr_Global = new PersistenceManager(true, companyId);
+                HZS_Log.WriteToLogFile(false, "Created global persmgr for " + companyId, "", "", "");
                 RdbQuery query = new RdbQuery(typeof(BOM50200)) { QueryStrategy = QueryStrategy.DataSourceOnly };
                 // Fetches BOM50200 straight from the database as a first query on the new
                 // connection; any connection failure surfaces here and reaches the catch below.
@@ -227,9 +227,9 @@ namespace ComponentSerialLotSelect
 
                 Microsoft.Win32.RegistryKey key;
                 key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\HORIZONS\\SoftwareKey");
-                String mToken = Dynamics.Globals.IntercompanyId.Value.ToString();
-                HZS_Log.WriteToLogFile(true, mToken, "", "", "");
-                key.SetValue("CompanyID", mToken);
+                String companyId = Dynamics.Globals.IntercompanyId.Value.ToString();
+                HZS_Log.WriteToLogFile(true, companyId, "", "", "");
+                key.SetValue("CompanyID", companyId);
                 key.SetValue("Instance", DatabaseInstance());
                 key.Close();
                 HZS_Log.WriteToLogFile(true, "End of Add to registy", "", "", "");
@@ -254,9 +254,9 @@ namespace ComponentSerialLotSelect
             var FoundElement = xmlDoc.GetElementsByTagName("rdbKey");
             // Throws if the file has no rdbKey element or the element has no child.
             var DocumentValue = FoundElement[0].FirstChild.InnerText;
-            var spitter = DocumentValue.Split(';');
+            var segments = DocumentValue.Split(';');
             String DataSource = "";
-            foreach (var item in spitter)
+            foreach (var item in segments)
             {
                 String foreachlog = "foreach : " + item.Split('=')[0];
                 HZS_Log.WriteToLogFile(true, foreachlog, "", "", "");

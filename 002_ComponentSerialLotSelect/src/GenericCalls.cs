@@ -68,13 +68,13 @@ namespace ComponentSerialLotSelect
             String mBin = ItemList.Count != 0 ? ItemList[0].Materialissuebin : "";
             if (mBin.Trim() == "")
             {
-                EntityList<IV40700> selectedCompanyIdList = new EntityList<IV40700>();
+                EntityList<IV40700> siteList = new EntityList<IV40700>();
                 RdbQuery query2 = new RdbQuery(typeof(IV40700));
                 query2.AddClause(IV40700DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, StartingLocation);
-                selectedCompanyIdList.ReplaceRange(mPersmgr.GetEntities<IV40700>(query2));
+                siteList.ReplaceRange(mPersmgr.GetEntities<IV40700>(query2));
                 // If the site is not found either, the blank item bin is returned as is.
-                if (selectedCompanyIdList.Count != 0)
-                    mBin = selectedCompanyIdList[0].Materialissuebin;
+                if (siteList.Count != 0)
+                    mBin = siteList[0].Materialissuebin;
             }
             return mBin;
         }

@@ -37,7 +37,7 @@ namespace AppHelper
                 
                // The Instance value must be the start of a connection string, since the catalog
                // and login are appended to it.
-               String serverAddress = regPropKey.GetValue("Instance").ToString() +
+               String connectionString = regPropKey.GetValue("Instance").ToString() +
 
                ";Initial Catalog=" + companyId +
 
@@ -46,10 +46,10 @@ namespace AppHelper
                #region Security
 
                // Only the traced copy has the password replaced; the key keeps the real string.
-               TraceFns.WriteLine(serverAddress.Replace("YOUR_PASSWORD", "encrypted"));
+               TraceFns.WriteLine(connectionString.Replace("YOUR_PASSWORD", "encrypted"));
                 #endregion
 
-                return new RdbKey(pKeyName, serverAddress);
+                return new RdbKey(pKeyName, connectionString);
             }
             catch
             {
