@@ -34,9 +34,9 @@ namespace ComponentSerialLotSelect.UserControls
             ConfigureBindingSources();
 
             // 200 ms is the delay between the editor opening and its text being selected (see
-            // timer1_Tick).
+            // m_SelectTimer_Tick).
             m_SelectTimer.Interval = 200;
-            m_SelectTimer.Tick += new EventHandler(this.timer1_Tick);
+            m_SelectTimer.Tick += new EventHandler(this.m_SelectTimer_Tick);
         }
 
         /// <summary>
@@ -168,13 +168,13 @@ namespace ComponentSerialLotSelect.UserControls
                 // both the Return To Location and Return To Bin columns. Every row therefore
                 // offers the bins of whichever row was current at load, normally the first. With
                 // no rows, Current is null and the list is left empty.
-                BOM50203 bo50203 = (BOM50203)mBOM50203bs.Current;
-                if (bo50203 != null)
+                BOM50203 bom50203 = (BOM50203)mBOM50203bs.Current;
+                if (bom50203 != null)
                 {
-                    foreach (DataRow row in bo50203.GetBinListStartingLocation.Rows)
+                    foreach (DataRow row in bom50203.GetBinListStartingLocation.Rows)
                     {
-                        string locn = row["Bin"].ToString().Trim();
-                        repositoryItemComboBox1.Items.Add(locn.Trim());
+                        string bin = row["Bin"].ToString().Trim();
+                        repositoryItemComboBox1.Items.Add(bin.Trim());
                     }
                     repositoryItemComboBox1.Sorted = true;
                 }
@@ -193,7 +193,7 @@ namespace ComponentSerialLotSelect.UserControls
         /// the editor for the mouse-down that opened it. The catch covers the case where the editor
         /// has already closed and ActiveEditor is null by then.
         /// </summary>
-        private void timer1_Tick(object sender, EventArgs e)
+        private void m_SelectTimer_Tick(object sender, EventArgs e)
         {
             m_SelectTimer.Stop();
             try

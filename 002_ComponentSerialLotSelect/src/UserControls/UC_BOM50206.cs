@@ -99,8 +99,8 @@ namespace ComponentSerialLotSelect.UserControls
                     break;
             }
 
-            var myownerCaseTranslatethis = new MyOwner(numFormat);
-            EditorWithText myeditor = new EditorWithText(myownerCaseTranslatethis);
+            var formatOwner = new MyOwner(numFormat);
+            EditorWithText myeditor = new EditorWithText(formatOwner);
             e.Row.Cells["QTYToTransfer"].Editor = myeditor;
         }
 
@@ -188,20 +188,20 @@ namespace ComponentSerialLotSelect.UserControls
         /// </summary>
         private void mBOM50206UG_BeforeRowActivate(object sender, RowEventArgs e)
         {
-            var o = new DefaultEditorOwnerSettings();
-            var owner = new DefaultEditorOwner(o);
+            var ownerSettings = new DefaultEditorOwnerSettings();
+            var owner = new DefaultEditorOwner(ownerSettings);
 
             EmbeddableEditorBase ed = null;
 
             if (e.Row.Cells["QTYToTransfer"].Value is decimal)
             {
-                o = new DefaultEditorOwnerSettings()
+                ownerSettings = new DefaultEditorOwnerSettings()
                 {
                     DataType = typeof(decimal),
                     MaskInput = cls_GpSettings.GetItemQtyMaskString(e.Row.Cells["cmptitnm"].Value.ToString()),
                     Format = cls_GpSettings.GetItemQtyFormatString(e.Row.Cells["cmptitnm"].Value.ToString())
                 };
-                owner = new DefaultEditorOwner(o);
+                owner = new DefaultEditorOwner(ownerSettings);
                 ed = new EditorWithMask(owner);
             }
 

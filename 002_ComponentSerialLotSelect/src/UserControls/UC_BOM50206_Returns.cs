@@ -59,12 +59,12 @@ namespace ComponentSerialLotSelect.UserControls
 
         private void StartingLocationInitialize(String mCmptitnm)
         {
-            RdbQuery lRqlQueryIV00102 = new RdbQuery(typeof(IV00102));
-            lRqlQueryIV00102.QueryStrategy = QueryStrategy.DataSourceOnly;
-            lRqlQueryIV00102.AddClause(IV00102DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, mCmptitnm);
+            RdbQuery lRdbQueryIV00102 = new RdbQuery(typeof(IV00102));
+            lRdbQueryIV00102.QueryStrategy = QueryStrategy.DataSourceOnly;
+            lRdbQueryIV00102.AddClause(IV00102DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, mCmptitnm);
             // Only rows that carry a location code become return destinations.
-            lRqlQueryIV00102.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.NE, "");
-            mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(lRqlQueryIV00102));
+            lRdbQueryIV00102.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.NE, "");
+            mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(lRdbQueryIV00102));
             // DropDownValidate accepts only values present in the dropdown list.
             mBOM50206UG.ActiveRow.Cells["StartingLocation"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
 
@@ -107,11 +107,11 @@ namespace ComponentSerialLotSelect.UserControls
 
         private void ReturnBinInitialize(String mCmptitnm)
         {
-            RdbQuery lRqlQueryIV00102 = new RdbQuery(typeof(IV00102));
-            lRqlQueryIV00102.QueryStrategy = QueryStrategy.DataSourceOnly;
-            lRqlQueryIV00102.AddClause(IV00102DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, mCmptitnm);
-            lRqlQueryIV00102.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.NE, "");
-            mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(lRqlQueryIV00102));
+            RdbQuery lRdbQueryIV00102 = new RdbQuery(typeof(IV00102));
+            lRdbQueryIV00102.QueryStrategy = QueryStrategy.DataSourceOnly;
+            lRdbQueryIV00102.AddClause(IV00102DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, mCmptitnm);
+            lRdbQueryIV00102.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.NE, "");
+            mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(lRdbQueryIV00102));
             mBOM50206UG.ActiveRow.Cells["StartingLocation"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
 
             UltraDropDown UltraDropDown1 = new UltraDropDown();
@@ -175,20 +175,20 @@ namespace ComponentSerialLotSelect.UserControls
 
         private void mBOM50206UG_BeforeRowActivate(object sender, Infragistics.Win.UltraWinGrid.RowEventArgs e)
         {
-            Infragistics.Win.UltraWinEditors.DefaultEditorOwnerSettings TmpUES = new Infragistics.Win.UltraWinEditors.DefaultEditorOwnerSettings();
-            Infragistics.Win.UltraWinEditors.DefaultEditorOwner TmpUSO = new Infragistics.Win.UltraWinEditors.DefaultEditorOwner(TmpUES);
+            Infragistics.Win.UltraWinEditors.DefaultEditorOwnerSettings TmpOwnerSettings = new Infragistics.Win.UltraWinEditors.DefaultEditorOwnerSettings();
+            Infragistics.Win.UltraWinEditors.DefaultEditorOwner TmpEditorOwner = new Infragistics.Win.UltraWinEditors.DefaultEditorOwner(TmpOwnerSettings);
             Infragistics.Win.EmbeddableEditorBase TmpMaskedEditor = null;
 
             // A non-decimal quantity leaves TmpMaskedEditor null, so the cell gets no masked
             // editor.
             if (e.Row.Cells["QTYToTransfer"].Value is decimal)
             {
-                TmpUES.DataType = typeof(decimal);
+                TmpOwnerSettings.DataType = typeof(decimal);
                 // The input mask comes per item from the GP settings. The display format always
                 // shows five decimals, e.g. 1234.5 as "1,234.50000".
-                TmpUES.MaskInput = cls_GpSettings.GetItemQtyMaskString(e.Row.Cells["cmptitnm"].Value.ToString());
-                TmpUES.Format = "###,###,##0.00000";
-                TmpMaskedEditor = new Infragistics.Win.EditorWithMask(TmpUSO);
+                TmpOwnerSettings.MaskInput = cls_GpSettings.GetItemQtyMaskString(e.Row.Cells["cmptitnm"].Value.ToString());
+                TmpOwnerSettings.Format = "###,###,##0.00000";
+                TmpMaskedEditor = new Infragistics.Win.EditorWithMask(TmpEditorOwner);
             }
 
             e.Row.Cells["QTYToTransfer"].Editor = TmpMaskedEditor;

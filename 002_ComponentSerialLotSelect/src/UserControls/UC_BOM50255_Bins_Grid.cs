@@ -104,13 +104,13 @@ namespace ComponentSerialLotSelect.UserControls
 
                 mIV00112.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00112>(query));
 
-                foreach (IV00112 tou in mIV00112)
+                foreach (IV00112 iv00112 in mIV00112)
                 {
                     RdbQuery query2 = new RdbQuery(typeof(BOM50255));
                     query2.QueryStrategy = QueryStrategy.DataSourceOnly;
                     query2.AddClause(BOM50255DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, ItemNumber.Trim());
                     query2.AddClause(BOM50255DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, LocationCode.Trim());
-                    query2.AddClause(BOM50255DataRow.BinEntityColumn, EntityQueryOp.EQ, tou.Bin.Trim());
+                    query2.AddClause(BOM50255DataRow.BinEntityColumn, EntityQueryOp.EQ, iv00112.Bin.Trim());
                     query2.AddClause(BOM50255DataRow.WorkOrderNumberEntityColumn, EntityQueryOp.EQ, WorkOrderNumber.Trim());
                     query2.AddClause(BOM50255DataRow.IprntEntityColumn, EntityQueryOp.EQ, miprnt);
                     query2.AddClause(BOM50255DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, mcomponentsequencenumber);
@@ -132,7 +132,7 @@ namespace ComponentSerialLotSelect.UserControls
 
                     // Free stock is on hand minus allocated, e.g. on hand 10, allocated 4 gives
                     // free 6.
-                    decimal tem_free_qty = tou.Quantity - tou.Atyalloc;
+                    decimal tem_free_qty = iv00112.Quantity - iv00112.Atyalloc;
 
                     // A bin is listed when free stock plus any existing selection is not zero. For
                     // example, on hand 5 and allocated 5 is hidden with no selection, but shown if
@@ -140,22 +140,22 @@ namespace ComponentSerialLotSelect.UserControls
                     if (tem_free_qty + tem_qty_selected != 0)
                     {
                         
-                        SerialLotDS.NonSerialLotsRow svs = ds.NonSerialLots.NewNonSerialLotsRow();
+                        SerialLotDS.NonSerialLotsRow newRow = ds.NonSerialLots.NewNonSerialLotsRow();
 
-                        svs.ItemNumber = mcomponentitemnumber;
-                        svs.LocationCode = tou.Locncode;
-                        svs.Bin = tou.Bin;
+                        newRow.ItemNumber = mcomponentitemnumber;
+                        newRow.LocationCode = iv00112.Locncode;
+                        newRow.Bin = iv00112.Bin;
                         // This is zero until GetWIPQtyEachValue has run, which happens only on a
                         // typed edit.
-                        svs.WipQtyEach = mwipqtyeach;
-                        svs.QtyAllocated = tou.Atyalloc;
+                        newRow.WipQtyEach = mwipqtyeach;
+                        newRow.QtyAllocated = iv00112.Atyalloc;
                         // QtyAvailable holds on-hand stock and is captioned "Qty On Hand". QtyFree
                         // is captioned "Qty Available".
-                        svs.QtyAvailable = tou.Quantity;
-                        svs.QtyFree = tem_free_qty;
-                        svs.QtySelected = tem_qty_selected;
+                        newRow.QtyAvailable = iv00112.Quantity;
+                        newRow.QtyFree = tem_free_qty;
+                        newRow.QtySelected = tem_qty_selected;
 
-                        ds.NonSerialLots.Rows.Add(svs);
+                        ds.NonSerialLots.Rows.Add(newRow);
                     }
                 }
 
@@ -196,7 +196,7 @@ namespace ComponentSerialLotSelect.UserControls
             Cursor = Cursors.WaitCursor;
             // Kept because a successful save reloads the rows. SetColumnError marks the focused
             // row, so focus is restored before it.
-            int tem_int_foc = gridView1.FocusedRowHandle;
+            int tem_focused_row = gridView1.FocusedRowHandle;
 
             if (e.Button.Caption == "All" || e.Button.Caption == "WO")
             {
@@ -206,9 +206,9 @@ namespace ComponentSerialLotSelect.UserControls
 
                 string tem_loc_code = tem_row["LocationCode"].ToString().Trim();
 
-                DateTime system_date = Convert.ToDateTime("1900-01-01");
+                DateTime tem_date_received = Convert.ToDateTime("1900-01-01");
 
-                decimal mUnitCost_tem = 1;
+                decimal tem_date_seq = 1;
 
                 decimal tem_free_on_loc;
                 tem_free_on_loc = 0;
@@ -220,13 +220,13 @@ namespace ComponentSerialLotSelect.UserControls
                 ErrorType error_type;
                 string error_desc = "";
 
-                string tem_error_msg = "";
+                string tem_serial_lot_number = "";
 
                 if (e.Button.Caption == "WO")
                 {
                     GetWOTransferNumbers.WOButtonSelectNumbers(GlobalPersistenceManager.mPersMgr_Global, tem_loc_code, this.mworkordernumber, this.mcomponentitemnumber, 
-                        this.mcomponentsequencenumber, miprnt, out tem_free_on_loc, out tem_where_from_qty, out tem_calc_qty, tem_qty_selected_old, mUnitCost_tem, 
-                        system_date, tem_bin, out error_type, out error_desc, tem_error_msg);
+                        this.mcomponentsequencenumber, miprnt, out tem_free_on_loc, out tem_where_from_qty, out tem_calc_qty, tem_qty_selected_old, tem_date_seq, 
+                        tem_date_received, tem_bin, out error_type, out error_desc, tem_serial_lot_number);
 
                     if (error_type == ErrorType.NoError)
                     {
@@ -241,7 +241,7 @@ namespace ComponentSerialLotSelect.UserControls
                             //Just display the calculated qty and free qty on the grid
                             UpdateSelectedQty(tem_calc_qty, tem_qty_selected_old, tem_bin);
                         }
-                        gridView1.FocusedRowHandle = tem_int_foc;
+                        gridView1.FocusedRowHandle = tem_focused_row;
                         gridView1.SetColumnError(colButtons, error_desc, DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
                         // Widened from the designer's 70 when an error is shown.
                         colButtons.Width = 100;
@@ -251,12 +251,12 @@ namespace ComponentSerialLotSelect.UserControls
                 if (e.Button.Caption == "All")
                 {
                     tem_free_on_loc = GetWOTransferNumbers.GetQtyAvailableInInventory(GlobalPersistenceManager.mPersMgr_Global, tem_loc_code, this.mcomponentitemnumber, 
-                        mUnitCost_tem, system_date, tem_bin, tem_error_msg);
+                        tem_date_seq, tem_date_received, tem_bin, tem_serial_lot_number);
 
                     // Nothing is saved when the bin has no quantity to take.
                     if (tem_free_on_loc <= 0)//Well Qty on Hand is zero
                     {
-                        gridView1.FocusedRowHandle = tem_int_foc;
+                        gridView1.FocusedRowHandle = tem_focused_row;
                         gridView1.SetColumnError(colButtons, "No quantity to select", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
                         colButtons.Width = 100;
                     }
@@ -370,13 +370,13 @@ namespace ComponentSerialLotSelect.UserControls
             {
                 DataRow tem_row = gridView1.GetFocusedDataRow();
 
-                int endint;
+                int decimalPlaces;
 
                 // Every row carries the same component item number, so the focused row gives the
                 // right decimal places. A value outside 0 to 5 keeps the column's default editor,
                 // repositoryItemTextEdit0.
-                endint = cls_GpSettings.GetDecimalPlacesForItem(tem_row["ItemNumber"].ToString());
-                switch (endint)
+                decimalPlaces = cls_GpSettings.GetDecimalPlacesForItem(tem_row["ItemNumber"].ToString());
+                switch (decimalPlaces)
                 {
                     case 0:
                         e.RepositoryItem = repositoryItemTextEdit0;

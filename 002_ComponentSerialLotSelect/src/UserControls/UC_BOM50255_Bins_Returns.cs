@@ -159,17 +159,17 @@ namespace ComponentSerialLotSelect.UserControls
             q.AddClause(BOM50255DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, mcomponentsequencenumber);
             q.AddClause(BOM50255DataRow.IprntEntityColumn, EntityQueryOp.EQ, mwofinishedgooditem);
             mBOM50255.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50255>(q));
-            decimal x;
+            decimal qtySelected;
             if (mBOM50255.Count != 0)
             {
-                x = mBOM50255[0].Quantity;
+                qtySelected = mBOM50255[0].Quantity;
                 mFirstBin = mBOM50255[0].Bin;
             }
             else
             {
-                x = 0;
+                qtySelected = 0;
             }
-            return x;
+            return qtySelected;
         }
         /// <summary>
         /// Returns the item's receipt bin at the location. When that is blank or there is no

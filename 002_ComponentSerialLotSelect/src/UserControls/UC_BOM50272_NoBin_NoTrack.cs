@@ -141,7 +141,7 @@ namespace ComponentSerialLotSelect.UserControls
             ErrorType am_ErrorType = ErrorType.NoError;
             string strErrorMessage = "";
 
-            GetWOTransferNumbers.WOButtonSelectNumbers(GlobalPersistenceManager.mPersMgr_Global, mlocationcode, mworkordernumber, mcomponentitemnumber, mcomponentsequencenumber, mwofinishedgooditem, out QtyRequired, out QtyInventory, out QtyToTransfer, QtyToTransferFromInventory, decimal.Zero, DateTime.Now, "", out am_ErrorType, out strErrorMessage, "");
+            GetWOTransferNumbers.WOButtonSelectNumbers(GlobalPersistenceManager.mPersMgr_Global, mlocationcode, mworkordernumber, mcomponentitemnumber, mcomponentsequencenumber, mwofinishedgooditem, out QtyInventory, out QtyRequired, out QtyToTransfer, QtyToTransferFromInventory, decimal.Zero, DateTime.Now, "", out am_ErrorType, out strErrorMessage, "");
             if (am_ErrorType != ErrorType.NoError)
             {
                 MessageBox.Show(strErrorMessage);

@@ -17,8 +17,8 @@ namespace ComponentSerialLotSelect.UserControls
         {
             InitializeComponent();
             ConfigureBindingSources();
-            t.Interval = 200;
-            t.Tick += new EventHandler(timer1_Tick);
+            m_SelectTimer.Interval = 200;
+            m_SelectTimer.Tick += new EventHandler(m_SelectTimer_Tick);
         }
 
         private void ConfigureBindingSources()
@@ -26,7 +26,7 @@ namespace ComponentSerialLotSelect.UserControls
             this.mBOM50303bs.DataSource = this.mBOM50303;
         }
 
-        Timer t = new Timer();
+        Timer m_SelectTimer = new Timer();
 
         // Instantiate query results
         private EntityList<BOM50303> mBOM50303 = new EntityList<BOM50303>();
@@ -118,13 +118,13 @@ namespace ComponentSerialLotSelect.UserControls
         private void gridView1_ShownEditor(object sender, EventArgs e)
         {
             // The select-all is delayed to a timer tick rather than done here.
-            t.Start();
+            m_SelectTimer.Start();
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void m_SelectTimer_Tick(object sender, EventArgs e)
         {
             // Stop first so each editor opening selects its text only once.
-            t.Stop();
+            m_SelectTimer.Stop();
 
             try
             {
@@ -169,10 +169,10 @@ namespace ComponentSerialLotSelect.UserControls
         private void gridView1_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView View = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
-            string value = View.FocusedColumn.Name;
+            string columnName = View.FocusedColumn.Name;
             // Matches on the column Name, not FieldName, so each mColumnName member must stay
             // spelled exactly like the designer's column name.
-            if (value == mColumnName.colderiv_ReturnQty.ToString() || value == mColumnName.colderiv_QtyUsed.ToString())
+            if (columnName == mColumnName.colderiv_ReturnQty.ToString() || columnName == mColumnName.colderiv_QtyUsed.ToString())
             {
                 decimal mvalue = Convert.ToDecimal(e.Value);
 
@@ -183,7 +183,7 @@ namespace ComponentSerialLotSelect.UserControls
                 // Read from the focused row, which is the row being edited.
                 decimal mSerltqty = Convert.ToDecimal(View2.GetRowCellValue(View.FocusedRowHandle, View2.Columns["Serltqty"]));
 
-                if (value == mColumnName.colderiv_QtyUsed.ToString())
+                if (columnName == mColumnName.colderiv_QtyUsed.ToString())
                 {
                     GetWOTransferNumbers.ValidateReturnQuantites(GlobalPersistenceManager.mPersMgr_Global, out mErrorFlag, out mErrorMessage, mSerltqty,
                         mColumnName.colderiv_QtyUsed, mvalue, mworkordernumber, mworkorderfinishedgood, mcomponentitemnumber, mcomponentsequencenumber);

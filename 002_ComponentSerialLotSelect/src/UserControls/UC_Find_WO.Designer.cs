@@ -60,7 +60,7 @@ namespace ComponentSerialLotSelect.UserControls
             // mBOM50200bs
             // 
             this.mBOM50200bs.DataSource = typeof(ComponentSerialLotSelect.BOM50200);
-            this.mBOM50200bs.CurrentChanged += new System.EventHandler(this.mWOrkOrderBS_CurrentChanged);
+            this.mBOM50200bs.CurrentChanged += new System.EventHandler(this.mBOM50200bs_CurrentChanged);
             // 
             // button1
             // 

@@ -20,14 +20,14 @@ namespace ComponentSerialLotSelect.UserControls
 
         public cls_FindReturnInfo FindReturnInfo
         {
-            get { return _fri; }
+            get { return mFindReturnInfo; }
         }
-        private string mWOrkOrderNumber = "";
+        private string mWorkOrderNumber = "";
         /// <summary>
         /// Filled only by the current-row handler below; callers read it through FindReturnInfo.
         /// </summary>
         private EntityList<BOM50200> mBOM50200 = new EntityList<BOM50200>();
-        private cls_FindReturnInfo _fri = new cls_FindReturnInfo();
+        private cls_FindReturnInfo mFindReturnInfo = new cls_FindReturnInfo();
 
         /// <summary>
         /// Initializes a new instance of the <c>UC_Find_WO</c> class.
@@ -62,7 +62,7 @@ namespace ComponentSerialLotSelect.UserControls
         /// <summary>
         /// Current is null when the list is empty; the last chosen number is then kept.
         /// </summary>
-        private void mWOrkOrderBS_CurrentChanged(object sender, EventArgs e)
+        private void mBOM50200bs_CurrentChanged(object sender, EventArgs e)
         {
             BOM50200 aBom = (BOM50200)this.mBOM50200bs.Current;
 
@@ -71,13 +71,13 @@ namespace ComponentSerialLotSelect.UserControls
                 return;
             }
 
-            mWOrkOrderNumber = aBom.Docnumbr;
-            this._fri.WorkOrderNumber = mWOrkOrderNumber;
+            mWorkOrderNumber = aBom.Docnumbr;
+            this.mFindReturnInfo.WorkOrderNumber = mWorkOrderNumber;
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
-            if (this._fri.WorkOrderNumber == "")
+            if (this.mFindReturnInfo.WorkOrderNumber == "")
             {
                 MessageBox.Show("No Work order is selected");
                 return;

@@ -66,7 +66,7 @@ namespace ComponentSerialLotSelect.UserControls
             // Fires once, 200 ms after gridView1_ShownEditor starts it, to select the editor's
             // text.
             m_SelectTimer.Interval = 200;
-            m_SelectTimer.Tick += new EventHandler(timer1_Tick);
+            m_SelectTimer.Tick += new EventHandler(m_SelectTimer_Tick);
 
             if (cls_GpSettings.deriv_DesignMode == false)
             {
@@ -75,7 +75,7 @@ namespace ComponentSerialLotSelect.UserControls
             }
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void m_SelectTimer_Tick(object sender, EventArgs e)
         {
             // Stopped first so the selection runs only once for each editor shown.
             m_SelectTimer.Stop();
@@ -413,7 +413,7 @@ namespace ComponentSerialLotSelect.UserControls
         /// </summary>
         private void AddSerialAttributesToTable(IV00200 mIV00200_Entity, decimal mQtyToTransfer)
         {           
-            foreach (EVDERA_SerialLotAttrib mHQMSLA in mEVDERA_SerialLotAttribute)
+            foreach (EVDERA_SerialLotAttrib mSerialLotAttrib in mEVDERA_SerialLotAttribute)
             {
                 // As on the no-attribute path, a serial is listed when Serlnsld is 0 or when it
                 // already has a quantity to transfer on this work order.
@@ -421,20 +421,20 @@ namespace ComponentSerialLotSelect.UserControls
                 {
                     // Must run before workRow[label] is written, because that indexer throws when
                     // the table has no column with that name.
-                    GridColumnCreationLogic(mHQMSLA);
+                    GridColumnCreationLogic(mSerialLotAttrib);
 
                     // The key values must follow the column order of the SerialLots primary key.
                     // Find throws if the table has no primary key.
                     DataRow workRow = serialLotDS_form.SerialLots.Rows.Find(new object[] { mIV00200_Entity.Itemnmbr, mIV00200_Entity.Serlnmbr, mIV00200_Entity.Daterecd, mIV00200_Entity.Dtseqnum, mIV00200_Entity.Locncode, mIV00200_Entity.Bin });
                     if (workRow != null)
                     {
-                        workRow[mHQMSLA.Label] = mHQMSLA.derivValue;
+                        workRow[mSerialLotAttrib.Label] = mSerialLotAttrib.derivValue;
                         this.serialLotDS_form.SerialLots.AcceptChanges();
                     }
                     else
                     {
                         SerialLotDS.SerialLotsRow newRow = this.serialLotDS_form.SerialLots.NewSerialLotsRow();
-                        newRow[mHQMSLA.Label] = mHQMSLA.derivValue;
+                        newRow[mSerialLotAttrib.Label] = mSerialLotAttrib.derivValue;
                         newRow["ItemNumber"] = mIV00200_Entity.Itemnmbr;
                         newRow["LocationCode"] = mIV00200_Entity.Locncode;
                         newRow["Bin"] = mIV00200_Entity.Bin;
@@ -467,22 +467,22 @@ namespace ComponentSerialLotSelect.UserControls
         {
             // Same scheme as AddSerialAttributesToTable, keyed on lot number. The visibility test
             // is the same as in AddNoAttributeLotToTable.
-            foreach (EVDERA_SerialLotAttrib mHQMSLA in mEVDERA_SerialLotAttribute)
+            foreach (EVDERA_SerialLotAttrib mSerialLotAttrib in mEVDERA_SerialLotAttribute)
             {
                 if (mIV00300_Entity.deriv_QtyFree + mQtyToTransfer != 0)
                 {
-                    GridColumnCreationLogic(mHQMSLA);
+                    GridColumnCreationLogic(mSerialLotAttrib);
 
                     DataRow workRow = serialLotDS_form.SerialLots.Rows.Find(new object[] { mIV00300_Entity.Itemnmbr, mIV00300_Entity.Lotnumbr, mIV00300_Entity.Daterecd, mIV00300_Entity.Dtseqnum, mIV00300_Entity.Locncode, mIV00300_Entity.Bin });
                     if (workRow != null)
                     {
-                        workRow[mHQMSLA.Label] = mHQMSLA.derivValue;
+                        workRow[mSerialLotAttrib.Label] = mSerialLotAttrib.derivValue;
                         this.serialLotDS_form.SerialLots.AcceptChanges();
                     }
                     else
                     {
                         SerialLotDS.SerialLotsRow newRow = this.serialLotDS_form.SerialLots.NewSerialLotsRow();
-                        newRow[mHQMSLA.Label] = mHQMSLA.derivValue;
+                        newRow[mSerialLotAttrib.Label] = mSerialLotAttrib.derivValue;
                         newRow["ItemNumber"] = mIV00300_Entity.Itemnmbr;
                         newRow["LocationCode"] = mIV00300_Entity.Locncode;
                         newRow["Bin"] = mIV00300_Entity.Bin;
@@ -500,39 +500,39 @@ namespace ComponentSerialLotSelect.UserControls
                 }
             }
         }
-        private void GridColumnCreationLogic(EVDERA_SerialLotAttrib mHQMSLA)
+        private void GridColumnCreationLogic(EVDERA_SerialLotAttrib mSerialLotAttrib)
         {
-            // Despite its name, the flag is true when the data table already has a column named
-            // after the label, and only then is creation skipped. Each label therefore gets one
-            // column per load, shared by all rows.
-            bool mnogridcolforattribute = false;
+            // The flag is true when the data table already has a column named after the label,
+            // and only then is creation skipped. Each label therefore gets one column per load,
+            // shared by all rows.
+            bool mdatacolexists = false;
             foreach (DataColumn mdc in serialLotDS_form.SerialLots.Columns)
             {
-                if (mdc.ColumnName == mHQMSLA.Label)
+                if (mdc.ColumnName == mSerialLotAttrib.Label)
                 {
-                    mnogridcolforattribute = true;
+                    mdatacolexists = true;
                     break;
                 }
             }
 
-            if (!mnogridcolforattribute)
+            if (!mdatacolexists)
             {
-                CreateNewAttributeColumn(serialLotDS_form.SerialLots, mHQMSLA);
+                CreateNewAttributeColumn(serialLotDS_form.SerialLots, mSerialLotAttrib);
             }
         }
 
-        private void CreateNewAttributeColumn(SerialLotDS.SerialLotsDataTable dtTemp, EVDERA_SerialLotAttrib mHQMSLA)
+        private void CreateNewAttributeColumn(SerialLotDS.SerialLotsDataTable dtTemp, EVDERA_SerialLotAttrib mSerialLotAttrib)
         {
             
             // Attribute values are stored as strings whatever their kind.
-            DataColumn dc = new DataColumn(mHQMSLA.Label, System.Type.GetType("System.String"));
+            DataColumn dc = new DataColumn(mSerialLotAttrib.Label, System.Type.GetType("System.String"));
             dtTemp.Columns.Add(dc);
             bool mgridcolexists = false;
             foreach (GridColumn gc in gridView1.Columns)
             {
                 // The grid column is matched by Name, "col" plus the label, and is added only when
                 // no such column exists.
-                if (gc.Name == "col" + mHQMSLA.Label)
+                if (gc.Name == "col" + mSerialLotAttrib.Label)
                 {
                     mgridcolexists = true;
                 }
@@ -540,12 +540,12 @@ namespace ComponentSerialLotSelect.UserControls
             if (!mgridcolexists)
             {
 
-                GridColumn gc = gridView1.Columns.AddField(mHQMSLA.Label);
+                GridColumn gc = gridView1.Columns.AddField(mSerialLotAttrib.Label);
                 gc.Visible = true;
                 // The 100 offset keeps attribute columns to the right of the designer columns,
                 // whose visible indices run from 0 to 6, and orders them by SortOrder. SortOrder 3
                 // gives 103.
-                gc.VisibleIndex = (Convert.ToInt32(mHQMSLA.SortOrder) + 100);
+                gc.VisibleIndex = (Convert.ToInt32(mSerialLotAttrib.SortOrder) + 100);
                 gc.Width = 100;
                 gc.OptionsColumn.AllowEdit = false;
                 gc.OptionsColumn.ReadOnly = true;
@@ -976,9 +976,9 @@ namespace ComponentSerialLotSelect.UserControls
                 DataRow dr = gridView1.GetDataRow(e.RowHandle);
                 if (dr != null)
                 {
-                    string txtLocation = dr["Bin"].ToString();
+                    string txtBin = dr["Bin"].ToString();
                     string txtLotNumber = dr["SerialLotNumber"].ToString();
-                    string txtLocation2 = dr["LocationCode"].ToString();
+                    string txtLocation = dr["LocationCode"].ToString();
                     DateTime dteDateReceived = Convert.ToDateTime(dr["DateReceived"]);
                     	int mdateseqnumber = Convert.ToInt32(dr["DateSeqNumber"]);
                     decimal mQtyToBeSelected = Convert.ToDecimal(dr["QtySelected"]);
@@ -1011,9 +1011,9 @@ namespace ComponentSerialLotSelect.UserControls
                 DataRow dr = gridView1.GetFocusedDataRow();
                 int focusedrowhandle = gridView1.FocusedRowHandle;
                 var newvalue = dr["QtySelected"];
-                string txtLocation = dr["Bin"].ToString();
+                string txtBin = dr["Bin"].ToString();
                 string txtLotNumber = dr["SerialLotNumber"].ToString();
-                string txtLocation2 = dr["LocationCode"].ToString();
+                string txtLocation = dr["LocationCode"].ToString();
                 DateTime dteDateReceived = Convert.ToDateTime(dr["DateReceived"]);
                 int mdateseqnumber = Convert.ToInt32(dr["DateSeqNumber"]);
                 decimal mqtyfree = Convert.ToDecimal(dr["QtyFree"]);
@@ -1031,7 +1031,7 @@ namespace ComponentSerialLotSelect.UserControls
                 // The change sent for allocation is mNewValue minus mOldValue, captured by
                 // SetOldAndNewValues, not the cell value. Opened at 5 and changed to 12 allocates
                 // 7 more.
-                UpdateSerialLotSelectedQty(dr, mNewValue, mOldValue, txtLotNumber, txtLocation2, dteDateReceived, mdateseqnumber);
+                UpdateSerialLotSelectedQty(dr, mNewValue, mOldValue, txtLotNumber, txtLocation, dteDateReceived, mdateseqnumber);
                 // Zeroed so that a later CellValueChanged with no fresh capture gives a change of
                 // 0 and allocates nothing.
                 mNewValue = 0;
