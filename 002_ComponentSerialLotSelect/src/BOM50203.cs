@@ -102,7 +102,7 @@ namespace ComponentSerialLotSelect
         
         // Setting the used quantity stores the remainder as the return. Example: Serltqty 10 set
         // to 7 records a return of 3.
-        UpdateBOM50226_272Table(Convert.ToDecimal(this.Serltqty) - value);
+        UpdateBOM50226_272Table(this.Serltqty - value);
       }
     }
 
@@ -189,7 +189,7 @@ namespace ComponentSerialLotSelect
 
         // The BOM50272 record always gets the summed return total across all matching returns, not
         // the single value just written.
-        BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.Docnumbr, Convert.ToInt32(this.ComponentWIPSeq), this.Iprnt, SummarizedReturnQty, this.WorkOrderSequence, this.mTransferType);
+        BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.Docnumbr, this.ComponentWIPSeq, this.Iprnt, SummarizedReturnQty, this.WorkOrderSequence, this.mTransferType);
         this.PersistenceManager.SaveChanges();
       }
       catch

@@ -301,7 +301,7 @@ namespace ComponentSerialLotSelect
             if (mTransferType == TransferType.QtyToReturn)
             {
                 BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.Docnumbr,
-                                    Convert.ToInt32(this.ComponentWIPSeq), this.Iprnt, qty,
+                                    this.ComponentWIPSeq, this.Iprnt, qty,
                                     this.WorkOrderSequence, TransferType.QtyToReturn);
             }
             else
@@ -309,7 +309,7 @@ namespace ComponentSerialLotSelect
                 // For a tracked item AddModify_Record_BOM50272 ignores this total and recomputes
                 // the quantity to transfer from BOM50203.
                 BOM50272_Logic.AddModify_Record_BOM50272(this.PersistenceManager, this.Itemnmbr, this.Docnumbr,
-                                    Convert.ToInt32(this.ComponentWIPSeq), this.Iprnt, qty,
+                                    this.ComponentWIPSeq, this.Iprnt, qty,
                                     this.WorkOrderSequence, TransferType.QtyToTransfer);
             }
 

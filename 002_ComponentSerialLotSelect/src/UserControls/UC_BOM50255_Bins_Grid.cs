@@ -361,7 +361,7 @@ namespace ComponentSerialLotSelect.UserControls
             // Must run before UpdateSelectedQty, whose reload writes mwipqtyeach into every row.
             this.GetWIPQtyEachValue();
 
-            UpdateSelectedQty(Convert.ToDecimal(mNewValue), Convert.ToDecimal(mOldValue), tem_bin);
+            UpdateSelectedQty(mNewValue, mOldValue, tem_bin);
         }
 
         private void gridView1_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)

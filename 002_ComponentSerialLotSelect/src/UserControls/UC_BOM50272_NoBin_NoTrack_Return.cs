@@ -68,7 +68,7 @@ namespace ComponentSerialLotSelect.UserControls
             // The mask follows the item's precision, e.g. 2 decimal places gives "n2". It is set
             // before the value below so that value shows at that precision.
             this.txtQtySelected.Properties.Mask.EditMask = "n" + decimalPlacesForItem.ToString();
-            this.txtQtySelected.EditValue = (object)bom50272Record[0].HZQtyToReturn;
+            this.txtQtySelected.EditValue = bom50272Record[0].HZQtyToReturn;
         }
 
         /// <summary>
@@ -89,19 +89,19 @@ namespace ComponentSerialLotSelect.UserControls
             {
                 QueryStrategy = QueryStrategy.DataSourceOnly
             };
-            query.AddClause(BOM50272DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, (object)this.mworkordernumber);
-            query.AddClause(BOM50272DataRow.CmptitnmEntityColumn, EntityQueryOp.EQ, (object)this.mcomponentitemnumber);
-            query.AddClause(BOM50272DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, (object)this.mcomponentsequencenumber);
-            query.AddClause(BOM50272DataRow.IprntEntityColumn, EntityQueryOp.EQ, (object)this.mwofinishedgooditem);
+            query.AddClause(BOM50272DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, this.mworkordernumber);
+            query.AddClause(BOM50272DataRow.CmptitnmEntityColumn, EntityQueryOp.EQ, this.mcomponentitemnumber);
+            query.AddClause(BOM50272DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, this.mcomponentsequencenumber);
+            query.AddClause(BOM50272DataRow.IprntEntityColumn, EntityQueryOp.EQ, this.mwofinishedgooditem);
             EntityList<BOM50272> entityList = new EntityList<BOM50272>();
-            entityList.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50272>((IEntityQuery)query));
+            entityList.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50272>(query));
             return entityList;
         }
 
         private void mAllButton_Click(object sender, EventArgs e)
         {
             EntityList<BOM50272> bom50272Record = this.GetBom50272Record();
-            this.txtQtySelected.EditValue = (object)(bom50272Record[0].deriv_QtyAvailableToReturn + bom50272Record[0].HZQtyToReturn);
+            this.txtQtySelected.EditValue = bom50272Record[0].deriv_QtyAvailableToReturn + bom50272Record[0].HZQtyToReturn;
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace ComponentSerialLotSelect.UserControls
             MessageBox.Show("Qty Selected to return cannot be greater than the Qty available to return");
             // This reset raises EditValueChanged, so 0 is saved before focus is held by the
             // cancel.
-            this.txtQtySelected.EditValue = (object)0;
+            this.txtQtySelected.EditValue = 0;
             e.Cancel = true;
         }
 
