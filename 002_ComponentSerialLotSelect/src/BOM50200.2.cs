@@ -74,12 +74,10 @@ namespace ComponentSerialLotSelect {
 
             // No filter is applied, so this reads every BOM50206 row. That row set only seeds the
             // comparison value moved_to; the loop itself walks this record's own BOM50206s. An
-            // empty table makes x[0] throw.
+            // empty table makes BOM50206s[0] throw.
             BOM50206s.ReplaceRange(PersistenceManager.GetEntities<BOM50206>(query));
 
-            EntityList<BOM50206> x = BOM50206s;
-
-            String moved_to = x[0].LocationOfItemCurrently;
+            String moved_to = BOM50206s[0].LocationOfItemCurrently;
 
             // Components still at their starting location are ignored. The first moved location
             // that differs from the seed replaces it. A second differing location clears moved_to

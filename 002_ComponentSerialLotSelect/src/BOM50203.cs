@@ -337,13 +337,11 @@ namespace ComponentSerialLotSelect
     {
       get
       {
-        EntityList<BOM50206> _BOM50206 = new EntityList<BOM50206>();
         // Reads the first matching BOM50206 record; an empty result throws when indexed.
         return ReturnBOM50206Records()[0].StartingLocation;
       }
       set
       {
-        EntityList<BOM50206> _BOM50206 = new EntityList<BOM50206>();
         ReturnBOM50206Records()[0].StartingLocation = value;
       }
     }

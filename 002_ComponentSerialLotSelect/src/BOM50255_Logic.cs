@@ -39,7 +39,6 @@ namespace ComponentSerialLotSelect {
                             mWorkOrderSequence);
 
             bom50255s.ReplaceRange(mPersMgr.GetEntities<BOM50255>(query));
-            int count = bom50255s.Count;
             #endregion [Query BOM50255 records for this WorkOrder]
 
             //Loop through all the BOM50255 records. Doing for each loop instead of by index

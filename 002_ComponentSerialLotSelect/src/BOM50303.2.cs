@@ -211,8 +211,7 @@ namespace ComponentSerialLotSelect
                 createNew.WorkOrderSequence = this.WorkOrderSequence;
                 // The sequence for a new row is taken before it is saved, so two new rows created
                 // before either is saved get the same number.
-                int myseq = GetNextSerialLotSequence();
-                createNew.SerialLotSequence = myseq;
+                createNew.SerialLotSequence = GetNextSerialLotSequence();
                 createNew.ComponentWIPSeq = this.ComponentWIPSeq;
                 createNew.IsAComponent = this.IsAComponent;
                 createNew.SerialLotNumber = this.SerialLotNumber;

@@ -29,15 +29,13 @@ namespace ComponentSerialLotSelect
         static List<string> myListMessagesReported = new List<string>();
         public void Initialize()
         {
-            string mylog = "In Initialize";
-            HZS_Log.WriteToLogFile(true, mylog, "", "", "");
+            HZS_Log.WriteToLogFile(true, "In Initialize", "", "", "");
             // Must be cleared before any form opens, since the settings default to design mode
             // true.
             cls_GpSettings.deriv_DesignMode = false;
             Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry.HzProdGoTo.Change += HzProdGoTo_Change;
             Microsoft.Dexterity.Applications.Dynamics.Forms.SwitchCompany.CloseAfterOriginal += SwitchCompany_CloseAfterOriginal;
-            mylog = "Finised Initialize";
-            HZS_Log.WriteToLogFile(true, mylog, "", "", "");
+            HZS_Log.WriteToLogFile(true, "Finised Initialize", "", "", "");
         }
 
         /// <summary>
@@ -139,8 +137,7 @@ namespace ComponentSerialLotSelect
         {
             try
             {
-                String mylog = "In prod goto change";
-                HZS_Log.WriteToLogFile(true, mylog, "", "", "");
+                HZS_Log.WriteToLogFile(true, "In prod goto change", "", "", "");
                 if (Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry.HzProdGoTo.Value == 1 && (Boolean)Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry.SerialLot == true)
                 {
                     if (Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry.DocumentNumber.IsEmpty == false)
@@ -164,13 +161,11 @@ namespace ComponentSerialLotSelect
                         MessageBox.Show("Please select a work order number");
                     }
                 }
-                mylog = "finished prod goto change";
-                HZS_Log.WriteToLogFile(true, mylog, "", "", "");
+                HZS_Log.WriteToLogFile(true, "finished prod goto change", "", "", "");
             }
             catch (Exception)
             {
-                String mylogerr = "goto error";
-                HZS_Log.WriteToLogFile(true, mylogerr, "", "", "");
+                HZS_Log.WriteToLogFile(true, "goto error", "", "", "");
             }
         }
         #endregion ProductionEntryForm
@@ -258,12 +253,10 @@ namespace ComponentSerialLotSelect
             String DataSource = "";
             foreach (var item in segments)
             {
-                String foreachlog = "foreach : " + item.Split('=')[0];
-                HZS_Log.WriteToLogFile(true, foreachlog, "", "", "");
+                HZS_Log.WriteToLogFile(true, "foreach : " + item.Split('=')[0], "", "", "");
                 if (item.Contains("Data Source"))
                 {
-                    foreachlog = "Searching Datasource:" + item;
-                    HZS_Log.WriteToLogFile(true, foreachlog, "", "", "");
+                    HZS_Log.WriteToLogFile(true, "Searching Datasource:" + item, "", "", "");
                     DataSource = item;
                     break;
                 }

@@ -234,10 +234,9 @@ namespace ComponentSerialLotSelect.UserControls
                 bool mErrorFound = false;
                 string mErrorMessage = "";
 
-                GridView view2= sender as GridView;
                 // The row's serial/lot quantity is the limit passed to the validator. The two
                 // calls below differ only in which column they name.
-                decimal serialLotQty = Convert.ToDecimal( view2.GetRowCellValue(view.FocusedRowHandle, view2.Columns["Serltqty"]));
+                decimal serialLotQty = Convert.ToDecimal( view.GetRowCellValue(view.FocusedRowHandle, view.Columns["Serltqty"]));
                 if (view.FocusedColumn.Name == Enum.GetName(typeof(mColumnName), mColumnName.colderiv_QtyUsed))
                 {
                     GetWOTransferNumbers.ValidateReturnQuantites(GlobalPersistenceManager.mPersMgr_Global,

@@ -179,9 +179,8 @@ namespace ComponentSerialLotSelect.UserControls
                 bool mErrorFlag = false;
                 string mErrorMessage = "";
 
-                DevExpress.XtraGrid.Views.Grid.GridView View2 = sender as DevExpress.XtraGrid.Views.Grid.GridView;
                 // Read from the focused row, which is the row being edited.
-                decimal mSerltqty = Convert.ToDecimal(View2.GetRowCellValue(View.FocusedRowHandle, View2.Columns["Serltqty"]));
+                decimal mSerltqty = Convert.ToDecimal(View.GetRowCellValue(View.FocusedRowHandle, View.Columns["Serltqty"]));
 
                 if (columnName == mColumnName.colderiv_QtyUsed.ToString())
                 {

@@ -240,7 +240,6 @@ namespace ComponentSerialLotSelect.UserControls
         private void ClearGridColumns()
         {
                
-            int mnumofgridcolts = gridView1.Columns.Count;
             string[] mcolumns = new string[gridView1.Columns.Count];
             int i = 0;
 
