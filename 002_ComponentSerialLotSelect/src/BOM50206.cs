@@ -86,11 +86,11 @@ namespace ComponentSerialLotSelect {
       {
         switch (IV00101.Itmtrkop)
         {
-          case 1:
+          case (short)ItemTracking.None:
             return ItemTracking.None;
-          case 2:
+          case (short)ItemTracking.Serial:
             return ItemTracking.Serial;
-          case 3:
+          case (short)ItemTracking.Lot:
             return ItemTracking.Lot;
           default:
             return ItemTracking.None;
