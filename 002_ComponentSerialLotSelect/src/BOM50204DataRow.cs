@@ -770,37 +770,37 @@ namespace ComponentSerialLotSelect {
 		///<summary>
 		///Static EntityColumn objects - can be compared against using ReferenceEquals().
 		///</summary>
-		public static readonly EntityColumn DocnumbrEntityColumn = new EntityColumn(typeof(BOM50204), "Docnumbr", typeof(System.String), false, true, false, default(DataSourceAccessType));
+		public static readonly EntityColumn DocnumbrEntityColumn = new EntityColumn(typeof(BOM50204), "Docnumbr", typeof(System.String), false, true, false, DataSourceAccessType.ReadWrite);
 		/// <summary>
 		/// Each descriptor is created once per AppDomain and names the concrete BOM50204 type, not
 		/// this abstract base. Its column name string must match the property name exactly, or the
 		/// descriptor no longer lines up with the typed property.
 		/// </summary>
-		public static readonly EntityColumn ItemnmbrEntityColumn = new EntityColumn(typeof(BOM50204), "Itemnmbr", typeof(System.String), false, true, false, default(DataSourceAccessType));
-		public static readonly EntityColumn ComponentWIPSeqEntityColumn = new EntityColumn(typeof(BOM50204), "ComponentWIPSeq", typeof(System.Int32), false, true, false, default(DataSourceAccessType));
-		public static readonly EntityColumn IlevlEntityColumn = new EntityColumn(typeof(BOM50204), "Ilevl", typeof(System.Int16), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn IprntEntityColumn = new EntityColumn(typeof(BOM50204), "Iprnt", typeof(System.String), false, true, false, default(DataSourceAccessType));
-		public static readonly EntityColumn LocncodeEntityColumn = new EntityColumn(typeof(BOM50204), "Locncode", typeof(System.String), false, true, false, default(DataSourceAccessType));
-		public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(BOM50204), "Quantity", typeof(System.Decimal), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn AtyallocEntityColumn = new EntityColumn(typeof(BOM50204), "Atyalloc", typeof(System.Decimal), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn SlnrEntityColumn = new EntityColumn(typeof(BOM50204), "Slnr", typeof(System.String), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn CbomfEntityColumn = new EntityColumn(typeof(BOM50204), "Cbomf", typeof(System.Byte), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn ProduceAllSubassemblyEntityColumn = new EntityColumn(typeof(BOM50204), "ProduceAllSubassembly", typeof(System.Byte), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn CmpitqtyEntityColumn = new EntityColumn(typeof(BOM50204), "Cmpitqty", typeof(System.Decimal), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn WorkOrderSequenceEntityColumn = new EntityColumn(typeof(BOM50204), "WorkOrderSequence", typeof(System.Int32), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn LnseqnbrEntityColumn = new EntityColumn(typeof(BOM50204), "Lnseqnbr", typeof(System.Decimal), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn BachnumbEntityColumn = new EntityColumn(typeof(BOM50204), "Bachnumb", typeof(System.String), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn User2entEntityColumn = new EntityColumn(typeof(BOM50204), "User2ent", typeof(System.String), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn CreatddtEntityColumn = new EntityColumn(typeof(BOM50204), "Creatddt", typeof(System.DateTime), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn ModifdtEntityColumn = new EntityColumn(typeof(BOM50204), "Modifdt", typeof(System.DateTime), false, false, false, default(DataSourceAccessType));
-		public static readonly EntityColumn MdfusridEntityColumn = new EntityColumn(typeof(BOM50204), "Mdfusrid", typeof(System.String), false, false, false, default(DataSourceAccessType));
+		public static readonly EntityColumn ItemnmbrEntityColumn = new EntityColumn(typeof(BOM50204), "Itemnmbr", typeof(System.String), false, true, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn ComponentWIPSeqEntityColumn = new EntityColumn(typeof(BOM50204), "ComponentWIPSeq", typeof(System.Int32), false, true, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn IlevlEntityColumn = new EntityColumn(typeof(BOM50204), "Ilevl", typeof(System.Int16), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn IprntEntityColumn = new EntityColumn(typeof(BOM50204), "Iprnt", typeof(System.String), false, true, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn LocncodeEntityColumn = new EntityColumn(typeof(BOM50204), "Locncode", typeof(System.String), false, true, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn QuantityEntityColumn = new EntityColumn(typeof(BOM50204), "Quantity", typeof(System.Decimal), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn AtyallocEntityColumn = new EntityColumn(typeof(BOM50204), "Atyalloc", typeof(System.Decimal), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn SlnrEntityColumn = new EntityColumn(typeof(BOM50204), "Slnr", typeof(System.String), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn CbomfEntityColumn = new EntityColumn(typeof(BOM50204), "Cbomf", typeof(System.Byte), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn ProduceAllSubassemblyEntityColumn = new EntityColumn(typeof(BOM50204), "ProduceAllSubassembly", typeof(System.Byte), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn CmpitqtyEntityColumn = new EntityColumn(typeof(BOM50204), "Cmpitqty", typeof(System.Decimal), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn WorkOrderSequenceEntityColumn = new EntityColumn(typeof(BOM50204), "WorkOrderSequence", typeof(System.Int32), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn LnseqnbrEntityColumn = new EntityColumn(typeof(BOM50204), "Lnseqnbr", typeof(System.Decimal), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn BachnumbEntityColumn = new EntityColumn(typeof(BOM50204), "Bachnumb", typeof(System.String), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn User2entEntityColumn = new EntityColumn(typeof(BOM50204), "User2ent", typeof(System.String), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn CreatddtEntityColumn = new EntityColumn(typeof(BOM50204), "Creatddt", typeof(System.DateTime), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn ModifdtEntityColumn = new EntityColumn(typeof(BOM50204), "Modifdt", typeof(System.DateTime), false, false, false, DataSourceAccessType.ReadWrite);
+		public static readonly EntityColumn MdfusridEntityColumn = new EntityColumn(typeof(BOM50204), "Mdfusrid", typeof(System.String), false, false, false, DataSourceAccessType.ReadWrite);
 		/// <summary>
 		/// Only DexRowId passes true as the third flag, and the fifth flag is true only for
 		/// Docnumbr, Itemnmbr, ComponentWIPSeq, Iprnt and Locncode. Keep these flags in step with
 		/// the schema when columns change, since each descriptor is compared by reference rather
 		/// than rebuilt.
 		/// </summary>
-		public static readonly EntityColumn DexRowIdEntityColumn = new EntityColumn(typeof(BOM50204), "DexRowId", typeof(System.Int32), false, false, true, default(DataSourceAccessType));
+		public static readonly EntityColumn DexRowIdEntityColumn = new EntityColumn(typeof(BOM50204), "DexRowId", typeof(System.Int32), false, false, true, DataSourceAccessType.ReadWrite);
 
 		#endregion
 	}

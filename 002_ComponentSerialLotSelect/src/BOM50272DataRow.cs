@@ -840,97 +840,97 @@ namespace ComponentSerialLotSelect
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Docnumbr</c> property.
         /// </summary>
         public static readonly EntityColumn DocnumbrEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Docnumbr", typeof(String), false, true, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Docnumbr", typeof(String), false, true, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>WorkOrderSequence</c> property.
         /// </summary>
         public static readonly EntityColumn WorkOrderSequenceEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "WorkOrderSequence", typeof(Int32), false, true, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "WorkOrderSequence", typeof(Int32), false, true, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Cmptitnm</c> property.
         /// </summary>
         public static readonly EntityColumn CmptitnmEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Cmptitnm", typeof(String), false, true, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Cmptitnm", typeof(String), false, true, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Iprnt</c> property.
         /// </summary>
         public static readonly EntityColumn IprntEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Iprnt", typeof(String), false, true, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Iprnt", typeof(String), false, true, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>ComponentWIPSeq</c> property.
         /// </summary>
         public static readonly EntityColumn ComponentWIPSeqEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "ComponentWIPSeq", typeof(Int32), false, true, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "ComponentWIPSeq", typeof(Int32), false, true, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>QTYToTransfer</c> property.
         /// </summary>
         public static readonly EntityColumn QTYToTransferEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "QTYToTransfer", typeof(Decimal), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "QTYToTransfer", typeof(Decimal), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>HZQtyToReturn</c> property.
         /// </summary>
         public static readonly EntityColumn HZQtyToReturnEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "HZQtyToReturn", typeof(Decimal), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "HZQtyToReturn", typeof(Decimal), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>QTYTransferred</c> property.
         /// </summary>
         public static readonly EntityColumn QTYTransferredEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "QTYTransferred", typeof(Decimal), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "QTYTransferred", typeof(Decimal), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Qtyrtrnd</c> property.
         /// </summary>
         public static readonly EntityColumn QtyrtrndEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Qtyrtrnd", typeof(Decimal), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Qtyrtrnd", typeof(Decimal), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Qp</c> property.
         /// </summary>
         public static readonly EntityColumn QpEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Qp", typeof(Decimal), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Qp", typeof(Decimal), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Modifdt</c> property.
         /// </summary>
         public static readonly EntityColumn ModifdtEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Modifdt", typeof(DateTime), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Modifdt", typeof(DateTime), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>ModifiedTime</c> property.
         /// </summary>
         public static readonly EntityColumn ModifiedTimeEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "ModifiedTime", typeof(DateTime), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "ModifiedTime", typeof(DateTime), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Mdfusrid</c> property.
         /// </summary>
         public static readonly EntityColumn MdfusridEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Mdfusrid", typeof(String), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Mdfusrid", typeof(String), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Creatddt</c> property.
         /// </summary>
         public static readonly EntityColumn CreatddtEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Creatddt", typeof(DateTime), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Creatddt", typeof(DateTime), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>Crusrid</c> property.
         /// </summary>
         public static readonly EntityColumn CrusridEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "Crusrid", typeof(String), false, false, false, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "Crusrid", typeof(String), false, false, false, DataSourceAccessType.ReadWrite);
 
         /// <summary>
         /// Static <see cref="EntityColumn"/> that corresponds to the <c>DexRowId</c> property.
         /// </summary>
         public static readonly EntityColumn DexRowIdEntityColumn 
-            = new EntityColumn(typeof(BOM50272), "DexRowId", typeof(Int32), false, false, true, default(DataSourceAccessType));
+            = new EntityColumn(typeof(BOM50272), "DexRowId", typeof(Int32), false, false, true, DataSourceAccessType.ReadWrite);
 
         #endregion
     }

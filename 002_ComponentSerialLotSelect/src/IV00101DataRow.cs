@@ -4272,447 +4272,447 @@ namespace ComponentSerialLotSelect {
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItemnmbrEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemnmbr", typeof(System.String), false, true, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItemnmbrEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemnmbr", typeof(System.String), false, true, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItemdescEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemdesc", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItemdescEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemdesc", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn NoteindxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Noteindx", typeof(System.Decimal), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn NoteindxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Noteindx", typeof(System.Decimal), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItmshnamEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmshnam", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItmshnamEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmshnam", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItemtypeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemtype", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItemtypeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemtype", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItmgedscEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmgedsc", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItmgedscEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmgedsc", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn StndcostEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Stndcost", typeof(System.Decimal), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn StndcostEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Stndcost", typeof(System.Decimal), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn CurrcostEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Currcost", typeof(System.Decimal), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn CurrcostEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Currcost", typeof(System.Decimal), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItemshwtEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemshwt", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItemshwtEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemshwt", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn DecplqtyEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Decplqty", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn DecplqtyEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Decplqty", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn DecplcurEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Decplcur", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn DecplcurEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Decplcur", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItmtshidEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmtshid", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItmtshidEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmtshid", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn TaxoptnsEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Taxoptns", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn TaxoptnsEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Taxoptns", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvivindxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivivindx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvivindxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivivindx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvivofixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivivofix", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvivofixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivivofix", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvcogsixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivcogsix", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvcogsixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivcogsix", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvslsidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivslsidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvslsidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivslsidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvsldsixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivsldsix", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvsldsixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivsldsix", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvslrnixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivslrnix", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvslrnixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivslrnix", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvinusixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivinusix", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvinusixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivinusix", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvinsvixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivinsvix", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvinsvixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivinsvix", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvdmgidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivdmgidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvdmgidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivdmgidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvvaridxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivvaridx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvvaridxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivvaridx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn DpshpidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Dpshpidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn DpshpidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Dpshpidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PurpvidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Purpvidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PurpvidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Purpvidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn UppvidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uppvidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn UppvidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uppvidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvretidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivretidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvretidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivretidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn AsmvridxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Asmvridx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn AsmvridxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Asmvridx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItmclscdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmclscd", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItmclscdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmclscd", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItmtrkopEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmtrkop", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItmtrkopEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmtrkop", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn LottypeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lottype", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn LottypeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lottype", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn KperhistEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Kperhist", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn KperhistEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Kperhist", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn KptrxhstEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Kptrxhst", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn KptrxhstEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Kptrxhst", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn KpcalhstEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Kpcalhst", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn KpcalhstEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Kpcalhst", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn KpdsthstEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Kpdsthst", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn KpdsthstEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Kpdsthst", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn AlwbkordEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Alwbkord", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn AlwbkordEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Alwbkord", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn VctnmthdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Vctnmthd", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn VctnmthdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Vctnmthd", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn UomschdlEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uomschdl", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn UomschdlEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uomschdl", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Altitem1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Altitem1", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Altitem1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Altitem1", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Altitem2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Altitem2", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Altitem2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Altitem2", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls1", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls1", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls2", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls2", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls3EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls3", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls3EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls3", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls4EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls4", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls4EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls4", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls5EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls5", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls5EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls5", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls6EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls6", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Uscatvls6EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Uscatvls6", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn MstrcdtyEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Mstrcdty", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn MstrcdtyEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Mstrcdty", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ModifdtEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Modifdt", typeof(System.DateTime), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ModifdtEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Modifdt", typeof(System.DateTime), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn CreatddtEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Creatddt", typeof(System.DateTime), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn CreatddtEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Creatddt", typeof(System.DateTime), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn WrntydysEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Wrntydys", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn WrntydysEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Wrntydys", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PrclevelEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Prclevel", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PrclevelEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Prclevel", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn LocncodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Locncode", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn LocncodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Locncode", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PinflidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Pinflidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PinflidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Pinflidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PurmcidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Purmcidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PurmcidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Purmcidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvinfidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivinfidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvinfidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivinfidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn InvmcidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Invmcidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn InvmcidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Invmcidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn CgsinflxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Cgsinflx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn CgsinflxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Cgsinflx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn CgsmcidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Cgsmcidx", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn CgsmcidxEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Cgsmcidx", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItemcodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemcode", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItemcodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itemcode", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn TccEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Tcc", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn TccEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Tcc", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PriceGroupEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "PriceGroup", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PriceGroupEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "PriceGroup", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PricmthdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Pricmthd", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PricmthdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Pricmthd", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PrchsuomEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Prchsuom", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PrchsuomEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Prchsuom", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn SelnguomEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Selnguom", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn SelnguomEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Selnguom", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn KtacctsrEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ktacctsr", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn KtacctsrEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ktacctsr", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn LastgensnEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lastgensn", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn LastgensnEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lastgensn", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn AbccodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Abccode", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn AbccodeEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Abccode", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn RevalueInventoryEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "RevalueInventory", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn RevalueInventoryEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "RevalueInventory", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn TolerancePercentageEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "TolerancePercentage", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn TolerancePercentageEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "TolerancePercentage", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PurchaseItemTaxScheduEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "PurchaseItemTaxSchedu", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PurchaseItemTaxScheduEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "PurchaseItemTaxSchedu", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn PurchaseTaxOptionsEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "PurchaseTaxOptions", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn PurchaseTaxOptionsEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "PurchaseTaxOptions", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn ItmplnnngtypEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmplnnngtyp", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn ItmplnnngtypEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Itmplnnngtyp", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn SttstclvlprcntgEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Sttstclvlprcntg", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn SttstclvlprcntgEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Sttstclvlprcntg", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn CntryorgnEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Cntryorgn", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn CntryorgnEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Cntryorgn", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn InactiveEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Inactive", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn InactiveEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Inactive", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Minshelf1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Minshelf1", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Minshelf1EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Minshelf1", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn Minshelf2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Minshelf2", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn Minshelf2EntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Minshelf2", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IncludeindpEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Includeindp", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IncludeindpEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Includeindp", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn LotexpwarnEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lotexpwarn", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn LotexpwarnEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lotexpwarn", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn LotexpwarndaysEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lotexpwarndays", typeof(System.Int16), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn LotexpwarndaysEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lotexpwarndays", typeof(System.Int16), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn LastgenlotEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lastgenlot", typeof(System.String), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn LastgenlotEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Lastgenlot", typeof(System.String), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn LotSplitQuantityEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "LotSplitQuantity", typeof(System.Decimal), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn LotSplitQuantityEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "LotSplitQuantity", typeof(System.Decimal), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn UseQtyOverageToleranceEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "UseQtyOverageTolerance", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn UseQtyOverageToleranceEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "UseQtyOverageTolerance", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn UseQtyShortageToleranceEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "UseQtyShortageTolerance", typeof(System.Byte), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn UseQtyShortageToleranceEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "UseQtyShortageTolerance", typeof(System.Byte), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn QtyOverTolerancePercentEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "QtyOverTolerancePercent", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn QtyOverTolerancePercentEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "QtyOverTolerancePercent", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn QtyShortTolerancePercentEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "QtyShortTolerancePercent", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn QtyShortTolerancePercentEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "QtyShortTolerancePercent", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn IvscrvixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivscrvix", typeof(System.Int32), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn IvscrvixEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "Ivscrvix", typeof(System.Int32), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn DexRowTsEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "DexRowTs", typeof(System.DateTime), false, false, false, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn DexRowTsEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "DexRowTs", typeof(System.DateTime), false, false, false, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     
     /// <summary>
     /// Metadata about the column.
     /// </summary>
-    public static readonly IdeaBlade.Persistence.EntityColumn DexRowIdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "DexRowId", typeof(System.Int32), false, false, true, (IdeaBlade.Persistence.DataSourceAccessType)(0));
+    public static readonly IdeaBlade.Persistence.EntityColumn DexRowIdEntityColumn = new IdeaBlade.Persistence.EntityColumn(typeof(ComponentSerialLotSelect.IV00101), "DexRowId", typeof(System.Int32), false, false, true, IdeaBlade.Persistence.DataSourceAccessType.ReadWrite);
     #endregion
   }
 }
