@@ -52,11 +52,11 @@ namespace ComponentSerialLotSelect
     }
 
     /// <summary>
-    /// Returns the data source key name that is provided in the DataSource.config
+    /// Returns the data source key name that is provided in the IdeaBlade.ibconfig
     /// that is used by the table's entity manager to determine which database connection string to use.
     /// </summary>
     public override string DataSourceKeyName {
-      // Must match a key in DataSource.config; renaming it here without the config leaves the
+      // Must match a key in IdeaBlade.ibconfig; renaming it here without the config leaves the
       // table with no connection string.
       get { return "HMS";}
     }

@@ -651,7 +651,7 @@ namespace ComponentSerialLotSelect {
 		
 		
 		/// <summary>
-		/// The schema descriptor file used to map this table into the database - see DataSourceKeyName.xml file for details.
+		/// The schema descriptor file used to map this table into the database - see the IdeaBlade.ibconfig file for details.
 		/// </summary>
 		public override string DataSourceKeyName {
 			get {

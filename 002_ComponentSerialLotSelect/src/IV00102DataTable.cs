@@ -49,7 +49,7 @@ namespace ComponentSerialLotSelect
     }
 
     /// <summary>
-    /// Returns the data source key name that is provided in the DataSource.config
+    /// Returns the data source key name that is provided in the IdeaBlade.ibconfig
     /// that is used by the table's entity manager to determine which database connection string to use.
     /// </summary>
     public override string DataSourceKeyName {
