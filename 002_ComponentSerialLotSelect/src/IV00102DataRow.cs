@@ -76,7 +76,7 @@ namespace ComponentSerialLotSelect {
 		#region BOM50206_IV00102		
 
 		/// <summary>
-		/// ToParent: this row is the child and BOM50206 is the parent, matched on two keys (item
+		/// ParentQuery: this row is the child and BOM50206 is the parent, matched on two keys (item
 		/// number and location). The IV00101 relation shares the item key.
 		/// </summary>
 		[IdeaBlade.Persistence.RelationProperty("BOM50206_IV00102", IdeaBlade.Persistence.QueryDirection.ParentQuery)]
@@ -142,7 +142,7 @@ namespace ComponentSerialLotSelect {
 		#region IV00101_IV00102		
 
 		/// <summary>
-		/// ToParent relation to the item master, joined on Itemnmbr only.
+		/// ParentQuery relation to the item master, joined on Itemnmbr only.
 		/// </summary>
 		[IdeaBlade.Persistence.RelationProperty("IV00101_IV00102", IdeaBlade.Persistence.QueryDirection.ParentQuery)]
 		public virtual IV00101 IV00101 {
