@@ -145,7 +145,7 @@ namespace ComponentSerialLotSelect.UserControls
             this.btnWorkOrderLookup.Size = new System.Drawing.Size(21, 20);
             this.btnWorkOrderLookup.TabIndex = 10;
             this.btnWorkOrderLookup.Text = "simpleButton1";
-            this.btnWorkOrderLookup.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnWorkOrderLookup.Click += new System.EventHandler(this.btnWorkOrderLookup_Click);
             // 
             // derivProductionTypeTextBox
             // 

@@ -61,7 +61,7 @@ namespace ComponentSerialLotSelect.UserControls
             this.mBOM50200BS.MoveNext();
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnWorkOrderLookup_Click(object sender, EventArgs e)
         {
             UC_Find_WO f = new UC_Find_WO();
 
