@@ -62,6 +62,27 @@ public class Part001Tests
     }
 
     [Fact]
+    public void WrapperAttachingByNumber_RunsItsBeforeHandlerBeforeItsAfterHandler()
+    {
+        ProductionCostChangesProcedure procedure = HorizonsManufacturingSuite.Procedures.ProductionCostChanges;
+        string order = "";
+        ProductionCostChangesProcedure.InvokeEventHandler before = (sender, e) => order += "before;";
+        ProductionCostChangesProcedure.InvokeEventHandler after = (sender, e) => order += "after;";
+        procedure.InvokeAfterOriginal += after;
+        procedure.InvokeBeforeOriginal += before;
+        try
+        {
+            procedure.Invoke();
+            Assert.Equal("before;after;", order);
+        }
+        finally
+        {
+            procedure.InvokeBeforeOriginal -= before;
+            procedure.InvokeAfterOriginal -= after;
+        }
+    }
+
+    [Fact]
     public void PlainCalls_ReturnResultsAndOutputs_AndLeaveAnOmittedInOutEmpty()
     {
         RwGetItemDescrFunction describe = HorizonsManufacturingSuite.Functions.RwGetItemDescr;

@@ -5,8 +5,8 @@ namespace Microsoft.Dexterity.Bridge
     /// <summary>Whether a script handler runs before or after the script itself.</summary>
     public enum AttachType
     {
-        Before,
-        After
+        Before = 1,
+        After = 2
     }
 
     /// <summary>How a script is invoked.</summary>
