@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // Every field getter casts the runtime field to a fixed Bridge type. If the
                     // field's Dexterity type ever differs, the cast throws InvalidCastException on
                     // read rather than at construction.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Item Finished_Item"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Item Finished_Item"]));
                 }
             }
 
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Decimal-typed field. How many decimals are shown is governed separately by
                     // the Decimal Places QTYS list on this window.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["QTY"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["QTY"]));
                 }
             }
 
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // The "(L)" prefix marks a window-local field. It has no table column behind
                     // it, so values written here are not saved with a record unless form code
                     // copies them.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["(L) Total Qty So Far"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["(L) Total Qty So Far"]));
                 }
             }
 
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Center ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> WorkCenterId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Work Center ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Work Center ID"]));
                 }
             }
 
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The same Dexterity field name also appears in the Cmpnt WorkCenters Scroll
                     // grid. This property reads the window-level field, not the grid row.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["Component Item QTY"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["Component Item QTY"]));
                 }
             }
 
@@ -343,7 +343,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Routing Step ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> RoutingStepId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Routing Step ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Routing Step ID"]));
                 }
             }
 
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Labor Amount")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> LaborAmount {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["Labor Amount"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["Labor Amount"]));
                 }
             }
 
@@ -367,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Single-select list fields carry the selected item as an Int16 index, not as
                     // the item text.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.RuntimeWindow.Fields["Labor Type"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.Window.Fields["Labor Type"]));
                 }
             }
 
@@ -378,7 +378,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Overhead Amt. Fixed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> OverheadAmtFixed {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["Overhead Amt. Fixed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["Overhead Amt. Fixed"]));
                 }
             }
 
@@ -389,7 +389,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Overhead Type Fixed")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> OverheadTypeFixed {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.RuntimeWindow.Fields["Overhead Type Fixed"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.Window.Fields["Overhead Type Fixed"]));
                 }
             }
 
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Overhead Amt. Variable")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> OverheadAmtVariable {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["Overhead Amt. Variable"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["Overhead Amt. Variable"]));
                 }
             }
 
@@ -413,7 +413,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Stored as Int32 rather than Decimal. Any fractional percentage therefore has
                     // to be encoded by the Dexterity field's own format, not by this type.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["OH_Percent"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["OH_Percent"]));
                 }
             }
 
@@ -424,7 +424,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Overhead Type Variable")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> OverheadTypeVariable {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.RuntimeWindow.Fields["Overhead Type Variable"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.Window.Fields["Overhead Type Variable"]));
                 }
             }
 
@@ -435,7 +435,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use Calc. Cost as Actual Cost")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> UseCalcCostAsActualCost {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Use Calc. Cost as Actual Cost"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Use Calc. Cost as Actual Cost"]));
                 }
             }
 
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Typed as Int16 rather than Boolean, although the name reads like a yes/no
                     // flag. Values must follow the integer the Dexterity field stores.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.RuntimeWindow.Fields["Add Cost Only When A Component"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.Window.Fields["Add Cost Only When A Component"]));
                 }
             }
 
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Location Code")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> LocationCode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Location Code"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Location Code"]));
                 }
             }
 
@@ -470,7 +470,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Reference Designator")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> ReferenceDesignator {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Reference Designator"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Reference Designator"]));
                 }
             }
 
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Hours are an Int32 while Minutes to Build below is a Decimal, so build time
                     // is split across two fields of different types.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["Hours to Build"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["Hours to Build"]));
                 }
             }
 
@@ -494,7 +494,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Minutes to Build")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> MinutesToBuild {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["Minutes to Build"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["Minutes to Build"]));
                 }
             }
 
@@ -505,7 +505,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Include Labor In Overhead Percent Calc")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> IncludeLaborInOverheadPercentCalc {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Include Labor In Overhead Percent Calc"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Include Labor In Overhead Percent Calc"]));
                 }
             }
 
@@ -516,7 +516,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_OverheadOnLaborOnly")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> HzOverheadOnLaborOnly {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["HZ_OverheadOnLaborOnly"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["HZ_OverheadOnLaborOnly"]));
                 }
             }
 
@@ -527,7 +527,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Do Not Post to WIP")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> DoNotPostToWip {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Do Not Post to WIP"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Do Not Post to WIP"]));
                 }
             }
 
@@ -540,7 +540,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Push-button proxies are mainly for hooking click events or reading button
                     // state. They carry no data value.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Vendors Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Vendors Button"]));
                 }
             }
 
@@ -551,7 +551,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Accounts Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalAccountsButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Accounts Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Accounts Button"]));
                 }
             }
 
@@ -562,7 +562,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Save Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalSaveButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Save Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Save Button"]));
                 }
             }
 
@@ -573,7 +573,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Clear Button")]
             public Microsoft.Dexterity.Bridge.PushButton ClearButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Clear Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Clear Button"]));
                 }
             }
 
@@ -584,7 +584,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Print Button")]
             public Microsoft.Dexterity.Bridge.PushButton PrintButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Print Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Print Button"]));
                 }
             }
 
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Item Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> ComponentItemNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Component Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Component Item Number"]));
                 }
             }
 
@@ -606,7 +606,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sequence Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> SequenceNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["Sequence Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["Sequence Number"]));
                 }
             }
 
@@ -617,7 +617,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("BrowseBox")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> BrowseBox {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["BrowseBox"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["BrowseBox"]));
                 }
             }
 
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("End of File Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["End of File Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["End of File Button - Toolbar"]));
                 }
             }
 
@@ -639,7 +639,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NextButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Next Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Next Button - Toolbar"]));
                 }
             }
 
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton PreviousButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Previous Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Previous Button - Toolbar"]));
                 }
             }
 
@@ -661,7 +661,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top of File Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Top of File Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Top of File Button - Toolbar"]));
                 }
             }
 
@@ -674,7 +674,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The Note Present and Note Absent toolbar buttons are separate fields, with
                     // Dummy Note Show Hide alongside them.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Note Present Button - Toolbar"]));
                 }
             }
 
@@ -687,7 +687,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The Dexterity name ends with a trailing space, and the lookup string must keep
                 // it. Trimming the space makes the field lookup fail.
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Note Absent Button - Toolbar "]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Note Absent Button - Toolbar "]));
                 }
             }
 
@@ -700,7 +700,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Int16 helper field whose name comes from the dictionary. Its values are used
                     // as stored.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.RuntimeWindow.Fields["Dummy Note Show Hide"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.Window.Fields["Dummy Note Show Hide"]));
                 }
             }
 
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Select Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalSelectButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Select Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Select Button"]));
                 }
             }
 
@@ -722,7 +722,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Display Existing Record"]));
                 }
             }
 
@@ -733,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Handle Changes")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> HandleChanges {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Handle Changes"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Handle Changes"]));
                 }
             }
 
@@ -744,7 +744,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Save Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> SaveRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Save Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Save Record"]));
                 }
             }
 
@@ -755,7 +755,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Delete Button")]
             public Microsoft.Dexterity.Bridge.PushButton DeleteButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Delete Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Delete Button"]));
                 }
             }
 
@@ -766,7 +766,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sort By")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> SortBy {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.RuntimeWindow.Fields["Sort By"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.Window.Fields["Sort By"]));
                 }
             }
 
@@ -777,7 +777,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 1"]));
                 }
             }
 
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) F.G. Zoom")]
             public Microsoft.Dexterity.Bridge.PushButton LocalFGZoom {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) F.G. Zoom"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) F.G. Zoom"]));
                 }
             }
 
@@ -799,7 +799,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 2"]));
                 }
             }
 
@@ -812,7 +812,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Both Decimal Places lists are Int16 select lists. The value is a list
                     // position, not a literal digit count.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.RuntimeWindow.Fields["Decimal Places QTYS"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.Window.Fields["Decimal Places QTYS"]));
                 }
             }
 
@@ -823,7 +823,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Decimal Places Currency")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> DecimalPlacesCurrency {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.RuntimeWindow.Fields["Decimal Places Currency"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.Window.Fields["Decimal Places Currency"]));
                 }
             }
 
@@ -834,7 +834,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Changed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalChanged {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["(L) Changed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["(L) Changed"]));
                 }
             }
 
@@ -845,7 +845,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 3"]));
                 }
             }
 
@@ -856,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Work Center Zoom")]
             public Microsoft.Dexterity.Bridge.PushButton LocalWorkCenterZoom {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Work Center Zoom"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Work Center Zoom"]));
                 }
             }
 
@@ -869,7 +869,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // "Rounting" is spelled as it stands in the dictionary. Correcting the
                     // spelling in the lookup string would break the lookup.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Rounting Zoom"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Rounting Zoom"]));
                 }
             }
 
@@ -882,7 +882,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Int32 local field. Sequence values written here are not persisted unless
                     // form code moves them into a table.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["(L) Next Seq #"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["(L) Next Seq #"]));
                 }
             }
 
@@ -893,7 +893,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Initial Display")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalInitialDisplay {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["(L) Initial Display"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["(L) Initial Display"]));
                 }
             }
 
@@ -904,7 +904,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Next Button - Window Area")]
             public Microsoft.Dexterity.Bridge.PushButton NextButtonWindowArea {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Next Button - Window Area"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Next Button - Window Area"]));
                 }
             }
 
@@ -915,7 +915,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Previous Button - Window Area")]
             public Microsoft.Dexterity.Bridge.PushButton PreviousButtonWindowArea {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Previous Button - Window Area"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Previous Button - Window Area"]));
                 }
             }
 
@@ -926,7 +926,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Placement Changed")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalPlacementChanged {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["(L) Placement Changed"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["(L) Placement Changed"]));
                 }
             }
 
@@ -938,7 +938,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> LocalCount {
                 get {
                     // Int16 local counter. Values above 32767 cannot be represented in this type.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.RuntimeWindow.Fields["(L) Count"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.Window.Fields["(L) Count"]));
                 }
             }
 
@@ -949,7 +949,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Clear,Delete or Save")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalClearDeleteOrSave {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["(L) Clear,Delete or Save"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["(L) Clear,Delete or Save"]));
                 }
             }
 
@@ -960,7 +960,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Quick Create Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalQuickCreateButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Quick Create Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Quick Create Button"]));
                 }
             }
 
@@ -971,7 +971,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("End of File Button - Window Area")]
             public Microsoft.Dexterity.Bridge.PushButton EndOfFileButtonWindowArea {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["End of File Button - Window Area"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["End of File Button - Window Area"]));
                 }
             }
 
@@ -982,7 +982,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Top of File Button - Window Area")]
             public Microsoft.Dexterity.Bridge.PushButton TopOfFileButtonWindowArea {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Top of File Button - Window Area"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Top of File Button - Window Area"]));
                 }
             }
 
@@ -993,7 +993,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("U Of M")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> UOfM {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["U Of M"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["U Of M"]));
                 }
             }
 
@@ -1004,7 +1004,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Sort By 2")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16> SortBy2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.RuntimeWindow.Fields["Sort By 2"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)(this.Window.Fields["Sort By 2"]));
                 }
             }
 
@@ -1015,7 +1015,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Op Descr Button")]
             public Microsoft.Dexterity.Bridge.PushButton LocalOpDescrButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Op Descr Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Op Descr Button"]));
                 }
             }
 
@@ -1026,7 +1026,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 4")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton4 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 4"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 4"]));
                 }
             }
 
@@ -1039,7 +1039,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // The same Dexterity field name also exists in the grid, where it is typed
                     // Int32 as well. This getter reads the window-level copy.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["Batch Percent"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["Batch Percent"]));
                 }
             }
 
@@ -1050,7 +1050,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Total Percent")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> LocalTotalPercent {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["(L) Total Percent"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["(L) Total Percent"]));
                 }
             }
 
@@ -1061,7 +1061,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Total Cpnt Percent")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> LocalTotalCpntPercent {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["(L) Total Cpnt Percent"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["(L) Total Cpnt Percent"]));
                 }
             }
 
@@ -1072,7 +1072,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["WindowHelp"]));
                 }
             }
 
@@ -1083,7 +1083,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use Router")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> UseRouter {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Use Router"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Use Router"]));
                 }
             }
 
@@ -1094,7 +1094,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Supplied By Vendor")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> SuppliedByVendor {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Supplied By Vendor"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Supplied By Vendor"]));
                 }
             }
 
@@ -1105,7 +1105,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Use SFC")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> UseSfc {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Use SFC"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Use SFC"]));
                 }
             }
 
@@ -1117,7 +1117,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.PushButton LocalSequencing {
                 get {
                     // Despite the field name, this is a push button and not a data field.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Sequencing"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Sequencing"]));
                 }
             }
 
@@ -1130,7 +1130,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // String-typed local field, even though its name reads like a flag. Values
                     // follow whatever text the form sets.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["(L) Use The Seq Window"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["(L) Use The Seq Window"]));
                 }
             }
 
@@ -1141,7 +1141,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Disable Fields")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalDisableFields {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["(L) Disable Fields"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["(L) Disable Fields"]));
                 }
             }
 
@@ -1152,7 +1152,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Hide Costs")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> LocalHideCosts {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["(L) Hide Costs"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["(L) Hide Costs"]));
                 }
             }
 
@@ -1163,7 +1163,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Enable_Fields")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> HzEnableFields {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["HZ_Enable_Fields"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["HZ_Enable_Fields"]));
                 }
             }
 
@@ -1174,7 +1174,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("HZ_Formulator_Enabled")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> HzFormulatorEnabled {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["HZ_Formulator_Enabled"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["HZ_Formulator_Enabled"]));
                 }
             }
 
@@ -1185,7 +1185,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Component Sequence")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> ComponentSequence {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["Component Sequence"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["Component Sequence"]));
                 }
             }
         }
@@ -1391,7 +1391,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
         public class OutSourceVendorsWindow : Microsoft.Dexterity.Bridge.WindowProxy {
             /// <summary>
             /// Binds to the OutSource Vendors window by name. Its fields are reached through
-            /// RuntimeWindow on each read.
+            /// Window on each read.
             /// </summary>
             protected internal OutSourceVendorsWindow()
                     : base(Dictionary.Forms["IV_Item_Cpnt_WorkCenters_BOM"].Windows["OutSource Vendors"]) {
@@ -1404,7 +1404,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Vendor ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> VendorId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Vendor ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Vendor ID"]));
                 }
             }
 
@@ -1415,7 +1415,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Primary Shipto Address Code")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> PrimaryShiptoAddressCode {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Primary Shipto Address Code"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Primary Shipto Address Code"]));
                 }
             }
 
@@ -1426,7 +1426,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Vendor Address Code - Remit To")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> VendorAddressCodeRemitTo {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Vendor Address Code - Remit To"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Vendor Address Code - Remit To"]));
                 }
             }
 
@@ -1437,7 +1437,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Post PO for Labor Entered")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> PostPoForLaborEntered {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Post PO for Labor Entered"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Post PO for Labor Entered"]));
                 }
             }
 
@@ -1448,7 +1448,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Note Present Button - Toolbar"]));
                 }
             }
 
@@ -1459,7 +1459,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Address 1")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> Address1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Address 1"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Address 1"]));
                 }
             }
 
@@ -1470,7 +1470,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Address 2")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> Address2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Address 2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Address 2"]));
                 }
             }
 
@@ -1481,7 +1481,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("City")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> City {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["City"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["City"]));
                 }
             }
 
@@ -1492,7 +1492,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("State")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> State {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["State"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["State"]));
                 }
             }
 
@@ -1503,7 +1503,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Zip")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> Zip {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Zip"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Zip"]));
                 }
             }
 
@@ -1514,7 +1514,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Vendor Name")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> VendorName {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Vendor Name"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Vendor Name"]));
                 }
             }
 
@@ -1527,7 +1527,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // "Addresss" has three s's as the field is named in the dictionary. The lookup
                     // string must keep that spelling.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["(L) Addresss Type"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["(L) Addresss Type"]));
                 }
             }
 
@@ -1538,7 +1538,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 1"]));
                 }
             }
 
@@ -1549,7 +1549,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 2")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 2"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 2"]));
                 }
             }
 
@@ -1560,7 +1560,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 3"]));
                 }
             }
 
@@ -1571,7 +1571,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Finished Good Item")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> LocalFinishedGoodItem {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["(L) Finished Good Item"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["(L) Finished Good Item"]));
                 }
             }
 
@@ -1582,7 +1582,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Component Item")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> LocalComponentItem {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["(L) Component Item"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["(L) Component Item"]));
                 }
             }
 
@@ -1593,7 +1593,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Dummy Note Show Hide")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> DummyNoteShowHide {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.RuntimeWindow.Fields["Dummy Note Show Hide"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.Window.Fields["Dummy Note Show Hide"]));
                 }
             }
 
@@ -1604,7 +1604,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Remit To Zoom")]
             public Microsoft.Dexterity.Bridge.PushButton LocalRemitToZoom {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Remit To Zoom"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Remit To Zoom"]));
                 }
             }
 
@@ -1615,7 +1615,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Ship To Zoom")]
             public Microsoft.Dexterity.Bridge.PushButton LocalShipToZoom {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Ship To Zoom"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Ship To Zoom"]));
                 }
             }
 
@@ -1626,7 +1626,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Vendor Zoom")]
             public Microsoft.Dexterity.Bridge.PushButton LocalVendorZoom {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["(L) Vendor Zoom"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["(L) Vendor Zoom"]));
                 }
             }
 
@@ -1637,7 +1637,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Country")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> Country {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Country"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Country"]));
                 }
             }
 
@@ -1650,7 +1650,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Keeps the trailing space of the Dexterity field name, like the other Note
                     // Absent buttons.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Note Absent Button - Toolbar "]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Note Absent Button - Toolbar "]));
                 }
             }
 
@@ -1661,7 +1661,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["WindowHelp"]));
                 }
             }
 
@@ -1672,7 +1672,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Exit Button HZ"]));
                 }
             }
         }
@@ -1699,7 +1699,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                     // A new composite wrapper is created on every read, so separate reads return
                     // different wrapper objects over the same Dexterity field. Event handlers
                     // should be attached through one held reference.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(this.RuntimeWindow.Fields["Account Number Array[1]"]));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(this.Window.Fields["Account Number Array[1]"]));
                 }
             }
 
@@ -1712,7 +1712,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Like AccountNumberArray1, this builds a fresh composite wrapper each time.
                     // The cast to CompositeField fails if the field is not a composite.
-                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(this.RuntimeWindow.Fields["(L) Overhead Acct"]));
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.AccountNumberCompositeWithEvents((Microsoft.Dexterity.Bridge.CompositeField)(this.Window.Fields["(L) Overhead Acct"]));
                 }
             }
 
@@ -1723,7 +1723,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button")]
             public Microsoft.Dexterity.Bridge.PushButton OkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["OK Button"]));
                 }
             }
 
@@ -1736,7 +1736,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Int32 index fields sit next to the account composites. They hold index
                     // values, not formatted account numbers.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["IV Labor Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["IV Labor Index"]));
                 }
             }
 
@@ -1747,7 +1747,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IV Overhead Index")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32> IvOverheadIndex {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["IV Overhead Index"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["IV Overhead Index"]));
                 }
             }
 
@@ -1758,7 +1758,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Note Present Button - Toolbar"]));
                 }
             }
 
@@ -1769,7 +1769,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar ")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Note Absent Button - Toolbar "]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Note Absent Button - Toolbar "]));
                 }
             }
 
@@ -1780,7 +1780,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Dummy Note Show Hide")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> DummyNoteShowHide {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.RuntimeWindow.Fields["Dummy Note Show Hide"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.Window.Fields["Dummy Note Show Hide"]));
                 }
             }
 
@@ -1791,7 +1791,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 3"]));
                 }
             }
 
@@ -1804,7 +1804,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Only elements 1 and 3 of the description array are exposed, each as a
                     // separate field name with its subscript written into the string.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["(L) Account Descr. Array[1]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["(L) Account Descr. Array[1]"]));
                 }
             }
 
@@ -1815,7 +1815,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Account Descr. Array[3]")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> LocalAccountDescrArray3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["(L) Account Descr. Array[3]"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["(L) Account Descr. Array[3]"]));
                 }
             }
 
@@ -1826,7 +1826,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Lookup Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton LookupButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Lookup Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Lookup Button 1"]));
                 }
             }
 
@@ -1837,7 +1837,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Expansion Button 1")]
             public Microsoft.Dexterity.Bridge.PushButton ExpansionButton1 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Expansion Button 1"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Expansion Button 1"]));
                 }
             }
 
@@ -1848,7 +1848,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Expansion Button 3")]
             public Microsoft.Dexterity.Bridge.PushButton ExpansionButton3 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Expansion Button 3"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Expansion Button 3"]));
                 }
             }
 
@@ -1859,7 +1859,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Display Existing Record")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean> DisplayExistingRecord {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.RuntimeWindow.Fields["Display Existing Record"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Boolean>)(this.Window.Fields["Display Existing Record"]));
                 }
             }
 
@@ -1870,7 +1870,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["WindowHelp"]));
                 }
             }
         }
@@ -1915,7 +1915,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button")]
             public Microsoft.Dexterity.Bridge.PushButton OkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["OK Button"]));
                 }
             }
 
@@ -1926,7 +1926,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Present Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NotePresentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Note Present Button - Toolbar"]));
                 }
             }
 
@@ -1937,7 +1937,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar ")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Note Absent Button - Toolbar "]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Note Absent Button - Toolbar "]));
                 }
             }
 
@@ -1948,7 +1948,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Dummy Note Show Hide")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16> DummyNoteShowHide {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.RuntimeWindow.Fields["Dummy Note Show Hide"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)(this.Window.Fields["Dummy Note Show Hide"]));
                 }
             }
 
@@ -1959,7 +1959,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("QTY")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> Qty {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["QTY"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["QTY"]));
                 }
             }
 
@@ -1970,7 +1970,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Total Qty So Far")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal> LocalTotalQtySoFar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.RuntimeWindow.Fields["(L) Total Qty So Far"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Decimal>)(this.Window.Fields["(L) Total Qty So Far"]));
                 }
             }
 
@@ -1983,7 +1983,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 get {
                     // Int32 local field. It lives only in the window and is not saved with a
                     // record.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.RuntimeWindow.Fields["(L) Last Displayed Seq#"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int32>)(this.Window.Fields["(L) Last Displayed Seq#"]));
                 }
             }
 
@@ -1994,7 +1994,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Work Center ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> WorkCenterId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Work Center ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Work Center ID"]));
                 }
             }
 
@@ -2005,7 +2005,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["WindowHelp"]));
                 }
             }
         }
@@ -2223,7 +2223,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             public Microsoft.Dexterity.Bridge.FieldWithEvents<String> RouterOperationNote {
                 get {
                     // String field for the note text.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.RuntimeWindow.Fields["Router Operation Note"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<String>)(this.Window.Fields["Router Operation Note"]));
                 }
             }
 
@@ -2234,7 +2234,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["WindowHelp"]));
                 }
             }
 
@@ -2245,7 +2245,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Exit Button HZ")]
             public Microsoft.Dexterity.Bridge.PushButton ExitButtonHz {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.RuntimeWindow.Fields["Exit Button HZ"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.Window.Fields["Exit Button HZ"]));
                 }
             }
         }

@@ -246,7 +246,6 @@ namespace Microsoft.Dexterity.Bridge
                             text = null;
                             break;
                         case "get_Window":
-                        case "get_RuntimeWindow":
                             if (called.DeclaringType == typeof(WindowProxy))
                             {
                                 path = new List<Step>(WindowPathOf(type));

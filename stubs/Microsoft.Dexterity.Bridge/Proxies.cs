@@ -182,8 +182,6 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
 
-        protected Window RuntimeWindow { get { return Window; } }
-
         /// <summary>The fields of the wrapped window.</summary>
         protected FieldCollection Fields { get { return Window.Fields; } }
     }
