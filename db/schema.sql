@@ -1,7 +1,7 @@
 -- The company database's tables that the add-in's entities map (part 002): names and columns as
 -- each entity table's mapping (CreateTableMappingInfo) gives them, types, nullability, keys and
--- text lengths from the entities' EntityColumns and MaxTextLength; tables whose entity table the
--- first commit lacks use the column names of their entities (DEX_ROW_ID for DexRowId). The SQL
+-- text lengths from the entities' EntityColumns and MaxTextLength; tables whose entity has no entity
+-- table in the add-in use the column names of their entities (DEX_ROW_ID for DexRowId). The SQL
 -- server's dbo-owned tables are plain tables in the company database here (MariaDB).
 -- Loaded by db/setup.sh into each company database; safe to load again.
 
