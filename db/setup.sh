@@ -2,8 +2,8 @@
 # Makes the company database ready on this machine (MariaDB standing in for the host ERP's SQL
 # server): starts MariaDB on 127.0.0.1:3306 when it is not running (setting up a fresh data
 # directory first), creates each company database (default TWO), loads db/schema.sql into it, and
-# creates the login the program builds (HZS_User, with the password literal of 004's key
-# resolver) on this local server only. Safe to run again.
+# creates the login the program logs in with (HZS_User, with the password of the connection in
+# IdeaBlade.ibconfig) on this local server only. Safe to run again.
 #   usage: bash db/setup.sh [COMPANY_ID ...]
 set -euo pipefail
 

@@ -10,7 +10,8 @@ using Xunit;
 
 // Part 004: the persistence manager finds the key resolver through IdeaBlade.ibconfig (beside the
 // tests), and the resolver builds the company's connection from the registry values that the
-// add-in writes on a company switch. Needs the company database TWO (db/setup.sh).
+// add-in writes on a company switch and the login in IdeaBlade.ibconfig. Needs the company
+// database TWO (db/setup.sh).
 public class Part004Tests
 {
     const string SoftwareKey = @"SOFTWARE\HORIZONS\SoftwareKey";
@@ -42,6 +43,31 @@ public class Part004Tests
             Trace.Listeners.Remove(listener);
             Registry.CurrentUser.DeleteSubKeyTree(SoftwareKey, false);
             CompanyDb.Scalar("DELETE FROM SY03900 WHERE NOTEINDX = @index", new { index = noteIndex });
+        }
+    }
+
+    [Fact]
+    public void TheResolver_LogsInWithTheLoginOfTheSettings()
+    {
+        string settings = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IdeaBlade.ibconfig");
+        string shipped = File.ReadAllText(settings);
+        RegistryKey key = Registry.CurrentUser.CreateSubKey(SoftwareKey);
+        key.SetValue("CompanyID", CompanyDb.Company);
+        key.SetValue("Instance", "Data Source=127.0.0.1");
+        key.Close();
+        try
+        {
+            File.WriteAllText(settings, shipped.Replace("User Id=HZS_User;Password=YOUR_PASSWORD", "User Id=Clerk;Password=Secret7"));
+            Type type = typeof(AppHelper.Initializer).Assembly.GetType("AppHelper.MyDataSourceKeyResolver");
+            var resolver = (IDataSourceKeyResolver)Activator.CreateInstance(type, true);
+
+            var rdbKey = (RdbKey)resolver.GetKey("HMS", CompanyDb.Company);
+            Assert.Equal("Data Source=127.0.0.1;Initial Catalog=TWO;User Id=Clerk;Password=Secret7", rdbKey.ConnectionString);
+        }
+        finally
+        {
+            File.WriteAllText(settings, shipped);
+            Registry.CurrentUser.DeleteSubKeyTree(SoftwareKey, false);
         }
     }
 

@@ -483,14 +483,11 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         /// Gets the schema information for the "HZ_Text20_4_Array" field.
         /// </summary>
         [OriginalName("HZ_Text20_4_Array")]
-        public FieldReadWrite<string> HzText204Array
+        public FieldArrayReadWrite<string> HzText204Array
         {
             get
             {
-                // Unlike the neighbouring array fields, this one is cast directly to a single
-                // string field rather than wrapped as an array, so callers get no element indexer
-                // here.
-                return ((FieldReadWrite<string>)(this.WrappedTable.Fields["HZ_Text20_4_Array"]));
+                return new FieldArrayReadWrite<string>((ArrayField)(this.WrappedTable.Fields["HZ_Text20_4_Array"]));
             }
         }
         

@@ -35,18 +35,27 @@ namespace AppHelper
                // turns that into a null key.
                String companyId = regPropKey.GetValue("CompanyID").ToString();
                 
+               // The login is the one of the first rdbKey connection in IdeaBlade.ibconfig beside the
+               // application, the connection the add-in takes the Instance from.
+               System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
+               xmlDoc.XmlResolver = null;
+               xmlDoc.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IdeaBlade.ibconfig"));
+               System.Data.Common.DbConnectionStringBuilder login = new System.Data.Common.DbConnectionStringBuilder();
+               login.ConnectionString = xmlDoc.GetElementsByTagName("rdbKey")[0]["connection"].InnerText;
+               String password = "Password=" + login["Password"];
+
                // The Instance value must be the start of a connection string, since the catalog
                // and login are appended to it.
                String connectionString = regPropKey.GetValue("Instance").ToString() +
 
                ";Initial Catalog=" + companyId +
 
-               ";User Id=HZS_User;" + "Password=YOUR_PASSWORD";
+               ";User Id=" + login["User Id"] + ";" + password;
 
                #region Security
 
                // Only the traced copy has the password replaced; the key keeps the real string.
-               TraceFns.WriteLine(connectionString.Replace("YOUR_PASSWORD", "encrypted"));
+               TraceFns.WriteLine(connectionString.Replace(password, "Password=encrypted"));
                 #endregion
 
                 return new RdbKey(pKeyName, connectionString);
