@@ -111,6 +111,10 @@ public class Part001Tests
             HorizonsManufacturingSuite.Procedures.DpPostQtySold.Invoke(HorizonsManufacturingSuite.Tables.IvPurchaseReceipts, HorizonsManufacturingSuite.Tables.IvTrxWorkLine, HorizonsManufacturingSuite.Tables.IvTrxWorkHdr, 1m, ref postingCost, false, out receiptSequence);
             Assert.Equal(4m, postingCost);
             Assert.Equal(0, receiptSequence);
+
+            int nextSequence;
+            HorizonsManufacturingSuite.Procedures.PostBinsTrxBinWorkInit.Invoke(HorizonsManufacturingSuite.Tables.IvTrxBinWork, 1, "DOC-1", 16384m, out nextSequence);
+            Assert.Equal(0, nextSequence);
         }
         finally
         {

@@ -468,6 +468,8 @@ public class Part002JobControlTests
         CompanyDb.Insert("BOM50272", new { DOCNUMBR = WO, CMPTITNM = "MPP-RETURN-LOT", IPRNT = Parent, SEQNUMBR = 1, QTY_Transferred = 5m });
         foreach (string lot in new[] { "LOT-M", "LOT-N" })
             CompanyDb.Insert("BOM50303", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, SerialLot_Number = lot, IPRNT = Parent, ITEMNMBR = "MPP-RETURN-LOT", LOCNCODE = "MPPWIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = lot == "LOT-M" ? 3m : 2m });
+        // A row of LOT-M at another location: its bin is not the one shown or stored at MAIN.
+        CompanyDb.Insert("BOM50271", new { DOCNUMBR = WO, SEQNUMBR = 1, WIPSeq_QtyUM = 1, Serial_Lot_Sequence = 1000, SerialLot_Number = "LOT-M", IPRNT = Parent, ITEMNMBR = "MPP-RETURN-LOT", LOCNCODE = "MPPWIP", DATERECD = Received, DTSEQNUM = 1m, SERLTQTY = 1m, BIN = "ELSEWHERE" });
         FormSerialLotSelect window = OpenWindow();
         try
         {
@@ -475,6 +477,7 @@ public class Part002JobControlTests
             Control lots = Find<Control>(window, "ucBOM50303ReturnsMPPSL");
             Assert.True(lots.Visible);
             GridView view = View(lots);
+            Assert.Equal("ISSUE", view.GetRowCellValue(0, "Bin").ToString().Trim());
 
             Enter(view, 0, "deriv_ReturnQty", 2m);
             Enter(view, 1, "deriv_ReturnQty", 1m);

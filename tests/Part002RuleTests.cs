@@ -90,6 +90,20 @@ public class Part002RuleTests
         Assert.Equal(10m, CompanyDb.Scalar("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR = @wo AND CMPTITNM = 'SUMMED LOT ITEM'", new { wo = WO }));
     }
 
+    [Fact]
+    public void QtyToTransfer_IsTheSumOfTheRequestsOfEveryBin()
+    {
+        Host.LogIn();
+        PersistenceManager manager = GlobalPersistenceManager.mPersMgr_Global;
+
+        BOM50255.Create(manager, "BINNED ITEM", Site, "BIN A", WO, Parent, 1, 16384, 3, TransferTypeSimple.Transfer);
+        manager.SaveChanges();
+        BOM50255.Create(manager, "BINNED ITEM", Site, "BIN B", WO, Parent, 1, 16384, 2, TransferTypeSimple.Transfer);
+        manager.SaveChanges();
+
+        Assert.Equal(5m, CompanyDb.Scalar("SELECT QTY_To_Transfer FROM BOM50272 WHERE DOCNUMBR = @wo AND CMPTITNM = 'BINNED ITEM'", new { wo = WO }));
+    }
+
     static string Validate(mColumnName column, decimal lineQty, decimal newQty)
     {
         bool error;

@@ -109,9 +109,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
 		/// 0 and returns the value the procedure writes back.
 		/// </summary>
 		public void Invoke(IvTrxBinWorkTable IvTrxBinWork, short IvDocType, string IvDocNum, decimal LinSeqNum, out int NextSeqNum) {
-			// The table passed in is not forwarded; a null table is sent instead, so this
-			// overload's first argument has no effect.
-			IvTrxBinWorkTable tempIvTrxBinWork = null;
+			IvTrxBinWorkTable tempIvTrxBinWork = IvTrxBinWork;
 			Microsoft.Dexterity.Bridge.FieldReadOnly<short> tempIvDocType = IvDocType;
 			Microsoft.Dexterity.Bridge.FieldReadOnly<string> tempIvDocNum = IvDocNum;
 			Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> tempLinSeqNum = LinSeqNum;

@@ -25,7 +25,6 @@ namespace ComponentSerialLotSelect {
         entity.Iprnt = mwofinishedgooditem;
         entity.WorkOrderSequence = mworkordersequence;
         entity.ComponentWIPSeq = mcomponentsequencenumber;
-        entity.Quantity = mNewValue;
         entity.Qtyrtrnd = 0;
         entity.QTYTransferred = 0;
         // The creation date is stored without its time part, for example 14:35 becomes midnight of
@@ -34,6 +33,8 @@ namespace ComponentSerialLotSelect {
         entity.Crusrid = "CSLS";
         entity.HZTransferType = 0;
         entity.AddToManager();
+        // Set once the entity is in the manager, so the total the setter saves and queries includes it.
+        entity.Quantity = mNewValue;
         return entity;
       }
       return null;

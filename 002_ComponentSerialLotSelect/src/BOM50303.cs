@@ -118,6 +118,7 @@ namespace ComponentSerialLotSelect
         private string GetBin()
         {
             string qbin = "";
+            EntityList<BOM50206> BOM50206Records = GetBOM50206Record();
             EntityList<BOM50271> mBOM50271 = new EntityList<BOM50271>();
             RdbQuery qryGetBOM50271 = new RdbQuery(typeof(BOM50271));
             qryGetBOM50271.QueryStrategy = QueryStrategy.DataSourceOnly;
@@ -127,8 +128,10 @@ namespace ComponentSerialLotSelect
             qryGetBOM50271.AddClause(BOM50271DataRow.IprntEntityColumn, EntityQueryOp.EQ, this.Iprnt);
             qryGetBOM50271.AddClause(BOM50271DataRow.DaterecdEntityColumn, EntityQueryOp.EQ, this.Daterecd);
             qryGetBOM50271.AddClause(BOM50271DataRow.DtseqnumEntityColumn, EntityQueryOp.EQ, this.Dtseqnum);
-            // Unlike the return-quantity lookup, this one does not filter on location, so a row at
-            // any location can supply the bin.
+            // Like the return-quantity lookup and the writer, the bin comes from the row at the
+            // starting location.
+            if (BOM50206Records.Count > 0)
+                qryGetBOM50271.AddClause(BOM50271DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, BOM50206Records[0].StartingLocation);
             qryGetBOM50271.AddClause(BOM50271DataRow.SerialLotNumberEntityColumn, EntityQueryOp.EQ, this.SerialLotNumber);
             qryGetBOM50271.AddClause(BOM50271DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, this.ComponentWIPSeq);
             mBOM50271.ReplaceRange(base.PersistenceManager.GetEntities<BOM50271>(qryGetBOM50271));
@@ -138,8 +141,6 @@ namespace ComponentSerialLotSelect
             }
             else
             {
-                EntityList<BOM50206> BOM50206Records = new EntityList<BOM50206>();
-                BOM50206Records = GetBOM50206Record();
                 if (BOM50206Records.Count > 0)
                 {
                     // With no BOM50271 row, the bin falls back to the item's default bin at the
